@@ -1,4 +1,7 @@
 using System;
+using OBTELIO.Geodesy;
+using OBTELIO.Geodesy.Shape;
+using OBTELIO.Geodesy.Unit;
 
 namespace OBTELIO.Example
 {
@@ -7,6 +10,42 @@ namespace OBTELIO.Example
         public static void Main(string[] args)
         {
             Console.WriteLine("OBTELIO back end example");
+            Geodesy();
+        }
+
+        // Plane survey calculations, X east and Y north, bearings clockwise from north.
+        private static void Geodesy()
+        {
+            Console.WriteLine("== Geodesy ==");
+            Point a = new Point(1000, 2000);
+            Point b = new Point(1300, 1600);
+
+            double distance = Problem.getLengthInverseProblem(a.X, a.Y, b.X, b.Y);
+            Angle bearing = new Angle(Problem.getAngleInverseProblem(a.X, a.Y, b.X, b.Y), 0);
+            Console.WriteLine("A-B: distance {0:F3} m, bearing {1}", distance, Dms(bearing));
+
+            Point c = new Point();
+            c.getResultDirectProblem(a.X, a.Y, new Angle(45, 0, 0).Rad, 250);
+            Console.WriteLine("250 m from A at bearing 45d: C = ({0:F3}, {1:F3})", c.X, c.Y);
+
+            Point p = new Point();
+            if (p.getResultSynodicDirectAngle(a, b, new Angle(60, 0, 0).Rad, new Angle(50, 0, 0).Rad, true))
+                Console.WriteLine("Intersection, 60d at A and 50d at B, left of A-B: P = ({0:F3}, {1:F3})", p.X, p.Y);
+
+            Triangle t = new Triangle("A", "B", "P");
+            t.Edges["AB"] = distance;
+            t.Edges["AP"] = Problem.getLengthInverseProblem(a.X, a.Y, p.X, p.Y);
+            t.Edges["BP"] = Problem.getLengthInverseProblem(b.X, b.Y, p.X, p.Y);
+            if (t.Slove())
+                Console.WriteLine("Triangle ABP from its edges: A {0}, B {1}, P {2}",
+                    Dms(t.Angles["A"]), Dms(t.Angles["B"]), Dms(t.Angles["P"]));
+        }
+
+        private static string Dms(Angle angle)
+        {
+            // Rounded to a tenth of a second first, so that 59d59'60.0" reads 60d00'00.0".
+            Angle rounded = new Angle(Math.Round(angle.DecimalDeg * 36000) / 36000, 1);
+            return string.Format("{0}d{1:00}'{2:00.0}\"", rounded.Deg, rounded.Min, rounded.Sec);
         }
     }
 }

@@ -27,7 +27,7 @@ namespace OBTELIO.Geodesy
                 if (deltax > 0 && deltay >= 0)
                             return anphaAPB;
                     else
-                        if (deltax > 0 && deltay <= 0)
+                        if (deltax >= 0 && deltay < 0)
                             return (-anphaAPB + Math.PI);
                         else
                             if (deltax < 0 && deltay <= 0)
@@ -35,8 +35,8 @@ namespace OBTELIO.Geodesy
                             else
                                 if (deltax < 0 && deltay > 0)
                                     return (-anphaAPB + 2 * Math.PI);
-            // Reached only when deltax is zero, so due north, due south and A equal to B all
-            // return 0 here.
+            // Reached only when deltax is zero and deltay is not negative, so due north and A
+            // equal to B return 0 here.
             return 0;
         }
         /// <summary>
