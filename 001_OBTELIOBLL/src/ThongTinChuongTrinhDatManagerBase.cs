@@ -2,9 +2,7 @@ using System;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using System.Data;
 using OBTELIO.DAL;
-using Utils;
 using System.Data.SqlTypes;
-using System.Windows.Forms;
 
 namespace OBTELIO.BLL
 {

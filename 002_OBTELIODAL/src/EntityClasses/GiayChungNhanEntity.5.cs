@@ -2,10 +2,6 @@
 // This is generated code.
 //////////////////////////////////////////////////////////////
 using System.Linq;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using SD.LLBLGen.Pro.ORMSupportClasses;

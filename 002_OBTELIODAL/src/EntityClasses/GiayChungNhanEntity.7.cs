@@ -18,7 +18,6 @@ namespace OBTELIO.DAL.EntityClasses
 	// __LLBLGENPRO_USER_CODE_REGION_END
 
 	/// <summary>Entity class which represents the entity 'GiayChungNhan'.<br/><br/></summary>
-	[Serializable]
 	public partial class GiayChungNhanEntity : CommonEntityBase
 		, ISerializable
 	    // __LLBLGENPRO_USER_CODE_REGION_START AdditionalInterfaces

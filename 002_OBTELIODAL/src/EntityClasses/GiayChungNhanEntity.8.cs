@@ -12,7 +12,6 @@ using OBTELIO.DAL.EntityClasses;
 namespace OBTELIO.DAL.EntityClasses 
 {
 	/// <summary>Entity class which represents the entity 'GiayChungNhan'.<br/><br/></summary>
-	[Serializable]
 	public partial class GiayChungNhanEntity : CommonEntityBase, System.Runtime.Serialization.ISerializable
 	{
 		#region Statics

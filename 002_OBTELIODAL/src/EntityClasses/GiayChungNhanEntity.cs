@@ -117,8 +117,6 @@ namespace OBTELIO.DAL.EntityClasses
 
 
 
-		/// <summary>Gets / sets value for property GiayChungNhanId. </summary>
-		public virtual System.Int32 GiayChungNhanId { get; set; }
 
 		/// <summary> Initializes the <see cref="GiayChungNhanEntity"/> type.</summary>
 		static GiayChungNhanEntity()

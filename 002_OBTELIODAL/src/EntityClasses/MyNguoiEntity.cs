@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.IO;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using System.Data.SqlClient;
 using OBTELIO.DAL.HelperClasses;
 using OBTELIO.DAL.FactoryClasses;
 using OBTELIO.DAL.RelationClasses;

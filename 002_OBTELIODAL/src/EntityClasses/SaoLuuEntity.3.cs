@@ -11,7 +11,7 @@ namespace OBTELIO.DAL.EntityClasses
 	/// Entity class which represents the entity 'SaoLuu'.<br/><br/>
 	/// </summary>
 	[Serializable]
-	public class SaoLuuEntity : CommonEntityBase
+	public partial class SaoLuuEntity : CommonEntityBase
 		, ISerializable
 	{
 		#region Class Member Declarations
@@ -20,6 +20,10 @@ namespace OBTELIO.DAL.EntityClasses
         /// is the only place that assigns it. An entity whose collections are never read allocates
         /// none of them.
         /// </summary>
+		private OBTELIO.DAL.HelperClasses.EntityCollection<SaoLuuCongTrinhXayDungEntity> _saoLuuCongTrinhXayDung;
+		private OBTELIO.DAL.HelperClasses.EntityCollection<SaoLuuCongTrinhXayDungPhapLyEntity> _saoLuuCongTrinhXayDungPhapLy;
+		private OBTELIO.DAL.HelperClasses.EntityCollection<SaoLuuDaMucDichSuDungEntity> _saoLuuDaMucDichSuDung;
+		private OBTELIO.DAL.HelperClasses.EntityCollection<SaoLuuDaMucDichSuDungPhapLyEntity> _saoLuuDaMucDichSuDungPhapLy;
         private OBTELIO.DAL.HelperClasses.EntityCollection<SaoLuuDangKyCongTrinhEntity> _saoLuuDangKyCongTrinh;
 		private OBTELIO.DAL.HelperClasses.EntityCollection<SaoLuuDangKyHangMucCongTrinhEntity> _saoLuuDangKyHangMucCongTrinh;
 		private OBTELIO.DAL.HelperClasses.EntityCollection<SaoLuuDangKyHangMucNhaEntity> _saoLuuDangKyHangMucNha;
@@ -101,8 +105,9 @@ namespace OBTELIO.DAL.EntityClasses
 
 
 		/// <summary>CTor</summary>
-		public SaoLuuEntity()
+		public SaoLuuEntity() : base("SaoLuuEntity")
 		{
+			InitClassEmpty(null, CreateFields());
 		}
 
 		#region Related collections

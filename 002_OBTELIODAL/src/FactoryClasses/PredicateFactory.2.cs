@@ -13,7 +13,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DanhSachHoSoQuetFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DanhSachHoSoQuetFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
 		{
 			// Each overload is picked at compile time by the enum type of indexOfField. A literal
 			// 0 converts to every enum type, so a call with a bare 0 matches many overloads and is
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">Comparison operator to use.</param>
 		/// <param name="value">Value to use in comparison.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DanTocFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
+		public static FieldCompareValuePredicate CompareValue(DanTocFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
 			// No alias and no negate flag are passed, so the predicate keeps the library defaults:
 			// it is not negated, and the field is not tied to a named entity instance. value is
@@ -41,7 +41,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DanTocFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DanTocFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
 		{
 			// A bool in the fourth position selects this overload and becomes the negate flag, not
 			// the compared value. To compare a bool column, use the three-argument form, where
@@ -55,7 +55,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DanTocFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
+		public static FieldCompareValuePredicate CompareValue(DanTocFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
 		{
 			// A string in the fourth position selects this overload as the alias. A null literal
 			// also lands here, because null cannot convert to bool. For the field to bind to a
@@ -71,7 +71,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DanTocFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DanTocFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
 		{
 			// This is the fullest DanToc form. The shorter overloads differ only in leaving alias
 			// or negate at their defaults, so a change to how the field is built should be made in
@@ -84,7 +84,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">Comparison operator to use.</param>
 		/// <param name="value">Value to use in comparison.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DiaChiFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
+		public static FieldCompareValuePredicate CompareValue(DiaChiFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
 			// The second constructor argument is null in every overload here, so the predicate
 			// carries no persistence info of its own. Only the field, operator, value, alias and
@@ -98,7 +98,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DiaChiFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DiaChiFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
 		{
 			// negate true turns the comparison into its opposite. For example, Equal with negate
 			// true selects DiaChi rows whose field differs from value. The flag is ignored for
@@ -112,7 +112,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DiaChiFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
+		public static FieldCompareValuePredicate CompareValue(DiaChiFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
 		{
 			// An alias lets the same DiaChi table appear twice in one query, for example joined
 			// once for each of two roles. Each predicate must then carry the alias of the instance
@@ -127,7 +127,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DiaChiFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DiaChiFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
 		{
 			// The alias and the negate flag are independent. An empty alias with negate true gives
 			// a negated predicate on the unaliased DiaChi field.
@@ -139,7 +139,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">Comparison operator to use.</param>
 		/// <param name="value">Value to use in comparison.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DiaDanhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
+		public static FieldCompareValuePredicate CompareValue(DiaDanhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
 			// The operator is passed through unchecked. Whether it suits the DiaDanh field's type,
 			// for example a range operator on a text column, only shows when the query is built or
@@ -153,7 +153,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DiaDanhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DiaDanhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
 		{
 			// value is taken as object, so a mismatch between the value's type and the DiaDanh
 			// column's type is not caught by the compiler. It surfaces only when the query runs.
@@ -166,7 +166,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DiaDanhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
+		public static FieldCompareValuePredicate CompareValue(DiaDanhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
 		{
 			// Nothing here inspects objectAlias. Whether an empty alias counts as none is left to
 			// the predicate it is handed to.
@@ -180,7 +180,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DiaDanhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DiaDanhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
 		{
 			// This form passes every option explicitly. Callers that need neither alias nor
 			// negation can use the three-argument overload, which yields the same comparison.
@@ -192,7 +192,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">Comparison operator to use.</param>
 		/// <param name="value">Value to use in comparison.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DonDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
+		public static FieldCompareValuePredicate CompareValue(DonDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
 			// Nothing here checks a null value or adds special handling for it. It is handed to
 			// the predicate unchanged, together with the operator, for the DonDangKy field.
@@ -205,7 +205,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DonDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DonDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
 		{
 			// With negate, the comparison on the DonDangKy field is inverted as a whole. A negated
 			// GreaterThan keeps rows where the field is not greater than value, which is not the
@@ -219,7 +219,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DonDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
+		public static FieldCompareValuePredicate CompareValue(DonDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
 		{
 			// The alias names which DonDangKy instance in the query this field belongs to. It does
 			// not rename the field or its column.
@@ -233,7 +233,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DonDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DonDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
 		{
 			// Each call builds a new predicate, so the returned object can be changed or combined
 			// by the caller without touching other predicates made here.
@@ -245,7 +245,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">Comparison operator to use.</param>
 		/// <param name="value">Value to use in comparison.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DonDangKySauBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
+		public static FieldCompareValuePredicate CompareValue(DonDangKySauBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
 			// DonDangKySauBienDong has its own field index enum. Its values select fields of that
 			// entity only and cannot be used in place of values from the DonDangKy enum.
@@ -258,7 +258,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DonDangKySauBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DonDangKySauBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
 		{
 			// A bool in the fourth position always means negate here. A caller that wants the
 			// comparison value to be a bool has to use the three-argument overload.
@@ -271,7 +271,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DonDangKySauBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
+		public static FieldCompareValuePredicate CompareValue(DonDangKySauBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
 		{
 			// When DonDangKySauBienDong is joined more than once, an alias is needed on every
 			// predicate for that entity. Without one, it is not clear which instance the field
@@ -286,7 +286,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DonDangKySauBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DonDangKySauBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
 		{
 			// The full form with alias and negate. The arguments go to the constructor in the same
 			// order they are received: field, no persistence info, operator, value, alias, negate.
@@ -298,7 +298,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">Comparison operator to use.</param>
 		/// <param name="value">Value to use in comparison.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DonDangKyTruocBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
+		public static FieldCompareValuePredicate CompareValue(DonDangKyTruocBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
 			// DonDangKyTruocBienDong is a separate entity from DonDangKySauBienDong, with its own
 			// index enum. A predicate built here filters only that entity's field.
@@ -311,7 +311,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DonDangKyTruocBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DonDangKyTruocBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
 		{
 			// The negate flag is fixed when the predicate is built. The same condition and its
 			// opposite therefore need two separate calls.
@@ -324,7 +324,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DonDangKyTruocBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
+		public static FieldCompareValuePredicate CompareValue(DonDangKyTruocBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
 		{
 			// The alias goes to the predicate as given. It has to be spelled exactly as in the
 			// query's relations, since no lookup or normalisation happens here.
@@ -338,7 +338,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DonDangKyTruocBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DonDangKyTruocBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
 		{
 			// All five overloads for DonDangKyTruocBienDong build the field the same way. They
 			// differ only in how many of the optional constructor arguments they pass.
@@ -350,7 +350,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">Comparison operator to use.</param>
 		/// <param name="value">Value to use in comparison.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DongSoDiaChinhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
+		public static FieldCompareValuePredicate CompareValue(DongSoDiaChinhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
 			// The DongSoDiaChinh field is built from its index on every call, then cast to the
 			// interface the constructor expects. The enum value alone decides which field is
@@ -364,7 +364,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DongSoDiaChinhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DongSoDiaChinhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
 		{
 			// Negation applies to the single comparison built here. When several predicates are
 			// combined, the flag affects only this one, not the group.
@@ -377,7 +377,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DongSoDiaChinhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
+		public static FieldCompareValuePredicate CompareValue(DongSoDiaChinhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
 		{
 			// Choose this overload when the DongSoDiaChinh entity is reached through an aliased
 			// relation. Without the alias, the field refers to the unaliased instance.
@@ -391,7 +391,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DongSoDiaChinhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DongSoDiaChinhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
 		{
 			// Here both options are set. A call with an empty alias and negate false gives the
 			// same result as the three-argument form.
@@ -403,7 +403,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">Comparison operator to use.</param>
 		/// <param name="value">Value to use in comparison.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DotCapGiayFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
+		public static FieldCompareValuePredicate CompareValue(DotCapGiayFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
 			// value may be any object. For example, a DateTime compared with GreaterEqual on a
 			// DotCapGiay date field selects rows on or after that moment. The value's type should
@@ -417,7 +417,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DotCapGiayFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DotCapGiayFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
 		{
 			// The bool here is the negate flag. CompareValue(index, Equal, x, true) compares with
 			// x and then negates; it does not compare with true.
@@ -430,7 +430,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DotCapGiayFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
+		public static FieldCompareValuePredicate CompareValue(DotCapGiayFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
 		{
 			// The alias restricts the comparison to the named DotCapGiay instance. A predicate
 			// with a different alias filters a different instance, even when the field index is
@@ -445,7 +445,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DotCapGiayFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DotCapGiayFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
 		{
 			// Both options are passed through unchanged. No option is checked against the field,
 			// the operator or the other arguments.
@@ -457,7 +457,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">Comparison operator to use.</param>
 		/// <param name="value">Value to use in comparison.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DotDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
+		public static FieldCompareValuePredicate CompareValue(DotDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
 			// The plain DotDangKy form: field, operator and value only. Alias and negation take
 			// the constructor's defaults.
@@ -470,7 +470,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DotDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DotDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
 		{
 			// Negating Equal on a DotDangKy field selects rows where the field differs from value.
 			// Whether rows with a null column are included follows how the database compares null,
@@ -484,7 +484,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DotDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
+		public static FieldCompareValuePredicate CompareValue(DotDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
 		{
 			// The alias is stored with the predicate. It has to agree with the alias used for
 			// DotDangKy in the same query's relations.
@@ -498,7 +498,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DotDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DotDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
 		{
 			// The full DotDangKy form. A change in how the field is built here has to be made in
 			// every overload, since each builds it separately.
@@ -510,7 +510,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">Comparison operator to use.</param>
 		/// <param name="value">Value to use in comparison.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DuLieuNhapFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
+		public static FieldCompareValuePredicate CompareValue(DuLieuNhapFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
 			// The DuLieuNhap field index selects the column. Any object value is accepted and
 			// compared with it using the given operator.
@@ -523,7 +523,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DuLieuNhapFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DuLieuNhapFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
 		{
 			// A literal true or false in the fourth position picks this overload over the alias
 			// one. A string there picks the alias overload.
@@ -536,7 +536,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DuLieuNhapFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
+		public static FieldCompareValuePredicate CompareValue(DuLieuNhapFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
 		{
 			// Use this overload for the DuLieuNhap instance reached through an aliased join. An
 			// alias that is empty sets none, as the parameter note says.
@@ -550,7 +550,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DuLieuNhapFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DuLieuNhapFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
 		{
 			// Five arguments make all options explicit, so this call shows in one place the exact
 			// predicate other code will get.
@@ -562,7 +562,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">Comparison operator to use.</param>
 		/// <param name="value">Value to use in comparison.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DuLieuXoaFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
+		public static FieldCompareValuePredicate CompareValue(DuLieuXoaFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
 			// DuLieuXoa has its own index enum, which picks this overload. The built field belongs
 			// only to that entity.
@@ -575,7 +575,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DuLieuXoaFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DuLieuXoaFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
 		{
 			// The negated DuLieuXoa comparison is built in one step. Wrapping a non-negated
 			// predicate afterwards would be a separate object.
@@ -588,7 +588,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DuLieuXoaFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
+		public static FieldCompareValuePredicate CompareValue(DuLieuXoaFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
 		{
 			// The alias ties the DuLieuXoa field to one named instance of that entity in the
 			// query. It has no other effect on the comparison.
@@ -602,7 +602,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DuLieuXoaFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DuLieuXoaFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
 		{
 			// Alias and negate are both taken as given. Neither is checked or changed before the
 			// constructor call.
@@ -614,7 +614,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">Comparison operator to use.</param>
 		/// <param name="value">Value to use in comparison.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DuongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
+		public static FieldCompareValuePredicate CompareValue(DuongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
 			// The Duong field is created from its index on each call. The operator and value are
 			// forwarded unchanged to the predicate constructor.
@@ -627,7 +627,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DuongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DuongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, bool negate)
 		{
 			// A bool fourth argument negates the Duong comparison, so Equal becomes a test for
 			// inequality.
@@ -640,7 +640,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="value">Value to use in comparison.</param>
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DuongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
+		public static FieldCompareValuePredicate CompareValue(DuongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
 		{
 			// Use an alias when Duong appears more than once in the query. Each predicate then
 			// names the instance it filters.
@@ -654,7 +654,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="objectAlias">Object alias to set. If empty, no alias is set.</param>
 		/// <param name="negate">Boolean indicating whether you want to return the 'opposite' of the predicate. This option is ignored when used with certain types of predicates, e.g. SKIP / TAKE predicates.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.DuongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
+		public static FieldCompareValuePredicate CompareValue(DuongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
 		{
 			// The full Duong form. Leaving alias empty and negate false gives the same predicate
 			// as the three-argument overload.
@@ -666,7 +666,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">Comparison operator to use.</param>
 		/// <param name="value">Value to use in comparison.</param>
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
-		public static FieldCompareValuePredicate CompareValue(DAL.HelperClasses.Gd_DgtoiThieuFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
+		public static FieldCompareValuePredicate CompareValue(Gd_DgtoiThieuFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
 			// Gd_DgtoiThieuFieldIndex selects this overload. The field is built and cast in the
 			// same way as for the other entities, with no alias and no negation.

@@ -6,7 +6,7 @@ namespace OBTELIO.DAL.FactoryClasses
 	/// Predicate factory. Produces expressions (predicates) which target certain fields. 
 	/// </summary>
 	[Serializable]
-	public class PredicateFactory
+	public partial class PredicateFactory
 	{
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>

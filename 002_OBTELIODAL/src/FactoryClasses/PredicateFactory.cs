@@ -4,7 +4,7 @@ namespace OBTELIO.DAL.FactoryClasses
 {
 	/// <summary>Class which is used to produce predicate objects to use in filtering.<br/><br/>
 	/// Predicates are used for filtering data returned from a database when fetching data into an entity collection, or a dynamic list.</summary>
-	public class PredicateFactory
+	public partial class PredicateFactory
 	{
 		#region Class Member Methods
 

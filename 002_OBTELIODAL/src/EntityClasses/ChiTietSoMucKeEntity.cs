@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'ChiTietSoMucKe'.<br/><br/></summary>
+	[Serializable]
+	public partial class ChiTietSoMucKeEntity : CommonEntityBase
+	{
+		/// <summary> CTor</summary>
+		public ChiTietSoMucKeEntity():base("ChiTietSoMucKeEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public ChiTietSoMucKeEntity(IEntityFields2 fields):base("ChiTietSoMucKeEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ChiTietSoMucKeEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for ChiTietSoMucKeEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(ChiTietSoMucKeEntityFactory));
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this ChiTietSoMucKeEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary> The SoMucKeId property of the Entity ChiTietSoMucKe<br/><br/></summary>
+		public virtual Nullable<System.Int32> SoMucKeId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)ChiTietSoMucKeFieldIndex.SoMucKeId, false); }
+			set	{ SetValue((int)ChiTietSoMucKeFieldIndex.SoMucKeId, value); }
+		}
+
+		/// <summary> The ThuaDatId property of the Entity ChiTietSoMucKe<br/><br/></summary>
+		public virtual Nullable<System.Int32> ThuaDatId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)ChiTietSoMucKeFieldIndex.ThuaDatId, false); }
+			set	{ SetValue((int)ChiTietSoMucKeFieldIndex.ThuaDatId, value); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.ChiTietSoMucKeEntity; }
+		}
+	}
+}

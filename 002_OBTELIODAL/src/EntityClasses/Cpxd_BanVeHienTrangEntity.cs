@@ -1,0 +1,368 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'Cpxd_BanVeHienTrang'.<br/><br/></summary>
+	[Serializable]
+	public partial class Cpxd_BanVeHienTrangEntity : CommonEntityBase
+	{
+		#region Class Member Declarations
+		private EntityCollection<Cpxd_DangKyCapPhepXayDungEntity>	_cpxd_DangKyCapPhepXayDung;
+		private EntityCollection<Cpxd_LoaiCongTrinhEntity>	_cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung;
+		private EntityCollection<Cpxd_PhapLyGiayPhepXayDungEntity>	_cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung;
+		private EntityCollection<Cpxd_QuyHoachSuDungDatEntity>	_cpxd_QuyHoachSuDungDatCollectionViaCpxd_DangKyCapPhepXayDung;
+		private EntityCollection<HoSoGiaoDichEntity>	_hoSoGiaoDichCollectionViaCpxd_DangKyCapPhepXayDung;
+		private EntityCollection<XaEntity>	_xaCollectionViaCpxd_DangKyCapPhepXayDung;
+		#endregion
+
+		/// <summary> CTor</summary>
+		public Cpxd_BanVeHienTrangEntity():base("Cpxd_BanVeHienTrangEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public Cpxd_BanVeHienTrangEntity(IEntityFields2 fields):base("Cpxd_BanVeHienTrangEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">The custom validator object for this Cpxd_BanVeHienTrangEntity</param>
+		public Cpxd_BanVeHienTrangEntity(IValidator validator):base("Cpxd_BanVeHienTrangEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="cpxd_BanVeHienTrangId">PK value for Cpxd_BanVeHienTrang which data should be fetched into this Cpxd_BanVeHienTrang object</param>
+		public Cpxd_BanVeHienTrangEntity(System.Int32 cpxd_BanVeHienTrangId):base("Cpxd_BanVeHienTrangEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+			this.Cpxd_BanVeHienTrangId = cpxd_BanVeHienTrangId;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="cpxd_BanVeHienTrangId">PK value for Cpxd_BanVeHienTrang which data should be fetched into this Cpxd_BanVeHienTrang object</param>
+		/// <param name="validator">The custom validator object for this Cpxd_BanVeHienTrangEntity</param>
+		public Cpxd_BanVeHienTrangEntity(System.Int32 cpxd_BanVeHienTrangId, IValidator validator):base("Cpxd_BanVeHienTrangEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+			this.Cpxd_BanVeHienTrangId = cpxd_BanVeHienTrangId;
+		}
+
+		/// <summary> Protected CTor for deserialization</summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected Cpxd_BanVeHienTrangEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast)
+			{
+				base.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
+			}
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "Cpxd_DangKyCapPhepXayDung":
+					this.Cpxd_DangKyCapPhepXayDung.Add((Cpxd_DangKyCapPhepXayDungEntity)relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "Cpxd_DangKyCapPhepXayDung":
+					base.PerformRelatedEntityRemoval(this.Cpxd_DangKyCapPhepXayDung, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.Cpxd_BanVeHienTrangEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for Cpxd_BanVeHienTrangEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(Cpxd_BanVeHienTrangEntityFactory));
+		}
+
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_cpxd_DangKyCapPhepXayDung!=null)
+			{
+				_cpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
+			}
+			if(_cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung!=null)
+			{
+				_cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
+			}
+			if(_cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung!=null)
+			{
+				_cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
+			}
+			if(_cpxd_QuyHoachSuDungDatCollectionViaCpxd_DangKyCapPhepXayDung!=null)
+			{
+				_cpxd_QuyHoachSuDungDatCollectionViaCpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
+			}
+			if(_hoSoGiaoDichCollectionViaCpxd_DangKyCapPhepXayDung!=null)
+			{
+				_hoSoGiaoDichCollectionViaCpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
+			}
+			if(_xaCollectionViaCpxd_DangKyCapPhepXayDung!=null)
+			{
+				_xaCollectionViaCpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
+			}
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			_cpxd_DangKyCapPhepXayDung = null;
+			_cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung = null;
+			_cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung = null;
+			_cpxd_QuyHoachSuDungDatCollectionViaCpxd_DangKyCapPhepXayDung = null;
+			_hoSoGiaoDichCollectionViaCpxd_DangKyCapPhepXayDung = null;
+			_xaCollectionViaCpxd_DangKyCapPhepXayDung = null;
+
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this Cpxd_BanVeHienTrangEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static Cpxd_BanVeHienTrangRelations Relations
+		{
+			get	{ return new Cpxd_BanVeHienTrangRelations(); }
+		}
+
+		/// <summary> The Cpxd_BanVeHienTrangId property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual System.Int32 Cpxd_BanVeHienTrangId
+		{
+			get { return (System.Int32)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.Cpxd_BanVeHienTrangId, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.Cpxd_BanVeHienTrangId, value); }
+		}
+
+		/// <summary> The HoSoGiaoDichId property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual Nullable<System.Int32> HoSoGiaoDichId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.HoSoGiaoDichId, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.HoSoGiaoDichId, value); }
+		}
+
+		/// <summary> The CongTyDoDacId property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual Nullable<System.Int32> CongTyDoDacId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.CongTyDoDacId, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.CongTyDoDacId, value); }
+		}
+
+		/// <summary> The Cpxd_QuyHoachSuDungDatId property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual Nullable<System.Int32> Cpxd_QuyHoachSuDungDatId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.Cpxd_QuyHoachSuDungDatId, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.Cpxd_QuyHoachSuDungDatId, value); }
+		}
+
+		/// <summary> The CongVanQuyHoachId property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual Nullable<System.Int32> CongVanQuyHoachId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.CongVanQuyHoachId, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.CongVanQuyHoachId, value); }
+		}
+
+		/// <summary> The CongVanQuyHoach_Gtid property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual Nullable<System.Int32> CongVanQuyHoach_Gtid
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.CongVanQuyHoach_Gtid, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.CongVanQuyHoach_Gtid, value); }
+		}
+
+		/// <summary> The SoBanVe property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual System.String SoBanVe
+		{
+			get { return (System.String)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.SoBanVe, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.SoBanVe, value); }
+		}
+
+		/// <summary> The NgayBanVe property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayBanVe
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.NgayBanVe, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.NgayBanVe, value); }
+		}
+
+		/// <summary> The DuongDayDien property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual System.String DuongDayDien
+		{
+			get { return (System.String)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.DuongDayDien, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.DuongDayDien, value); }
+		}
+
+		/// <summary> The KcCongTrinhNgam property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual System.String KcCongTrinhNgam
+		{
+			get { return (System.String)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.KcCongTrinhNgam, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.KcCongTrinhNgam, value); }
+		}
+
+		/// <summary> The KcTimHienHuu property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual System.String KcTimHienHuu
+		{
+			get { return (System.String)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.KcTimHienHuu, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.KcTimHienHuu, value); }
+		}
+
+		/// <summary> The QuyHoachGiaoThong property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual System.String QuyHoachGiaoThong
+		{
+			get { return (System.String)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.QuyHoachGiaoThong, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.QuyHoachGiaoThong, value); }
+		}
+
+		/// <summary> The GhiChuToTrinh property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual System.String GhiChuToTrinh
+		{
+			get { return (System.String)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.GhiChuToTrinh, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.GhiChuToTrinh, value); }
+		}
+
+		/// <summary> The Uid property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual Nullable<System.Guid> Uid
+		{
+			get { return (Nullable<System.Guid>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.Uid, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.Uid, value); }
+		}
+
+		/// <summary> The Oid property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual Nullable<System.Int32> Oid
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.Oid, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.Oid, value); }
+		}
+
+		/// <summary> The NguoiSuaId property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiSuaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.NguoiSuaId, value); }
+		}
+
+		/// <summary> The NgayChinhSua property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayChinhSua
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.NgayChinhSua, value); }
+		}
+
+		/// <summary> The TrangThai property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual System.Boolean TrangThai
+		{
+			get { return (System.Boolean)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.TrangThai, value); }
+		}
+
+		/// <summary> The DonViChinhSua property of the Entity Cpxd_BanVeHienTrang<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonViChinhSua
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_BanVeHienTrangFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)Cpxd_BanVeHienTrangFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'Cpxd_DangKyCapPhepXayDungEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[TypeContainedAttribute(typeof(Cpxd_DangKyCapPhepXayDungEntity))]
+		public virtual EntityCollection<Cpxd_DangKyCapPhepXayDungEntity> Cpxd_DangKyCapPhepXayDung
+		{
+			get { return GetOrCreateEntityCollection<Cpxd_DangKyCapPhepXayDungEntity, Cpxd_DangKyCapPhepXayDungEntityFactory>("Cpxd_BanVeHienTrang", true, false, ref _cpxd_DangKyCapPhepXayDung); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'Cpxd_LoaiCongTrinhEntity' which are related to this entity via a relation of type 'm:n'.</summary>
+		[TypeContainedAttribute(typeof(Cpxd_LoaiCongTrinhEntity))]
+		public virtual EntityCollection<Cpxd_LoaiCongTrinhEntity> Cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung
+		{
+			get { return GetOrCreateEntityCollection<Cpxd_LoaiCongTrinhEntity, Cpxd_LoaiCongTrinhEntityFactory>("", false, true, ref _cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'Cpxd_PhapLyGiayPhepXayDungEntity' which are related to this entity via a relation of type 'm:n'.</summary>
+		[TypeContainedAttribute(typeof(Cpxd_PhapLyGiayPhepXayDungEntity))]
+		public virtual EntityCollection<Cpxd_PhapLyGiayPhepXayDungEntity> Cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung
+		{
+			get { return GetOrCreateEntityCollection<Cpxd_PhapLyGiayPhepXayDungEntity, Cpxd_PhapLyGiayPhepXayDungEntityFactory>("", false, true, ref _cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'Cpxd_QuyHoachSuDungDatEntity' which are related to this entity via a relation of type 'm:n'.</summary>
+		[TypeContainedAttribute(typeof(Cpxd_QuyHoachSuDungDatEntity))]
+		public virtual EntityCollection<Cpxd_QuyHoachSuDungDatEntity> Cpxd_QuyHoachSuDungDatCollectionViaCpxd_DangKyCapPhepXayDung
+		{
+			get { return GetOrCreateEntityCollection<Cpxd_QuyHoachSuDungDatEntity, Cpxd_QuyHoachSuDungDatEntityFactory>("", false, true, ref _cpxd_QuyHoachSuDungDatCollectionViaCpxd_DangKyCapPhepXayDung); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'HoSoGiaoDichEntity' which are related to this entity via a relation of type 'm:n'.</summary>
+		[TypeContainedAttribute(typeof(HoSoGiaoDichEntity))]
+		public virtual EntityCollection<HoSoGiaoDichEntity> HoSoGiaoDichCollectionViaCpxd_DangKyCapPhepXayDung
+		{
+			get { return GetOrCreateEntityCollection<HoSoGiaoDichEntity, HoSoGiaoDichEntityFactory>("", false, true, ref _hoSoGiaoDichCollectionViaCpxd_DangKyCapPhepXayDung); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'XaEntity' which are related to this entity via a relation of type 'm:n'.</summary>
+		[TypeContainedAttribute(typeof(XaEntity))]
+		public virtual EntityCollection<XaEntity> XaCollectionViaCpxd_DangKyCapPhepXayDung
+		{
+			get { return GetOrCreateEntityCollection<XaEntity, XaEntityFactory>("", false, true, ref _xaCollectionViaCpxd_DangKyCapPhepXayDung); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.Cpxd_BanVeHienTrangEntity; }
+		}
+	}
+}

@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'Cpxd_LoaiMauVanBanPhapLy'.<br/><br/></summary>
+	[Serializable]
+	public partial class Cpxd_LoaiMauVanBanPhapLyEntity : CommonEntityBase
+	{
+		/// <summary> CTor</summary>
+		public Cpxd_LoaiMauVanBanPhapLyEntity():base("Cpxd_LoaiMauVanBanPhapLyEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public Cpxd_LoaiMauVanBanPhapLyEntity(IEntityFields2 fields):base("Cpxd_LoaiMauVanBanPhapLyEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.Cpxd_LoaiMauVanBanPhapLyEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for Cpxd_LoaiMauVanBanPhapLyEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(Cpxd_LoaiMauVanBanPhapLyEntityFactory));
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this Cpxd_LoaiMauVanBanPhapLyEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary> The Cpxd_LoaiMauVanBanPhapLyId property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
+		public virtual System.Int32 Cpxd_LoaiMauVanBanPhapLyId
+		{
+			get { return (System.Int32)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.Cpxd_LoaiMauVanBanPhapLyId, true); }
+			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.Cpxd_LoaiMauVanBanPhapLyId, value); }
+		}
+
+		/// <summary> The MaLoaiMauVanBanPhapLy property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
+		public virtual System.String MaLoaiMauVanBanPhapLy
+		{
+			get { return (System.String)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.MaLoaiMauVanBanPhapLy, true); }
+			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.MaLoaiMauVanBanPhapLy, value); }
+		}
+
+		/// <summary> The TenLoaiMauVanBanPhapLy property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
+		public virtual System.String TenLoaiMauVanBanPhapLy
+		{
+			get { return (System.String)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.TenLoaiMauVanBanPhapLy, true); }
+			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.TenLoaiMauVanBanPhapLy, value); }
+		}
+
+		/// <summary> The Uid property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Guid> Uid
+		{
+			get { return (Nullable<System.Guid>)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.Uid, false); }
+			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.Uid, value); }
+		}
+
+		/// <summary> The Oid property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> Oid
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.Oid, false); }
+			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.Oid, value); }
+		}
+
+		/// <summary> The NguoiSuaId property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiSuaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.NguoiSuaId, value); }
+		}
+
+		/// <summary> The NgayChinhSua property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayChinhSua
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.NgayChinhSua, value); }
+		}
+
+		/// <summary> The TrangThai property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
+		public virtual System.Boolean TrangThai
+		{
+			get { return (System.Boolean)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.TrangThai, value); }
+		}
+
+		/// <summary> The DonViChinhSua property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonViChinhSua
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.Cpxd_LoaiMauVanBanPhapLyEntity; }
+		}
+	}
+}

@@ -1,0 +1,163 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'DaMucDichSuDungSauBienDong'.<br/><br/></summary>
+	[Serializable]
+	public partial class DaMucDichSuDungSauBienDongEntity : CommonEntityBase
+	{
+		/// <summary> CTor</summary>
+		public DaMucDichSuDungSauBienDongEntity():base("DaMucDichSuDungSauBienDongEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public DaMucDichSuDungSauBienDongEntity(IEntityFields2 fields):base("DaMucDichSuDungSauBienDongEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DaMucDichSuDungSauBienDongEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for DaMucDichSuDungSauBienDongEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(DaMucDichSuDungSauBienDongEntityFactory));
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this DaMucDichSuDungSauBienDongEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static DaMucDichSuDungSauBienDongRelations Relations
+		{
+			get	{ return new DaMucDichSuDungSauBienDongRelations(); }
+		}
+
+		/// <summary> The DaMucDichSuDungSauBienDongId property of the Entity DaMucDichSuDungSauBienDong<br/><br/></summary>
+		public virtual System.Int32 DaMucDichSuDungSauBienDongId
+		{
+			get { return (System.Int32)GetValue((int)DaMucDichSuDungSauBienDongFieldIndex.DaMucDichSuDungSauBienDongId, true); }
+			set	{ SetValue((int)DaMucDichSuDungSauBienDongFieldIndex.DaMucDichSuDungSauBienDongId, value); }
+		}
+
+		/// <summary> The BienDongId property of the Entity DaMucDichSuDungSauBienDong<br/><br/></summary>
+		public virtual Nullable<System.Int32> BienDongId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DaMucDichSuDungSauBienDongFieldIndex.BienDongId, false); }
+			set	{ SetValue((int)DaMucDichSuDungSauBienDongFieldIndex.BienDongId, value); }
+		}
+
+		/// <summary> The DaMucDichSuDungId property of the Entity DaMucDichSuDungSauBienDong<br/><br/></summary>
+		public virtual Nullable<System.Int32> DaMucDichSuDungId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DaMucDichSuDungSauBienDongFieldIndex.DaMucDichSuDungId, false); }
+			set	{ SetValue((int)DaMucDichSuDungSauBienDongFieldIndex.DaMucDichSuDungId, value); }
+		}
+
+		/// <summary> The GiayChungNhanId property of the Entity DaMucDichSuDungSauBienDong<br/><br/></summary>
+		public virtual Nullable<System.Int32> GiayChungNhanId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DaMucDichSuDungSauBienDongFieldIndex.GiayChungNhanId, false); }
+			set	{ SetValue((int)DaMucDichSuDungSauBienDongFieldIndex.GiayChungNhanId, value); }
+		}
+
+		/// <summary> The NoiDung property of the Entity DaMucDichSuDungSauBienDong<br/><br/></summary>
+		public virtual System.String NoiDung
+		{
+			get { return (System.String)GetValue((int)DaMucDichSuDungSauBienDongFieldIndex.NoiDung, true); }
+			set	{ SetValue((int)DaMucDichSuDungSauBienDongFieldIndex.NoiDung, value); }
+		}
+
+		/// <summary> The ThoiDiemBatDau property of the Entity DaMucDichSuDungSauBienDong<br/><br/></summary>
+		public virtual Nullable<System.DateTime> ThoiDiemBatDau
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)DaMucDichSuDungSauBienDongFieldIndex.ThoiDiemBatDau, false); }
+			set	{ SetValue((int)DaMucDichSuDungSauBienDongFieldIndex.ThoiDiemBatDau, value); }
+		}
+
+		/// <summary> The Uid property of the Entity DaMucDichSuDungSauBienDong<br/><br/></summary>
+		public virtual Nullable<System.Guid> Uid
+		{
+			get { return (Nullable<System.Guid>)GetValue((int)DaMucDichSuDungSauBienDongFieldIndex.Uid, false); }
+			set	{ SetValue((int)DaMucDichSuDungSauBienDongFieldIndex.Uid, value); }
+		}
+
+		/// <summary> The Oid property of the Entity DaMucDichSuDungSauBienDong<br/><br/></summary>
+		public virtual Nullable<System.Int32> Oid
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DaMucDichSuDungSauBienDongFieldIndex.Oid, false); }
+			set	{ SetValue((int)DaMucDichSuDungSauBienDongFieldIndex.Oid, value); }
+		}
+
+		/// <summary> The NguoiSuaId property of the Entity DaMucDichSuDungSauBienDong<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiSuaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DaMucDichSuDungSauBienDongFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)DaMucDichSuDungSauBienDongFieldIndex.NguoiSuaId, value); }
+		}
+
+		/// <summary> The NgayChinhSua property of the Entity DaMucDichSuDungSauBienDong<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayChinhSua
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)DaMucDichSuDungSauBienDongFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)DaMucDichSuDungSauBienDongFieldIndex.NgayChinhSua, value); }
+		}
+
+		/// <summary> The TrangThai property of the Entity DaMucDichSuDungSauBienDong<br/><br/></summary>
+		public virtual System.Boolean TrangThai
+		{
+			get { return (System.Boolean)GetValue((int)DaMucDichSuDungSauBienDongFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)DaMucDichSuDungSauBienDongFieldIndex.TrangThai, value); }
+		}
+
+		/// <summary> The DonViChinhSua property of the Entity DaMucDichSuDungSauBienDong<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonViChinhSua
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DaMucDichSuDungSauBienDongFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)DaMucDichSuDungSauBienDongFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.DaMucDichSuDungSauBienDongEntity; }
+		}
+	}
+}

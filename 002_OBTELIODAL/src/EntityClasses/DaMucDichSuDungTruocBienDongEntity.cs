@@ -1,0 +1,348 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'DaMucDichSuDungTruocBienDong'.<br/><br/></summary>
+	[Serializable]
+	public partial class DaMucDichSuDungTruocBienDongEntity : CommonEntityBase
+	{
+		#region Class Member Declarations
+		private BienDongEntity _bienDong;
+		private DaMucDichSuDungEntity _daMucDichSuDung;
+		#endregion
+
+		/// <summary> CTor</summary>
+		public DaMucDichSuDungTruocBienDongEntity():base("DaMucDichSuDungTruocBienDongEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public DaMucDichSuDungTruocBienDongEntity(IEntityFields2 fields):base("DaMucDichSuDungTruocBienDongEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">The custom validator object for this DaMucDichSuDungTruocBienDongEntity</param>
+		public DaMucDichSuDungTruocBienDongEntity(IValidator validator):base("DaMucDichSuDungTruocBienDongEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="daMucDichSuDungTruocBienDongId">PK value for DaMucDichSuDungTruocBienDong which data should be fetched into this DaMucDichSuDungTruocBienDong object</param>
+		public DaMucDichSuDungTruocBienDongEntity(System.Int32 daMucDichSuDungTruocBienDongId):base("DaMucDichSuDungTruocBienDongEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+			this.DaMucDichSuDungTruocBienDongId = daMucDichSuDungTruocBienDongId;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="daMucDichSuDungTruocBienDongId">PK value for DaMucDichSuDungTruocBienDong which data should be fetched into this DaMucDichSuDungTruocBienDong object</param>
+		/// <param name="validator">The custom validator object for this DaMucDichSuDungTruocBienDongEntity</param>
+		public DaMucDichSuDungTruocBienDongEntity(System.Int32 daMucDichSuDungTruocBienDongId, IValidator validator):base("DaMucDichSuDungTruocBienDongEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+			this.DaMucDichSuDungTruocBienDongId = daMucDichSuDungTruocBienDongId;
+		}
+
+		/// <summary> Protected CTor for deserialization</summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected DaMucDichSuDungTruocBienDongEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast)
+			{
+				base.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
+			}
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "BienDong":
+					SetupSyncBienDong(relatedEntity);
+					break;
+				case "DaMucDichSuDung":
+					SetupSyncDaMucDichSuDung(relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "BienDong":
+					DesetupSyncBienDong(false, true);
+					break;
+				case "DaMucDichSuDung":
+					DesetupSyncDaMucDichSuDung(false, true);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DaMucDichSuDungTruocBienDongEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for DaMucDichSuDungTruocBienDongEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(DaMucDichSuDungTruocBienDongEntityFactory));
+		}
+
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_bienDong!=null)
+			{
+				_bienDong.ActiveContext = base.ActiveContext;
+			}
+			if(_daMucDichSuDung!=null)
+			{
+				_daMucDichSuDung.ActiveContext = base.ActiveContext;
+			}
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			_bienDong = null;
+			_daMucDichSuDung = null;
+
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Removes the sync logic for member _bienDong</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncBienDong(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _bienDong, new PropertyChangedEventHandler( OnBienDongPropertyChanged ), "BienDong", DaMucDichSuDungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, signalRelatedEntity, "DaMucDichSuDungTruocBienDong", resetFKFields, new int[] { (int)DaMucDichSuDungTruocBienDongFieldIndex.BienDongId } );
+			_bienDong = null;
+		}
+
+		/// <summary> setups the sync logic for member _bienDong</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncBienDong(IEntity2 relatedEntity)
+		{
+			if(_bienDong!=relatedEntity)
+			{
+				DesetupSyncBienDong(true, true);
+				_bienDong = (BienDongEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _bienDong, new PropertyChangedEventHandler( OnBienDongPropertyChanged ), "BienDong", DaMucDichSuDungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnBienDongPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Removes the sync logic for member _daMucDichSuDung</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncDaMucDichSuDung(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _daMucDichSuDung, new PropertyChangedEventHandler( OnDaMucDichSuDungPropertyChanged ), "DaMucDichSuDung", DaMucDichSuDungTruocBienDongEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, true, signalRelatedEntity, "DaMucDichSuDungTruocBienDong", resetFKFields, new int[] { (int)DaMucDichSuDungTruocBienDongFieldIndex.DaMucDichSuDungId } );
+			_daMucDichSuDung = null;
+		}
+
+		/// <summary> setups the sync logic for member _daMucDichSuDung</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncDaMucDichSuDung(IEntity2 relatedEntity)
+		{
+			if(_daMucDichSuDung!=relatedEntity)
+			{
+				DesetupSyncDaMucDichSuDung(true, true);
+				_daMucDichSuDung = (DaMucDichSuDungEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _daMucDichSuDung, new PropertyChangedEventHandler( OnDaMucDichSuDungPropertyChanged ), "DaMucDichSuDung", DaMucDichSuDungTruocBienDongEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnDaMucDichSuDungPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this DaMucDichSuDungTruocBienDongEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static DaMucDichSuDungTruocBienDongRelations Relations
+		{
+			get	{ return new DaMucDichSuDungTruocBienDongRelations(); }
+		}
+
+		/// <summary> The DaMucDichSuDungTruocBienDongId property of the Entity DaMucDichSuDungTruocBienDong<br/><br/></summary>
+		public virtual System.Int32 DaMucDichSuDungTruocBienDongId
+		{
+			get { return (System.Int32)GetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.DaMucDichSuDungTruocBienDongId, true); }
+			set	{ SetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.DaMucDichSuDungTruocBienDongId, value); }
+		}
+
+		/// <summary> The BienDongId property of the Entity DaMucDichSuDungTruocBienDong<br/><br/></summary>
+		public virtual Nullable<System.Int32> BienDongId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.BienDongId, false); }
+			set	{ SetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.BienDongId, value); }
+		}
+
+		/// <summary> The DaMucDichSuDungId property of the Entity DaMucDichSuDungTruocBienDong<br/><br/></summary>
+		public virtual Nullable<System.Int32> DaMucDichSuDungId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.DaMucDichSuDungId, false); }
+			set	{ SetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.DaMucDichSuDungId, value); }
+		}
+
+		/// <summary> The GiayChungNhanId property of the Entity DaMucDichSuDungTruocBienDong<br/><br/></summary>
+		public virtual Nullable<System.Int32> GiayChungNhanId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.GiayChungNhanId, false); }
+			set	{ SetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.GiayChungNhanId, value); }
+		}
+
+		/// <summary> The NoiDung property of the Entity DaMucDichSuDungTruocBienDong<br/><br/></summary>
+		public virtual System.String NoiDung
+		{
+			get { return (System.String)GetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.NoiDung, true); }
+			set	{ SetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.NoiDung, value); }
+		}
+
+		/// <summary> The ThoiDiemKetThuc property of the Entity DaMucDichSuDungTruocBienDong<br/><br/></summary>
+		public virtual Nullable<System.DateTime> ThoiDiemKetThuc
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.ThoiDiemKetThuc, false); }
+			set	{ SetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.ThoiDiemKetThuc, value); }
+		}
+
+		/// <summary> The Uid property of the Entity DaMucDichSuDungTruocBienDong<br/><br/></summary>
+		public virtual Nullable<System.Guid> Uid
+		{
+			get { return (Nullable<System.Guid>)GetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.Uid, false); }
+			set	{ SetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.Uid, value); }
+		}
+
+		/// <summary> The Oid property of the Entity DaMucDichSuDungTruocBienDong<br/><br/></summary>
+		public virtual Nullable<System.Int32> Oid
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.Oid, false); }
+			set	{ SetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.Oid, value); }
+		}
+
+		/// <summary> The NguoiSuaId property of the Entity DaMucDichSuDungTruocBienDong<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiSuaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.NguoiSuaId, value); }
+		}
+
+		/// <summary> The NgayChinhSua property of the Entity DaMucDichSuDungTruocBienDong<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayChinhSua
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.NgayChinhSua, value); }
+		}
+
+		/// <summary> The TrangThai property of the Entity DaMucDichSuDungTruocBienDong<br/><br/></summary>
+		public virtual System.Boolean TrangThai
+		{
+			get { return (System.Boolean)GetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.TrangThai, value); }
+		}
+
+		/// <summary> The DonViChinhSua property of the Entity DaMucDichSuDungTruocBienDong<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonViChinhSua
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)DaMucDichSuDungTruocBienDongFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary> Gets / sets related entity of type 'BienDongEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual BienDongEntity BienDong
+		{
+			get	{ return _bienDong; }
+			set	{ SetupSyncBienDong(value); }
+		}
+
+		/// <summary> Gets / sets related entity of type 'DaMucDichSuDungEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual DaMucDichSuDungEntity DaMucDichSuDung
+		{
+			get	{ return _daMucDichSuDung; }
+			set
+			{
+				SetupSyncDaMucDichSuDung(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "DaMucDichSuDungTruocBienDong");
+				}
+			}
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.DaMucDichSuDungTruocBienDongEntity; }
+		}
+	}
+}

@@ -1,0 +1,563 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'DangKyCongTrinh'.<br/><br/></summary>
+	[Serializable]
+	public partial class DangKyCongTrinhEntity : CommonEntityBase
+	{
+		#region Class Member Declarations
+		private EntityCollection<DangKyHangMucCongTrinhEntity>	_dangKyHangMucCongTrinh;
+		private EntityCollection<HangMucCongTrinhXayDungEntity>	_hangMucCongTrinhXayDungCollectionViaDangKyHangMucCongTrinh;
+		private CongTrinhXayDungEntity _congTrinhXayDung;
+		private DonDangKyEntity _donDangKy;
+		private GiayChungNhanEntity _giayChungNhan;
+		private NguoiEntity _nguoi;
+		#endregion
+
+		/// <summary> CTor</summary>
+		public DangKyCongTrinhEntity():base("DangKyCongTrinhEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public DangKyCongTrinhEntity(IEntityFields2 fields):base("DangKyCongTrinhEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">The custom validator object for this DangKyCongTrinhEntity</param>
+		public DangKyCongTrinhEntity(IValidator validator):base("DangKyCongTrinhEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="dangKyCongTrinhId">PK value for DangKyCongTrinh which data should be fetched into this DangKyCongTrinh object</param>
+		public DangKyCongTrinhEntity(System.Int32 dangKyCongTrinhId):base("DangKyCongTrinhEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+			this.DangKyCongTrinhId = dangKyCongTrinhId;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="dangKyCongTrinhId">PK value for DangKyCongTrinh which data should be fetched into this DangKyCongTrinh object</param>
+		/// <param name="validator">The custom validator object for this DangKyCongTrinhEntity</param>
+		public DangKyCongTrinhEntity(System.Int32 dangKyCongTrinhId, IValidator validator):base("DangKyCongTrinhEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+			this.DangKyCongTrinhId = dangKyCongTrinhId;
+		}
+
+		/// <summary> Protected CTor for deserialization</summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected DangKyCongTrinhEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast)
+			{
+				base.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
+			}
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "CongTrinhXayDung":
+					SetupSyncCongTrinhXayDung(relatedEntity);
+					break;
+				case "DonDangKy":
+					SetupSyncDonDangKy(relatedEntity);
+					break;
+				case "GiayChungNhan":
+					SetupSyncGiayChungNhan(relatedEntity);
+					break;
+				case "Nguoi":
+					SetupSyncNguoi(relatedEntity);
+					break;
+				case "DangKyHangMucCongTrinh":
+					this.DangKyHangMucCongTrinh.Add((DangKyHangMucCongTrinhEntity)relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "CongTrinhXayDung":
+					DesetupSyncCongTrinhXayDung(false, true);
+					break;
+				case "DonDangKy":
+					DesetupSyncDonDangKy(false, true);
+					break;
+				case "GiayChungNhan":
+					DesetupSyncGiayChungNhan(false, true);
+					break;
+				case "Nguoi":
+					DesetupSyncNguoi(false, true);
+					break;
+				case "DangKyHangMucCongTrinh":
+					base.PerformRelatedEntityRemoval(this.DangKyHangMucCongTrinh, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DangKyCongTrinhEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for DangKyCongTrinhEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(DangKyCongTrinhEntityFactory));
+		}
+
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_dangKyHangMucCongTrinh!=null)
+			{
+				_dangKyHangMucCongTrinh.ActiveContext = base.ActiveContext;
+			}
+			if(_hangMucCongTrinhXayDungCollectionViaDangKyHangMucCongTrinh!=null)
+			{
+				_hangMucCongTrinhXayDungCollectionViaDangKyHangMucCongTrinh.ActiveContext = base.ActiveContext;
+			}
+			if(_congTrinhXayDung!=null)
+			{
+				_congTrinhXayDung.ActiveContext = base.ActiveContext;
+			}
+			if(_donDangKy!=null)
+			{
+				_donDangKy.ActiveContext = base.ActiveContext;
+			}
+			if(_giayChungNhan!=null)
+			{
+				_giayChungNhan.ActiveContext = base.ActiveContext;
+			}
+			if(_nguoi!=null)
+			{
+				_nguoi.ActiveContext = base.ActiveContext;
+			}
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			_dangKyHangMucCongTrinh = null;
+			_hangMucCongTrinhXayDungCollectionViaDangKyHangMucCongTrinh = null;
+			_congTrinhXayDung = null;
+			_donDangKy = null;
+			_giayChungNhan = null;
+			_nguoi = null;
+
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Removes the sync logic for member _congTrinhXayDung</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncCongTrinhXayDung(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _congTrinhXayDung, new PropertyChangedEventHandler( OnCongTrinhXayDungPropertyChanged ), "CongTrinhXayDung", DangKyCongTrinhEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, signalRelatedEntity, "DangKyCongTrinh", resetFKFields, new int[] { (int)DangKyCongTrinhFieldIndex.CongTrinhXayDungId } );
+			_congTrinhXayDung = null;
+		}
+
+		/// <summary> setups the sync logic for member _congTrinhXayDung</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncCongTrinhXayDung(IEntity2 relatedEntity)
+		{
+			if(_congTrinhXayDung!=relatedEntity)
+			{
+				DesetupSyncCongTrinhXayDung(true, true);
+				_congTrinhXayDung = (CongTrinhXayDungEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _congTrinhXayDung, new PropertyChangedEventHandler( OnCongTrinhXayDungPropertyChanged ), "CongTrinhXayDung", DangKyCongTrinhEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnCongTrinhXayDungPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Removes the sync logic for member _donDangKy</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncDonDangKy(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _donDangKy, new PropertyChangedEventHandler( OnDonDangKyPropertyChanged ), "DonDangKy", DangKyCongTrinhEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, signalRelatedEntity, "DangKyCongTrinh", resetFKFields, new int[] { (int)DangKyCongTrinhFieldIndex.DonDangKyId } );
+			_donDangKy = null;
+		}
+
+		/// <summary> setups the sync logic for member _donDangKy</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncDonDangKy(IEntity2 relatedEntity)
+		{
+			if(_donDangKy!=relatedEntity)
+			{
+				DesetupSyncDonDangKy(true, true);
+				_donDangKy = (DonDangKyEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _donDangKy, new PropertyChangedEventHandler( OnDonDangKyPropertyChanged ), "DonDangKy", DangKyCongTrinhEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnDonDangKyPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Removes the sync logic for member _giayChungNhan</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", DangKyCongTrinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "DangKyCongTrinh", resetFKFields, new int[] { (int)DangKyCongTrinhFieldIndex.GiayChungNhanId } );
+			_giayChungNhan = null;
+		}
+
+		/// <summary> setups the sync logic for member _giayChungNhan</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncGiayChungNhan(IEntity2 relatedEntity)
+		{
+			if(_giayChungNhan!=relatedEntity)
+			{
+				DesetupSyncGiayChungNhan(true, true);
+				_giayChungNhan = (GiayChungNhanEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", DangKyCongTrinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Removes the sync logic for member _nguoi</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncNguoi(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", DangKyCongTrinhEntity.Relations.NguoiEntityUsingNguoiId, true, signalRelatedEntity, "DangKyCongTrinh", resetFKFields, new int[] { (int)DangKyCongTrinhFieldIndex.NguoiId } );
+			_nguoi = null;
+		}
+
+		/// <summary> setups the sync logic for member _nguoi</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncNguoi(IEntity2 relatedEntity)
+		{
+			if(_nguoi!=relatedEntity)
+			{
+				DesetupSyncNguoi(true, true);
+				_nguoi = (NguoiEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", DangKyCongTrinhEntity.Relations.NguoiEntityUsingNguoiId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnNguoiPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this DangKyCongTrinhEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static DangKyCongTrinhRelations Relations
+		{
+			get	{ return new DangKyCongTrinhRelations(); }
+		}
+
+		/// <summary> The DangKyCongTrinhId property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual System.Int32 DangKyCongTrinhId
+		{
+			get { return (System.Int32)GetValue((int)DangKyCongTrinhFieldIndex.DangKyCongTrinhId, true); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.DangKyCongTrinhId, value); }
+		}
+
+		/// <summary> The DonDangKyId property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonDangKyId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DangKyCongTrinhFieldIndex.DonDangKyId, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.DonDangKyId, value); }
+		}
+
+		/// <summary> The NguoiId property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DangKyCongTrinhFieldIndex.NguoiId, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.NguoiId, value); }
+		}
+
+		/// <summary> The CongTrinhXayDungId property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.Int32> CongTrinhXayDungId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DangKyCongTrinhFieldIndex.CongTrinhXayDungId, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.CongTrinhXayDungId, value); }
+		}
+
+		/// <summary> The GiayChungNhanId property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.Int32> GiayChungNhanId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DangKyCongTrinhFieldIndex.GiayChungNhanId, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.GiayChungNhanId, value); }
+		}
+
+		/// <summary> The NgayDangKy property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayDangKy
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)DangKyCongTrinhFieldIndex.NgayDangKy, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.NgayDangKy, value); }
+		}
+
+		/// <summary> The DongSuDung property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual System.String DongSuDung
+		{
+			get { return (System.String)GetValue((int)DangKyCongTrinhFieldIndex.DongSuDung, true); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.DongSuDung, value); }
+		}
+
+		/// <summary> The DaDangKy property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.Boolean> DaDangKy
+		{
+			get { return (Nullable<System.Boolean>)GetValue((int)DangKyCongTrinhFieldIndex.DaDangKy, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.DaDangKy, value); }
+		}
+
+		/// <summary> The DuDieuKien property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.Boolean> DuDieuKien
+		{
+			get { return (Nullable<System.Boolean>)GetValue((int)DangKyCongTrinhFieldIndex.DuDieuKien, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.DuDieuKien, value); }
+		}
+
+		/// <summary> The LyDoKhongDuDieuKien property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual System.String LyDoKhongDuDieuKien
+		{
+			get { return (System.String)GetValue((int)DangKyCongTrinhFieldIndex.LyDoKhongDuDieuKien, true); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.LyDoKhongDuDieuKien, value); }
+		}
+
+		/// <summary> The NgayBatDauSoHuu property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayBatDauSoHuu
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)DangKyCongTrinhFieldIndex.NgayBatDauSoHuu, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.NgayBatDauSoHuu, value); }
+		}
+
+		/// <summary> The NgayHetHanSoHuu property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayHetHanSoHuu
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)DangKyCongTrinhFieldIndex.NgayHetHanSoHuu, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.NgayHetHanSoHuu, value); }
+		}
+
+		/// <summary> The ThoiHanSoHuu property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual System.String ThoiHanSoHuu
+		{
+			get { return (System.String)GetValue((int)DangKyCongTrinhFieldIndex.ThoiHanSoHuu, true); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.ThoiHanSoHuu, value); }
+		}
+
+		/// <summary> The XaId property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.Int32> XaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DangKyCongTrinhFieldIndex.XaId, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.XaId, value); }
+		}
+
+		/// <summary> The Uid property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.Guid> Uid
+		{
+			get { return (Nullable<System.Guid>)GetValue((int)DangKyCongTrinhFieldIndex.Uid, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.Uid, value); }
+		}
+
+		/// <summary> The Oid property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.Int32> Oid
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DangKyCongTrinhFieldIndex.Oid, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.Oid, value); }
+		}
+
+		/// <summary> The NguoiSuaId property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiSuaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DangKyCongTrinhFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.NguoiSuaId, value); }
+		}
+
+		/// <summary> The NgayChinhSua property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayChinhSua
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)DangKyCongTrinhFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.NgayChinhSua, value); }
+		}
+
+		/// <summary> The TrangThai property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual System.Boolean TrangThai
+		{
+			get { return (System.Boolean)GetValue((int)DangKyCongTrinhFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.TrangThai, value); }
+		}
+
+		/// <summary> The SaoLuuId property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.Int32> SaoLuuId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DangKyCongTrinhFieldIndex.SaoLuuId, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.SaoLuuId, value); }
+		}
+
+		/// <summary> The DonViChinhSua property of the Entity DangKyCongTrinh<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonViChinhSua
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DangKyCongTrinhFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)DangKyCongTrinhFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'DangKyHangMucCongTrinhEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[TypeContainedAttribute(typeof(DangKyHangMucCongTrinhEntity))]
+		public virtual EntityCollection<DangKyHangMucCongTrinhEntity> DangKyHangMucCongTrinh
+		{
+			get { return GetOrCreateEntityCollection<DangKyHangMucCongTrinhEntity, DangKyHangMucCongTrinhEntityFactory>("DangKyCongTrinh", true, false, ref _dangKyHangMucCongTrinh); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'HangMucCongTrinhXayDungEntity' which are related to this entity via a relation of type 'm:n'.</summary>
+		[TypeContainedAttribute(typeof(HangMucCongTrinhXayDungEntity))]
+		public virtual EntityCollection<HangMucCongTrinhXayDungEntity> HangMucCongTrinhXayDungCollectionViaDangKyHangMucCongTrinh
+		{
+			get { return GetOrCreateEntityCollection<HangMucCongTrinhXayDungEntity, HangMucCongTrinhXayDungEntityFactory>("", false, true, ref _hangMucCongTrinhXayDungCollectionViaDangKyHangMucCongTrinh); }
+		}
+
+		/// <summary> Gets / sets related entity of type 'CongTrinhXayDungEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual CongTrinhXayDungEntity CongTrinhXayDung
+		{
+			get	{ return _congTrinhXayDung; }
+			set
+			{
+				SetupSyncCongTrinhXayDung(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "DangKyCongTrinh");
+				}
+			}
+		}
+
+		/// <summary> Gets / sets related entity of type 'DonDangKyEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual DonDangKyEntity DonDangKy
+		{
+			get	{ return _donDangKy; }
+			set
+			{
+				SetupSyncDonDangKy(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "DangKyCongTrinh");
+				}
+			}
+		}
+
+		/// <summary> Gets / sets related entity of type 'GiayChungNhanEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual GiayChungNhanEntity GiayChungNhan
+		{
+			get	{ return _giayChungNhan; }
+			set
+			{
+				SetupSyncGiayChungNhan(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "DangKyCongTrinh");
+				}
+			}
+		}
+
+		/// <summary> Gets / sets related entity of type 'NguoiEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual NguoiEntity Nguoi
+		{
+			get	{ return _nguoi; }
+			set	{ SetupSyncNguoi(value); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.DangKyCongTrinhEntity; }
+		}
+	}
+}

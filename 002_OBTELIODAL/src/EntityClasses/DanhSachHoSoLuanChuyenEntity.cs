@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'DanhSachHoSoLuanChuyen'.<br/><br/></summary>
+	[Serializable]
+	public partial class DanhSachHoSoLuanChuyenEntity : CommonEntityBase
+	{
+		/// <summary> CTor</summary>
+		public DanhSachHoSoLuanChuyenEntity():base("DanhSachHoSoLuanChuyenEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public DanhSachHoSoLuanChuyenEntity(IEntityFields2 fields):base("DanhSachHoSoLuanChuyenEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DanhSachHoSoLuanChuyenEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for DanhSachHoSoLuanChuyenEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(DanhSachHoSoLuanChuyenEntityFactory));
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this DanhSachHoSoLuanChuyenEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static DanhSachHoSoLuanChuyenRelations Relations
+		{
+			get	{ return new DanhSachHoSoLuanChuyenRelations(); }
+		}
+
+		/// <summary> The HoSoGiaoDichId property of the Entity DanhSachHoSoLuanChuyen<br/><br/></summary>
+		public virtual Nullable<System.Int32> HoSoGiaoDichId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DanhSachHoSoLuanChuyenFieldIndex.HoSoGiaoDichId, false); }
+			set	{ SetValue((int)DanhSachHoSoLuanChuyenFieldIndex.HoSoGiaoDichId, value); }
+		}
+
+		/// <summary> The LuanChuyenHoSoId property of the Entity DanhSachHoSoLuanChuyen<br/><br/></summary>
+		public virtual Nullable<System.Int32> LuanChuyenHoSoId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DanhSachHoSoLuanChuyenFieldIndex.LuanChuyenHoSoId, false); }
+			set	{ SetValue((int)DanhSachHoSoLuanChuyenFieldIndex.LuanChuyenHoSoId, value); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.DanhSachHoSoLuanChuyenEntity; }
+		}
+	}
+}

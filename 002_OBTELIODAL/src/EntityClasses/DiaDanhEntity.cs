@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'DiaDanh'.<br/><br/></summary>
+	[Serializable]
+	public partial class DiaDanhEntity : CommonEntityBase
+	{
+		/// <summary> CTor</summary>
+		public DiaDanhEntity():base("DiaDanhEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public DiaDanhEntity(IEntityFields2 fields):base("DiaDanhEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DiaDanhEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for DiaDanhEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(DiaDanhEntityFactory));
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this DiaDanhEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static DiaDanhRelations Relations
+		{
+			get	{ return new DiaDanhRelations(); }
+		}
+
+		/// <summary> The LoaiDanhTuChungId property of the Entity DiaDanh<br/><br/></summary>
+		public virtual Nullable<System.Int32> LoaiDanhTuChungId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DiaDanhFieldIndex.LoaiDanhTuChungId, false); }
+			set	{ SetValue((int)DiaDanhFieldIndex.LoaiDanhTuChungId, value); }
+		}
+
+		/// <summary> The LoaiDoiTuongDiaDanhId property of the Entity DiaDanh<br/><br/></summary>
+		public virtual Nullable<System.Int32> LoaiDoiTuongDiaDanhId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DiaDanhFieldIndex.LoaiDoiTuongDiaDanhId, false); }
+			set	{ SetValue((int)DiaDanhFieldIndex.LoaiDoiTuongDiaDanhId, value); }
+		}
+
+		/// <summary> The XaId property of the Entity DiaDanh<br/><br/></summary>
+		public virtual Nullable<System.Int32> XaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)DiaDanhFieldIndex.XaId, false); }
+			set	{ SetValue((int)DiaDanhFieldIndex.XaId, value); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.DiaDanhEntity; }
+		}
+	}
+}

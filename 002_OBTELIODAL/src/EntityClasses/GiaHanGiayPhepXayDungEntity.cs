@@ -1,0 +1,375 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'GiaHanGiayPhepXayDung'.<br/><br/></summary>
+	[Serializable]
+	public partial class GiaHanGiayPhepXayDungEntity : CommonEntityBase
+	{
+		#region Class Member Declarations
+		private EntityCollection<GiayChungNhanEntity>	_giayChungNhanCollectionViaThanhPhanHoSo;
+		private EntityCollection<GiayPhepDaoDuongEntity>	_giayPhepDaoDuongCollectionViaThanhPhanHoSo;
+		private EntityCollection<GiayPhepXayDungEntity>	_giayPhepXayDungCollectionViaThanhPhanHoSo;
+		private EntityCollection<HoSoGiaoDichEntity>	_hoSoGiaoDichCollectionViaThanhPhanHoSo;
+		private EntityCollection<NguoiEntity>	_nguoiCollectionViaThanhPhanHoSo;
+		private EntityCollection<ThanhPhanHoSoEntity>	_thanhPhanHoSo;
+		#endregion
+
+		/// <summary> CTor</summary>
+		public GiaHanGiayPhepXayDungEntity():base("GiaHanGiayPhepXayDungEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public GiaHanGiayPhepXayDungEntity(IEntityFields2 fields):base("GiaHanGiayPhepXayDungEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">The custom validator object for this GiaHanGiayPhepXayDungEntity</param>
+		public GiaHanGiayPhepXayDungEntity(IValidator validator):base("GiaHanGiayPhepXayDungEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="giaHanGiayPhepXayDungId">PK value for GiaHanGiayPhepXayDung which data should be fetched into this GiaHanGiayPhepXayDung object</param>
+		public GiaHanGiayPhepXayDungEntity(System.Int32 giaHanGiayPhepXayDungId):base("GiaHanGiayPhepXayDungEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+			this.GiaHanGiayPhepXayDungId = giaHanGiayPhepXayDungId;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="giaHanGiayPhepXayDungId">PK value for GiaHanGiayPhepXayDung which data should be fetched into this GiaHanGiayPhepXayDung object</param>
+		/// <param name="validator">The custom validator object for this GiaHanGiayPhepXayDungEntity</param>
+		public GiaHanGiayPhepXayDungEntity(System.Int32 giaHanGiayPhepXayDungId, IValidator validator):base("GiaHanGiayPhepXayDungEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+			this.GiaHanGiayPhepXayDungId = giaHanGiayPhepXayDungId;
+		}
+
+		/// <summary> Protected CTor for deserialization</summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected GiaHanGiayPhepXayDungEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast)
+			{
+				base.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
+			}
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "ThanhPhanHoSo":
+					this.ThanhPhanHoSo.Add((ThanhPhanHoSoEntity)relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "ThanhPhanHoSo":
+					base.PerformRelatedEntityRemoval(this.ThanhPhanHoSo, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.GiaHanGiayPhepXayDungEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for GiaHanGiayPhepXayDungEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(GiaHanGiayPhepXayDungEntityFactory));
+		}
+
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_giayChungNhanCollectionViaThanhPhanHoSo!=null)
+			{
+				_giayChungNhanCollectionViaThanhPhanHoSo.ActiveContext = base.ActiveContext;
+			}
+			if(_giayPhepDaoDuongCollectionViaThanhPhanHoSo!=null)
+			{
+				_giayPhepDaoDuongCollectionViaThanhPhanHoSo.ActiveContext = base.ActiveContext;
+			}
+			if(_giayPhepXayDungCollectionViaThanhPhanHoSo!=null)
+			{
+				_giayPhepXayDungCollectionViaThanhPhanHoSo.ActiveContext = base.ActiveContext;
+			}
+			if(_hoSoGiaoDichCollectionViaThanhPhanHoSo!=null)
+			{
+				_hoSoGiaoDichCollectionViaThanhPhanHoSo.ActiveContext = base.ActiveContext;
+			}
+			if(_nguoiCollectionViaThanhPhanHoSo!=null)
+			{
+				_nguoiCollectionViaThanhPhanHoSo.ActiveContext = base.ActiveContext;
+			}
+			if(_thanhPhanHoSo!=null)
+			{
+				_thanhPhanHoSo.ActiveContext = base.ActiveContext;
+			}
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			_giayChungNhanCollectionViaThanhPhanHoSo = null;
+			_giayPhepDaoDuongCollectionViaThanhPhanHoSo = null;
+			_giayPhepXayDungCollectionViaThanhPhanHoSo = null;
+			_hoSoGiaoDichCollectionViaThanhPhanHoSo = null;
+			_nguoiCollectionViaThanhPhanHoSo = null;
+			_thanhPhanHoSo = null;
+
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this GiaHanGiayPhepXayDungEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static GiaHanGiayPhepXayDungRelations Relations
+		{
+			get	{ return new GiaHanGiayPhepXayDungRelations(); }
+		}
+
+		/// <summary> The GiaHanGiayPhepXayDungId property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual System.Int32 GiaHanGiayPhepXayDungId
+		{
+			get { return (System.Int32)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.GiaHanGiayPhepXayDungId, true); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.GiaHanGiayPhepXayDungId, value); }
+		}
+
+		/// <summary> The CoQuanCapGiayPhepXayDung property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual System.String CoQuanCapGiayPhepXayDung
+		{
+			get { return (System.String)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.CoQuanCapGiayPhepXayDung, true); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.CoQuanCapGiayPhepXayDung, value); }
+		}
+
+		/// <summary> The SoGiayPhepXayDung property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual System.String SoGiayPhepXayDung
+		{
+			get { return (System.String)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.SoGiayPhepXayDung, true); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.SoGiayPhepXayDung, value); }
+		}
+
+		/// <summary> The CanCuPhapLy property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual System.String CanCuPhapLy
+		{
+			get { return (System.String)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.CanCuPhapLy, true); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.CanCuPhapLy, value); }
+		}
+
+		/// <summary> The NgayKy property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayKy
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.NgayKy, false); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.NgayKy, value); }
+		}
+
+		/// <summary> The NgayGiaHan property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayGiaHan
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.NgayGiaHan, false); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.NgayGiaHan, value); }
+		}
+
+		/// <summary> The LyDoGiaHan property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual System.String LyDoGiaHan
+		{
+			get { return (System.String)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.LyDoGiaHan, true); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.LyDoGiaHan, value); }
+		}
+
+		/// <summary> The ThuocDienChinhSach property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual System.String ThuocDienChinhSach
+		{
+			get { return (System.String)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.ThuocDienChinhSach, true); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.ThuocDienChinhSach, value); }
+		}
+
+		/// <summary> The ThoiGianDuKien property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual Nullable<System.Double> ThoiGianDuKien
+		{
+			get { return (Nullable<System.Double>)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.ThoiGianDuKien, false); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.ThoiGianDuKien, value); }
+		}
+
+		/// <summary> The NoiDungThayDoi property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual System.String NoiDungThayDoi
+		{
+			get { return (System.String)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.NoiDungThayDoi, true); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.NoiDungThayDoi, value); }
+		}
+
+		/// <summary> The NgayBatDau property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayBatDau
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.NgayBatDau, false); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.NgayBatDau, value); }
+		}
+
+		/// <summary> The NgayHetHan property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayHetHan
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.NgayHetHan, false); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.NgayHetHan, value); }
+		}
+
+		/// <summary> The XaId property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> XaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.XaId, false); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.XaId, value); }
+		}
+
+		/// <summary> The MoTaThem property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual System.String MoTaThem
+		{
+			get { return (System.String)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.MoTaThem, true); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.MoTaThem, value); }
+		}
+
+		/// <summary> The Uid property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual Nullable<System.Guid> Uid
+		{
+			get { return (Nullable<System.Guid>)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.Uid, false); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.Uid, value); }
+		}
+
+		/// <summary> The Oid property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> Oid
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.Oid, false); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.Oid, value); }
+		}
+
+		/// <summary> The NguoiSuaId property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiSuaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.NguoiSuaId, value); }
+		}
+
+		/// <summary> The NgayChinhSua property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayChinhSua
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.NgayChinhSua, value); }
+		}
+
+		/// <summary> The TrangThai property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual System.Boolean TrangThai
+		{
+			get { return (System.Boolean)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.TrangThai, value); }
+		}
+
+		/// <summary> The DonViChinhSua property of the Entity GiaHanGiayPhepXayDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonViChinhSua
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)GiaHanGiayPhepXayDungFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)GiaHanGiayPhepXayDungFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'GiayChungNhanEntity' which are related to this entity via a relation of type 'm:n'.</summary>
+		[TypeContainedAttribute(typeof(GiayChungNhanEntity))]
+		public virtual EntityCollection<GiayChungNhanEntity> GiayChungNhanCollectionViaThanhPhanHoSo
+		{
+			get { return GetOrCreateEntityCollection<GiayChungNhanEntity, GiayChungNhanEntityFactory>("", false, true, ref _giayChungNhanCollectionViaThanhPhanHoSo); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'GiayPhepDaoDuongEntity' which are related to this entity via a relation of type 'm:n'.</summary>
+		[TypeContainedAttribute(typeof(GiayPhepDaoDuongEntity))]
+		public virtual EntityCollection<GiayPhepDaoDuongEntity> GiayPhepDaoDuongCollectionViaThanhPhanHoSo
+		{
+			get { return GetOrCreateEntityCollection<GiayPhepDaoDuongEntity, GiayPhepDaoDuongEntityFactory>("", false, true, ref _giayPhepDaoDuongCollectionViaThanhPhanHoSo); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'GiayPhepXayDungEntity' which are related to this entity via a relation of type 'm:n'.</summary>
+		[TypeContainedAttribute(typeof(GiayPhepXayDungEntity))]
+		public virtual EntityCollection<GiayPhepXayDungEntity> GiayPhepXayDungCollectionViaThanhPhanHoSo
+		{
+			get { return GetOrCreateEntityCollection<GiayPhepXayDungEntity, GiayPhepXayDungEntityFactory>("", false, true, ref _giayPhepXayDungCollectionViaThanhPhanHoSo); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'HoSoGiaoDichEntity' which are related to this entity via a relation of type 'm:n'.</summary>
+		[TypeContainedAttribute(typeof(HoSoGiaoDichEntity))]
+		public virtual EntityCollection<HoSoGiaoDichEntity> HoSoGiaoDichCollectionViaThanhPhanHoSo
+		{
+			get { return GetOrCreateEntityCollection<HoSoGiaoDichEntity, HoSoGiaoDichEntityFactory>("", false, true, ref _hoSoGiaoDichCollectionViaThanhPhanHoSo); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'NguoiEntity' which are related to this entity via a relation of type 'm:n'.</summary>
+		[TypeContainedAttribute(typeof(NguoiEntity))]
+		public virtual EntityCollection<NguoiEntity> NguoiCollectionViaThanhPhanHoSo
+		{
+			get { return GetOrCreateEntityCollection<NguoiEntity, NguoiEntityFactory>("", false, true, ref _nguoiCollectionViaThanhPhanHoSo); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'ThanhPhanHoSoEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[TypeContainedAttribute(typeof(ThanhPhanHoSoEntity))]
+		public virtual EntityCollection<ThanhPhanHoSoEntity> ThanhPhanHoSo
+		{
+			get { return GetOrCreateEntityCollection<ThanhPhanHoSoEntity, ThanhPhanHoSoEntityFactory>("GiaHanGiayPhepXayDung", true, false, ref _thanhPhanHoSo); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.GiaHanGiayPhepXayDungEntity; }
+		}
+	}
+}

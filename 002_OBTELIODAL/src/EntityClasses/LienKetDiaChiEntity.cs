@@ -1,0 +1,704 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'LienKetDiaChi'.<br/><br/></summary>
+	[Serializable]
+	public partial class LienKetDiaChiEntity : CommonEntityBase
+	{
+		#region Class Member Declarations
+		private ChungCuEntity _chungCu;
+		private CongTrinhXayDungEntity _congTrinhXayDung;
+		private DiaChiEntity _diaChi;
+		private NhaEntity _nha;
+		private RungEntity _rung;
+		private TaiSanKhacEntity _taiSanKhac;
+		private ThuaDatEntity _thuaDat;
+		#endregion
+
+		/// <summary> CTor</summary>
+		public LienKetDiaChiEntity():base("LienKetDiaChiEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public LienKetDiaChiEntity(IEntityFields2 fields):base("LienKetDiaChiEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">The custom validator object for this LienKetDiaChiEntity</param>
+		public LienKetDiaChiEntity(IValidator validator):base("LienKetDiaChiEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="lienKetDiaChiId">PK value for LienKetDiaChi which data should be fetched into this LienKetDiaChi object</param>
+		public LienKetDiaChiEntity(System.Int32 lienKetDiaChiId):base("LienKetDiaChiEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+			this.LienKetDiaChiId = lienKetDiaChiId;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="lienKetDiaChiId">PK value for LienKetDiaChi which data should be fetched into this LienKetDiaChi object</param>
+		/// <param name="validator">The custom validator object for this LienKetDiaChiEntity</param>
+		public LienKetDiaChiEntity(System.Int32 lienKetDiaChiId, IValidator validator):base("LienKetDiaChiEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+			this.LienKetDiaChiId = lienKetDiaChiId;
+		}
+
+		/// <summary> Protected CTor for deserialization</summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected LienKetDiaChiEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast)
+			{
+				base.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
+			}
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "ChungCu":
+					SetupSyncChungCu(relatedEntity);
+					break;
+				case "CongTrinhXayDung":
+					SetupSyncCongTrinhXayDung(relatedEntity);
+					break;
+				case "DiaChi":
+					SetupSyncDiaChi(relatedEntity);
+					break;
+				case "Nha":
+					SetupSyncNha(relatedEntity);
+					break;
+				case "Rung":
+					SetupSyncRung(relatedEntity);
+					break;
+				case "TaiSanKhac":
+					SetupSyncTaiSanKhac(relatedEntity);
+					break;
+				case "ThuaDat":
+					SetupSyncThuaDat(relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "ChungCu":
+					DesetupSyncChungCu(false, true);
+					break;
+				case "CongTrinhXayDung":
+					DesetupSyncCongTrinhXayDung(false, true);
+					break;
+				case "DiaChi":
+					DesetupSyncDiaChi(false, true);
+					break;
+				case "Nha":
+					DesetupSyncNha(false, true);
+					break;
+				case "Rung":
+					DesetupSyncRung(false, true);
+					break;
+				case "TaiSanKhac":
+					DesetupSyncTaiSanKhac(false, true);
+					break;
+				case "ThuaDat":
+					DesetupSyncThuaDat(false, true);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LienKetDiaChiEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for LienKetDiaChiEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(LienKetDiaChiEntityFactory));
+		}
+
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_chungCu!=null)
+			{
+				_chungCu.ActiveContext = base.ActiveContext;
+			}
+			if(_congTrinhXayDung!=null)
+			{
+				_congTrinhXayDung.ActiveContext = base.ActiveContext;
+			}
+			if(_diaChi!=null)
+			{
+				_diaChi.ActiveContext = base.ActiveContext;
+			}
+			if(_nha!=null)
+			{
+				_nha.ActiveContext = base.ActiveContext;
+			}
+			if(_rung!=null)
+			{
+				_rung.ActiveContext = base.ActiveContext;
+			}
+			if(_taiSanKhac!=null)
+			{
+				_taiSanKhac.ActiveContext = base.ActiveContext;
+			}
+			if(_thuaDat!=null)
+			{
+				_thuaDat.ActiveContext = base.ActiveContext;
+			}
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			_chungCu = null;
+			_congTrinhXayDung = null;
+			_diaChi = null;
+			_nha = null;
+			_rung = null;
+			_taiSanKhac = null;
+			_thuaDat = null;
+
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Removes the sync logic for member _chungCu</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncChungCu(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _chungCu, new PropertyChangedEventHandler( OnChungCuPropertyChanged ), "ChungCu", LienKetDiaChiEntity.Relations.ChungCuEntityUsingChungCuId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.ChungCuId } );
+			_chungCu = null;
+		}
+
+		/// <summary> setups the sync logic for member _chungCu</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncChungCu(IEntity2 relatedEntity)
+		{
+			if(_chungCu!=relatedEntity)
+			{
+				DesetupSyncChungCu(true, true);
+				_chungCu = (ChungCuEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _chungCu, new PropertyChangedEventHandler( OnChungCuPropertyChanged ), "ChungCu", LienKetDiaChiEntity.Relations.ChungCuEntityUsingChungCuId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnChungCuPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Removes the sync logic for member _congTrinhXayDung</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncCongTrinhXayDung(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _congTrinhXayDung, new PropertyChangedEventHandler( OnCongTrinhXayDungPropertyChanged ), "CongTrinhXayDung", LienKetDiaChiEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.CongTrinhXayDungId } );
+			_congTrinhXayDung = null;
+		}
+
+		/// <summary> setups the sync logic for member _congTrinhXayDung</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncCongTrinhXayDung(IEntity2 relatedEntity)
+		{
+			if(_congTrinhXayDung!=relatedEntity)
+			{
+				DesetupSyncCongTrinhXayDung(true, true);
+				_congTrinhXayDung = (CongTrinhXayDungEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _congTrinhXayDung, new PropertyChangedEventHandler( OnCongTrinhXayDungPropertyChanged ), "CongTrinhXayDung", LienKetDiaChiEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnCongTrinhXayDungPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Removes the sync logic for member _diaChi</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncDiaChi(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _diaChi, new PropertyChangedEventHandler( OnDiaChiPropertyChanged ), "DiaChi", LienKetDiaChiEntity.Relations.DiaChiEntityUsingDiaChiId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.DiaChiId } );
+			_diaChi = null;
+		}
+
+		/// <summary> setups the sync logic for member _diaChi</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncDiaChi(IEntity2 relatedEntity)
+		{
+			if(_diaChi!=relatedEntity)
+			{
+				DesetupSyncDiaChi(true, true);
+				_diaChi = (DiaChiEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _diaChi, new PropertyChangedEventHandler( OnDiaChiPropertyChanged ), "DiaChi", LienKetDiaChiEntity.Relations.DiaChiEntityUsingDiaChiId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnDiaChiPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Removes the sync logic for member _nha</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncNha(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _nha, new PropertyChangedEventHandler( OnNhaPropertyChanged ), "Nha", LienKetDiaChiEntity.Relations.NhaEntityUsingNhaId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.NhaId } );
+			_nha = null;
+		}
+
+		/// <summary> setups the sync logic for member _nha</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncNha(IEntity2 relatedEntity)
+		{
+			if(_nha!=relatedEntity)
+			{
+				DesetupSyncNha(true, true);
+				_nha = (NhaEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _nha, new PropertyChangedEventHandler( OnNhaPropertyChanged ), "Nha", LienKetDiaChiEntity.Relations.NhaEntityUsingNhaId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnNhaPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Removes the sync logic for member _rung</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncRung(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _rung, new PropertyChangedEventHandler( OnRungPropertyChanged ), "Rung", LienKetDiaChiEntity.Relations.RungEntityUsingRungId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.RungId } );
+			_rung = null;
+		}
+
+		/// <summary> setups the sync logic for member _rung</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncRung(IEntity2 relatedEntity)
+		{
+			if(_rung!=relatedEntity)
+			{
+				DesetupSyncRung(true, true);
+				_rung = (RungEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _rung, new PropertyChangedEventHandler( OnRungPropertyChanged ), "Rung", LienKetDiaChiEntity.Relations.RungEntityUsingRungId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnRungPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Removes the sync logic for member _taiSanKhac</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncTaiSanKhac(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _taiSanKhac, new PropertyChangedEventHandler( OnTaiSanKhacPropertyChanged ), "TaiSanKhac", LienKetDiaChiEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.TaiSanKhacId } );
+			_taiSanKhac = null;
+		}
+
+		/// <summary> setups the sync logic for member _taiSanKhac</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncTaiSanKhac(IEntity2 relatedEntity)
+		{
+			if(_taiSanKhac!=relatedEntity)
+			{
+				DesetupSyncTaiSanKhac(true, true);
+				_taiSanKhac = (TaiSanKhacEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _taiSanKhac, new PropertyChangedEventHandler( OnTaiSanKhacPropertyChanged ), "TaiSanKhac", LienKetDiaChiEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnTaiSanKhacPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Removes the sync logic for member _thuaDat</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncThuaDat(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _thuaDat, new PropertyChangedEventHandler( OnThuaDatPropertyChanged ), "ThuaDat", LienKetDiaChiEntity.Relations.ThuaDatEntityUsingThuaDatId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.ThuaDatId } );
+			_thuaDat = null;
+		}
+
+		/// <summary> setups the sync logic for member _thuaDat</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncThuaDat(IEntity2 relatedEntity)
+		{
+			if(_thuaDat!=relatedEntity)
+			{
+				DesetupSyncThuaDat(true, true);
+				_thuaDat = (ThuaDatEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _thuaDat, new PropertyChangedEventHandler( OnThuaDatPropertyChanged ), "ThuaDat", LienKetDiaChiEntity.Relations.ThuaDatEntityUsingThuaDatId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnThuaDatPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this LienKetDiaChiEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static LienKetDiaChiRelations Relations
+		{
+			get	{ return new LienKetDiaChiRelations(); }
+		}
+
+		/// <summary> The LienKetDiaChiId property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual System.Int32 LienKetDiaChiId
+		{
+			get { return (System.Int32)GetValue((int)LienKetDiaChiFieldIndex.LienKetDiaChiId, true); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.LienKetDiaChiId, value); }
+		}
+
+		/// <summary> The DiaChiId property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Int32> DiaChiId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetDiaChiFieldIndex.DiaChiId, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.DiaChiId, value); }
+		}
+
+		/// <summary> The NguoiId property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetDiaChiFieldIndex.NguoiId, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.NguoiId, value); }
+		}
+
+		/// <summary> The ThuaDatId property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Int32> ThuaDatId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetDiaChiFieldIndex.ThuaDatId, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.ThuaDatId, value); }
+		}
+
+		/// <summary> The NhaId property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Int32> NhaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetDiaChiFieldIndex.NhaId, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.NhaId, value); }
+		}
+
+		/// <summary> The CongTrinhXayDungId property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Int32> CongTrinhXayDungId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetDiaChiFieldIndex.CongTrinhXayDungId, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.CongTrinhXayDungId, value); }
+		}
+
+		/// <summary> The RungId property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Int32> RungId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetDiaChiFieldIndex.RungId, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.RungId, value); }
+		}
+
+		/// <summary> The TaiSanKhacId property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Int32> TaiSanKhacId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetDiaChiFieldIndex.TaiSanKhacId, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.TaiSanKhacId, value); }
+		}
+
+		/// <summary> The ChungCuId property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Int32> ChungCuId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetDiaChiFieldIndex.ChungCuId, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.ChungCuId, value); }
+		}
+
+		/// <summary> The LaDiaChiCu property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Boolean> LaDiaChiCu
+		{
+			get { return (Nullable<System.Boolean>)GetValue((int)LienKetDiaChiFieldIndex.LaDiaChiCu, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.LaDiaChiCu, value); }
+		}
+
+		/// <summary> The XaId property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Int32> XaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetDiaChiFieldIndex.XaId, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.XaId, value); }
+		}
+
+		/// <summary> The Uid property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Guid> Uid
+		{
+			get { return (Nullable<System.Guid>)GetValue((int)LienKetDiaChiFieldIndex.Uid, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.Uid, value); }
+		}
+
+		/// <summary> The Oid property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Int32> Oid
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetDiaChiFieldIndex.Oid, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.Oid, value); }
+		}
+
+		/// <summary> The NguoiSuaId property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiSuaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetDiaChiFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.NguoiSuaId, value); }
+		}
+
+		/// <summary> The NgayChinhSua property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayChinhSua
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)LienKetDiaChiFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.NgayChinhSua, value); }
+		}
+
+		/// <summary> The TrangThai property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual System.Boolean TrangThai
+		{
+			get { return (System.Boolean)GetValue((int)LienKetDiaChiFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.TrangThai, value); }
+		}
+
+		/// <summary> The LaDiaChiChuThe property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Boolean> LaDiaChiChuThe
+		{
+			get { return (Nullable<System.Boolean>)GetValue((int)LienKetDiaChiFieldIndex.LaDiaChiChuThe, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.LaDiaChiChuThe, value); }
+		}
+
+		/// <summary> The SaoLuuId property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Int32> SaoLuuId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetDiaChiFieldIndex.SaoLuuId, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.SaoLuuId, value); }
+		}
+
+		/// <summary> The DonViChinhSua property of the Entity LienKetDiaChi<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonViChinhSua
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetDiaChiFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)LienKetDiaChiFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary> Gets / sets related entity of type 'ChungCuEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual ChungCuEntity ChungCu
+		{
+			get	{ return _chungCu; }
+			set
+			{
+				SetupSyncChungCu(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "LienKetDiaChi");
+				}
+			}
+		}
+
+		/// <summary> Gets / sets related entity of type 'CongTrinhXayDungEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual CongTrinhXayDungEntity CongTrinhXayDung
+		{
+			get	{ return _congTrinhXayDung; }
+			set
+			{
+				SetupSyncCongTrinhXayDung(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "LienKetDiaChi");
+				}
+			}
+		}
+
+		/// <summary> Gets / sets related entity of type 'DiaChiEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual DiaChiEntity DiaChi
+		{
+			get	{ return _diaChi; }
+			set
+			{
+				SetupSyncDiaChi(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "LienKetDiaChi");
+				}
+			}
+		}
+
+		/// <summary> Gets / sets related entity of type 'NhaEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual NhaEntity Nha
+		{
+			get	{ return _nha; }
+			set
+			{
+				SetupSyncNha(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "LienKetDiaChi");
+				}
+			}
+		}
+
+		/// <summary> Gets / sets related entity of type 'RungEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual RungEntity Rung
+		{
+			get	{ return _rung; }
+			set
+			{
+				SetupSyncRung(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "LienKetDiaChi");
+				}
+			}
+		}
+
+		/// <summary> Gets / sets related entity of type 'TaiSanKhacEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual TaiSanKhacEntity TaiSanKhac
+		{
+			get	{ return _taiSanKhac; }
+			set
+			{
+				SetupSyncTaiSanKhac(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "LienKetDiaChi");
+				}
+			}
+		}
+
+		/// <summary> Gets / sets related entity of type 'ThuaDatEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual ThuaDatEntity ThuaDat
+		{
+			get	{ return _thuaDat; }
+			set
+			{
+				SetupSyncThuaDat(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "LienKetDiaChi");
+				}
+			}
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.LienKetDiaChiEntity; }
+		}
+	}
+}

@@ -1,0 +1,341 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'LienKetLoaiGiaoDichGiayToMau'.<br/><br/></summary>
+	[Serializable]
+	public partial class LienKetLoaiGiaoDichGiayToMauEntity : CommonEntityBase
+	{
+		#region Class Member Declarations
+		private GiayToMauEntity _giayToMau;
+		private LoaiGiaoDichEntity _loaiGiaoDich;
+		#endregion
+
+		/// <summary> CTor</summary>
+		public LienKetLoaiGiaoDichGiayToMauEntity():base("LienKetLoaiGiaoDichGiayToMauEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public LienKetLoaiGiaoDichGiayToMauEntity(IEntityFields2 fields):base("LienKetLoaiGiaoDichGiayToMauEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">The custom validator object for this LienKetLoaiGiaoDichGiayToMauEntity</param>
+		public LienKetLoaiGiaoDichGiayToMauEntity(IValidator validator):base("LienKetLoaiGiaoDichGiayToMauEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="lienKetLoaiGiaoDichGiayToMauId">PK value for LienKetLoaiGiaoDichGiayToMau which data should be fetched into this LienKetLoaiGiaoDichGiayToMau object</param>
+		public LienKetLoaiGiaoDichGiayToMauEntity(System.Int32 lienKetLoaiGiaoDichGiayToMauId):base("LienKetLoaiGiaoDichGiayToMauEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+			this.LienKetLoaiGiaoDichGiayToMauId = lienKetLoaiGiaoDichGiayToMauId;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="lienKetLoaiGiaoDichGiayToMauId">PK value for LienKetLoaiGiaoDichGiayToMau which data should be fetched into this LienKetLoaiGiaoDichGiayToMau object</param>
+		/// <param name="validator">The custom validator object for this LienKetLoaiGiaoDichGiayToMauEntity</param>
+		public LienKetLoaiGiaoDichGiayToMauEntity(System.Int32 lienKetLoaiGiaoDichGiayToMauId, IValidator validator):base("LienKetLoaiGiaoDichGiayToMauEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+			this.LienKetLoaiGiaoDichGiayToMauId = lienKetLoaiGiaoDichGiayToMauId;
+		}
+
+		/// <summary> Protected CTor for deserialization</summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected LienKetLoaiGiaoDichGiayToMauEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast)
+			{
+				base.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
+			}
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "GiayToMau":
+					SetupSyncGiayToMau(relatedEntity);
+					break;
+				case "LoaiGiaoDich":
+					SetupSyncLoaiGiaoDich(relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "GiayToMau":
+					DesetupSyncGiayToMau(false, true);
+					break;
+				case "LoaiGiaoDich":
+					DesetupSyncLoaiGiaoDich(false, true);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LienKetLoaiGiaoDichGiayToMauEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for LienKetLoaiGiaoDichGiayToMauEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(LienKetLoaiGiaoDichGiayToMauEntityFactory));
+		}
+
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_giayToMau!=null)
+			{
+				_giayToMau.ActiveContext = base.ActiveContext;
+			}
+			if(_loaiGiaoDich!=null)
+			{
+				_loaiGiaoDich.ActiveContext = base.ActiveContext;
+			}
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			_giayToMau = null;
+			_loaiGiaoDich = null;
+
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Removes the sync logic for member _giayToMau</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncGiayToMau(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _giayToMau, new PropertyChangedEventHandler( OnGiayToMauPropertyChanged ), "GiayToMau", LienKetLoaiGiaoDichGiayToMauEntity.Relations.GiayToMauEntityUsingGiayToMauId, true, signalRelatedEntity, "LienKetLoaiGiaoDichGiayToMau", resetFKFields, new int[] { (int)LienKetLoaiGiaoDichGiayToMauFieldIndex.GiayToMauId } );
+			_giayToMau = null;
+		}
+
+		/// <summary> setups the sync logic for member _giayToMau</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncGiayToMau(IEntity2 relatedEntity)
+		{
+			if(_giayToMau!=relatedEntity)
+			{
+				DesetupSyncGiayToMau(true, true);
+				_giayToMau = (GiayToMauEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _giayToMau, new PropertyChangedEventHandler( OnGiayToMauPropertyChanged ), "GiayToMau", LienKetLoaiGiaoDichGiayToMauEntity.Relations.GiayToMauEntityUsingGiayToMauId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnGiayToMauPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Removes the sync logic for member _loaiGiaoDich</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncLoaiGiaoDich(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _loaiGiaoDich, new PropertyChangedEventHandler( OnLoaiGiaoDichPropertyChanged ), "LoaiGiaoDich", LienKetLoaiGiaoDichGiayToMauEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, true, signalRelatedEntity, "LienKetLoaiGiaoDichGiayToMau", resetFKFields, new int[] { (int)LienKetLoaiGiaoDichGiayToMauFieldIndex.LoaiGiaoDichId } );
+			_loaiGiaoDich = null;
+		}
+
+		/// <summary> setups the sync logic for member _loaiGiaoDich</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncLoaiGiaoDich(IEntity2 relatedEntity)
+		{
+			if(_loaiGiaoDich!=relatedEntity)
+			{
+				DesetupSyncLoaiGiaoDich(true, true);
+				_loaiGiaoDich = (LoaiGiaoDichEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _loaiGiaoDich, new PropertyChangedEventHandler( OnLoaiGiaoDichPropertyChanged ), "LoaiGiaoDich", LienKetLoaiGiaoDichGiayToMauEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnLoaiGiaoDichPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this LienKetLoaiGiaoDichGiayToMauEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static LienKetLoaiGiaoDichGiayToMauRelations Relations
+		{
+			get	{ return new LienKetLoaiGiaoDichGiayToMauRelations(); }
+		}
+
+		/// <summary> The LienKetLoaiGiaoDichGiayToMauId property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
+		public virtual System.Int32 LienKetLoaiGiaoDichGiayToMauId
+		{
+			get { return (System.Int32)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.LienKetLoaiGiaoDichGiayToMauId, true); }
+			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.LienKetLoaiGiaoDichGiayToMauId, value); }
+		}
+
+		/// <summary> The LoaiGiaoDichId property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
+		public virtual Nullable<System.Int32> LoaiGiaoDichId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.LoaiGiaoDichId, false); }
+			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.LoaiGiaoDichId, value); }
+		}
+
+		/// <summary> The GiayToMauId property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
+		public virtual Nullable<System.Int32> GiayToMauId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.GiayToMauId, false); }
+			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.GiayToMauId, value); }
+		}
+
+		/// <summary> The Uid property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
+		public virtual Nullable<System.Guid> Uid
+		{
+			get { return (Nullable<System.Guid>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.Uid, false); }
+			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.Uid, value); }
+		}
+
+		/// <summary> The Oid property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
+		public virtual Nullable<System.Int32> Oid
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.Oid, false); }
+			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.Oid, value); }
+		}
+
+		/// <summary> The NguoiSuaId property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiSuaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.NguoiSuaId, value); }
+		}
+
+		/// <summary> The NgayChinhSua property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayChinhSua
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.NgayChinhSua, value); }
+		}
+
+		/// <summary> The TrangThai property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
+		public virtual System.Boolean TrangThai
+		{
+			get { return (System.Boolean)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.TrangThai, value); }
+		}
+
+		/// <summary> The SaoLuuId property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
+		public virtual Nullable<System.Int32> SaoLuuId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.SaoLuuId, false); }
+			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.SaoLuuId, value); }
+		}
+
+		/// <summary> The DonViChinhSua property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonViChinhSua
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary> Gets / sets related entity of type 'GiayToMauEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual GiayToMauEntity GiayToMau
+		{
+			get	{ return _giayToMau; }
+			set
+			{
+				SetupSyncGiayToMau(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "LienKetLoaiGiaoDichGiayToMau");
+				}
+			}
+		}
+
+		/// <summary> Gets / sets related entity of type 'LoaiGiaoDichEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual LoaiGiaoDichEntity LoaiGiaoDich
+		{
+			get	{ return _loaiGiaoDich; }
+			set
+			{
+				SetupSyncLoaiGiaoDich(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "LienKetLoaiGiaoDichGiayToMau");
+				}
+			}
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.LienKetLoaiGiaoDichGiayToMauEntity; }
+		}
+	}
+}

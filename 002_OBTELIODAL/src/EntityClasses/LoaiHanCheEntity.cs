@@ -1,0 +1,216 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'LoaiHanChe'.<br/><br/></summary>
+	[Serializable]
+	public partial class LoaiHanCheEntity : CommonEntityBase
+	{
+		#region Class Member Declarations
+		private EntityCollection<BienDongEntity>	_bienDongCollectionViaHanChe;
+		private EntityCollection<GiayChungNhanEntity>	_giayChungNhanCollectionViaHanChe;
+		private EntityCollection<HanCheEntity>	_hanChe;
+		private EntityCollection<VanBanHanCheEntity>	_vanBanHanCheCollectionViaHanChe;
+		#endregion
+
+		/// <summary> CTor</summary>
+		public LoaiHanCheEntity():base("LoaiHanCheEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public LoaiHanCheEntity(IEntityFields2 fields):base("LoaiHanCheEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">The custom validator object for this LoaiHanCheEntity</param>
+		public LoaiHanCheEntity(IValidator validator):base("LoaiHanCheEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="loaiHanCheId">PK value for LoaiHanChe which data should be fetched into this LoaiHanChe object</param>
+		public LoaiHanCheEntity(System.Int32 loaiHanCheId):base("LoaiHanCheEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+			this.LoaiHanCheId = loaiHanCheId;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="loaiHanCheId">PK value for LoaiHanChe which data should be fetched into this LoaiHanChe object</param>
+		/// <param name="validator">The custom validator object for this LoaiHanCheEntity</param>
+		public LoaiHanCheEntity(System.Int32 loaiHanCheId, IValidator validator):base("LoaiHanCheEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+			this.LoaiHanCheId = loaiHanCheId;
+		}
+
+		/// <summary> Protected CTor for deserialization</summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected LoaiHanCheEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast)
+			{
+				base.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
+			}
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "HanChe":
+					this.HanChe.Add((HanCheEntity)relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "HanChe":
+					base.PerformRelatedEntityRemoval(this.HanChe, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiHanCheEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for LoaiHanCheEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(LoaiHanCheEntityFactory));
+		}
+
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_bienDongCollectionViaHanChe!=null)
+			{
+				_bienDongCollectionViaHanChe.ActiveContext = base.ActiveContext;
+			}
+			if(_giayChungNhanCollectionViaHanChe!=null)
+			{
+				_giayChungNhanCollectionViaHanChe.ActiveContext = base.ActiveContext;
+			}
+			if(_hanChe!=null)
+			{
+				_hanChe.ActiveContext = base.ActiveContext;
+			}
+			if(_vanBanHanCheCollectionViaHanChe!=null)
+			{
+				_vanBanHanCheCollectionViaHanChe.ActiveContext = base.ActiveContext;
+			}
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			_bienDongCollectionViaHanChe = null;
+			_giayChungNhanCollectionViaHanChe = null;
+			_hanChe = null;
+			_vanBanHanCheCollectionViaHanChe = null;
+
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this LoaiHanCheEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static LoaiHanCheRelations Relations
+		{
+			get	{ return new LoaiHanCheRelations(); }
+		}
+
+		/// <summary> The LoaiHanCheId property of the Entity LoaiHanChe<br/><br/></summary>
+		public virtual System.Int32 LoaiHanCheId
+		{
+			get { return (System.Int32)GetValue((int)LoaiHanCheFieldIndex.LoaiHanCheId, true); }
+			set	{ SetValue((int)LoaiHanCheFieldIndex.LoaiHanCheId, value); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'BienDongEntity' which are related to this entity via a relation of type 'm:n'.</summary>
+		[TypeContainedAttribute(typeof(BienDongEntity))]
+		public virtual EntityCollection<BienDongEntity> BienDongCollectionViaHanChe
+		{
+			get { return GetOrCreateEntityCollection<BienDongEntity, BienDongEntityFactory>("", false, true, ref _bienDongCollectionViaHanChe); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'GiayChungNhanEntity' which are related to this entity via a relation of type 'm:n'.</summary>
+		[TypeContainedAttribute(typeof(GiayChungNhanEntity))]
+		public virtual EntityCollection<GiayChungNhanEntity> GiayChungNhanCollectionViaHanChe
+		{
+			get { return GetOrCreateEntityCollection<GiayChungNhanEntity, GiayChungNhanEntityFactory>("", false, true, ref _giayChungNhanCollectionViaHanChe); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'HanCheEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[TypeContainedAttribute(typeof(HanCheEntity))]
+		public virtual EntityCollection<HanCheEntity> HanChe
+		{
+			get { return GetOrCreateEntityCollection<HanCheEntity, HanCheEntityFactory>("LoaiHanChe", true, false, ref _hanChe); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'VanBanHanCheEntity' which are related to this entity via a relation of type 'm:n'.</summary>
+		[TypeContainedAttribute(typeof(VanBanHanCheEntity))]
+		public virtual EntityCollection<VanBanHanCheEntity> VanBanHanCheCollectionViaHanChe
+		{
+			get { return GetOrCreateEntityCollection<VanBanHanCheEntity, VanBanHanCheEntityFactory>("", false, true, ref _vanBanHanCheCollectionViaHanChe); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.LoaiHanCheEntity; }
+		}
+	}
+}

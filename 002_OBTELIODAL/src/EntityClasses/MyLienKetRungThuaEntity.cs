@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'LienKetRungThua'.<br/><br/></summary>
+	[Serializable]
+	public partial class MyLienKetRungThuaEntity : LienKetRungThuaEntity
+	{
+		/// <summary>CTor</summary>
+		public MyLienKetRungThuaEntity()
+		{
+		}
+
+		/// <summary>CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public MyLienKetRungThuaEntity(IEntityFields2 fields) : base(fields)
+		{
+		}
+
+		/// <summary>Creates a new IEntityFactory2 instance which is capable of producing entity objects for this particular entity type</summary>
+		/// <returns>Ready to use IEntityFactory implementation</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return new MyLienKetRungThuaEntityFactory();
+		}
+	}
+}

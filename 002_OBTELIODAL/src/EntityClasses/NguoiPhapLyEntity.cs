@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'NguoiPhapLy'.<br/><br/></summary>
+	[Serializable]
+	public partial class NguoiPhapLyEntity : CommonEntityBase
+	{
+		/// <summary> CTor</summary>
+		public NguoiPhapLyEntity():base("NguoiPhapLyEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public NguoiPhapLyEntity(IEntityFields2 fields):base("NguoiPhapLyEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.NguoiPhapLyEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for NguoiPhapLyEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(NguoiPhapLyEntityFactory));
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this NguoiPhapLyEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static NguoiPhapLyRelations Relations
+		{
+			get	{ return new NguoiPhapLyRelations(); }
+		}
+
+		/// <summary> The GiayChungNhanId property of the Entity NguoiPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> GiayChungNhanId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)NguoiPhapLyFieldIndex.GiayChungNhanId, false); }
+			set	{ SetValue((int)NguoiPhapLyFieldIndex.GiayChungNhanId, value); }
+		}
+
+		/// <summary> The NguoiId property of the Entity NguoiPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)NguoiPhapLyFieldIndex.NguoiId, false); }
+			set	{ SetValue((int)NguoiPhapLyFieldIndex.NguoiId, value); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.NguoiPhapLyEntity; }
+		}
+	}
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'QuyHoachSuDungDat'.<br/><br/></summary>
+	[Serializable]
+	public partial class QuyHoachSuDungDatEntity : CommonEntityBase
+	{
+		/// <summary> CTor</summary>
+		public QuyHoachSuDungDatEntity():base("QuyHoachSuDungDatEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public QuyHoachSuDungDatEntity(IEntityFields2 fields):base("QuyHoachSuDungDatEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.QuyHoachSuDungDatEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for QuyHoachSuDungDatEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(QuyHoachSuDungDatEntityFactory));
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this QuyHoachSuDungDatEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static QuyHoachSuDungDatRelations Relations
+		{
+			get	{ return new QuyHoachSuDungDatRelations(); }
+		}
+
+		/// <summary> The LoaiMucDichSuDungId property of the Entity QuyHoachSuDungDat<br/><br/></summary>
+		public virtual Nullable<System.Int32> LoaiMucDichSuDungId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)QuyHoachSuDungDatFieldIndex.LoaiMucDichSuDungId, false); }
+			set	{ SetValue((int)QuyHoachSuDungDatFieldIndex.LoaiMucDichSuDungId, value); }
+		}
+
+		/// <summary> The XaId property of the Entity QuyHoachSuDungDat<br/><br/></summary>
+		public virtual Nullable<System.Int32> XaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)QuyHoachSuDungDatFieldIndex.XaId, false); }
+			set	{ SetValue((int)QuyHoachSuDungDatFieldIndex.XaId, value); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.QuyHoachSuDungDatEntity; }
+		}
+	}
+}

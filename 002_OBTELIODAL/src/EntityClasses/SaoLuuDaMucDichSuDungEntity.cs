@@ -1,0 +1,372 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'SaoLuuDaMucDichSuDung'.<br/><br/></summary>
+	[Serializable]
+	public partial class SaoLuuDaMucDichSuDungEntity : CommonEntityBase
+	{
+		#region Class Member Declarations
+		private SaoLuuEntity _saoLuu;
+		#endregion
+
+		/// <summary> CTor</summary>
+		public SaoLuuDaMucDichSuDungEntity():base("SaoLuuDaMucDichSuDungEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public SaoLuuDaMucDichSuDungEntity(IEntityFields2 fields):base("SaoLuuDaMucDichSuDungEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">The custom validator object for this SaoLuuDaMucDichSuDungEntity</param>
+		public SaoLuuDaMucDichSuDungEntity(IValidator validator):base("SaoLuuDaMucDichSuDungEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="saoLuuDaMucDichSuDungId">PK value for SaoLuuDaMucDichSuDung which data should be fetched into this SaoLuuDaMucDichSuDung object</param>
+		public SaoLuuDaMucDichSuDungEntity(System.Int32 saoLuuDaMucDichSuDungId):base("SaoLuuDaMucDichSuDungEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+			this.SaoLuuDaMucDichSuDungId = saoLuuDaMucDichSuDungId;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="saoLuuDaMucDichSuDungId">PK value for SaoLuuDaMucDichSuDung which data should be fetched into this SaoLuuDaMucDichSuDung object</param>
+		/// <param name="validator">The custom validator object for this SaoLuuDaMucDichSuDungEntity</param>
+		public SaoLuuDaMucDichSuDungEntity(System.Int32 saoLuuDaMucDichSuDungId, IValidator validator):base("SaoLuuDaMucDichSuDungEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+			this.SaoLuuDaMucDichSuDungId = saoLuuDaMucDichSuDungId;
+		}
+
+		/// <summary> Protected CTor for deserialization</summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected SaoLuuDaMucDichSuDungEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast)
+			{
+				base.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
+			}
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "SaoLuu":
+					SetupSyncSaoLuu(relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "SaoLuu":
+					DesetupSyncSaoLuu(false, true);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.SaoLuuDaMucDichSuDungEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for SaoLuuDaMucDichSuDungEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(SaoLuuDaMucDichSuDungEntityFactory));
+		}
+
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_saoLuu!=null)
+			{
+				_saoLuu.ActiveContext = base.ActiveContext;
+			}
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			_saoLuu = null;
+
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Removes the sync logic for member _saoLuu</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncSaoLuu(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", SaoLuuDaMucDichSuDungEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, signalRelatedEntity, "SaoLuuDaMucDichSuDung", resetFKFields, new int[] { (int)SaoLuuDaMucDichSuDungFieldIndex.SaoLuuId } );
+			_saoLuu = null;
+		}
+
+		/// <summary> setups the sync logic for member _saoLuu</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncSaoLuu(IEntity2 relatedEntity)
+		{
+			if(_saoLuu!=relatedEntity)
+			{
+				DesetupSyncSaoLuu(true, true);
+				_saoLuu = (SaoLuuEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", SaoLuuDaMucDichSuDungEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnSaoLuuPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this SaoLuuDaMucDichSuDungEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static SaoLuuDaMucDichSuDungRelations Relations
+		{
+			get	{ return new SaoLuuDaMucDichSuDungRelations(); }
+		}
+
+		/// <summary> The SaoLuuDaMucDichSuDungId property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual System.Int32 SaoLuuDaMucDichSuDungId
+		{
+			get { return (System.Int32)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.SaoLuuDaMucDichSuDungId, true); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.SaoLuuDaMucDichSuDungId, value); }
+		}
+
+		/// <summary> The DaMucDichSuDungId property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> DaMucDichSuDungId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.DaMucDichSuDungId, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.DaMucDichSuDungId, value); }
+		}
+
+		/// <summary> The ThuaDatId property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> ThuaDatId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.ThuaDatId, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.ThuaDatId, value); }
+		}
+
+		/// <summary> The LoaiMucDichSuDungId property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> LoaiMucDichSuDungId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.LoaiMucDichSuDungId, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.LoaiMucDichSuDungId, value); }
+		}
+
+		/// <summary> The LoaiMucDichSuDungQuyHoachId property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> LoaiMucDichSuDungQuyHoachId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.LoaiMucDichSuDungQuyHoachId, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.LoaiMucDichSuDungQuyHoachId, value); }
+		}
+
+		/// <summary> The LoaiMucDichSuDungKiemKeId property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> LoaiMucDichSuDungKiemKeId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.LoaiMucDichSuDungKiemKeId, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.LoaiMucDichSuDungKiemKeId, value); }
+		}
+
+		/// <summary> The MucDichSudungChiTiet property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual System.String MucDichSudungChiTiet
+		{
+			get { return (System.String)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.MucDichSudungChiTiet, true); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.MucDichSudungChiTiet, value); }
+		}
+
+		/// <summary> The LaMucDichChinh property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Boolean> LaMucDichChinh
+		{
+			get { return (Nullable<System.Boolean>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.LaMucDichChinh, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.LaMucDichChinh, value); }
+		}
+
+		/// <summary> The GiaDatId property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> GiaDatId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.GiaDatId, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.GiaDatId, value); }
+		}
+
+		/// <summary> The SoHieuToBanDo property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual System.String SoHieuToBanDo
+		{
+			get { return (System.String)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.SoHieuToBanDo, true); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.SoHieuToBanDo, value); }
+		}
+
+		/// <summary> The SoThuTuThua property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> SoThuTuThua
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.SoThuTuThua, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.SoThuTuThua, value); }
+		}
+
+		/// <summary> The SoHieu property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual System.String SoHieu
+		{
+			get { return (System.String)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.SoHieu, true); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.SoHieu, value); }
+		}
+
+		/// <summary> The DienTich property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Double> DienTich
+		{
+			get { return (Nullable<System.Double>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.DienTich, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.DienTich, value); }
+		}
+
+		/// <summary> The DatTranhChap property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Boolean> DatTranhChap
+		{
+			get { return (Nullable<System.Boolean>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.DatTranhChap, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.DatTranhChap, value); }
+		}
+
+		/// <summary> The SuDungChung property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Boolean> SuDungChung
+		{
+			get { return (Nullable<System.Boolean>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.SuDungChung, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.SuDungChung, value); }
+		}
+
+		/// <summary> The ThoiHanSuDung property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual System.String ThoiHanSuDung
+		{
+			get { return (System.String)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.ThoiHanSuDung, true); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.ThoiHanSuDung, value); }
+		}
+
+		/// <summary> The XaId property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> XaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.XaId, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.XaId, value); }
+		}
+
+		/// <summary> The Uid property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Guid> Uid
+		{
+			get { return (Nullable<System.Guid>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.Uid, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.Uid, value); }
+		}
+
+		/// <summary> The Oid property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> Oid
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.Oid, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.Oid, value); }
+		}
+
+		/// <summary> The NguoiSuaId property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiSuaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.NguoiSuaId, value); }
+		}
+
+		/// <summary> The NgayChinhSua property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayChinhSua
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.NgayChinhSua, value); }
+		}
+
+		/// <summary> The TrangThai property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual System.Boolean TrangThai
+		{
+			get { return (System.Boolean)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.TrangThai, value); }
+		}
+
+		/// <summary> The SaoLuuId property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> SaoLuuId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.SaoLuuId, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.SaoLuuId, value); }
+		}
+
+		/// <summary> The DonViChinhSua property of the Entity SaoLuuDaMucDichSuDung<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonViChinhSua
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary> Gets / sets related entity of type 'SaoLuuEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual SaoLuuEntity SaoLuu
+		{
+			get	{ return _saoLuu; }
+			set	{ SetupSyncSaoLuu(value); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.SaoLuuDaMucDichSuDungEntity; }
+		}
+	}
+}

@@ -1,0 +1,295 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'SaoLuuDaMucDichSuDungPhapLy'.<br/><br/></summary>
+	[Serializable]
+	public partial class SaoLuuDaMucDichSuDungPhapLyEntity : CommonEntityBase
+	{
+		#region Class Member Declarations
+		private SaoLuuEntity _saoLuu;
+		#endregion
+
+		/// <summary> CTor</summary>
+		public SaoLuuDaMucDichSuDungPhapLyEntity():base("SaoLuuDaMucDichSuDungPhapLyEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public SaoLuuDaMucDichSuDungPhapLyEntity(IEntityFields2 fields):base("SaoLuuDaMucDichSuDungPhapLyEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">The custom validator object for this SaoLuuDaMucDichSuDungPhapLyEntity</param>
+		public SaoLuuDaMucDichSuDungPhapLyEntity(IValidator validator):base("SaoLuuDaMucDichSuDungPhapLyEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="saoLuuDaMucDichSuDungPhapLyId">PK value for SaoLuuDaMucDichSuDungPhapLy which data should be fetched into this SaoLuuDaMucDichSuDungPhapLy object</param>
+		public SaoLuuDaMucDichSuDungPhapLyEntity(System.Int32 saoLuuDaMucDichSuDungPhapLyId):base("SaoLuuDaMucDichSuDungPhapLyEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+			this.SaoLuuDaMucDichSuDungPhapLyId = saoLuuDaMucDichSuDungPhapLyId;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="saoLuuDaMucDichSuDungPhapLyId">PK value for SaoLuuDaMucDichSuDungPhapLy which data should be fetched into this SaoLuuDaMucDichSuDungPhapLy object</param>
+		/// <param name="validator">The custom validator object for this SaoLuuDaMucDichSuDungPhapLyEntity</param>
+		public SaoLuuDaMucDichSuDungPhapLyEntity(System.Int32 saoLuuDaMucDichSuDungPhapLyId, IValidator validator):base("SaoLuuDaMucDichSuDungPhapLyEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+			this.SaoLuuDaMucDichSuDungPhapLyId = saoLuuDaMucDichSuDungPhapLyId;
+		}
+
+		/// <summary> Protected CTor for deserialization</summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected SaoLuuDaMucDichSuDungPhapLyEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast)
+			{
+				base.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
+			}
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "SaoLuu":
+					SetupSyncSaoLuu(relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "SaoLuu":
+					DesetupSyncSaoLuu(false, true);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.SaoLuuDaMucDichSuDungPhapLyEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for SaoLuuDaMucDichSuDungPhapLyEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(SaoLuuDaMucDichSuDungPhapLyEntityFactory));
+		}
+
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_saoLuu!=null)
+			{
+				_saoLuu.ActiveContext = base.ActiveContext;
+			}
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			_saoLuu = null;
+
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Removes the sync logic for member _saoLuu</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncSaoLuu(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", SaoLuuDaMucDichSuDungPhapLyEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, signalRelatedEntity, "SaoLuuDaMucDichSuDungPhapLy", resetFKFields, new int[] { (int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.SaoLuuId } );
+			_saoLuu = null;
+		}
+
+		/// <summary> setups the sync logic for member _saoLuu</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncSaoLuu(IEntity2 relatedEntity)
+		{
+			if(_saoLuu!=relatedEntity)
+			{
+				DesetupSyncSaoLuu(true, true);
+				_saoLuu = (SaoLuuEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", SaoLuuDaMucDichSuDungPhapLyEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnSaoLuuPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this SaoLuuDaMucDichSuDungPhapLyEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static SaoLuuDaMucDichSuDungPhapLyRelations Relations
+		{
+			get	{ return new SaoLuuDaMucDichSuDungPhapLyRelations(); }
+		}
+
+		/// <summary> The SaoLuuDaMucDichSuDungPhapLyId property of the Entity SaoLuuDaMucDichSuDungPhapLy<br/><br/></summary>
+		public virtual System.Int32 SaoLuuDaMucDichSuDungPhapLyId
+		{
+			get { return (System.Int32)GetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.SaoLuuDaMucDichSuDungPhapLyId, true); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.SaoLuuDaMucDichSuDungPhapLyId, value); }
+		}
+
+		/// <summary> The DaMucDichSuDungPhapLyId property of the Entity SaoLuuDaMucDichSuDungPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> DaMucDichSuDungPhapLyId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.DaMucDichSuDungPhapLyId, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.DaMucDichSuDungPhapLyId, value); }
+		}
+
+		/// <summary> The DaMucDichSuDungId property of the Entity SaoLuuDaMucDichSuDungPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> DaMucDichSuDungId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.DaMucDichSuDungId, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.DaMucDichSuDungId, value); }
+		}
+
+		/// <summary> The GiayChungNhanId property of the Entity SaoLuuDaMucDichSuDungPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> GiayChungNhanId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.GiayChungNhanId, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.GiayChungNhanId, value); }
+		}
+
+		/// <summary> The DaCongNhanPhapLy property of the Entity SaoLuuDaMucDichSuDungPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Boolean> DaCongNhanPhapLy
+		{
+			get { return (Nullable<System.Boolean>)GetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.DaCongNhanPhapLy, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.DaCongNhanPhapLy, value); }
+		}
+
+		/// <summary> The XaId property of the Entity SaoLuuDaMucDichSuDungPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> XaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.XaId, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.XaId, value); }
+		}
+
+		/// <summary> The Uid property of the Entity SaoLuuDaMucDichSuDungPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Guid> Uid
+		{
+			get { return (Nullable<System.Guid>)GetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.Uid, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.Uid, value); }
+		}
+
+		/// <summary> The Oid property of the Entity SaoLuuDaMucDichSuDungPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> Oid
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.Oid, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.Oid, value); }
+		}
+
+		/// <summary> The NguoiSuaId property of the Entity SaoLuuDaMucDichSuDungPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiSuaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.NguoiSuaId, value); }
+		}
+
+		/// <summary> The NgayChinhSua property of the Entity SaoLuuDaMucDichSuDungPhapLy<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayChinhSua
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.NgayChinhSua, value); }
+		}
+
+		/// <summary> The TrangThai property of the Entity SaoLuuDaMucDichSuDungPhapLy<br/><br/></summary>
+		public virtual System.Boolean TrangThai
+		{
+			get { return (System.Boolean)GetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.TrangThai, value); }
+		}
+
+		/// <summary> The SaoLuuId property of the Entity SaoLuuDaMucDichSuDungPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> SaoLuuId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.SaoLuuId, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.SaoLuuId, value); }
+		}
+
+		/// <summary> The DonViChinhSua property of the Entity SaoLuuDaMucDichSuDungPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonViChinhSua
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)SaoLuuDaMucDichSuDungPhapLyFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary> Gets / sets related entity of type 'SaoLuuEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual SaoLuuEntity SaoLuu
+		{
+			get	{ return _saoLuu; }
+			set	{ SetupSyncSaoLuu(value); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.SaoLuuDaMucDichSuDungPhapLyEntity; }
+		}
+	}
+}

@@ -1,0 +1,337 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'SaoLuuDonDangKy'.<br/><br/></summary>
+	[Serializable]
+	public partial class SaoLuuDonDangKyEntity : CommonEntityBase
+	{
+		#region Class Member Declarations
+		private SaoLuuEntity _saoLuu;
+		#endregion
+
+		/// <summary> CTor</summary>
+		public SaoLuuDonDangKyEntity():base("SaoLuuDonDangKyEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public SaoLuuDonDangKyEntity(IEntityFields2 fields):base("SaoLuuDonDangKyEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">The custom validator object for this SaoLuuDonDangKyEntity</param>
+		public SaoLuuDonDangKyEntity(IValidator validator):base("SaoLuuDonDangKyEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="saoLuuDonDangKyId">PK value for SaoLuuDonDangKy which data should be fetched into this SaoLuuDonDangKy object</param>
+		public SaoLuuDonDangKyEntity(System.Int32 saoLuuDonDangKyId):base("SaoLuuDonDangKyEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+			this.SaoLuuDonDangKyId = saoLuuDonDangKyId;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="saoLuuDonDangKyId">PK value for SaoLuuDonDangKy which data should be fetched into this SaoLuuDonDangKy object</param>
+		/// <param name="validator">The custom validator object for this SaoLuuDonDangKyEntity</param>
+		public SaoLuuDonDangKyEntity(System.Int32 saoLuuDonDangKyId, IValidator validator):base("SaoLuuDonDangKyEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+			this.SaoLuuDonDangKyId = saoLuuDonDangKyId;
+		}
+
+		/// <summary> Protected CTor for deserialization</summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected SaoLuuDonDangKyEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast)
+			{
+				base.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
+			}
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "SaoLuu":
+					SetupSyncSaoLuu(relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "SaoLuu":
+					DesetupSyncSaoLuu(false, true);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.SaoLuuDonDangKyEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for SaoLuuDonDangKyEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(SaoLuuDonDangKyEntityFactory));
+		}
+
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_saoLuu!=null)
+			{
+				_saoLuu.ActiveContext = base.ActiveContext;
+			}
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			_saoLuu = null;
+
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Removes the sync logic for member _saoLuu</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncSaoLuu(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", SaoLuuDonDangKyEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, signalRelatedEntity, "SaoLuuDonDangKy", resetFKFields, new int[] { (int)SaoLuuDonDangKyFieldIndex.SaoLuuId } );
+			_saoLuu = null;
+		}
+
+		/// <summary> setups the sync logic for member _saoLuu</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncSaoLuu(IEntity2 relatedEntity)
+		{
+			if(_saoLuu!=relatedEntity)
+			{
+				DesetupSyncSaoLuu(true, true);
+				_saoLuu = (SaoLuuEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", SaoLuuDonDangKyEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnSaoLuuPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this SaoLuuDonDangKyEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static SaoLuuDonDangKyRelations Relations
+		{
+			get	{ return new SaoLuuDonDangKyRelations(); }
+		}
+
+		/// <summary> The SaoLuuDonDangKyId property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual System.Int32 SaoLuuDonDangKyId
+		{
+			get { return (System.Int32)GetValue((int)SaoLuuDonDangKyFieldIndex.SaoLuuDonDangKyId, true); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.SaoLuuDonDangKyId, value); }
+		}
+
+		/// <summary> The DonDangKyId property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonDangKyId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDonDangKyFieldIndex.DonDangKyId, false); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.DonDangKyId, value); }
+		}
+
+		/// <summary> The BienDongId property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual Nullable<System.Int32> BienDongId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDonDangKyFieldIndex.BienDongId, false); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.BienDongId, value); }
+		}
+
+		/// <summary> The XaId property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual Nullable<System.Int32> XaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDonDangKyFieldIndex.XaId, false); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.XaId, value); }
+		}
+
+		/// <summary> The DotDangKyId property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual Nullable<System.Int32> DotDangKyId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDonDangKyFieldIndex.DotDangKyId, false); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.DotDangKyId, value); }
+		}
+
+		/// <summary> The NgayDangKy property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayDangKy
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)SaoLuuDonDangKyFieldIndex.NgayDangKy, false); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.NgayDangKy, value); }
+		}
+
+		/// <summary> The MaDon property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual System.String MaDon
+		{
+			get { return (System.String)GetValue((int)SaoLuuDonDangKyFieldIndex.MaDon, true); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.MaDon, value); }
+		}
+
+		/// <summary> The MaHoSoLuu property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual System.String MaHoSoLuu
+		{
+			get { return (System.String)GetValue((int)SaoLuuDonDangKyFieldIndex.MaHoSoLuu, true); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.MaHoSoLuu, value); }
+		}
+
+		/// <summary> The MaVach property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual System.String MaVach
+		{
+			get { return (System.String)GetValue((int)SaoLuuDonDangKyFieldIndex.MaVach, true); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.MaVach, value); }
+		}
+
+		/// <summary> The DongSuDung property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual System.String DongSuDung
+		{
+			get { return (System.String)GetValue((int)SaoLuuDonDangKyFieldIndex.DongSuDung, true); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.DongSuDung, value); }
+		}
+
+		/// <summary> The DaiDienKhaiTrinhId property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual Nullable<System.Int32> DaiDienKhaiTrinhId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDonDangKyFieldIndex.DaiDienKhaiTrinhId, false); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.DaiDienKhaiTrinhId, value); }
+		}
+
+		/// <summary> The GhiChu property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual System.String GhiChu
+		{
+			get { return (System.String)GetValue((int)SaoLuuDonDangKyFieldIndex.GhiChu, true); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.GhiChu, value); }
+		}
+
+		/// <summary> The Uid property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual Nullable<System.Guid> Uid
+		{
+			get { return (Nullable<System.Guid>)GetValue((int)SaoLuuDonDangKyFieldIndex.Uid, false); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.Uid, value); }
+		}
+
+		/// <summary> The Oid property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual Nullable<System.Int32> Oid
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDonDangKyFieldIndex.Oid, false); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.Oid, value); }
+		}
+
+		/// <summary> The NguoiSuaId property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiSuaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDonDangKyFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.NguoiSuaId, value); }
+		}
+
+		/// <summary> The NgayChinhSua property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayChinhSua
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)SaoLuuDonDangKyFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.NgayChinhSua, value); }
+		}
+
+		/// <summary> The TrangThai property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual System.Boolean TrangThai
+		{
+			get { return (System.Boolean)GetValue((int)SaoLuuDonDangKyFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.TrangThai, value); }
+		}
+
+		/// <summary> The SaoLuuId property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual Nullable<System.Int32> SaoLuuId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDonDangKyFieldIndex.SaoLuuId, false); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.SaoLuuId, value); }
+		}
+
+		/// <summary> The DonViChinhSua property of the Entity SaoLuuDonDangKy<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonViChinhSua
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuDonDangKyFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)SaoLuuDonDangKyFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary> Gets / sets related entity of type 'SaoLuuEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual SaoLuuEntity SaoLuu
+		{
+			get	{ return _saoLuu; }
+			set	{ SetupSyncSaoLuu(value); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.SaoLuuDonDangKyEntity; }
+		}
+	}
+}

@@ -1,0 +1,323 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'SaoLuuHangMucNha'.<br/><br/></summary>
+	[Serializable]
+	public partial class SaoLuuHangMucNhaEntity : CommonEntityBase
+	{
+		#region Class Member Declarations
+		private SaoLuuEntity _saoLuu;
+		#endregion
+
+		/// <summary> CTor</summary>
+		public SaoLuuHangMucNhaEntity():base("SaoLuuHangMucNhaEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public SaoLuuHangMucNhaEntity(IEntityFields2 fields):base("SaoLuuHangMucNhaEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">The custom validator object for this SaoLuuHangMucNhaEntity</param>
+		public SaoLuuHangMucNhaEntity(IValidator validator):base("SaoLuuHangMucNhaEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="saoLuuHangMucNhaId">PK value for SaoLuuHangMucNha which data should be fetched into this SaoLuuHangMucNha object</param>
+		public SaoLuuHangMucNhaEntity(System.Int32 saoLuuHangMucNhaId):base("SaoLuuHangMucNhaEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+			this.SaoLuuHangMucNhaId = saoLuuHangMucNhaId;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="saoLuuHangMucNhaId">PK value for SaoLuuHangMucNha which data should be fetched into this SaoLuuHangMucNha object</param>
+		/// <param name="validator">The custom validator object for this SaoLuuHangMucNhaEntity</param>
+		public SaoLuuHangMucNhaEntity(System.Int32 saoLuuHangMucNhaId, IValidator validator):base("SaoLuuHangMucNhaEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+			this.SaoLuuHangMucNhaId = saoLuuHangMucNhaId;
+		}
+
+		/// <summary> Protected CTor for deserialization</summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected SaoLuuHangMucNhaEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast)
+			{
+				base.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
+			}
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "SaoLuu":
+					SetupSyncSaoLuu(relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "SaoLuu":
+					DesetupSyncSaoLuu(false, true);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.SaoLuuHangMucNhaEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for SaoLuuHangMucNhaEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(SaoLuuHangMucNhaEntityFactory));
+		}
+
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_saoLuu!=null)
+			{
+				_saoLuu.ActiveContext = base.ActiveContext;
+			}
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			_saoLuu = null;
+
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Removes the sync logic for member _saoLuu</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncSaoLuu(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", SaoLuuHangMucNhaEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, signalRelatedEntity, "SaoLuuHangMucNha", resetFKFields, new int[] { (int)SaoLuuHangMucNhaFieldIndex.SaoLuuId } );
+			_saoLuu = null;
+		}
+
+		/// <summary> setups the sync logic for member _saoLuu</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncSaoLuu(IEntity2 relatedEntity)
+		{
+			if(_saoLuu!=relatedEntity)
+			{
+				DesetupSyncSaoLuu(true, true);
+				_saoLuu = (SaoLuuEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", SaoLuuHangMucNhaEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnSaoLuuPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this SaoLuuHangMucNhaEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static SaoLuuHangMucNhaRelations Relations
+		{
+			get	{ return new SaoLuuHangMucNhaRelations(); }
+		}
+
+		/// <summary> The SaoLuuHangMucNhaId property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual System.Int32 SaoLuuHangMucNhaId
+		{
+			get { return (System.Int32)GetValue((int)SaoLuuHangMucNhaFieldIndex.SaoLuuHangMucNhaId, true); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.SaoLuuHangMucNhaId, value); }
+		}
+
+		/// <summary> The HangMucNhaId property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual Nullable<System.Int32> HangMucNhaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuHangMucNhaFieldIndex.HangMucNhaId, false); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.HangMucNhaId, value); }
+		}
+
+		/// <summary> The NhaId property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual Nullable<System.Int32> NhaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuHangMucNhaFieldIndex.NhaId, false); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.NhaId, value); }
+		}
+
+		/// <summary> The XaId property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual Nullable<System.Int32> XaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuHangMucNhaFieldIndex.XaId, false); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.XaId, value); }
+		}
+
+		/// <summary> The TenHangMucNha property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual System.String TenHangMucNha
+		{
+			get { return (System.String)GetValue((int)SaoLuuHangMucNhaFieldIndex.TenHangMucNha, true); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.TenHangMucNha, value); }
+		}
+
+		/// <summary> The TangSo property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual System.String TangSo
+		{
+			get { return (System.String)GetValue((int)SaoLuuHangMucNhaFieldIndex.TangSo, true); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.TangSo, value); }
+		}
+
+		/// <summary> The DienTichSan property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual Nullable<System.Double> DienTichSan
+		{
+			get { return (Nullable<System.Double>)GetValue((int)SaoLuuHangMucNhaFieldIndex.DienTichSan, false); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.DienTichSan, value); }
+		}
+
+		/// <summary> The ThoiHanSoHuu property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual System.String ThoiHanSoHuu
+		{
+			get { return (System.String)GetValue((int)SaoLuuHangMucNhaFieldIndex.ThoiHanSoHuu, true); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.ThoiHanSoHuu, value); }
+		}
+
+		/// <summary> The GhiChu property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual System.String GhiChu
+		{
+			get { return (System.String)GetValue((int)SaoLuuHangMucNhaFieldIndex.GhiChu, true); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.GhiChu, value); }
+		}
+
+		/// <summary> The Uid property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual Nullable<System.Guid> Uid
+		{
+			get { return (Nullable<System.Guid>)GetValue((int)SaoLuuHangMucNhaFieldIndex.Uid, false); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.Uid, value); }
+		}
+
+		/// <summary> The Oid property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual Nullable<System.Int32> Oid
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuHangMucNhaFieldIndex.Oid, false); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.Oid, value); }
+		}
+
+		/// <summary> The NguoiSuaId property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiSuaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuHangMucNhaFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.NguoiSuaId, value); }
+		}
+
+		/// <summary> The NgayChinhSua property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayChinhSua
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)SaoLuuHangMucNhaFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.NgayChinhSua, value); }
+		}
+
+		/// <summary> The TrangThai property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual System.Boolean TrangThai
+		{
+			get { return (System.Boolean)GetValue((int)SaoLuuHangMucNhaFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.TrangThai, value); }
+		}
+
+		/// <summary> The SaoLuuId property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual Nullable<System.Int32> SaoLuuId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuHangMucNhaFieldIndex.SaoLuuId, false); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.SaoLuuId, value); }
+		}
+
+		/// <summary> The SoHuuChung property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual System.Boolean SoHuuChung
+		{
+			get { return (System.Boolean)GetValue((int)SaoLuuHangMucNhaFieldIndex.SoHuuChung, true); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.SoHuuChung, value); }
+		}
+
+		/// <summary> The DonViChinhSua property of the Entity SaoLuuHangMucNha<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonViChinhSua
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuHangMucNhaFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)SaoLuuHangMucNhaFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary> Gets / sets related entity of type 'SaoLuuEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual SaoLuuEntity SaoLuu
+		{
+			get	{ return _saoLuu; }
+			set	{ SetupSyncSaoLuu(value); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.SaoLuuHangMucNhaEntity; }
+		}
+	}
+}

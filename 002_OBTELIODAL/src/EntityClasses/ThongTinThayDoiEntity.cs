@@ -1,0 +1,288 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'ThongTinThayDoi'.<br/><br/></summary>
+	[Serializable]
+	public partial class ThongTinThayDoiEntity : CommonEntityBase
+	{
+		#region Class Member Declarations
+		private GiayChungNhanEntity _giayChungNhan;
+		#endregion
+
+		/// <summary> CTor</summary>
+		public ThongTinThayDoiEntity():base("ThongTinThayDoiEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public ThongTinThayDoiEntity(IEntityFields2 fields):base("ThongTinThayDoiEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">The custom validator object for this ThongTinThayDoiEntity</param>
+		public ThongTinThayDoiEntity(IValidator validator):base("ThongTinThayDoiEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="thongTinThayDoiId">PK value for ThongTinThayDoi which data should be fetched into this ThongTinThayDoi object</param>
+		public ThongTinThayDoiEntity(System.Int32 thongTinThayDoiId):base("ThongTinThayDoiEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+			this.ThongTinThayDoiId = thongTinThayDoiId;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="thongTinThayDoiId">PK value for ThongTinThayDoi which data should be fetched into this ThongTinThayDoi object</param>
+		/// <param name="validator">The custom validator object for this ThongTinThayDoiEntity</param>
+		public ThongTinThayDoiEntity(System.Int32 thongTinThayDoiId, IValidator validator):base("ThongTinThayDoiEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+			this.ThongTinThayDoiId = thongTinThayDoiId;
+		}
+
+		/// <summary> Protected CTor for deserialization</summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected ThongTinThayDoiEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast)
+			{
+				base.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
+			}
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "GiayChungNhan":
+					SetupSyncGiayChungNhan(relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "GiayChungNhan":
+					DesetupSyncGiayChungNhan(false, true);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ThongTinThayDoiEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for ThongTinThayDoiEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(ThongTinThayDoiEntityFactory));
+		}
+
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_giayChungNhan!=null)
+			{
+				_giayChungNhan.ActiveContext = base.ActiveContext;
+			}
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			_giayChungNhan = null;
+
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Removes the sync logic for member _giayChungNhan</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", ThongTinThayDoiEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "ThongTinThayDoi", resetFKFields, new int[] { (int)ThongTinThayDoiFieldIndex.GiayChungNhanId } );
+			_giayChungNhan = null;
+		}
+
+		/// <summary> setups the sync logic for member _giayChungNhan</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncGiayChungNhan(IEntity2 relatedEntity)
+		{
+			if(_giayChungNhan!=relatedEntity)
+			{
+				DesetupSyncGiayChungNhan(true, true);
+				_giayChungNhan = (GiayChungNhanEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", ThongTinThayDoiEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this ThongTinThayDoiEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static ThongTinThayDoiRelations Relations
+		{
+			get	{ return new ThongTinThayDoiRelations(); }
+		}
+
+		/// <summary> The ThongTinThayDoiId property of the Entity ThongTinThayDoi<br/><br/></summary>
+		public virtual System.Int32 ThongTinThayDoiId
+		{
+			get { return (System.Int32)GetValue((int)ThongTinThayDoiFieldIndex.ThongTinThayDoiId, true); }
+			set	{ SetValue((int)ThongTinThayDoiFieldIndex.ThongTinThayDoiId, value); }
+		}
+
+		/// <summary> The GiayChungNhanId property of the Entity ThongTinThayDoi<br/><br/></summary>
+		public virtual System.Int32 GiayChungNhanId
+		{
+			get { return (System.Int32)GetValue((int)ThongTinThayDoiFieldIndex.GiayChungNhanId, true); }
+			set	{ SetValue((int)ThongTinThayDoiFieldIndex.GiayChungNhanId, value); }
+		}
+
+		/// <summary> The MoTaThayDoi property of the Entity ThongTinThayDoi<br/><br/></summary>
+		public virtual System.String MoTaThayDoi
+		{
+			get { return (System.String)GetValue((int)ThongTinThayDoiFieldIndex.MoTaThayDoi, true); }
+			set	{ SetValue((int)ThongTinThayDoiFieldIndex.MoTaThayDoi, value); }
+		}
+
+		/// <summary> The NgayThayDoi property of the Entity ThongTinThayDoi<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayThayDoi
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)ThongTinThayDoiFieldIndex.NgayThayDoi, false); }
+			set	{ SetValue((int)ThongTinThayDoiFieldIndex.NgayThayDoi, value); }
+		}
+
+		/// <summary> The NgayGhiNhan property of the Entity ThongTinThayDoi<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayGhiNhan
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)ThongTinThayDoiFieldIndex.NgayGhiNhan, false); }
+			set	{ SetValue((int)ThongTinThayDoiFieldIndex.NgayGhiNhan, value); }
+		}
+
+		/// <summary> The Uid property of the Entity ThongTinThayDoi<br/><br/></summary>
+		public virtual Nullable<System.Guid> Uid
+		{
+			get { return (Nullable<System.Guid>)GetValue((int)ThongTinThayDoiFieldIndex.Uid, false); }
+			set	{ SetValue((int)ThongTinThayDoiFieldIndex.Uid, value); }
+		}
+
+		/// <summary> The Oid property of the Entity ThongTinThayDoi<br/><br/></summary>
+		public virtual Nullable<System.Int32> Oid
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)ThongTinThayDoiFieldIndex.Oid, false); }
+			set	{ SetValue((int)ThongTinThayDoiFieldIndex.Oid, value); }
+		}
+
+		/// <summary> The NguoiSuaId property of the Entity ThongTinThayDoi<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiSuaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)ThongTinThayDoiFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)ThongTinThayDoiFieldIndex.NguoiSuaId, value); }
+		}
+
+		/// <summary> The NgayChinhSua property of the Entity ThongTinThayDoi<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayChinhSua
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)ThongTinThayDoiFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)ThongTinThayDoiFieldIndex.NgayChinhSua, value); }
+		}
+
+		/// <summary> The TrangThai property of the Entity ThongTinThayDoi<br/><br/></summary>
+		public virtual System.Boolean TrangThai
+		{
+			get { return (System.Boolean)GetValue((int)ThongTinThayDoiFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)ThongTinThayDoiFieldIndex.TrangThai, value); }
+		}
+
+		/// <summary> The DonViChinhSua property of the Entity ThongTinThayDoi<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonViChinhSua
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)ThongTinThayDoiFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)ThongTinThayDoiFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary> Gets / sets related entity of type 'GiayChungNhanEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual GiayChungNhanEntity GiayChungNhan
+		{
+			get	{ return _giayChungNhan; }
+			set
+			{
+				SetupSyncGiayChungNhan(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "ThongTinThayDoi");
+				}
+			}
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.ThongTinThayDoiEntity; }
+		}
+	}
+}

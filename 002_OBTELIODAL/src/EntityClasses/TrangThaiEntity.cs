@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'TrangThai'.<br/><br/></summary>
+	[Serializable]
+	public partial class TrangThaiEntity : CommonEntityBase
+	{
+		/// <summary> CTor</summary>
+		public TrangThaiEntity():base("TrangThaiEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public TrangThaiEntity(IEntityFields2 fields):base("TrangThaiEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.TrangThaiEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for TrangThaiEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(TrangThaiEntityFactory));
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this TrangThaiEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static TrangThaiRelations Relations
+		{
+			get	{ return new TrangThaiRelations(); }
+		}
+
+		/// <summary> The HoSoGiaoDichId property of the Entity TrangThai<br/><br/></summary>
+		public virtual Nullable<System.Int32> HoSoGiaoDichId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)TrangThaiFieldIndex.HoSoGiaoDichId, false); }
+			set	{ SetValue((int)TrangThaiFieldIndex.HoSoGiaoDichId, value); }
+		}
+
+		/// <summary> The NguoiPhuTrachId property of the Entity TrangThai<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiPhuTrachId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)TrangThaiFieldIndex.NguoiPhuTrachId, false); }
+			set	{ SetValue((int)TrangThaiFieldIndex.NguoiPhuTrachId, value); }
+		}
+
+		/// <summary> The TrangThaiMauId property of the Entity TrangThai<br/><br/></summary>
+		public virtual Nullable<System.Int32> TrangThaiMauId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)TrangThaiFieldIndex.TrangThaiMauId, false); }
+			set	{ SetValue((int)TrangThaiFieldIndex.TrangThaiMauId, value); }
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.TrangThaiEntity; }
+		}
+	}
+}

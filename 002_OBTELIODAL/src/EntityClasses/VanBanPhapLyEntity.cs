@@ -1,0 +1,425 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL;
+using OBTELIO.DAL.HelperClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.RelationClasses;
+
+namespace OBTELIO.DAL.EntityClasses
+{
+	/// <summary>Entity class which represents the entity 'VanBanPhapLy'.<br/><br/></summary>
+	[Serializable]
+	public partial class VanBanPhapLyEntity : CommonEntityBase
+	{
+		#region Class Member Declarations
+		private GiayToMauEntity _giayToMau;
+		private HoSoGiaoDichEntity _hoSoGiaoDich;
+		#endregion
+
+		/// <summary> CTor</summary>
+		public VanBanPhapLyEntity():base("VanBanPhapLyEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public VanBanPhapLyEntity(IEntityFields2 fields):base("VanBanPhapLyEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">The custom validator object for this VanBanPhapLyEntity</param>
+		public VanBanPhapLyEntity(IValidator validator):base("VanBanPhapLyEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="vanBanPhapLyId">PK value for VanBanPhapLy which data should be fetched into this VanBanPhapLy object</param>
+		public VanBanPhapLyEntity(System.Int32 vanBanPhapLyId):base("VanBanPhapLyEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+			this.VanBanPhapLyId = vanBanPhapLyId;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="vanBanPhapLyId">PK value for VanBanPhapLy which data should be fetched into this VanBanPhapLy object</param>
+		/// <param name="validator">The custom validator object for this VanBanPhapLyEntity</param>
+		public VanBanPhapLyEntity(System.Int32 vanBanPhapLyId, IValidator validator):base("VanBanPhapLyEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+			this.VanBanPhapLyId = vanBanPhapLyId;
+		}
+
+		/// <summary> Protected CTor for deserialization</summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected VanBanPhapLyEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast)
+			{
+				base.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
+			}
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "GiayToMau":
+					SetupSyncGiayToMau(relatedEntity);
+					break;
+				case "HoSoGiaoDich":
+					SetupSyncHoSoGiaoDich(relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "GiayToMau":
+					DesetupSyncGiayToMau(false, true);
+					break;
+				case "HoSoGiaoDich":
+					DesetupSyncHoSoGiaoDich(false, true);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.VanBanPhapLyEntity);
+		}
+
+		/// <summary>Creates a new entity factory instance for this entity type.</summary>
+		/// <returns>A new, empty factory for VanBanPhapLyEntity objects.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(VanBanPhapLyEntityFactory));
+		}
+
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_giayToMau!=null)
+			{
+				_giayToMau.ActiveContext = base.ActiveContext;
+			}
+			if(_hoSoGiaoDich!=null)
+			{
+				_hoSoGiaoDich.ActiveContext = base.ActiveContext;
+			}
+		}
+
+		/// <summary>Initializes the class members</summary>
+		protected virtual void InitClassMembers()
+		{
+			_giayToMau = null;
+			_hoSoGiaoDich = null;
+
+			PerformDependencyInjection();
+			OnInitClassMembersComplete();
+		}
+
+		/// <summary> Removes the sync logic for member _giayToMau</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncGiayToMau(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _giayToMau, new PropertyChangedEventHandler( OnGiayToMauPropertyChanged ), "GiayToMau", VanBanPhapLyEntity.Relations.GiayToMauEntityUsingGiayToMauId, true, signalRelatedEntity, "VanBanPhapLy", resetFKFields, new int[] { (int)VanBanPhapLyFieldIndex.GiayToMauId } );
+			_giayToMau = null;
+		}
+
+		/// <summary> setups the sync logic for member _giayToMau</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncGiayToMau(IEntity2 relatedEntity)
+		{
+			if(_giayToMau!=relatedEntity)
+			{
+				DesetupSyncGiayToMau(true, true);
+				_giayToMau = (GiayToMauEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _giayToMau, new PropertyChangedEventHandler( OnGiayToMauPropertyChanged ), "GiayToMau", VanBanPhapLyEntity.Relations.GiayToMauEntityUsingGiayToMauId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnGiayToMauPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Removes the sync logic for member _hoSoGiaoDich</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncHoSoGiaoDich(bool signalRelatedEntity, bool resetFKFields)
+		{
+			base.PerformDesetupSyncRelatedEntity( _hoSoGiaoDich, new PropertyChangedEventHandler( OnHoSoGiaoDichPropertyChanged ), "HoSoGiaoDich", VanBanPhapLyEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, signalRelatedEntity, "VanBanPhapLy", resetFKFields, new int[] { (int)VanBanPhapLyFieldIndex.HoSoGiaoDichId } );
+			_hoSoGiaoDich = null;
+		}
+
+		/// <summary> setups the sync logic for member _hoSoGiaoDich</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncHoSoGiaoDich(IEntity2 relatedEntity)
+		{
+			if(_hoSoGiaoDich!=relatedEntity)
+			{
+				DesetupSyncHoSoGiaoDich(true, true);
+				_hoSoGiaoDich = (HoSoGiaoDichEntity)relatedEntity;
+				base.PerformSetupSyncRelatedEntity( _hoSoGiaoDich, new PropertyChangedEventHandler( OnHoSoGiaoDichPropertyChanged ), "HoSoGiaoDich", VanBanPhapLyEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary>Handles property change events of properties in a related entity.</summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void OnHoSoGiaoDichPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch( e.PropertyName )
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this VanBanPhapLyEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			this.Fields = fields;
+			this.IsNew = true;
+			this.Validator = validator;
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		/// <summary>Gets the relations object which is specialized for this entity to provide access to related entities in an abstract way.</summary>
+		public static VanBanPhapLyRelations Relations
+		{
+			get	{ return new VanBanPhapLyRelations(); }
+		}
+
+		/// <summary> The VanBanPhapLyId property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual System.Int32 VanBanPhapLyId
+		{
+			get { return (System.Int32)GetValue((int)VanBanPhapLyFieldIndex.VanBanPhapLyId, true); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.VanBanPhapLyId, value); }
+		}
+
+		/// <summary> The HoSoGiaoDichId property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> HoSoGiaoDichId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)VanBanPhapLyFieldIndex.HoSoGiaoDichId, false); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.HoSoGiaoDichId, value); }
+		}
+
+		/// <summary> The GiayToMauId property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> GiayToMauId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)VanBanPhapLyFieldIndex.GiayToMauId, false); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.GiayToMauId, value); }
+		}
+
+		/// <summary> The LoaiVanBanPhapLyId property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> LoaiVanBanPhapLyId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)VanBanPhapLyFieldIndex.LoaiVanBanPhapLyId, false); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.LoaiVanBanPhapLyId, value); }
+		}
+
+		/// <summary> The TenVanBan property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual System.String TenVanBan
+		{
+			get { return (System.String)GetValue((int)VanBanPhapLyFieldIndex.TenVanBan, true); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.TenVanBan, value); }
+		}
+
+		/// <summary> The SoVanBan property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual System.String SoVanBan
+		{
+			get { return (System.String)GetValue((int)VanBanPhapLyFieldIndex.SoVanBan, true); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.SoVanBan, value); }
+		}
+
+		/// <summary> The NgayBanHanh property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayBanHanh
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)VanBanPhapLyFieldIndex.NgayBanHanh, false); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.NgayBanHanh, value); }
+		}
+
+		/// <summary> The CoQuanBanHanh property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual System.String CoQuanBanHanh
+		{
+			get { return (System.String)GetValue((int)VanBanPhapLyFieldIndex.CoQuanBanHanh, true); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.CoQuanBanHanh, value); }
+		}
+
+		/// <summary> The SoBanChinh property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> SoBanChinh
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)VanBanPhapLyFieldIndex.SoBanChinh, false); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.SoBanChinh, value); }
+		}
+
+		/// <summary> The SoBanSao property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> SoBanSao
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)VanBanPhapLyFieldIndex.SoBanSao, false); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.SoBanSao, value); }
+		}
+
+		/// <summary> The SoLanBoSung property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> SoLanBoSung
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)VanBanPhapLyFieldIndex.SoLanBoSung, false); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.SoLanBoSung, value); }
+		}
+
+		/// <summary> The NgayBoTuc property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayBoTuc
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)VanBanPhapLyFieldIndex.NgayBoTuc, false); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.NgayBoTuc, value); }
+		}
+
+		/// <summary> The NguoiDanNop property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual System.String NguoiDanNop
+		{
+			get { return (System.String)GetValue((int)VanBanPhapLyFieldIndex.NguoiDanNop, true); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.NguoiDanNop, value); }
+		}
+
+		/// <summary> The NoiDung property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual System.String NoiDung
+		{
+			get { return (System.String)GetValue((int)VanBanPhapLyFieldIndex.NoiDung, true); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.NoiDung, value); }
+		}
+
+		/// <summary> The TenFile property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual System.String TenFile
+		{
+			get { return (System.String)GetValue((int)VanBanPhapLyFieldIndex.TenFile, true); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.TenFile, value); }
+		}
+
+		/// <summary> The MoTa property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual System.String MoTa
+		{
+			get { return (System.String)GetValue((int)VanBanPhapLyFieldIndex.MoTa, true); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.MoTa, value); }
+		}
+
+		/// <summary> The Uid property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Guid> Uid
+		{
+			get { return (Nullable<System.Guid>)GetValue((int)VanBanPhapLyFieldIndex.Uid, false); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.Uid, value); }
+		}
+
+		/// <summary> The Oid property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> Oid
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)VanBanPhapLyFieldIndex.Oid, false); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.Oid, value); }
+		}
+
+		/// <summary> The NguoiSuaId property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> NguoiSuaId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)VanBanPhapLyFieldIndex.NguoiSuaId, false); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.NguoiSuaId, value); }
+		}
+
+		/// <summary> The NgayChinhSua property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.DateTime> NgayChinhSua
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)VanBanPhapLyFieldIndex.NgayChinhSua, false); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.NgayChinhSua, value); }
+		}
+
+		/// <summary> The TrangThai property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual System.Boolean TrangThai
+		{
+			get { return (System.Boolean)GetValue((int)VanBanPhapLyFieldIndex.TrangThai, true); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.TrangThai, value); }
+		}
+
+		/// <summary> The DonViChinhSua property of the Entity VanBanPhapLy<br/><br/></summary>
+		public virtual Nullable<System.Int32> DonViChinhSua
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)VanBanPhapLyFieldIndex.DonViChinhSua, false); }
+			set	{ SetValue((int)VanBanPhapLyFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary> Gets / sets related entity of type 'GiayToMauEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual GiayToMauEntity GiayToMau
+		{
+			get	{ return _giayToMau; }
+			set
+			{
+				SetupSyncGiayToMau(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "VanBanPhapLy");
+				}
+			}
+		}
+
+		/// <summary> Gets / sets related entity of type 'HoSoGiaoDichEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
+		[Browsable(false)]
+		public virtual HoSoGiaoDichEntity HoSoGiaoDich
+		{
+			get	{ return _hoSoGiaoDich; }
+			set
+			{
+				SetupSyncHoSoGiaoDich(value);
+				if(value!=null)
+				{
+					((IEntity2)value).SetRelatedEntity(this, "VanBanPhapLy");
+				}
+			}
+		}
+
+		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override int LLBLGenProEntityTypeValue 
+		{ 
+			get { return (int)OBTELIO.DAL.EntityType.VanBanPhapLyEntity; }
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+
+namespace OBTELIO.DAL.FactoryClasses
+{
+	/// <summary>
+	/// Implementation of the EntityFactory for entity 'Line'. This factory should be used to create new EntityObjects of type LineEntity</summary>
+	[Serializable]
+	public partial class LineEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>Creates a new instance of the LineEntityFactory class.</summary>
+		public LineEntityFactory():base("LineEntity", OBTELIO.DAL.EntityType.LineEntity)
+		{
+		}
+
+		/// <summary>Creates a new, empty entity</summary>
+		/// <returns>A new, empty entity</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 entityToReturn=new OBTELIO.DAL.EntityClasses.LineEntity();
+			return entityToReturn;
+		}
+		/// <summary>Creates a new entity using the fieldcollection passed in.</summary>
+		/// <returns>A new entity</returns>
+		/// <param name="fields">A filled list of fields to create the entity with.</param>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 entityToReturn=new OBTELIO.DAL.EntityClasses.LineEntity(fields);
+			return entityToReturn;
+		}
+		/// <summary>Creates a new, empty EntityCollection.</summary>
+		/// <returns>A new, empty EntityCollection</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 CreateEntityCollection()
+		{
+			return new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.LineEntity>(this);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+#pragma warning disable 1591
+
+namespace OBTELIO.DAL.FactoryClasses
+{
+	/// <summary>ORM class factory base for 'OBTELIO.DAL.EntityClasses.LienKetNhaThuaEntity'.</summary>
+	[System.Serializable()]
+	public class MyLienKetNhaThuaEntityFactory : LienKetNhaThuaEntityFactory
+	{
+		/// <summary>Creates a new 'LienKetNhaThuaEntity' instance.</summary>
+		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLienKetNhaThuaEntity' object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyLienKetNhaThuaEntity();
+			return toReturn;
+		}
+		
+		/// <summary>Creates a new 'LienKetNhaThuaEntity' instance.</summary>
+		/// <param name="fields">Fields object to set into the new entity.</param>
+		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLienKetNhaThuaEntity' object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyLienKetNhaThuaEntity(fields);
+			return toReturn;
+		}
+		
+		/// <summary>Creates a new typed entity collection, for the Entity with type: 'LienKetNhaThua'.</summary>
+		/// <returns>A new instance of an entity collection object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 CreateEntityCollection()
+		{
+			return new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.MyLienKetNhaThuaEntity>(this);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+#pragma warning disable 1591
+
+namespace OBTELIO.DAL.FactoryClasses
+{
+	/// <summary>ORM class factory base for 'OBTELIO.DAL.EntityClasses.LienKetRungThuaEntity'.</summary>
+	[System.Serializable()]
+	public class MyLienKetRungThuaEntityFactory : LienKetRungThuaEntityFactory
+	{
+		/// <summary>Creates a new 'LienKetRungThuaEntity' instance.</summary>
+		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLienKetRungThuaEntity' object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyLienKetRungThuaEntity();
+			return toReturn;
+		}
+		
+		/// <summary>Creates a new 'LienKetRungThuaEntity' instance.</summary>
+		/// <param name="fields">Fields object to set into the new entity.</param>
+		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLienKetRungThuaEntity' object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyLienKetRungThuaEntity(fields);
+			return toReturn;
+		}
+		
+		/// <summary>Creates a new typed entity collection, for the Entity with type: 'LienKetRungThua'.</summary>
+		/// <returns>A new instance of an entity collection object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 CreateEntityCollection()
+		{
+			return new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.MyLienKetRungThuaEntity>(this);
+		}
+	}
+}

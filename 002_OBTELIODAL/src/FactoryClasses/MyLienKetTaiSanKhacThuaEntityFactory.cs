@@ -1,0 +1,33 @@
+#pragma warning disable 1591
+
+namespace OBTELIO.DAL.FactoryClasses
+{
+	/// <summary>ORM class factory base for 'OBTELIO.DAL.EntityClasses.LienKetTaiSanKhacThuaEntity'.</summary>
+	[System.Serializable()]
+	public class MyLienKetTaiSanKhacThuaEntityFactory : LienKetTaiSanKhacThuaEntityFactory
+	{
+		/// <summary>Creates a new 'LienKetTaiSanKhacThuaEntity' instance.</summary>
+		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLienKetTaiSanKhacThuaEntity' object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyLienKetTaiSanKhacThuaEntity();
+			return toReturn;
+		}
+		
+		/// <summary>Creates a new 'LienKetTaiSanKhacThuaEntity' instance.</summary>
+		/// <param name="fields">Fields object to set into the new entity.</param>
+		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLienKetTaiSanKhacThuaEntity' object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyLienKetTaiSanKhacThuaEntity(fields);
+			return toReturn;
+		}
+		
+		/// <summary>Creates a new typed entity collection, for the Entity with type: 'LienKetTaiSanKhacThua'.</summary>
+		/// <returns>A new instance of an entity collection object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 CreateEntityCollection()
+		{
+			return new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.MyLienKetTaiSanKhacThuaEntity>(this);
+		}
+	}
+}

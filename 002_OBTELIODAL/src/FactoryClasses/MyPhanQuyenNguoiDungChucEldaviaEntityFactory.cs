@@ -1,0 +1,33 @@
+#pragma warning disable 1591
+
+namespace OBTELIO.DAL.FactoryClasses
+{
+	/// <summary>ORM class factory base for 'OBTELIO.DAL.EntityClasses.PhanQuyenNguoiDungChucEldaviaEntity'.</summary>
+	[System.Serializable()]
+	public class MyPhanQuyenNguoiDungChucEldaviaEntityFactory : PhanQuyenNguoiDungChucEldaviaEntityFactory
+	{
+		/// <summary>Creates a new 'PhanQuyenNguoiDungChucEldaviaEntity' instance.</summary>
+		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyPhanQuyenNguoiDungChucEldaviaEntity' object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyPhanQuyenNguoiDungChucEldaviaEntity();
+			return toReturn;
+		}
+		
+		/// <summary>Creates a new 'PhanQuyenNguoiDungChucEldaviaEntity' instance.</summary>
+		/// <param name="fields">Fields object to set into the new entity.</param>
+		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyPhanQuyenNguoiDungChucEldaviaEntity' object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyPhanQuyenNguoiDungChucEldaviaEntity(fields);
+			return toReturn;
+		}
+		
+		/// <summary>Creates a new typed entity collection, for the Entity with type: 'PhanQuyenNguoiDungChucEldavia'.</summary>
+		/// <returns>A new instance of an entity collection object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 CreateEntityCollection()
+		{
+			return new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.MyPhanQuyenNguoiDungChucEldaviaEntity>(this);
+		}
+	}
+}

@@ -1,0 +1,33 @@
+#pragma warning disable 1591
+
+namespace OBTELIO.DAL.FactoryClasses
+{
+	/// <summary>ORM class factory base for 'OBTELIO.DAL.EntityClasses.TrangThaiEntity'.</summary>
+	[System.Serializable()]
+	public class MyTrangThaiEntityFactory : TrangThaiEntityFactory
+	{
+		/// <summary>Creates a new 'TrangThaiEntity' instance.</summary>
+		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyTrangThaiEntity' object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyTrangThaiEntity();
+			return toReturn;
+		}
+		
+		/// <summary>Creates a new 'TrangThaiEntity' instance.</summary>
+		/// <param name="fields">Fields object to set into the new entity.</param>
+		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyTrangThaiEntity' object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyTrangThaiEntity(fields);
+			return toReturn;
+		}
+		
+		/// <summary>Creates a new typed entity collection, for the Entity with type: 'TrangThai'.</summary>
+		/// <returns>A new instance of an entity collection object.</returns>
+		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 CreateEntityCollection()
+		{
+			return new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.MyTrangThaiEntity>(this);
+		}
+	}
+}

@@ -1,0 +1,160 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: DaMucDichSuDung. </summary>
+	public class DaMucDichSuDungRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.DaMucDichSuDungPhapLyEntityUsingDaMucDichSuDungId);
+			toReturn.Add(this.DaMucDichSuDungSauBienDongEntityUsingDaMucDichSuDungId);
+			toReturn.Add(this.DaMucDichSuDungTruocBienDongEntityUsingDaMucDichSuDungId);
+			toReturn.Add(this.DangKyThuaEntityUsingDaMucDichSuDungId);
+			toReturn.Add(this.GhiChuDaMucDichSuDungEntityUsingDaMucDichSuDungId);
+			toReturn.Add(this.GiaDatEntityUsingGiaDatId);
+			toReturn.Add(this.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId);
+			toReturn.Add(this.NguonGocGiaoDatEntityUsingDaMucDichSuDungId);
+			toReturn.Add(this.ThuaDatEntityUsingThuaDatId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DaMucDichSuDungEntity and DaMucDichSuDungPhapLyEntity over the 1:n relation they have, using the relation between the fields: DaMucDichSuDung.DaMucDichSuDungId - DaMucDichSuDungPhapLy.DaMucDichSuDungId</summary>
+		public virtual IEntityRelation DaMucDichSuDungPhapLyEntityUsingDaMucDichSuDungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DaMucDichSuDungPhapLy", true);
+				toReturn.AddEntityFieldPair(DaMucDichSuDungFields.DaMucDichSuDungId, DaMucDichSuDungPhapLyFields.DaMucDichSuDungId);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungPhapLyEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DaMucDichSuDungEntity and DaMucDichSuDungSauBienDongEntity over the 1:n relation they have, using the relation between the fields: DaMucDichSuDung.DaMucDichSuDungId - DaMucDichSuDungSauBienDong.DaMucDichSuDungId</summary>
+		public virtual IEntityRelation DaMucDichSuDungSauBienDongEntityUsingDaMucDichSuDungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DaMucDichSuDungSauBienDong", true);
+				toReturn.AddEntityFieldPair(DaMucDichSuDungFields.DaMucDichSuDungId, DaMucDichSuDungSauBienDongFields.DaMucDichSuDungId);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungSauBienDongEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DaMucDichSuDungEntity and DaMucDichSuDungTruocBienDongEntity over the 1:n relation they have, using the relation between the fields: DaMucDichSuDung.DaMucDichSuDungId - DaMucDichSuDungTruocBienDong.DaMucDichSuDungId</summary>
+		public virtual IEntityRelation DaMucDichSuDungTruocBienDongEntityUsingDaMucDichSuDungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DaMucDichSuDungTruocBienDong", true);
+				toReturn.AddEntityFieldPair(DaMucDichSuDungFields.DaMucDichSuDungId, DaMucDichSuDungTruocBienDongFields.DaMucDichSuDungId);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungTruocBienDongEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DaMucDichSuDungEntity and DangKyThuaEntity over the 1:n relation they have, using the relation between the fields: DaMucDichSuDung.DaMucDichSuDungId - DangKyThua.DaMucDichSuDungId</summary>
+		public virtual IEntityRelation DangKyThuaEntityUsingDaMucDichSuDungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DangKyThua", true);
+				toReturn.AddEntityFieldPair(DaMucDichSuDungFields.DaMucDichSuDungId, (EntityField2)EntityFieldFactory.Create(DangKyThuaFieldIndex.DaMucDichSuDungId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyThuaEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DaMucDichSuDungEntity and GhiChuDaMucDichSuDungEntity over the 1:n relation they have, using the relation between the fields: DaMucDichSuDung.DaMucDichSuDungId - GhiChuDaMucDichSuDung.DaMucDichSuDungId</summary>
+		public virtual IEntityRelation GhiChuDaMucDichSuDungEntityUsingDaMucDichSuDungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "GhiChuDaMucDichSuDung", true);
+				toReturn.AddEntityFieldPair(DaMucDichSuDungFields.DaMucDichSuDungId, GhiChuDaMucDichSuDungFields.DaMucDichSuDungId);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GhiChuDaMucDichSuDungEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DaMucDichSuDungEntity and GiaDatEntity over the 1:1 relation they have, using the relation between the fields: GiaDat.GiaDatId - DaMucDichSuDung.GiaDatId</summary>
+		public virtual IEntityRelation GiaDatEntityUsingGiaDatId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "GiaDat", false);
+				toReturn.AddEntityFieldPair(GiaDatFields.GiaDatId, DaMucDichSuDungFields.GiaDatId);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiaDatEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DaMucDichSuDungEntity and LoaiMucDichSuDungEntity over the 1:1 relation they have, using the relation between the fields: LoaiMucDichSuDung.LoaiMucDichSuDungId - DaMucDichSuDung.LoaiMucDichSuDungId</summary>
+		public virtual IEntityRelation LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "LoaiMucDichSuDung", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiMucDichSuDungFieldIndex.LoaiMucDichSuDungId), DaMucDichSuDungFields.LoaiMucDichSuDungId);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiMucDichSuDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DaMucDichSuDungEntity and NguonGocGiaoDatEntity over the 1:n relation they have, using the relation between the fields: DaMucDichSuDung.DaMucDichSuDungId - NguonGocGiaoDat.DaMucDichSuDungId</summary>
+		public virtual IEntityRelation NguonGocGiaoDatEntityUsingDaMucDichSuDungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "NguonGocGiaoDat", true);
+				toReturn.AddEntityFieldPair(DaMucDichSuDungFields.DaMucDichSuDungId, (EntityField2)EntityFieldFactory.Create(NguonGocGiaoDatFieldIndex.DaMucDichSuDungId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguonGocGiaoDatEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DaMucDichSuDungEntity and ThuaDatEntity over the 1:1 relation they have, using the relation between the fields: ThuaDat.ThuaDatId - DaMucDichSuDung.ThuaDatId</summary>
+		public virtual IEntityRelation ThuaDatEntityUsingThuaDatId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "ThuaDat", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ThuaDatFieldIndex.ThuaDatId), DaMucDichSuDungFields.ThuaDatId);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThuaDatEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,104 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: DangKyNha. </summary>
+	public class DangKyNhaRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.DangKyHangMucNhaEntityUsingDangKyNhaId);
+			toReturn.Add(this.DonDangKyEntityUsingDonDangKyId);
+			toReturn.Add(this.GiayChungNhanEntityUsingGiayChungNhanId);
+			toReturn.Add(this.NguoiEntityUsingNguoiId);
+			toReturn.Add(this.NhaEntityUsingNhaId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DangKyNhaEntity and DangKyHangMucNhaEntity over the 1:n relation they have, using the relation between the fields: DangKyNha.DangKyNhaId - DangKyHangMucNha.DangKyNhaId</summary>
+		public virtual IEntityRelation DangKyHangMucNhaEntityUsingDangKyNhaId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DangKyHangMucNha", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DangKyNhaFieldIndex.DangKyNhaId), (EntityField2)EntityFieldFactory.Create(DangKyHangMucNhaFieldIndex.DangKyNhaId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyNhaEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyHangMucNhaEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DangKyNhaEntity and DonDangKyEntity over the 1:1 relation they have, using the relation between the fields: DonDangKy.DonDangKyId - DangKyNha.DonDangKyId</summary>
+		public virtual IEntityRelation DonDangKyEntityUsingDonDangKyId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "DonDangKy", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DonDangKyFieldIndex.DonDangKyId), (EntityField2)EntityFieldFactory.Create(DangKyNhaFieldIndex.DonDangKyId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DonDangKyEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyNhaEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DangKyNhaEntity and GiayChungNhanEntity over the 1:1 relation they have, using the relation between the fields: GiayChungNhan.GiayChungNhanId - DangKyNha.GiayChungNhanId</summary>
+		public virtual IEntityRelation GiayChungNhanEntityUsingGiayChungNhanId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "GiayChungNhan", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GiayChungNhanFieldIndex.GiayChungNhanId), (EntityField2)EntityFieldFactory.Create(DangKyNhaFieldIndex.GiayChungNhanId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyNhaEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DangKyNhaEntity and NguoiEntity over the 1:1 relation they have, using the relation between the fields: Nguoi.NguoiId - DangKyNha.NguoiId</summary>
+		public virtual IEntityRelation NguoiEntityUsingNguoiId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "Nguoi", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiFieldIndex.NguoiId), (EntityField2)EntityFieldFactory.Create(DangKyNhaFieldIndex.NguoiId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyNhaEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DangKyNhaEntity and NhaEntity over the 1:1 relation they have, using the relation between the fields: Nha.NhaId - DangKyNha.NhaId</summary>
+		public virtual IEntityRelation NhaEntityUsingNhaId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "Nha", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NhaFieldIndex.NhaId), (EntityField2)EntityFieldFactory.Create(DangKyNhaFieldIndex.NhaId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhaEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyNhaEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

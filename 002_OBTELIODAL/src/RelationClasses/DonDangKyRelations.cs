@@ -1,0 +1,160 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: DonDangKy. </summary>
+	public class DonDangKyRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.BienDongEntityUsingBienDongId);
+			toReturn.Add(this.DangKyCongTrinhEntityUsingDonDangKyId);
+			toReturn.Add(this.DangKyNhaEntityUsingDonDangKyId);
+			toReturn.Add(this.DangKyRungEntityUsingDonDangKyId);
+			toReturn.Add(this.DangKyTaiSanKhacEntityUsingDonDangKyId);
+			toReturn.Add(this.DangKyThuaEntityUsingDonDangKyId);
+			toReturn.Add(this.DotDangKyEntityUsingDotDangKyId);
+			toReturn.Add(this.NguoiDonDangKyEntityUsingDonDangKyId);
+			toReturn.Add(this.Qh_VungEntityUsingQh_VungId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DonDangKyEntity and BienDongEntity over the m:1 relation they have, using the relation between the fields: BienDong.BienDongId - DonDangKy.BienDongId</summary>
+		public virtual IEntityRelation BienDongEntityUsingBienDongId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "BienDong", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(DonDangKyFieldIndex.BienDongId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DonDangKyEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DonDangKyEntity and DangKyCongTrinhEntity over the 1:n relation they have, using the relation between the fields: DonDangKy.DonDangKyId - DangKyCongTrinh.DonDangKyId</summary>
+		public virtual IEntityRelation DangKyCongTrinhEntityUsingDonDangKyId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DangKyCongTrinh", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DonDangKyFieldIndex.DonDangKyId), DangKyCongTrinhFields.DonDangKyId);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DonDangKyEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyCongTrinhEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DonDangKyEntity and DangKyNhaEntity over the 1:n relation they have, using the relation between the fields: DonDangKy.DonDangKyId - DangKyNha.DonDangKyId</summary>
+		public virtual IEntityRelation DangKyNhaEntityUsingDonDangKyId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DangKyNha", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DonDangKyFieldIndex.DonDangKyId), (EntityField2)EntityFieldFactory.Create(DangKyNhaFieldIndex.DonDangKyId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DonDangKyEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyNhaEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DonDangKyEntity and DangKyRungEntity over the 1:n relation they have, using the relation between the fields: DonDangKy.DonDangKyId - DangKyRung.DonDangKyId</summary>
+		public virtual IEntityRelation DangKyRungEntityUsingDonDangKyId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DangKyRung", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DonDangKyFieldIndex.DonDangKyId), (EntityField2)EntityFieldFactory.Create(DangKyRungFieldIndex.DonDangKyId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DonDangKyEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyRungEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DonDangKyEntity and DangKyTaiSanKhacEntity over the 1:n relation they have, using the relation between the fields: DonDangKy.DonDangKyId - DangKyTaiSanKhac.DonDangKyId</summary>
+		public virtual IEntityRelation DangKyTaiSanKhacEntityUsingDonDangKyId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DangKyTaiSanKhac", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DonDangKyFieldIndex.DonDangKyId), (EntityField2)EntityFieldFactory.Create(DangKyTaiSanKhacFieldIndex.DonDangKyId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DonDangKyEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyTaiSanKhacEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DonDangKyEntity and DangKyThuaEntity over the 1:n relation they have, using the relation between the fields: DonDangKy.DonDangKyId - DangKyThua.DonDangKyId</summary>
+		public virtual IEntityRelation DangKyThuaEntityUsingDonDangKyId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DangKyThua", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DonDangKyFieldIndex.DonDangKyId), (EntityField2)EntityFieldFactory.Create(DangKyThuaFieldIndex.DonDangKyId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DonDangKyEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyThuaEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DonDangKyEntity and DotDangKyEntity over the m:1 relation they have, using the relation between the fields: DotDangKy.DotDangKyId - DonDangKy.DotDangKyId</summary>
+		public virtual IEntityRelation DotDangKyEntityUsingDotDangKyId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "DotDangKy", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DotDangKyFieldIndex.DotDangKyId), (EntityField2)EntityFieldFactory.Create(DonDangKyFieldIndex.DotDangKyId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DotDangKyEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DonDangKyEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DonDangKyEntity and NguoiDonDangKyEntity over the 1:n relation they have, using the relation between the fields: DonDangKy.DonDangKyId - NguoiDonDangKy.DonDangKyId</summary>
+		public virtual IEntityRelation NguoiDonDangKyEntityUsingDonDangKyId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "NguoiDonDangKy", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DonDangKyFieldIndex.DonDangKyId), (EntityField2)EntityFieldFactory.Create(NguoiDonDangKyFieldIndex.DonDangKyId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DonDangKyEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDonDangKyEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between DonDangKyEntity and Qh_VungEntity over the m:1 relation they have, using the relation between the fields: Qh_Vung.Qh_VungId - DonDangKy.Qh_VungId</summary>
+		public virtual IEntityRelation Qh_VungEntityUsingQh_VungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Qh_Vung", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(Qh_VungFieldIndex.Qh_VungId), (EntityField2)EntityFieldFactory.Create(DonDangKyFieldIndex.Qh_VungId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("Qh_VungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DonDangKyEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,146 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: GraphicConfig. </summary>
+	public class GraphicConfigRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.GiayChungNhanEntityUsingGiayChungNhanId);
+			toReturn.Add(this.LineEntityUsingGraphicConfigId);
+			toReturn.Add(this.NhaEntityUsingNhaId);
+			toReturn.Add(this.ObjectGroupEntityUsingGraphicConfigId);
+			toReturn.Add(this.PointEntityUsingGraphicConfigId);
+			toReturn.Add(this.SoDoThuaDatEntityUsingGraphisConfigId);
+			toReturn.Add(this.TextEntityUsingGraphicConfigId);
+			toReturn.Add(this.ThuaDatEntityUsingThuaDatId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between GraphicConfigEntity and GiayChungNhanEntity over the m:1 relation they have, using the relation between the fields: GiayChungNhan.GiayChungNhanId - GraphicConfig.GiayChungNhanId</summary>
+		public virtual IEntityRelation GiayChungNhanEntityUsingGiayChungNhanId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "GiayChungNhan", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GiayChungNhanFieldIndex.GiayChungNhanId), (EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.GiayChungNhanId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between GraphicConfigEntity and LineEntity over the 1:n relation they have, using the relation between the fields: GraphicConfig.GraphicConfigId - Line.GraphicConfigId</summary>
+		public virtual IEntityRelation LineEntityUsingGraphicConfigId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "Line", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), (EntityField2)EntityFieldFactory.Create(LineFieldIndex.GraphicConfigId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LineEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between GraphicConfigEntity and NhaEntity over the m:1 relation they have, using the relation between the fields: Nha.NhaId - GraphicConfig.NhaId</summary>
+		public virtual IEntityRelation NhaEntityUsingNhaId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Nha", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NhaFieldIndex.NhaId), (EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.NhaId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhaEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between GraphicConfigEntity and ObjectGroupEntity over the 1:n relation they have, using the relation between the fields: GraphicConfig.GraphicConfigId - ObjectGroup.GraphicConfigId</summary>
+		public virtual IEntityRelation ObjectGroupEntityUsingGraphicConfigId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "ObjectGroup", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), (EntityField2)EntityFieldFactory.Create(ObjectGroupFieldIndex.GraphicConfigId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ObjectGroupEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between GraphicConfigEntity and PointEntity over the 1:n relation they have, using the relation between the fields: GraphicConfig.GraphicConfigId - Point.GraphicConfigId</summary>
+		public virtual IEntityRelation PointEntityUsingGraphicConfigId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "Point", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), (EntityField2)EntityFieldFactory.Create(PointFieldIndex.GraphicConfigId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PointEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between GraphicConfigEntity and SoDoThuaDatEntity over the 1:n relation they have, using the relation between the fields: GraphicConfig.GraphicConfigId - SoDoThuaDat.GraphisConfigId</summary>
+		public virtual IEntityRelation SoDoThuaDatEntityUsingGraphisConfigId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SoDoThuaDat", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), (EntityField2)EntityFieldFactory.Create(SoDoThuaDatFieldIndex.GraphisConfigId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SoDoThuaDatEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between GraphicConfigEntity and TextEntity over the 1:n relation they have, using the relation between the fields: GraphicConfig.GraphicConfigId - Text.GraphicConfigId</summary>
+		public virtual IEntityRelation TextEntityUsingGraphicConfigId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "Text", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), (EntityField2)EntityFieldFactory.Create(TextFieldIndex.GraphicConfigId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TextEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between GraphicConfigEntity and ThuaDatEntity over the m:1 relation they have, using the relation between the fields: ThuaDat.ThuaDatId - GraphicConfig.ThuaDatId</summary>
+		public virtual IEntityRelation ThuaDatEntityUsingThuaDatId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "ThuaDat", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ThuaDatFieldIndex.ThuaDatId), (EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.ThuaDatId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThuaDatEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,90 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: HanChe. </summary>
+	public class HanCheRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.BienDongEntityUsingBienDongId);
+			toReturn.Add(this.GiayChungNhanEntityUsingGiayChungNhanId);
+			toReturn.Add(this.LoaiHanCheEntityUsingLoaiHanCheId);
+			toReturn.Add(this.VanBanHanCheEntityUsingVanBanHanCheId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between HanCheEntity and BienDongEntity over the m:1 relation they have, using the relation between the fields: BienDong.BienDongId - HanChe.BienDongId</summary>
+		public virtual IEntityRelation BienDongEntityUsingBienDongId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "BienDong", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(HanCheFieldIndex.BienDongId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HanCheEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between HanCheEntity and GiayChungNhanEntity over the m:1 relation they have, using the relation between the fields: GiayChungNhan.GiayChungNhanId - HanChe.GiayChungNhanId</summary>
+		public virtual IEntityRelation GiayChungNhanEntityUsingGiayChungNhanId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "GiayChungNhan", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GiayChungNhanFieldIndex.GiayChungNhanId), (EntityField2)EntityFieldFactory.Create(HanCheFieldIndex.GiayChungNhanId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HanCheEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between HanCheEntity and LoaiHanCheEntity over the m:1 relation they have, using the relation between the fields: LoaiHanChe.LoaiHanCheId - HanChe.LoaiHanCheId</summary>
+		public virtual IEntityRelation LoaiHanCheEntityUsingLoaiHanCheId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiHanChe", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiHanCheFieldIndex.LoaiHanCheId), (EntityField2)EntityFieldFactory.Create(HanCheFieldIndex.LoaiHanCheId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiHanCheEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HanCheEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between HanCheEntity and VanBanHanCheEntity over the m:1 relation they have, using the relation between the fields: VanBanHanChe.VanBanHanCheId - HanChe.VanBanHanCheId</summary>
+		public virtual IEntityRelation VanBanHanCheEntityUsingVanBanHanCheId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "VanBanHanChe", false);
+				toReturn.AddEntityFieldPair(VanBanHanCheFields.VanBanHanCheId, (EntityField2)EntityFieldFactory.Create(HanCheFieldIndex.VanBanHanCheId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("VanBanHanCheEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HanCheEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

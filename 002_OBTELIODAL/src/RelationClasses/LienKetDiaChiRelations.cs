@@ -1,0 +1,132 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: LienKetDiaChi. </summary>
+	public class LienKetDiaChiRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.ChungCuEntityUsingChungCuId);
+			toReturn.Add(this.CongTrinhXayDungEntityUsingCongTrinhXayDungId);
+			toReturn.Add(this.DiaChiEntityUsingDiaChiId);
+			toReturn.Add(this.NhaEntityUsingNhaId);
+			toReturn.Add(this.RungEntityUsingRungId);
+			toReturn.Add(this.TaiSanKhacEntityUsingTaiSanKhacId);
+			toReturn.Add(this.ThuaDatEntityUsingThuaDatId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LienKetDiaChiEntity and ChungCuEntity over the m:1 relation they have, using the relation between the fields: ChungCu.ChungCuId - LienKetDiaChi.ChungCuId</summary>
+		public virtual IEntityRelation ChungCuEntityUsingChungCuId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "ChungCu", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ChungCuFieldIndex.ChungCuId), (EntityField2)EntityFieldFactory.Create(LienKetDiaChiFieldIndex.ChungCuId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ChungCuEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetDiaChiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LienKetDiaChiEntity and CongTrinhXayDungEntity over the m:1 relation they have, using the relation between the fields: CongTrinhXayDung.CongTrinhXayDungId - LienKetDiaChi.CongTrinhXayDungId</summary>
+		public virtual IEntityRelation CongTrinhXayDungEntityUsingCongTrinhXayDungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "CongTrinhXayDung", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.CongTrinhXayDungId), (EntityField2)EntityFieldFactory.Create(LienKetDiaChiFieldIndex.CongTrinhXayDungId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CongTrinhXayDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetDiaChiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LienKetDiaChiEntity and DiaChiEntity over the m:1 relation they have, using the relation between the fields: DiaChi.DiaChiId - LienKetDiaChi.DiaChiId</summary>
+		public virtual IEntityRelation DiaChiEntityUsingDiaChiId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "DiaChi", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DiaChiFieldIndex.DiaChiId), (EntityField2)EntityFieldFactory.Create(LienKetDiaChiFieldIndex.DiaChiId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DiaChiEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetDiaChiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LienKetDiaChiEntity and NhaEntity over the m:1 relation they have, using the relation between the fields: Nha.NhaId - LienKetDiaChi.NhaId</summary>
+		public virtual IEntityRelation NhaEntityUsingNhaId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Nha", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NhaFieldIndex.NhaId), (EntityField2)EntityFieldFactory.Create(LienKetDiaChiFieldIndex.NhaId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhaEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetDiaChiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LienKetDiaChiEntity and RungEntity over the m:1 relation they have, using the relation between the fields: Rung.RungId - LienKetDiaChi.RungId</summary>
+		public virtual IEntityRelation RungEntityUsingRungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Rung", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(RungFieldIndex.RungId), (EntityField2)EntityFieldFactory.Create(LienKetDiaChiFieldIndex.RungId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetDiaChiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LienKetDiaChiEntity and TaiSanKhacEntity over the m:1 relation they have, using the relation between the fields: TaiSanKhac.TaiSanKhacId - LienKetDiaChi.TaiSanKhacId</summary>
+		public virtual IEntityRelation TaiSanKhacEntityUsingTaiSanKhacId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "TaiSanKhac", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TaiSanKhacFieldIndex.TaiSanKhacId), (EntityField2)EntityFieldFactory.Create(LienKetDiaChiFieldIndex.TaiSanKhacId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TaiSanKhacEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetDiaChiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LienKetDiaChiEntity and ThuaDatEntity over the m:1 relation they have, using the relation between the fields: ThuaDat.ThuaDatId - LienKetDiaChi.ThuaDatId</summary>
+		public virtual IEntityRelation ThuaDatEntityUsingThuaDatId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "ThuaDat", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ThuaDatFieldIndex.ThuaDatId), (EntityField2)EntityFieldFactory.Create(LienKetDiaChiFieldIndex.ThuaDatId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThuaDatEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetDiaChiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

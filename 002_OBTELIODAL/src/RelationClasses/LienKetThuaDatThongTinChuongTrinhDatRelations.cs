@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: LienKetThuaDatThongTinChuongTrinhDat. </summary>
+	public class LienKetThuaDatThongTinChuongTrinhDatRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.ThongTinChuongTrinhDatEntityUsingThongTinChuongTrinhDatId);
+			toReturn.Add(this.ThuaDatEntityUsingThuaDatId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LienKetThuaDatThongTinChuongTrinhDatEntity and ThongTinChuongTrinhDatEntity over the m:1 relation they have, using the relation between the fields: ThongTinChuongTrinhDat.ThongTinChuongTrinhDatId - LienKetThuaDatThongTinChuongTrinhDat.ThongTinChuongTrinhDatId</summary>
+		public virtual IEntityRelation ThongTinChuongTrinhDatEntityUsingThongTinChuongTrinhDatId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "ThongTinChuongTrinhDat", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ThongTinChuongTrinhDatFieldIndex.ThongTinChuongTrinhDatId), (EntityField2)EntityFieldFactory.Create(LienKetThuaDatThongTinChuongTrinhDatFieldIndex.ThongTinChuongTrinhDatId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThongTinChuongTrinhDatEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetThuaDatThongTinChuongTrinhDatEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LienKetThuaDatThongTinChuongTrinhDatEntity and ThuaDatEntity over the m:1 relation they have, using the relation between the fields: ThuaDat.ThuaDatId - LienKetThuaDatThongTinChuongTrinhDat.ThuaDatId</summary>
+		public virtual IEntityRelation ThuaDatEntityUsingThuaDatId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "ThuaDat", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ThuaDatFieldIndex.ThuaDatId), (EntityField2)EntityFieldFactory.Create(LienKetThuaDatThongTinChuongTrinhDatFieldIndex.ThuaDatId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThuaDatEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetThuaDatThongTinChuongTrinhDatEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,90 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: LoaiDoiTuong. </summary>
+	public class LoaiDoiTuongRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.NguoiEntityUsingLoaiDoiTuongId);
+			toReturn.Add(this.SoDiaChinhEntityUsingLoaiDoiTuongId);
+			toReturn.Add(this.SoHieuGiayChungNhanEntityUsingLoaiDoiTuongId);
+			toReturn.Add(this.TrangSoDiaChinhEntityUsingLoaiDoiTuongId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LoaiDoiTuongEntity and NguoiEntity over the 1:n relation they have, using the relation between the fields: LoaiDoiTuong.LoaiDoiTuongId - Nguoi.LoaiDoiTuongId</summary>
+		public virtual IEntityRelation NguoiEntityUsingLoaiDoiTuongId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "Nguoi", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiDoiTuongFieldIndex.LoaiDoiTuongId), (EntityField2)EntityFieldFactory.Create(NguoiFieldIndex.LoaiDoiTuongId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiDoiTuongEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LoaiDoiTuongEntity and SoDiaChinhEntity over the 1:n relation they have, using the relation between the fields: LoaiDoiTuong.LoaiDoiTuongId - SoDiaChinh.LoaiDoiTuongId</summary>
+		public virtual IEntityRelation SoDiaChinhEntityUsingLoaiDoiTuongId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SoDiaChinh", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiDoiTuongFieldIndex.LoaiDoiTuongId), (EntityField2)EntityFieldFactory.Create(SoDiaChinhFieldIndex.LoaiDoiTuongId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiDoiTuongEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SoDiaChinhEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LoaiDoiTuongEntity and SoHieuGiayChungNhanEntity over the 1:n relation they have, using the relation between the fields: LoaiDoiTuong.LoaiDoiTuongId - SoHieuGiayChungNhan.LoaiDoiTuongId</summary>
+		public virtual IEntityRelation SoHieuGiayChungNhanEntityUsingLoaiDoiTuongId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SoHieuGiayChungNhan", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiDoiTuongFieldIndex.LoaiDoiTuongId), (EntityField2)EntityFieldFactory.Create(SoHieuGiayChungNhanFieldIndex.LoaiDoiTuongId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiDoiTuongEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SoHieuGiayChungNhanEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LoaiDoiTuongEntity and TrangSoDiaChinhEntity over the 1:n relation they have, using the relation between the fields: LoaiDoiTuong.LoaiDoiTuongId - TrangSoDiaChinh.LoaiDoiTuongId</summary>
+		public virtual IEntityRelation TrangSoDiaChinhEntityUsingLoaiDoiTuongId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "TrangSoDiaChinh", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiDoiTuongFieldIndex.LoaiDoiTuongId), (EntityField2)EntityFieldFactory.Create(TrangSoDiaChinhFieldIndex.LoaiDoiTuongId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiDoiTuongEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangSoDiaChinhEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,104 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: LoaiMucDichSuDung. </summary>
+	public class LoaiMucDichSuDungRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.CauHinhBienDongEntityUsingLoaiMucDichSuDungId);
+			toReturn.Add(this.ChiTietDanhSachCongKhaiEntityUsingMucDichSuDungId);
+			toReturn.Add(this.Cpxd_QuyHoachSuDungDatEntityUsingLoaiMucDichSuDungId);
+			toReturn.Add(this.DaMucDichSuDungEntityUsingLoaiMucDichSuDungId);
+			toReturn.Add(this.QuyHoachSuDungDatEntityUsingLoaiMucDichSuDungId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LoaiMucDichSuDungEntity and CauHinhBienDongEntity over the 1:n relation they have, using the relation between the fields: LoaiMucDichSuDung.LoaiMucDichSuDungId - CauHinhBienDong.LoaiMucDichSuDungId</summary>
+		public virtual IEntityRelation CauHinhBienDongEntityUsingLoaiMucDichSuDungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "CauHinhBienDong", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiMucDichSuDungFieldIndex.LoaiMucDichSuDungId), (EntityField2)EntityFieldFactory.Create(CauHinhBienDongFieldIndex.LoaiMucDichSuDungId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiMucDichSuDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CauHinhBienDongEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LoaiMucDichSuDungEntity and ChiTietDanhSachCongKhaiEntity over the 1:n relation they have, using the relation between the fields: LoaiMucDichSuDung.LoaiMucDichSuDungId - ChiTietDanhSachCongKhai.MucDichSuDungId</summary>
+		public virtual IEntityRelation ChiTietDanhSachCongKhaiEntityUsingMucDichSuDungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "ChiTietDanhSachCongKhai", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiMucDichSuDungFieldIndex.LoaiMucDichSuDungId), (EntityField2)EntityFieldFactory.Create(ChiTietDanhSachCongKhaiFieldIndex.MucDichSuDungId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiMucDichSuDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ChiTietDanhSachCongKhaiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LoaiMucDichSuDungEntity and Cpxd_QuyHoachSuDungDatEntity over the 1:n relation they have, using the relation between the fields: LoaiMucDichSuDung.LoaiMucDichSuDungId - Cpxd_QuyHoachSuDungDat.LoaiMucDichSuDungId</summary>
+		public virtual IEntityRelation Cpxd_QuyHoachSuDungDatEntityUsingLoaiMucDichSuDungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "Cpxd_QuyHoachSuDungDat", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiMucDichSuDungFieldIndex.LoaiMucDichSuDungId), Cpxd_QuyHoachSuDungDatFields.LoaiMucDichSuDungId);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiMucDichSuDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("Cpxd_QuyHoachSuDungDatEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LoaiMucDichSuDungEntity and DaMucDichSuDungEntity over the 1:n relation they have, using the relation between the fields: LoaiMucDichSuDung.LoaiMucDichSuDungId - DaMucDichSuDung.LoaiMucDichSuDungId</summary>
+		public virtual IEntityRelation DaMucDichSuDungEntityUsingLoaiMucDichSuDungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DaMucDichSuDung", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiMucDichSuDungFieldIndex.LoaiMucDichSuDungId), DaMucDichSuDungFields.LoaiMucDichSuDungId);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiMucDichSuDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between LoaiMucDichSuDungEntity and QuyHoachSuDungDatEntity over the 1:n relation they have, using the relation between the fields: LoaiMucDichSuDung.LoaiMucDichSuDungId - QuyHoachSuDungDat.LoaiMucDichSuDungId</summary>
+		public virtual IEntityRelation QuyHoachSuDungDatEntityUsingLoaiMucDichSuDungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "QuyHoachSuDungDat", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiMucDichSuDungFieldIndex.LoaiMucDichSuDungId), (EntityField2)EntityFieldFactory.Create(QuyHoachSuDungDatFieldIndex.LoaiMucDichSuDungId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiMucDichSuDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyHoachSuDungDatEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,104 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: QuanLySoPhatHanh. </summary>
+	public class QuanLySoPhatHanhRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.DanhMucCoQuanCapGiayChungNhanEntityUsingDonViCapPhatId);
+			toReturn.Add(this.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingCoquanPhatHanhGiayChungNhanId);
+			toReturn.Add(this.DanhMucCoQuanSuDungGiayChungNhanEntityUsingDonViTiepNhanId);
+			toReturn.Add(this.LoGiayChungNhanEntityUsingLoGiayChungNhanId);
+			toReturn.Add(this.NguoiDungEntityUsingNguoiDungId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between QuanLySoPhatHanhEntity and DanhMucCoQuanCapGiayChungNhanEntity over the m:1 relation they have, using the relation between the fields: DanhMucCoQuanCapGiayChungNhan.DanhMucCoQuanCapGiayChungNhanId - QuanLySoPhatHanh.DonViCapPhatId</summary>
+		public virtual IEntityRelation DanhMucCoQuanCapGiayChungNhanEntityUsingDonViCapPhatId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "DanhMucCoQuanCapGiayChungNhan", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DanhMucCoQuanCapGiayChungNhanFieldIndex.DanhMucCoQuanCapGiayChungNhanId), (EntityField2)EntityFieldFactory.Create(QuanLySoPhatHanhFieldIndex.DonViCapPhatId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DanhMucCoQuanCapGiayChungNhanEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuanLySoPhatHanhEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between QuanLySoPhatHanhEntity and DanhMucCoQuanPhatHanhGiayChungNhanEntity over the m:1 relation they have, using the relation between the fields: DanhMucCoQuanPhatHanhGiayChungNhan.DanhMucCoQuanPhatHanhGiayChungNhanId - QuanLySoPhatHanh.CoquanPhatHanhGiayChungNhanId</summary>
+		public virtual IEntityRelation DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingCoquanPhatHanhGiayChungNhanId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "DanhMucCoQuanPhatHanhGiayChungNhan", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DanhMucCoQuanPhatHanhGiayChungNhanFieldIndex.DanhMucCoQuanPhatHanhGiayChungNhanId), (EntityField2)EntityFieldFactory.Create(QuanLySoPhatHanhFieldIndex.CoquanPhatHanhGiayChungNhanId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DanhMucCoQuanPhatHanhGiayChungNhanEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuanLySoPhatHanhEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between QuanLySoPhatHanhEntity and DanhMucCoQuanSuDungGiayChungNhanEntity over the m:1 relation they have, using the relation between the fields: DanhMucCoQuanSuDungGiayChungNhan.DanhMucCoQuanSuDungGiayChungNhanId - QuanLySoPhatHanh.DonViTiepNhanId</summary>
+		public virtual IEntityRelation DanhMucCoQuanSuDungGiayChungNhanEntityUsingDonViTiepNhanId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "DanhMucCoQuanSuDungGiayChungNhan", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DanhMucCoQuanSuDungGiayChungNhanFieldIndex.DanhMucCoQuanSuDungGiayChungNhanId), (EntityField2)EntityFieldFactory.Create(QuanLySoPhatHanhFieldIndex.DonViTiepNhanId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DanhMucCoQuanSuDungGiayChungNhanEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuanLySoPhatHanhEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between QuanLySoPhatHanhEntity and LoGiayChungNhanEntity over the m:1 relation they have, using the relation between the fields: LoGiayChungNhan.LoGiayChungNhanId - QuanLySoPhatHanh.LoGiayChungNhanId</summary>
+		public virtual IEntityRelation LoGiayChungNhanEntityUsingLoGiayChungNhanId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoGiayChungNhan", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoGiayChungNhanFieldIndex.LoGiayChungNhanId), (EntityField2)EntityFieldFactory.Create(QuanLySoPhatHanhFieldIndex.LoGiayChungNhanId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoGiayChungNhanEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuanLySoPhatHanhEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between QuanLySoPhatHanhEntity and NguoiDungEntity over the m:1 relation they have, using the relation between the fields: NguoiDung.NguoiDungId - QuanLySoPhatHanh.NguoiDungId</summary>
+		public virtual IEntityRelation NguoiDungEntityUsingNguoiDungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "NguoiDung", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), (EntityField2)EntityFieldFactory.Create(QuanLySoPhatHanhFieldIndex.NguoiDungId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuanLySoPhatHanhEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

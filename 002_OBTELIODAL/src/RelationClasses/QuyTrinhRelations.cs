@@ -1,0 +1,118 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: QuyTrinh. </summary>
+	public class QuyTrinhRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.HoSoGiaoDichEntityUsingQuyTrinhId);
+			toReturn.Add(this.HuyenEntityUsingHuyenId);
+			toReturn.Add(this.LienKetQuyTrinhLoaiGiaoDichEntityUsingQuyTrinhId);
+			toReturn.Add(this.LienKetQuyTrinhLoaiHoSoGiaoDichEntityUsingQuyTrinhId);
+			toReturn.Add(this.LoaiQuyTrinhEntityUsingLoaiQuyTrinhId);
+			toReturn.Add(this.TrangThaiMauEntityUsingQuyTrinhId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between QuyTrinhEntity and HoSoGiaoDichEntity over the 1:n relation they have, using the relation between the fields: QuyTrinh.QuyTrinhId - HoSoGiaoDich.QuyTrinhId</summary>
+		public virtual IEntityRelation HoSoGiaoDichEntityUsingQuyTrinhId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "HoSoGiaoDich", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(QuyTrinhFieldIndex.QuyTrinhId), (EntityField2)EntityFieldFactory.Create(HoSoGiaoDichFieldIndex.QuyTrinhId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyTrinhEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HoSoGiaoDichEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between QuyTrinhEntity and HuyenEntity over the m:1 relation they have, using the relation between the fields: Huyen.HuyenId - QuyTrinh.HuyenId</summary>
+		public virtual IEntityRelation HuyenEntityUsingHuyenId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Huyen", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(HuyenFieldIndex.HuyenId), (EntityField2)EntityFieldFactory.Create(QuyTrinhFieldIndex.HuyenId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HuyenEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyTrinhEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between QuyTrinhEntity and LienKetQuyTrinhLoaiGiaoDichEntity over the 1:n relation they have, using the relation between the fields: QuyTrinh.QuyTrinhId - LienKetQuyTrinhLoaiGiaoDich.QuyTrinhId</summary>
+		public virtual IEntityRelation LienKetQuyTrinhLoaiGiaoDichEntityUsingQuyTrinhId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LienKetQuyTrinhLoaiGiaoDich", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(QuyTrinhFieldIndex.QuyTrinhId), (EntityField2)EntityFieldFactory.Create(LienKetQuyTrinhLoaiGiaoDichFieldIndex.QuyTrinhId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyTrinhEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetQuyTrinhLoaiGiaoDichEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between QuyTrinhEntity and LienKetQuyTrinhLoaiHoSoGiaoDichEntity over the 1:n relation they have, using the relation between the fields: QuyTrinh.QuyTrinhId - LienKetQuyTrinhLoaiHoSoGiaoDich.QuyTrinhId</summary>
+		public virtual IEntityRelation LienKetQuyTrinhLoaiHoSoGiaoDichEntityUsingQuyTrinhId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LienKetQuyTrinhLoaiHoSoGiaoDich", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(QuyTrinhFieldIndex.QuyTrinhId), (EntityField2)EntityFieldFactory.Create(LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.QuyTrinhId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyTrinhEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetQuyTrinhLoaiHoSoGiaoDichEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between QuyTrinhEntity and LoaiQuyTrinhEntity over the m:1 relation they have, using the relation between the fields: LoaiQuyTrinh.LoaiQuyTrinhId - QuyTrinh.LoaiQuyTrinhId</summary>
+		public virtual IEntityRelation LoaiQuyTrinhEntityUsingLoaiQuyTrinhId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiQuyTrinh", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiQuyTrinhFieldIndex.LoaiQuyTrinhId), (EntityField2)EntityFieldFactory.Create(QuyTrinhFieldIndex.LoaiQuyTrinhId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiQuyTrinhEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyTrinhEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between QuyTrinhEntity and TrangThaiMauEntity over the 1:n relation they have, using the relation between the fields: QuyTrinh.QuyTrinhId - TrangThaiMau.QuyTrinhId</summary>
+		public virtual IEntityRelation TrangThaiMauEntityUsingQuyTrinhId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "TrangThaiMau", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(QuyTrinhFieldIndex.QuyTrinhId), (EntityField2)EntityFieldFactory.Create(TrangThaiMauFieldIndex.QuyTrinhId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyTrinhEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiMauEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,158 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: Rung. </summary>
+	public class RungRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.DangKyRungEntityUsingRungId);
+			toReturn.Add(this.LienKetDiaChiEntityUsingRungId);
+			toReturn.Add(this.LienKetRungThuaEntityUsingRungId);
+			toReturn.Add(this.LoaiMucDichSuDungRungEntityUsingLoaiMucDichSuDungRungId);
+			toReturn.Add(this.LoaiNguonGocRungEntityUsingLoaiNguonGocRungId);
+			toReturn.Add(this.LoaiRungEntityUsingLoaiRungId);
+			toReturn.Add(this.RungPhapLyEntityUsingRungId);
+			toReturn.Add(this.RungSauBienDongEntityUsingRungId);
+			toReturn.Add(this.RungTruocBienDongEntityUsingRungId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between RungEntity and DangKyRungEntity over the 1:n relation they have, using the relation between the fields: Rung.RungId - DangKyRung.RungId</summary>
+		public virtual IEntityRelation DangKyRungEntityUsingRungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DangKyRung", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(RungFieldIndex.RungId), (EntityField2)EntityFieldFactory.Create(DangKyRungFieldIndex.RungId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyRungEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between RungEntity and LienKetDiaChiEntity over the 1:n relation they have, using the relation between the fields: Rung.RungId - LienKetDiaChi.RungId</summary>
+		public virtual IEntityRelation LienKetDiaChiEntityUsingRungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LienKetDiaChi", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(RungFieldIndex.RungId), (EntityField2)EntityFieldFactory.Create(LienKetDiaChiFieldIndex.RungId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetDiaChiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between RungEntity and LienKetRungThuaEntity over the 1:n relation they have, using the relation between the fields: Rung.RungId - LienKetRungThua.RungId</summary>
+		public virtual IEntityRelation LienKetRungThuaEntityUsingRungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LienKetRungThua", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(RungFieldIndex.RungId), (EntityField2)EntityFieldFactory.Create(LienKetRungThuaFieldIndex.RungId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetRungThuaEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between RungEntity and LoaiMucDichSuDungRungEntity over the m:1 relation they have. No field pair: the primary key of LoaiMucDichSuDungRungEntity is not known.</summary>
+		public virtual IEntityRelation LoaiMucDichSuDungRungEntityUsingLoaiMucDichSuDungRungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiMucDichSuDungRung", false);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiMucDichSuDungRungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between RungEntity and LoaiNguonGocRungEntity over the m:1 relation they have. No field pair: the primary key of LoaiNguonGocRungEntity is not known.</summary>
+		public virtual IEntityRelation LoaiNguonGocRungEntityUsingLoaiNguonGocRungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiNguonGocRung", false);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiNguonGocRungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between RungEntity and LoaiRungEntity over the m:1 relation they have, using the relation between the fields: LoaiRung.LoaiRungId - Rung.LoaiRungId</summary>
+		public virtual IEntityRelation LoaiRungEntityUsingLoaiRungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiRung", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiRungFieldIndex.LoaiRungId), (EntityField2)EntityFieldFactory.Create(RungFieldIndex.LoaiRungId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiRungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between RungEntity and RungPhapLyEntity over the 1:n relation they have, using the relation between the fields: Rung.RungId - RungPhapLy.RungId</summary>
+		public virtual IEntityRelation RungPhapLyEntityUsingRungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "RungPhapLy", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(RungFieldIndex.RungId), (EntityField2)EntityFieldFactory.Create(RungPhapLyFieldIndex.RungId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungPhapLyEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between RungEntity and RungSauBienDongEntity over the 1:n relation they have, using the relation between the fields: Rung.RungId - RungSauBienDong.RungId</summary>
+		public virtual IEntityRelation RungSauBienDongEntityUsingRungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "RungSauBienDong", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(RungFieldIndex.RungId), RungSauBienDongFields.RungId);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungSauBienDongEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between RungEntity and RungTruocBienDongEntity over the 1:n relation they have, using the relation between the fields: Rung.RungId - RungTruocBienDong.RungId</summary>
+		public virtual IEntityRelation RungTruocBienDongEntityUsingRungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "RungTruocBienDong", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(RungFieldIndex.RungId), RungTruocBienDongFields.RungId);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungTruocBienDongEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

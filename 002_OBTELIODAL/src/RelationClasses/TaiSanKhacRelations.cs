@@ -1,0 +1,132 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: TaiSanKhac. </summary>
+	public class TaiSanKhacRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.DangKyTaiSanKhacEntityUsingTaiSanKhacId);
+			toReturn.Add(this.LienKetDiaChiEntityUsingTaiSanKhacId);
+			toReturn.Add(this.LienKetTaiSanKhacThuaEntityUsingTaiSanKhacId);
+			toReturn.Add(this.LoaiTaiSanKhacEntityUsingLoaiTaiSanKhacId);
+			toReturn.Add(this.TaiSanKhacPhapLyEntityUsingTaiSanKhacId);
+			toReturn.Add(this.TaiSanKhacSauBienDongEntityUsingTaiSanKhacId);
+			toReturn.Add(this.TaiSanKhacTruocBienDongEntityUsingTaiSanKhacId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TaiSanKhacEntity and DangKyTaiSanKhacEntity over the 1:n relation they have, using the relation between the fields: TaiSanKhac.TaiSanKhacId - DangKyTaiSanKhac.TaiSanKhacId</summary>
+		public virtual IEntityRelation DangKyTaiSanKhacEntityUsingTaiSanKhacId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DangKyTaiSanKhac", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TaiSanKhacFieldIndex.TaiSanKhacId), (EntityField2)EntityFieldFactory.Create(DangKyTaiSanKhacFieldIndex.TaiSanKhacId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TaiSanKhacEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyTaiSanKhacEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TaiSanKhacEntity and LienKetDiaChiEntity over the 1:n relation they have, using the relation between the fields: TaiSanKhac.TaiSanKhacId - LienKetDiaChi.TaiSanKhacId</summary>
+		public virtual IEntityRelation LienKetDiaChiEntityUsingTaiSanKhacId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LienKetDiaChi", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TaiSanKhacFieldIndex.TaiSanKhacId), (EntityField2)EntityFieldFactory.Create(LienKetDiaChiFieldIndex.TaiSanKhacId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TaiSanKhacEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetDiaChiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TaiSanKhacEntity and LienKetTaiSanKhacThuaEntity over the 1:n relation they have, using the relation between the fields: TaiSanKhac.TaiSanKhacId - LienKetTaiSanKhacThua.TaiSanKhacId</summary>
+		public virtual IEntityRelation LienKetTaiSanKhacThuaEntityUsingTaiSanKhacId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LienKetTaiSanKhacThua", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TaiSanKhacFieldIndex.TaiSanKhacId), (EntityField2)EntityFieldFactory.Create(LienKetTaiSanKhacThuaFieldIndex.TaiSanKhacId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TaiSanKhacEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetTaiSanKhacThuaEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TaiSanKhacEntity and LoaiTaiSanKhacEntity over the m:1 relation they have, using the relation between the fields: LoaiTaiSanKhac.LoaiTaiSanKhacId - TaiSanKhac.LoaiTaiSanKhacId</summary>
+		public virtual IEntityRelation LoaiTaiSanKhacEntityUsingLoaiTaiSanKhacId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiTaiSanKhac", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiTaiSanKhacFieldIndex.LoaiTaiSanKhacId), (EntityField2)EntityFieldFactory.Create(TaiSanKhacFieldIndex.LoaiTaiSanKhacId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiTaiSanKhacEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TaiSanKhacEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TaiSanKhacEntity and TaiSanKhacPhapLyEntity over the 1:n relation they have, using the relation between the fields: TaiSanKhac.TaiSanKhacId - TaiSanKhacPhapLy.TaiSanKhacId</summary>
+		public virtual IEntityRelation TaiSanKhacPhapLyEntityUsingTaiSanKhacId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "TaiSanKhacPhapLy", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TaiSanKhacFieldIndex.TaiSanKhacId), (EntityField2)EntityFieldFactory.Create(TaiSanKhacPhapLyFieldIndex.TaiSanKhacId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TaiSanKhacEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TaiSanKhacPhapLyEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TaiSanKhacEntity and TaiSanKhacSauBienDongEntity over the 1:n relation they have, using the relation between the fields: TaiSanKhac.TaiSanKhacId - TaiSanKhacSauBienDong.TaiSanKhacId</summary>
+		public virtual IEntityRelation TaiSanKhacSauBienDongEntityUsingTaiSanKhacId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "TaiSanKhacSauBienDong", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TaiSanKhacFieldIndex.TaiSanKhacId), (EntityField2)EntityFieldFactory.Create(TaiSanKhacSauBienDongFieldIndex.TaiSanKhacId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TaiSanKhacEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TaiSanKhacSauBienDongEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TaiSanKhacEntity and TaiSanKhacTruocBienDongEntity over the 1:n relation they have, using the relation between the fields: TaiSanKhac.TaiSanKhacId - TaiSanKhacTruocBienDong.TaiSanKhacId</summary>
+		public virtual IEntityRelation TaiSanKhacTruocBienDongEntityUsingTaiSanKhacId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "TaiSanKhacTruocBienDong", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TaiSanKhacFieldIndex.TaiSanKhacId), (EntityField2)EntityFieldFactory.Create(TaiSanKhacTruocBienDongFieldIndex.TaiSanKhacId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TaiSanKhacEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TaiSanKhacTruocBienDongEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

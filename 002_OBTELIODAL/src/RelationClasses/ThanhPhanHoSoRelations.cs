@@ -1,0 +1,118 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: ThanhPhanHoSo. </summary>
+	public class ThanhPhanHoSoRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.GiaHanGiayPhepXayDungEntityUsingGiaHanGpxdid);
+			toReturn.Add(this.GiayChungNhanEntityUsingGiayChungNhanId);
+			toReturn.Add(this.GiayPhepDaoDuongEntityUsingGiayPhepDaoDuongId);
+			toReturn.Add(this.GiayPhepXayDungEntityUsingGiayPhepXayDungId);
+			toReturn.Add(this.HoSoGiaoDichEntityUsingHoSoGiaoDichId);
+			toReturn.Add(this.NguoiEntityUsingNguoiId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ThanhPhanHoSoEntity and GiaHanGiayPhepXayDungEntity over the m:1 relation they have, using the relation between the fields: GiaHanGiayPhepXayDung.GiaHanGiayPhepXayDungId - ThanhPhanHoSo.GiaHanGpxdid</summary>
+		public virtual IEntityRelation GiaHanGiayPhepXayDungEntityUsingGiaHanGpxdid
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "GiaHanGiayPhepXayDung", false);
+				toReturn.AddEntityFieldPair(GiaHanGiayPhepXayDungFields.GiaHanGiayPhepXayDungId, (EntityField2)EntityFieldFactory.Create(ThanhPhanHoSoFieldIndex.GiaHanGpxdid));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiaHanGiayPhepXayDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThanhPhanHoSoEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ThanhPhanHoSoEntity and GiayChungNhanEntity over the m:1 relation they have, using the relation between the fields: GiayChungNhan.GiayChungNhanId - ThanhPhanHoSo.GiayChungNhanId</summary>
+		public virtual IEntityRelation GiayChungNhanEntityUsingGiayChungNhanId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "GiayChungNhan", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GiayChungNhanFieldIndex.GiayChungNhanId), (EntityField2)EntityFieldFactory.Create(ThanhPhanHoSoFieldIndex.GiayChungNhanId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThanhPhanHoSoEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ThanhPhanHoSoEntity and GiayPhepDaoDuongEntity over the m:1 relation they have, using the relation between the fields: GiayPhepDaoDuong.GiayPhepDaoDuongId - ThanhPhanHoSo.GiayPhepDaoDuongId</summary>
+		public virtual IEntityRelation GiayPhepDaoDuongEntityUsingGiayPhepDaoDuongId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "GiayPhepDaoDuong", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GiayPhepDaoDuongFieldIndex.GiayPhepDaoDuongId), (EntityField2)EntityFieldFactory.Create(ThanhPhanHoSoFieldIndex.GiayPhepDaoDuongId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayPhepDaoDuongEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThanhPhanHoSoEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ThanhPhanHoSoEntity and GiayPhepXayDungEntity over the m:1 relation they have, using the relation between the fields: GiayPhepXayDung.GiayPhepXayDungId - ThanhPhanHoSo.GiayPhepXayDungId</summary>
+		public virtual IEntityRelation GiayPhepXayDungEntityUsingGiayPhepXayDungId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "GiayPhepXayDung", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GiayPhepXayDungFieldIndex.GiayPhepXayDungId), (EntityField2)EntityFieldFactory.Create(ThanhPhanHoSoFieldIndex.GiayPhepXayDungId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayPhepXayDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThanhPhanHoSoEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ThanhPhanHoSoEntity and HoSoGiaoDichEntity over the m:1 relation they have, using the relation between the fields: HoSoGiaoDich.HoSoGiaoDichId - ThanhPhanHoSo.HoSoGiaoDichId</summary>
+		public virtual IEntityRelation HoSoGiaoDichEntityUsingHoSoGiaoDichId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "HoSoGiaoDich", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(HoSoGiaoDichFieldIndex.HoSoGiaoDichId), (EntityField2)EntityFieldFactory.Create(ThanhPhanHoSoFieldIndex.HoSoGiaoDichId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HoSoGiaoDichEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThanhPhanHoSoEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between ThanhPhanHoSoEntity and NguoiEntity over the m:1 relation they have, using the relation between the fields: Nguoi.NguoiId - ThanhPhanHoSo.NguoiId</summary>
+		public virtual IEntityRelation NguoiEntityUsingNguoiId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Nguoi", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiFieldIndex.NguoiId), (EntityField2)EntityFieldFactory.Create(ThanhPhanHoSoFieldIndex.NguoiId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThanhPhanHoSoEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,132 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: TrangThaiMau. </summary>
+	public class TrangThaiMauRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.CongViecMauEntityUsingTrangThaiMauId);
+			toReturn.Add(this.LienKetTrangThaiMauEntityUsingTrangThaiDauId);
+			toReturn.Add(this.LienKetTrangThaiNghiepVuEntityUsingTrangThaiMauId);
+			toReturn.Add(this.PhanQuyenNguoiDungTrangThaiEntityUsingTrangThaiMauId);
+			toReturn.Add(this.PhanQuyenPhongBanTrangThaiEntityUsingTrangThaiMauId);
+			toReturn.Add(this.QuyTrinhEntityUsingQuyTrinhId);
+			toReturn.Add(this.TrangThaiEntityUsingTrangThaiMauId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TrangThaiMauEntity and CongViecMauEntity over the 1:n relation they have, using the relation between the fields: TrangThaiMau.TrangThaiMauId - CongViecMau.TrangThaiMauId</summary>
+		public virtual IEntityRelation CongViecMauEntityUsingTrangThaiMauId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "CongViecMau", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TrangThaiMauFieldIndex.TrangThaiMauId), (EntityField2)EntityFieldFactory.Create(CongViecMauFieldIndex.TrangThaiMauId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiMauEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CongViecMauEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TrangThaiMauEntity and LienKetTrangThaiMauEntity over the 1:n relation they have, using the relation between the fields: TrangThaiMau.TrangThaiMauId - LienKetTrangThaiMau.TrangThaiDauId</summary>
+		public virtual IEntityRelation LienKetTrangThaiMauEntityUsingTrangThaiDauId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LienKetTrangThaiMau", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TrangThaiMauFieldIndex.TrangThaiMauId), (EntityField2)EntityFieldFactory.Create(LienKetTrangThaiMauFieldIndex.TrangThaiDauId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiMauEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetTrangThaiMauEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TrangThaiMauEntity and LienKetTrangThaiNghiepVuEntity over the 1:n relation they have, using the relation between the fields: TrangThaiMau.TrangThaiMauId - LienKetTrangThaiNghiepVu.TrangThaiMauId</summary>
+		public virtual IEntityRelation LienKetTrangThaiNghiepVuEntityUsingTrangThaiMauId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LienKetTrangThaiNghiepVu", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TrangThaiMauFieldIndex.TrangThaiMauId), (EntityField2)EntityFieldFactory.Create(LienKetTrangThaiNghiepVuFieldIndex.TrangThaiMauId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiMauEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetTrangThaiNghiepVuEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TrangThaiMauEntity and PhanQuyenNguoiDungTrangThaiEntity over the 1:n relation they have, using the relation between the fields: TrangThaiMau.TrangThaiMauId - PhanQuyenNguoiDungTrangThai.TrangThaiMauId</summary>
+		public virtual IEntityRelation PhanQuyenNguoiDungTrangThaiEntityUsingTrangThaiMauId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "PhanQuyenNguoiDungTrangThai", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TrangThaiMauFieldIndex.TrangThaiMauId), (EntityField2)EntityFieldFactory.Create(PhanQuyenNguoiDungTrangThaiFieldIndex.TrangThaiMauId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiMauEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PhanQuyenNguoiDungTrangThaiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TrangThaiMauEntity and PhanQuyenPhongBanTrangThaiEntity over the 1:n relation they have, using the relation between the fields: TrangThaiMau.TrangThaiMauId - PhanQuyenPhongBanTrangThai.TrangThaiMauId</summary>
+		public virtual IEntityRelation PhanQuyenPhongBanTrangThaiEntityUsingTrangThaiMauId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "PhanQuyenPhongBanTrangThai", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TrangThaiMauFieldIndex.TrangThaiMauId), (EntityField2)EntityFieldFactory.Create(PhanQuyenPhongBanTrangThaiFieldIndex.TrangThaiMauId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiMauEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PhanQuyenPhongBanTrangThaiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TrangThaiMauEntity and QuyTrinhEntity over the m:1 relation they have, using the relation between the fields: QuyTrinh.QuyTrinhId - TrangThaiMau.QuyTrinhId</summary>
+		public virtual IEntityRelation QuyTrinhEntityUsingQuyTrinhId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "QuyTrinh", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(QuyTrinhFieldIndex.QuyTrinhId), (EntityField2)EntityFieldFactory.Create(TrangThaiMauFieldIndex.QuyTrinhId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyTrinhEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiMauEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TrangThaiMauEntity and TrangThaiEntity over the 1:n relation they have, using the relation between the fields: TrangThaiMau.TrangThaiMauId - TrangThai.TrangThaiMauId</summary>
+		public virtual IEntityRelation TrangThaiEntityUsingTrangThaiMauId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "TrangThai_", true);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TrangThaiMauFieldIndex.TrangThaiMauId), (EntityField2)EntityFieldFactory.Create(TrangThaiFieldIndex.TrangThaiMauId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiMauEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

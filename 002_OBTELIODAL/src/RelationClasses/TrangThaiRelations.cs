@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: TrangThai. </summary>
+	public class TrangThaiRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.HoSoGiaoDichEntityUsingHoSoGiaoDichId);
+			toReturn.Add(this.NguoiDungEntityUsingNguoiPhuTrachId);
+			toReturn.Add(this.TrangThaiMauEntityUsingTrangThaiMauId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TrangThaiEntity and HoSoGiaoDichEntity over the m:1 relation they have, using the relation between the fields: HoSoGiaoDich.HoSoGiaoDichId - TrangThai.HoSoGiaoDichId</summary>
+		public virtual IEntityRelation HoSoGiaoDichEntityUsingHoSoGiaoDichId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "HoSoGiaoDich", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(HoSoGiaoDichFieldIndex.HoSoGiaoDichId), (EntityField2)EntityFieldFactory.Create(TrangThaiFieldIndex.HoSoGiaoDichId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HoSoGiaoDichEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TrangThaiEntity and NguoiDungEntity over the m:1 relation they have, using the relation between the fields: NguoiDung.NguoiDungId - TrangThai.NguoiPhuTrachId</summary>
+		public virtual IEntityRelation NguoiDungEntityUsingNguoiPhuTrachId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "NguoiDung", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), (EntityField2)EntityFieldFactory.Create(TrangThaiFieldIndex.NguoiPhuTrachId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDungEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between TrangThaiEntity and TrangThaiMauEntity over the m:1 relation they have, using the relation between the fields: TrangThaiMau.TrangThaiMauId - TrangThai.TrangThaiMauId</summary>
+		public virtual IEntityRelation TrangThaiMauEntityUsingTrangThaiMauId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "TrangThaiMau", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TrangThaiMauFieldIndex.TrangThaiMauId), (EntityField2)EntityFieldFactory.Create(TrangThaiFieldIndex.TrangThaiMauId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiMauEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,202 @@
+using System.Collections.Generic;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
+using OBTELIO.DAL.HelperClasses;
+
+namespace OBTELIO.DAL.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: Xa. </summary>
+	public class XaRelations
+	{
+		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
+		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
+		public virtual List<IEntityRelation> GetAllRelations()
+		{
+			List<IEntityRelation> toReturn = new List<IEntityRelation>();
+			toReturn.Add(this.CauHinhBienDongEntityUsingXaId);
+			toReturn.Add(this.Cpxd_DangKyCapPhepXayDungEntityUsingXaId);
+			toReturn.Add(this.DanhMucToBanDoEntityUsingXaId);
+			toReturn.Add(this.DiaDanhEntityUsingXaId);
+			toReturn.Add(this.HuyenEntityUsingHuyenId);
+			toReturn.Add(this.QuanLySoThuaEntityUsingXaId);
+			toReturn.Add(this.QuyHoachSuDungDatEntityUsingXaId);
+			toReturn.Add(this.SoVaoSoGiayChungNhanEntityUsingXaId);
+			toReturn.Add(this.ThongTinChuongTrinhDatEntityUsingXaId);
+			toReturn.Add(this.ThuaDatEntityUsingXaId);
+			toReturn.Add(this.ToDanPhoEntityUsingXaId);
+			toReturn.Add(this.XaTruyCapEntityUsingXaId);
+			return toReturn;
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between XaEntity and CauHinhBienDongEntity over the 1:n relation they have, using the relation between the fields: Xa.XaId - CauHinhBienDong.XaId</summary>
+		public virtual IEntityRelation CauHinhBienDongEntityUsingXaId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "CauHinhBienDong", true);
+				toReturn.AddEntityFieldPair(XaFields.XaId, (EntityField2)EntityFieldFactory.Create(CauHinhBienDongFieldIndex.XaId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CauHinhBienDongEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between XaEntity and Cpxd_DangKyCapPhepXayDungEntity over the 1:n relation they have, using the relation between the fields: Xa.XaId - Cpxd_DangKyCapPhepXayDung.XaId</summary>
+		public virtual IEntityRelation Cpxd_DangKyCapPhepXayDungEntityUsingXaId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "Cpxd_DangKyCapPhepXayDung", true);
+				toReturn.AddEntityFieldPair(XaFields.XaId, Cpxd_DangKyCapPhepXayDungFields.XaId);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("Cpxd_DangKyCapPhepXayDungEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between XaEntity and DanhMucToBanDoEntity over the 1:n relation they have, using the relation between the fields: Xa.XaId - DanhMucToBanDo.XaId</summary>
+		public virtual IEntityRelation DanhMucToBanDoEntityUsingXaId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DanhMucToBanDo", true);
+				toReturn.AddEntityFieldPair(XaFields.XaId, (EntityField2)EntityFieldFactory.Create(DanhMucToBanDoFieldIndex.XaId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DanhMucToBanDoEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between XaEntity and DiaDanhEntity over the 1:n relation they have, using the relation between the fields: Xa.XaId - DiaDanh.XaId</summary>
+		public virtual IEntityRelation DiaDanhEntityUsingXaId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DiaDanh", true);
+				toReturn.AddEntityFieldPair(XaFields.XaId, (EntityField2)EntityFieldFactory.Create(DiaDanhFieldIndex.XaId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DiaDanhEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between XaEntity and HuyenEntity over the m:1 relation they have, using the relation between the fields: Huyen.HuyenId - Xa.HuyenId</summary>
+		public virtual IEntityRelation HuyenEntityUsingHuyenId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Huyen", false);
+				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(HuyenFieldIndex.HuyenId), XaFields.HuyenId);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HuyenEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between XaEntity and QuanLySoThuaEntity over the 1:n relation they have, using the relation between the fields: Xa.XaId - QuanLySoThua.XaId</summary>
+		public virtual IEntityRelation QuanLySoThuaEntityUsingXaId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "QuanLySoThua", true);
+				toReturn.AddEntityFieldPair(XaFields.XaId, (EntityField2)EntityFieldFactory.Create(QuanLySoThuaFieldIndex.XaId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuanLySoThuaEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between XaEntity and QuyHoachSuDungDatEntity over the 1:n relation they have, using the relation between the fields: Xa.XaId - QuyHoachSuDungDat.XaId</summary>
+		public virtual IEntityRelation QuyHoachSuDungDatEntityUsingXaId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "QuyHoachSuDungDat", true);
+				toReturn.AddEntityFieldPair(XaFields.XaId, (EntityField2)EntityFieldFactory.Create(QuyHoachSuDungDatFieldIndex.XaId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyHoachSuDungDatEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between XaEntity and SoVaoSoGiayChungNhanEntity over the 1:n relation they have, using the relation between the fields: Xa.XaId - SoVaoSoGiayChungNhan.XaId</summary>
+		public virtual IEntityRelation SoVaoSoGiayChungNhanEntityUsingXaId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SoVaoSoGiayChungNhan", true);
+				toReturn.AddEntityFieldPair(XaFields.XaId, (EntityField2)EntityFieldFactory.Create(SoVaoSoGiayChungNhanFieldIndex.XaId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SoVaoSoGiayChungNhanEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between XaEntity and ThongTinChuongTrinhDatEntity over the 1:n relation they have, using the relation between the fields: Xa.XaId - ThongTinChuongTrinhDat.XaId</summary>
+		public virtual IEntityRelation ThongTinChuongTrinhDatEntityUsingXaId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "ThongTinChuongTrinhDat", true);
+				toReturn.AddEntityFieldPair(XaFields.XaId, (EntityField2)EntityFieldFactory.Create(ThongTinChuongTrinhDatFieldIndex.XaId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThongTinChuongTrinhDatEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between XaEntity and ThuaDatEntity over the 1:n relation they have, using the relation between the fields: Xa.XaId - ThuaDat.XaId</summary>
+		public virtual IEntityRelation ThuaDatEntityUsingXaId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "ThuaDat", true);
+				toReturn.AddEntityFieldPair(XaFields.XaId, (EntityField2)EntityFieldFactory.Create(ThuaDatFieldIndex.XaId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThuaDatEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between XaEntity and ToDanPhoEntity over the 1:n relation they have, using the relation between the fields: Xa.XaId - ToDanPho.XaId</summary>
+		public virtual IEntityRelation ToDanPhoEntityUsingXaId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "ToDanPho", true);
+				toReturn.AddEntityFieldPair(XaFields.XaId, (EntityField2)EntityFieldFactory.Create(ToDanPhoFieldIndex.XaId));
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ToDanPhoEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Returns a new IEntityRelation object, between XaEntity and XaTruyCapEntity over the 1:n relation they have, using the relation between the fields: Xa.XaId - XaTruyCap.XaId</summary>
+		public virtual IEntityRelation XaTruyCapEntityUsingXaId
+		{
+			get
+			{
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "XaTruyCap", true);
+				toReturn.AddEntityFieldPair(XaFields.XaId, XaTruyCapFields.XaId);
+				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaEntity", true);
+				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaTruyCapEntity", false);
+				return toReturn;
+			}
+		}
+
+		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
+		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
+		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
+		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
+		{
+			return null;
+		}
+
+		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
+		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
+		public virtual IEntityRelation GetSuperTypeRelation()
+		{
+			return null;
+		}
+	}
+}

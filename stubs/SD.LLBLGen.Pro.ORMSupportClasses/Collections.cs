@@ -1,0 +1,163 @@
+// Replaces the vendor ORM runtime (SD.LLBLGen.Pro.ORMSupportClasses); written from this project's callers.
+// Entity collections: the list, the factory that makes its entities, and the entity it belongs to (whose key its entities follow).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses
+{
+	/// <summary>Non-generic access to an entity collection (used by the adapter and by related entity removal).</summary>
+	public interface IEntityCollection2 : IEnumerable
+	{
+		int Count { get; }
+		IEntityFactory2 EntityFactoryToUse { get; set; }
+		int Add(IEntity2 entityToAdd);
+		bool Remove(IEntity2 entityToRemove);
+		string ContainingEntityMappedField { get; }
+	}
+
+	[Serializable]
+	public abstract class CollectionCore<T> : IEnumerable<T>
+	{
+		private readonly List<T> _items = new List<T>();
+
+		protected CollectionCore()
+		{
+		}
+
+		public bool IsReadOnly { get; set; }
+
+		public int Count
+		{
+			get { return _items.Count; }
+		}
+
+		public T this[int index]
+		{
+			get { return _items[index]; }
+		}
+
+		public int Add(T item)
+		{
+			if(!_items.Contains(item))
+			{
+				_items.Add(item);
+				OnItemAdded(item);
+			}
+			return _items.IndexOf(item);
+		}
+
+		public bool Remove(T item)
+		{
+			return _items.Remove(item);
+		}
+
+		protected virtual void OnItemAdded(T item)
+		{
+		}
+
+		public IEnumerator<T> GetEnumerator()
+		{
+			return _items.GetEnumerator();
+		}
+
+		IEnumerator IEnumerable.GetEnumerator()
+		{
+			return _items.GetEnumerator();
+		}
+	}
+
+	[Serializable]
+	public abstract class EntityCollectionBase2<TEntity> : CollectionCore<TEntity>, IEntityCollection2, ISerializable
+		where TEntity : EntityBase2, IEntity2
+	{
+		[NonSerialized]
+		private IEntity2 _containingEntity;
+		private string _containingEntityMappedField;
+
+		protected EntityCollectionBase2(IEntityFactory2 entityFactoryToUse)
+		{
+			EntityFactoryToUse = entityFactoryToUse;
+		}
+
+		protected EntityCollectionBase2(IList<TEntity> initialContents)
+		{
+			if(initialContents != null)
+			{
+				foreach(TEntity entity in initialContents)
+				{
+					Add(entity);
+				}
+			}
+		}
+
+		protected EntityCollectionBase2(SerializationInfo info, StreamingContext context)
+		{
+			EntityFactoryToUse = (IEntityFactory2)info.GetValue("_entityFactory", typeof(IEntityFactory2));
+			IsReadOnly = info.GetBoolean("_isReadOnly");
+			TEntity[] items = (TEntity[])info.GetValue("_items", typeof(TEntity[]));
+			if(items != null)
+			{
+				foreach(TEntity entity in items)
+				{
+					Add(entity);
+				}
+			}
+		}
+
+		public IEntityFactory2 EntityFactoryToUse { get; set; }
+		public object ActiveContext { get; set; }
+
+		public string ContainingEntityMappedField
+		{
+			get { return _containingEntityMappedField; }
+		}
+
+		/// <summary>The entity owning this collection and the name of the field on each entity here that points back to it.</summary>
+		public void SetContainingEntityInfo(IEntity2 containingEntity, string containingEntityMappedField)
+		{
+			_containingEntity = containingEntity;
+			_containingEntityMappedField = containingEntityMappedField;
+		}
+
+		protected override void OnItemAdded(TEntity item)
+		{
+			if(_containingEntity != null && !string.IsNullOrEmpty(_containingEntityMappedField))
+			{
+				item.SetRelatedEntity(_containingEntity, _containingEntityMappedField);
+			}
+		}
+
+		int IEntityCollection2.Add(IEntity2 entityToAdd)
+		{
+			return Add((TEntity)entityToAdd);
+		}
+
+		bool IEntityCollection2.Remove(IEntity2 entityToRemove)
+		{
+			TEntity entity = entityToRemove as TEntity;
+			return entity != null && Remove(entity);
+		}
+
+		public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			TEntity[] items = new TEntity[Count];
+			for(int i = 0; i < items.Length; i++)
+			{
+				items[i] = this[i];
+			}
+			info.AddValue("_entityFactory", EntityFactoryToUse, typeof(IEntityFactory2));
+			info.AddValue("_isReadOnly", IsReadOnly);
+			info.AddValue("_items", items, typeof(TEntity[]));
+		}
+	}
+
+	[Serializable]
+	public class EntityCollectionNonGeneric : EntityCollectionBase2<EntityBase2>
+	{
+		public EntityCollectionNonGeneric() : base((IEntityFactory2)null) { }
+		public EntityCollectionNonGeneric(IEntityFactory2 entityFactoryToUse) : base(entityFactoryToUse) { }
+		protected EntityCollectionNonGeneric(SerializationInfo info, StreamingContext context) : base(info, context) { }
+	}
+}

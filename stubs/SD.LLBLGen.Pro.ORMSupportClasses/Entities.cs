@@ -1,0 +1,546 @@
+// Replaces the vendor ORM runtime (SD.LLBLGen.Pro.ORMSupportClasses); written from this project's callers.
+// Entities: EntityBase2 (fields, values, change tracking, related entity sync, serialization), factories and the factory cache.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.Serialization;
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses
+{
+	public interface IValidator
+	{
+	}
+
+	public interface ITypeDefaultValue
+	{
+	}
+
+	public interface IFieldInfoProvider
+	{
+		EntityFieldInfo GetFieldInfo(string elementName, int fieldIndex);
+		EntityFieldInfo[] GetFieldInfos(string elementName);
+	}
+
+	public interface IEntity2
+	{
+		void SetRelatedEntity(IEntity2 relatedEntity, string fieldName);
+		IEntityFields2 Fields { get; set; }
+		bool IsNew { get; set; }
+		bool IsDirty { get; set; }
+		string LLBLGenProEntityName { get; }
+	}
+
+	public interface IEntityFactory2
+	{
+		IEntityFields2 CreateFields();
+		IEntity2 Create();
+		IEntity2 Create(IEntityFields2 fields);
+		IEntityCollection2 CreateEntityCollection();
+	}
+
+	/// <summary>Base of the project's EntityFactoryBase2.</summary>
+	[Serializable]
+	public abstract class EntityFactoryCore2 : IEntityFactory2
+	{
+		protected EntityFactoryCore2()
+		{
+		}
+
+		protected EntityFactoryCore2(string entityName, int typeOfEntity)
+		{
+		}
+
+		public abstract IEntity2 Create();
+		public abstract IEntity2 Create(IEntityFields2 fields);
+		public abstract IEntityCollection2 CreateEntityCollection();
+
+		/// <summary>A fresh field set of the entity: by default the fields of a new entity made by Create().</summary>
+		public virtual IEntityFields2 CreateFields()
+		{
+			IEntity2 entity = Create();
+			return entity == null ? null : entity.Fields;
+		}
+	}
+
+	public static class EntityFactoryCache2
+	{
+		private static readonly Dictionary<Type, IEntityFactory2> _cache = new Dictionary<Type, IEntityFactory2>();
+
+		public static IEntityFactory2 GetEntityFactory(Type factoryType)
+		{
+			lock(_cache)
+			{
+				IEntityFactory2 toReturn;
+				if(!_cache.TryGetValue(factoryType, out toReturn))
+				{
+					toReturn = (IEntityFactory2)Activator.CreateInstance(factoryType);
+					_cache.Add(factoryType, toReturn);
+				}
+				return toReturn;
+			}
+		}
+	}
+
+	[Serializable]
+	public abstract class EntityBase2 : IEntity2, ISerializable, INotifyPropertyChanged
+	{
+		[NonSerialized]
+		private Dictionary<string, RelatedSync> _syncs;
+		private IEntityFields2 _fields;
+		private bool _isDeserializing;
+		private bool _markedForDeletion;
+		[NonSerialized]
+		private EventHandler _afterSave;
+		[NonSerialized]
+		private PropertyChangedEventHandler _propertyChanged;
+
+		protected EntityBase2()
+		{
+		}
+
+		protected EntityBase2(string entityName)
+		{
+			LLBLGenProEntityName = entityName;
+		}
+
+		protected EntityBase2(SerializationInfo info, StreamingContext context)
+		{
+			_isDeserializing = true;
+			LLBLGenProEntityName = info.GetString("_entityName");
+			int count = info.GetInt32("_fieldCount");
+			EntityFields2 fields = new EntityFields2(count);
+			for(int i = 0; i < count; i++)
+			{
+				string prefix = "_f" + i + "_";
+				if(!info.GetBoolean(prefix + "present"))
+				{
+					continue;
+				}
+				Type dataType = Type.GetType(info.GetString(prefix + "type"));
+				EntityField2 field = new EntityField2(info.GetString(prefix + "name"), info.GetString(prefix + "element"), dataType,
+					info.GetInt32(prefix + "index"), info.GetBoolean(prefix + "pk"), info.GetBoolean(prefix + "fk"), info.GetBoolean(prefix + "ro"),
+					info.GetBoolean(prefix + "nullable"), info.GetInt32(prefix + "maxLength"), info.GetInt32(prefix + "scale"), info.GetInt32(prefix + "precision"));
+				field.CurrentValue = info.GetValue(prefix + "value", typeof(object));
+				field.DbValue = info.GetValue(prefix + "dbValue", typeof(object));
+				field.IsChanged = info.GetBoolean(prefix + "changed");
+				fields[i] = field;
+			}
+			fields.IsDirty = info.GetBoolean("_isDirty");
+			_fields = fields;
+			IsNew = info.GetBoolean("_isNew");
+			_markedForDeletion = info.GetBoolean("_markedForDeletion");
+			_isDeserializing = false;
+		}
+
+		// ---- state
+
+		public string LLBLGenProEntityName { get; private set; }
+		public object ActiveContext { get; set; }
+
+		public IEntityFields2 Fields
+		{
+			get { return _fields; }
+			set { _fields = value; }
+		}
+
+		public bool IsNew { get; set; }
+
+		public bool IsDirty
+		{
+			get { return _fields != null && _fields.IsDirty; }
+			set
+			{
+				if(_fields != null)
+				{
+					_fields.IsDirty = value;
+				}
+			}
+		}
+
+		public IValidator Validator { get; set; }
+		public bool MarkedForDeletion
+		{
+			get { return _markedForDeletion; }
+		}
+
+		protected bool IsDeserializing
+		{
+			get { return _isDeserializing; }
+		}
+
+		public event EventHandler AfterSave
+		{
+			add { _afterSave += value; }
+			remove { _afterSave -= value; }
+		}
+
+		public event PropertyChangedEventHandler PropertyChanged
+		{
+			add { _propertyChanged += value; }
+			remove { _propertyChanged -= value; }
+		}
+
+		// ---- values
+
+		protected object GetValue(int fieldIndex, bool returnDefaultIfNull)
+		{
+			IEntityField2 field = _fields[fieldIndex];
+			object value = field.CurrentValue;
+			if(value == null && returnDefaultIfNull)
+			{
+				Type type = field.DataType;
+				if(type != null && type.IsValueType && Nullable.GetUnderlyingType(type) == null)
+				{
+					return Activator.CreateInstance(type);
+				}
+			}
+			return value;
+		}
+
+		protected bool SetValue(int fieldIndex, object value)
+		{
+			return SetNewFieldValue(fieldIndex, value, true);
+		}
+
+		/// <summary>Sets a field's value; marks the field changed and the entity dirty when the value differs. Returns true when it changed.</summary>
+		internal bool SetNewFieldValue(int fieldIndex, object value, bool performDesync)
+		{
+			EntityField2 field = _fields[fieldIndex] as EntityField2;
+			if(field == null)
+			{
+				return false;
+			}
+			value = ValueConverter.ToFieldType(value, field.DataType);
+			if(!field.IsNull && ValueConverter.AreEqual(field.CurrentValue, value))
+			{
+				return false;
+			}
+			if(field.IsNull && value == null)
+			{
+				return false;
+			}
+			field.CurrentValue = value;
+			field.IsChanged = true;
+			_fields.IsDirty = true;
+			if(performDesync && field.IsForeignKey)
+			{
+				PerformDesyncSetupFKFieldChange(fieldIndex);
+			}
+			OnPropertyChanged(field.Name);
+			return true;
+		}
+
+		protected bool CheckIfCurrentFieldValueIsNull(int fieldIndex)
+		{
+			return _fields[fieldIndex].IsNull;
+		}
+
+		protected void OnPropertyChanged(string propertyName)
+		{
+			PropertyChangedEventHandler handler = _propertyChanged;
+			if(handler != null)
+			{
+				handler(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+
+		/// <summary>After a save: values become the stored values, flags are reset, AfterSave is raised.</summary>
+		internal void AcceptChangesAfterSave()
+		{
+			foreach(IEntityField2 f in _fields)
+			{
+				EntityField2 field = f as EntityField2;
+				if(field != null)
+				{
+					field.AcceptChange();
+				}
+			}
+			_fields.IsDirty = false;
+			IsNew = false;
+			EventHandler handler = _afterSave;
+			if(handler != null)
+			{
+				handler(this, EventArgs.Empty);
+			}
+		}
+
+		// ---- init hooks
+
+		protected void PerformDependencyInjection() { }
+		protected virtual void OnInitializing() { }
+		protected virtual void OnInitialized() { }
+		protected virtual void OnInitClassMembersComplete() { }
+
+		/// <summary>Re-links the deserialized fields to the registered field info of this entity, keeping their values and flags.</summary>
+		protected void FixupDeserialization(IFieldInfoProvider fieldInfoProvider)
+		{
+			if(fieldInfoProvider == null || _fields == null)
+			{
+				return;
+			}
+			string elementName = LLBLGenProEntityName;
+			foreach(IEntityField2 field in _fields)
+			{
+				if(field != null)
+				{
+					elementName = field.ContainingObjectName;
+					break;
+				}
+			}
+			EntityFieldInfo[] infos = fieldInfoProvider.GetFieldInfos(elementName);
+			if(infos == null || infos.Length != _fields.Count)
+			{
+				return;
+			}
+			EntityFields2 fields = new EntityFields2(infos.Length);
+			for(int i = 0; i < infos.Length; i++)
+			{
+				IEntityField2 old = _fields[i];
+				EntityField2 field = new EntityField2(infos[i]);
+				if(old != null)
+				{
+					field.CurrentValue = old.CurrentValue;
+					field.DbValue = old.DbValue;
+					field.IsChanged = old.IsChanged;
+				}
+				fields[i] = field;
+			}
+			fields.IsDirty = _fields.IsDirty;
+			_fields = fields;
+		}
+
+		// ---- related entities: the foreign key fields follow the primary key of the related entity
+
+		private sealed class RelatedSync
+		{
+			public EntityBase2 Related;
+			public IEntityRelation Relation;
+			public PropertyChangedEventHandler Handler;
+		}
+
+		protected void PerformSetupSyncRelatedEntity(IEntity2 relatedEntity, PropertyChangedEventHandler handler, string fieldName,
+			IEntityRelation relation, bool forceSync, string[] forfFieldNames)
+		{
+			EntityBase2 related = relatedEntity as EntityBase2;
+			if(related == null)
+			{
+				return;
+			}
+			if(_syncs == null)
+			{
+				_syncs = new Dictionary<string, RelatedSync>();
+			}
+			RelatedSync sync = new RelatedSync();
+			sync.Related = related;
+			sync.Relation = relation;
+			sync.Handler = handler;
+			_syncs[fieldName ?? string.Empty] = sync;
+			if(handler != null)
+			{
+				related.PropertyChanged += handler;
+			}
+			if(relation == null)
+			{
+				return;
+			}
+			if(IsFkSide(relation, related))
+			{
+				related.AfterSave += OnEntityAfterSave;
+				SyncFkFieldsFrom(related, relation);
+			}
+			else
+			{
+				AfterSave += related.OnEntityAfterSave;
+				related.SyncFkFieldsFrom(this, relation);
+			}
+		}
+
+		protected void PerformDesetupSyncRelatedEntity(IEntity2 relatedEntity, PropertyChangedEventHandler handler, string fieldName,
+			IEntityRelation relation, bool unsetOneWay, bool signalRelatedEntity, string relatedEntityFieldName,
+			bool resetFKFields, int[] fkFieldIndexes)
+		{
+			EntityBase2 related = relatedEntity as EntityBase2;
+			if(_syncs != null)
+			{
+				_syncs.Remove(fieldName ?? string.Empty);
+			}
+			if(related != null)
+			{
+				if(handler != null)
+				{
+					related.PropertyChanged -= handler;
+				}
+				related.AfterSave -= OnEntityAfterSave;
+				AfterSave -= related.OnEntityAfterSave;
+				if(signalRelatedEntity)
+				{
+					// this side is already letting go: the related entity must not signal back
+					related.UnsetRelatedEntity(this, relatedEntityFieldName, false);
+				}
+			}
+			if(resetFKFields && fkFieldIndexes != null)
+			{
+				foreach(int index in fkFieldIndexes)
+				{
+					SetNewFieldValue(index, null, false);
+				}
+			}
+		}
+
+		protected void PerformRelatedEntityRemoval(IEntityCollection2 collectionToRemoveFrom, IEntity2 entityToRemove, bool performDesync)
+		{
+			if(collectionToRemoveFrom == null || entityToRemove == null)
+			{
+				return;
+			}
+			collectionToRemoveFrom.Remove(entityToRemove);
+			EntityBase2 entity = entityToRemove as EntityBase2;
+			if(performDesync && entity != null && !string.IsNullOrEmpty(collectionToRemoveFrom.ContainingEntityMappedField))
+			{
+				entity.UnsetRelatedEntity(this, collectionToRemoveFrom.ContainingEntityMappedField);
+			}
+		}
+
+		public void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			UnsetRelatedEntity(relatedEntity, fieldName, true);
+		}
+
+		protected void OnEntityAfterSave(object sender, EventArgs e)
+		{
+			EntityBase2 saved = sender as EntityBase2;
+			if(saved == null)
+			{
+				return;
+			}
+			if(_syncs != null)
+			{
+				foreach(RelatedSync sync in _syncs.Values)
+				{
+					if(ReferenceEquals(sync.Related, saved) && sync.Relation != null && IsFkSide(sync.Relation, saved))
+					{
+						SyncFkFieldsFrom(saved, sync.Relation);
+						return;
+					}
+				}
+			}
+			// a one-to-one relation set up from the primary key side: the relation was registered on the other entity
+			if(saved._syncs != null)
+			{
+				foreach(RelatedSync sync in saved._syncs.Values)
+				{
+					if(ReferenceEquals(sync.Related, this) && sync.Relation != null)
+					{
+						SyncFkFieldsFrom(saved, sync.Relation);
+						return;
+					}
+				}
+			}
+		}
+
+		private bool IsFkSide(IEntityRelation relation, EntityBase2 related)
+		{
+			if(relation.AmountFields > 0)
+			{
+				string pkName = relation.GetPKEntityFieldCore(0).ContainingObjectName;
+				string fkName = relation.GetFKEntityFieldCore(0).ContainingObjectName;
+				if(pkName != fkName)
+				{
+					if(fkName == LLBLGenProEntityName && pkName == related.LLBLGenProEntityName)
+					{
+						return true;
+					}
+					if(pkName == LLBLGenProEntityName && fkName == related.LLBLGenProEntityName)
+					{
+						return false;
+					}
+				}
+			}
+			// relations are taken from the start entity's Relations class: the start entity is this entity
+			return !relation.StartEntityIsPkSide;
+		}
+
+		/// <summary>Copies the primary key values of the PK side entity into this entity's foreign key fields (when they are set).</summary>
+		internal void SyncFkFieldsFrom(EntityBase2 pkSide, IEntityRelation relation)
+		{
+			for(int i = 0; i < relation.AmountFields; i++)
+			{
+				IEntityField2 pkField = relation.GetPKEntityFieldCore(i);
+				IEntityField2 fkField = relation.GetFKEntityFieldCore(i);
+				if(pkField == null || fkField == null || pkSide._fields == null || _fields == null)
+				{
+					continue;
+				}
+				IEntityField2 source = pkSide._fields[pkField.FieldIndex];
+				if(source == null || source.IsNull)
+				{
+					continue;
+				}
+				SetNewFieldValue(fkField.FieldIndex, source.CurrentValue, false);
+			}
+		}
+
+		// ---- members the generated entity classes override
+
+		protected virtual IEntityFactory2 CreateEntityFactory() { return null; }
+		protected virtual IInheritanceInfoProvider GetInheritanceInfoProvider() { return null; }
+		protected virtual ITypeDefaultValue CreateTypeDefaultValueProvider() { return null; }
+		protected virtual InheritanceHierarchyType LLBLGenProIsInHierarchyOfType { get { return InheritanceHierarchyType.None; } }
+		protected virtual bool LLBLGenProIsSubType { get { return false; } }
+		public virtual int LLBLGenProEntityTypeValue { get { return 0; } }
+		protected virtual bool CheckOneWayRelations(string propertyName) { return false; }
+		protected virtual bool HasPopulatedMemberEntityCollections() { return false; }
+		protected virtual void AddInternalsToContext() { }
+		protected virtual void AddToMemberEntityCollectionsQueue(Queue<IEntityCollection2> collectionsQueue) { }
+		protected virtual void CreateMemberEntityCollectionsQueue(Queue<IEntityCollection2> collectionsQueue, Queue<bool> requiredQueue) { }
+		protected virtual void GetFromMemberEntityCollectionsQueue(Queue<IEntityCollection2> collectionsQueue) { }
+		protected virtual void PerformDesyncSetupFKFieldChange(int fieldIndex) { }
+		public virtual Dictionary<string, Dictionary<string, string>> FieldsCustomPropertiesOfType { get { return new Dictionary<string, Dictionary<string, string>>(); } }
+		public virtual Dictionary<string, string> CustomPropertiesOfType { get { return new Dictionary<string, string>(); } }
+		public virtual Dictionary<string, object> GetRelatedData() { return new Dictionary<string, object>(); }
+		public virtual List<IEntity2> GetDependentRelatedEntities() { return new List<IEntity2>(); }
+		public virtual List<IEntity2> GetDependingRelatedEntities() { return new List<IEntity2>(); }
+		public virtual List<IEntityCollection2> GetMemberEntityCollections() { return new List<IEntityCollection2>(); }
+		public virtual List<IEntityRelation> GetAllRelations() { return new List<IEntityRelation>(); }
+		public virtual RelationCollection GetRelationsForFieldOfType(string fieldName) { return new RelationCollection(); }
+		public virtual void SetRelatedEntity(IEntity2 relatedEntity, string fieldName) { }
+		public virtual void SetRelatedEntityProperty(string propertyName, IEntity2 entity) { }
+		public virtual void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne) { }
+
+		/// <summary>Writes the entity name, state and every field (its info, current value, DbValue and changed flag).</summary>
+		public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			info.AddValue("_entityName", LLBLGenProEntityName);
+			info.AddValue("_isNew", IsNew);
+			info.AddValue("_isDirty", IsDirty);
+			info.AddValue("_markedForDeletion", MarkedForDeletion);
+			int count = _fields == null ? 0 : _fields.Count;
+			info.AddValue("_fieldCount", count);
+			for(int i = 0; i < count; i++)
+			{
+				string prefix = "_f" + i + "_";
+				IEntityField2 f = _fields[i];
+				info.AddValue(prefix + "present", f != null);
+				if(f == null)
+				{
+					continue;
+				}
+				EntityField2 field = f as EntityField2;
+				info.AddValue(prefix + "name", f.Name);
+				info.AddValue(prefix + "element", f.ContainingObjectName);
+				info.AddValue(prefix + "type", f.DataType == null ? typeof(object).AssemblyQualifiedName : f.DataType.AssemblyQualifiedName);
+				info.AddValue(prefix + "index", f.FieldIndex);
+				info.AddValue(prefix + "pk", f.IsPrimaryKey);
+				info.AddValue(prefix + "fk", field != null && field.IsForeignKey);
+				info.AddValue(prefix + "ro", field != null && field.IsReadOnly);
+				info.AddValue(prefix + "nullable", field != null && field.IsNullable);
+				info.AddValue(prefix + "maxLength", field == null ? 0 : field.MaxLength);
+				info.AddValue(prefix + "scale", field == null ? 0 : field.Scale);
+				info.AddValue(prefix + "precision", field == null ? 0 : field.Precision);
+				info.AddValue(prefix + "value", f.CurrentValue, typeof(object));
+				info.AddValue(prefix + "dbValue", f.DbValue, typeof(object));
+				info.AddValue(prefix + "changed", f.IsChanged);
+			}
+		}
+	}
+}

@@ -1,0 +1,239 @@
+// Replaces the vendor ORM runtime (SD.LLBLGen.Pro.ORMSupportClasses); written from this project's callers.
+// Fields: the field info a field is made from, one field with its values and flags, and an entity's set of fields.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses
+{
+	public interface IEntityFieldCore
+	{
+		bool IsNull { get; }
+		string Name { get; }
+		string ContainingObjectName { get; }
+		Type DataType { get; }
+		int FieldIndex { get; }
+		bool IsPrimaryKey { get; }
+		object CurrentValue { get; }
+		object DbValue { get; }
+		bool IsChanged { get; }
+	}
+
+	public interface IEntityField2 : IEntityFieldCore
+	{
+	}
+
+	/// <summary>The field info registered for one field of an element (entity or typed view).</summary>
+	[Serializable]
+	public sealed class EntityFieldInfo
+	{
+		public EntityFieldInfo(string name, string containingObjectName, Type dataType, int fieldIndex, bool isPrimaryKey, bool isForeignKey,
+			bool isReadOnly, bool isNullable, int maxLength, int scale, int precision)
+		{
+			Name = name;
+			ContainingObjectName = containingObjectName;
+			DataType = dataType;
+			FieldIndex = fieldIndex;
+			IsPrimaryKey = isPrimaryKey;
+			IsForeignKey = isForeignKey;
+			IsReadOnly = isReadOnly;
+			IsNullable = isNullable;
+			MaxLength = maxLength;
+			Scale = scale;
+			Precision = precision;
+		}
+
+		public string Name { get; private set; }
+		public string ContainingObjectName { get; private set; }
+		public Type DataType { get; private set; }
+		public int FieldIndex { get; private set; }
+		public bool IsPrimaryKey { get; private set; }
+		public bool IsForeignKey { get; private set; }
+		public bool IsReadOnly { get; private set; }
+		public bool IsNullable { get; private set; }
+		public int MaxLength { get; private set; }
+		public int Scale { get; private set; }
+		public int Precision { get; private set; }
+	}
+
+	[Serializable]
+	public class EntityField2 : IEntityField2, IExpression
+	{
+		private object _currentValue;
+
+		public EntityField2()
+		{
+		}
+
+		public EntityField2(string name, string containingObjectName, Type dataType, int fieldIndex, bool isPrimaryKey, bool isForeignKey,
+			bool isReadOnly, bool isNullable, int maxLength, int scale, int precision)
+		{
+			Name = name;
+			ContainingObjectName = containingObjectName;
+			DataType = dataType;
+			FieldIndex = fieldIndex;
+			IsPrimaryKey = isPrimaryKey;
+			IsForeignKey = isForeignKey;
+			IsReadOnly = isReadOnly;
+			IsNullable = isNullable;
+			MaxLength = maxLength;
+			Scale = scale;
+			Precision = precision;
+		}
+
+		public EntityField2(EntityFieldInfo info)
+			: this(info.Name, info.ContainingObjectName, info.DataType, info.FieldIndex, info.IsPrimaryKey, info.IsForeignKey,
+				info.IsReadOnly, info.IsNullable, info.MaxLength, info.Scale, info.Precision)
+		{
+		}
+
+		public string Name { get; private set; }
+		public string ContainingObjectName { get; private set; }
+		public Type DataType { get; private set; }
+		public int FieldIndex { get; private set; }
+		public bool IsPrimaryKey { get; private set; }
+		public bool IsForeignKey { get; private set; }
+		/// <summary>True for a database-generated (identity) field: not sent on insert.</summary>
+		public bool IsReadOnly { get; private set; }
+		public bool IsNullable { get; private set; }
+		public int MaxLength { get; private set; }
+		public int Scale { get; private set; }
+		public int Precision { get; private set; }
+
+		public object CurrentValue
+		{
+			get { return _currentValue; }
+			set { _currentValue = (value == DBNull.Value) ? null : value; }
+		}
+
+		public object DbValue { get; set; }
+		public bool IsChanged { get; set; }
+		public bool IsNull
+		{
+			get { return _currentValue == null; }
+		}
+
+		/// <summary>Sets the value as read from the database: current value and DbValue, not changed.</summary>
+		public void ForcedCurrentValueWrite(object value)
+		{
+			if(value == DBNull.Value)
+			{
+				value = null;
+			}
+			CurrentValue = value;
+			DbValue = value;
+			IsChanged = false;
+		}
+
+		/// <summary>Marks the current value as stored: DbValue takes it and the changed flag is reset.</summary>
+		public void AcceptChange()
+		{
+			DbValue = _currentValue;
+			IsChanged = false;
+		}
+
+	}
+
+	public interface IEntityFields2 : IEnumerable
+	{
+		IEntityField2 this[int index] { get; }
+		IEntityField2 this[string name] { get; }
+		int Count { get; }
+		bool IsDirty { get; set; }
+	}
+
+	[Serializable]
+	public class EntityFields2 : IEntityFields2
+	{
+		private readonly IEntityField2[] _fields;
+
+		public EntityFields2(int amountOfFields)
+		{
+			_fields = new IEntityField2[amountOfFields];
+		}
+
+		public EntityFields2(IEntityField2[] fields)
+		{
+			_fields = (IEntityField2[])fields.Clone();
+		}
+
+		public IEntityField2 this[int index]
+		{
+			get { return _fields[index]; }
+			set { _fields[index] = value; }
+		}
+
+		public IEntityField2 this[string name]
+		{
+			get
+			{
+				for(int i = 0; i < _fields.Length; i++)
+				{
+					if(_fields[i] != null && _fields[i].Name == name)
+					{
+						return _fields[i];
+					}
+				}
+				return null;
+			}
+		}
+
+		public int Count
+		{
+			get { return _fields.Length; }
+		}
+
+		public bool IsDirty { get; set; }
+
+		public IEnumerator GetEnumerator()
+		{
+			return _fields.GetEnumerator();
+		}
+	}
+
+	public interface IFieldPersistenceInfo
+	{
+	}
+
+	/// <summary>The persistence info registered for one field: table, column, db type, identity.</summary>
+	[Serializable]
+	public sealed class FieldPersistenceInfo : IFieldPersistenceInfo
+	{
+		public FieldPersistenceInfo(string elementName, string elementFieldName, string sourceObjectName, string sourceColumnName,
+			bool isSourceColumnNullable, int sourceColumnDbType, int sourceColumnMaxLength, int sourceColumnScale, int sourceColumnPrecision,
+			bool isIdentity, string identityValueSequenceName, Type actualDotNetType, int fieldIndex)
+		{
+			ElementName = elementName;
+			ElementFieldName = elementFieldName;
+			SourceObjectName = sourceObjectName;
+			SourceColumnName = sourceColumnName;
+			IsSourceColumnNullable = isSourceColumnNullable;
+			SourceColumnDbType = sourceColumnDbType;
+			SourceColumnMaxLength = sourceColumnMaxLength;
+			SourceColumnScale = sourceColumnScale;
+			SourceColumnPrecision = sourceColumnPrecision;
+			IsIdentity = isIdentity;
+			IdentityValueSequenceName = identityValueSequenceName;
+			ActualDotNetType = actualDotNetType;
+			FieldIndex = fieldIndex;
+		}
+
+		public string ElementName { get; private set; }
+		public string ElementFieldName { get; private set; }
+		public string SourceObjectName { get; private set; }
+		public string SourceColumnName { get; private set; }
+		public bool IsSourceColumnNullable { get; private set; }
+		public int SourceColumnDbType { get; private set; }
+		public int SourceColumnMaxLength { get; private set; }
+		public int SourceColumnScale { get; private set; }
+		public int SourceColumnPrecision { get; private set; }
+		public bool IsIdentity { get; private set; }
+		public string IdentityValueSequenceName { get; private set; }
+		public Type ActualDotNetType { get; private set; }
+		public int FieldIndex { get; private set; }
+	}
+
+	public interface IExpression
+	{
+	}
+}

@@ -1,0 +1,211 @@
+// Replaces the vendor ORM runtime (SD.LLBLGen.Pro.ORMSupportClasses); written from this project's callers.
+// Metadata providers: the field info (per element and field index) and the persistence info (table, columns) the project registers.
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses
+{
+	public abstract class FieldInfoProviderBase : IFieldInfoProvider
+	{
+		private Dictionary<string, List<EntityFieldInfo>> _registered = new Dictionary<string, List<EntityFieldInfo>>();
+		private Dictionary<string, EntityFieldInfo[]> _elements = new Dictionary<string, EntityFieldInfo[]>();
+
+		protected FieldInfoProviderBase()
+		{
+		}
+
+		protected void InitClass(int numberOfElements)
+		{
+			_registered = new Dictionary<string, List<EntityFieldInfo>>(numberOfElements);
+			_elements = new Dictionary<string, EntityFieldInfo[]>(numberOfElements);
+		}
+
+		protected void AddElementFieldInfo(string elementName, string elementFieldName, Type dataType, bool isPrimaryKey, bool isForeignKey,
+			bool isReadOnly, bool isNullable, int fieldIndex, int maxLength, int scale, int precision)
+		{
+			List<EntityFieldInfo> fields;
+			if(!_registered.TryGetValue(elementName, out fields))
+			{
+				fields = new List<EntityFieldInfo>();
+				_registered.Add(elementName, fields);
+			}
+			fields.Add(new EntityFieldInfo(elementFieldName, elementName, dataType, fieldIndex, isPrimaryKey, isForeignKey, isReadOnly, isNullable, maxLength, scale, precision));
+		}
+
+		/// <summary>Builds, per element, the field infos ordered by field index. Fields added later are not part of them.</summary>
+		protected void ConstructElementFieldStructures(IInheritanceInfoProvider inheritanceInfoProviderToUse)
+		{
+			foreach(KeyValuePair<string, List<EntityFieldInfo>> pair in _registered)
+			{
+				int size = 0;
+				foreach(EntityFieldInfo info in pair.Value)
+				{
+					size = Math.Max(size, info.FieldIndex + 1);
+				}
+				EntityFieldInfo[] infos = new EntityFieldInfo[size];
+				foreach(EntityFieldInfo info in pair.Value)
+				{
+					if(infos[info.FieldIndex] != null)
+					{
+						throw new InvalidOperationException("Field index " + info.FieldIndex + " registered twice for " + pair.Key);
+					}
+					infos[info.FieldIndex] = info;
+				}
+				_elements[pair.Key] = infos;
+			}
+		}
+
+		/// <summary>The field info of the element's field at the index; null when not registered.</summary>
+		public EntityFieldInfo GetFieldInfo(string elementName, int fieldIndex)
+		{
+			EntityFieldInfo[] infos;
+			if(elementName == null || !_elements.TryGetValue(elementName, out infos) || fieldIndex < 0 || fieldIndex >= infos.Length)
+			{
+				return null;
+			}
+			return infos[fieldIndex];
+		}
+
+		/// <summary>The field info of the element's field with the name; null when not registered.</summary>
+		public EntityFieldInfo GetFieldInfo(string elementName, string elementFieldName)
+		{
+			EntityFieldInfo[] infos = GetFieldInfos(elementName);
+			if(infos == null)
+			{
+				return null;
+			}
+			foreach(EntityFieldInfo info in infos)
+			{
+				if(info != null && info.Name == elementFieldName)
+				{
+					return info;
+				}
+			}
+			return null;
+		}
+
+		/// <summary>All field infos of the element, ordered by field index (position = index); null when the element is unknown.</summary>
+		public EntityFieldInfo[] GetFieldInfos(string elementName)
+		{
+			EntityFieldInfo[] infos;
+			if(elementName == null || !_elements.TryGetValue(elementName, out infos))
+			{
+				return null;
+			}
+			return infos;
+		}
+
+		/// <summary>A new field set of the element, one EntityField2 per registered field, values empty; null when the element is unknown.</summary>
+		public EntityFields2 CreateEntityFields(string elementName)
+		{
+			EntityFieldInfo[] infos = GetFieldInfos(elementName);
+			if(infos == null)
+			{
+				return null;
+			}
+			EntityFields2 fields = new EntityFields2(infos.Length);
+			for(int i = 0; i < infos.Length; i++)
+			{
+				if(infos[i] != null)
+				{
+					fields[i] = new EntityField2(infos[i]);
+				}
+			}
+			return fields;
+		}
+	}
+
+	public interface IPersistenceInfoProvider
+	{
+		string GetElementTargetName(string elementName);
+		FieldPersistenceInfo GetFieldPersistenceInfo(string elementName, int fieldIndex);
+		FieldPersistenceInfo[] GetFieldPersistenceInfos(string elementName);
+	}
+
+	public abstract class PersistenceInfoProviderBase : IPersistenceInfoProvider
+	{
+		private sealed class ElementMapping
+		{
+			public string TargetName;
+			public FieldPersistenceInfo[] Fields;
+		}
+
+		private Dictionary<string, ElementMapping> _mappings = new Dictionary<string, ElementMapping>();
+
+		protected PersistenceInfoProviderBase()
+		{
+		}
+
+		protected void InitClass(int numberOfElements)
+		{
+			_mappings = new Dictionary<string, ElementMapping>(numberOfElements);
+		}
+
+		/// <summary>Registers an element's table. Catalog and schema are not used (SQLite has neither).</summary>
+		protected void AddElementMapping(string elementName, string catalogName, string schemaName, string elementTargetName, int numberOfFields)
+		{
+			ElementMapping mapping = new ElementMapping();
+			mapping.TargetName = elementTargetName;
+			mapping.Fields = new FieldPersistenceInfo[numberOfFields];
+			_mappings[elementName] = mapping;
+		}
+
+		protected void AddElementFieldMapping(string elementName, string elementFieldName, string sourceColumnName, bool isSourceColumnNullable,
+			SqlDbType sourceColumnDbType, int sourceColumnMaxLength, int sourceColumnScale, int sourceColumnPrecision, bool isIdentity,
+			string identityValueSequenceName, object typeConverterToUse, Type actualDotNetType, int fieldIndex)
+		{
+			AddElementFieldMapping(elementName, elementFieldName, sourceColumnName, isSourceColumnNullable, (int)sourceColumnDbType, sourceColumnMaxLength,
+				sourceColumnScale, sourceColumnPrecision, isIdentity, identityValueSequenceName, typeConverterToUse, actualDotNetType, fieldIndex);
+		}
+
+		protected void AddElementFieldMapping(string elementName, string elementFieldName, string sourceColumnName, bool isSourceColumnNullable,
+			int sourceColumnDbType, int sourceColumnMaxLength, int sourceColumnScale, int sourceColumnPrecision, bool isIdentity,
+			string identityValueSequenceName, object typeConverterToUse, Type actualDotNetType, int fieldIndex)
+		{
+			ElementMapping mapping;
+			if(!_mappings.TryGetValue(elementName, out mapping))
+			{
+				throw new InvalidOperationException("AddElementMapping was not called for " + elementName);
+			}
+			if(fieldIndex >= mapping.Fields.Length)
+			{
+				FieldPersistenceInfo[] grown = new FieldPersistenceInfo[fieldIndex + 1];
+				Array.Copy(mapping.Fields, grown, mapping.Fields.Length);
+				mapping.Fields = grown;
+			}
+			mapping.Fields[fieldIndex] = new FieldPersistenceInfo(elementName, elementFieldName, mapping.TargetName, sourceColumnName, isSourceColumnNullable,
+				sourceColumnDbType, sourceColumnMaxLength, sourceColumnScale, sourceColumnPrecision, isIdentity, identityValueSequenceName, actualDotNetType, fieldIndex);
+		}
+
+		/// <summary>Finishes the registration; every element must have had AddElementMapping first.</summary>
+		protected void ConstructElementMappingStructures()
+		{
+		}
+
+		/// <summary>The table name of the element; null when the element is unknown.</summary>
+		public string GetElementTargetName(string elementName)
+		{
+			ElementMapping mapping;
+			return (elementName != null && _mappings.TryGetValue(elementName, out mapping)) ? mapping.TargetName : null;
+		}
+
+		/// <summary>The persistence info of the element's field at the index; null when not registered.</summary>
+		public FieldPersistenceInfo GetFieldPersistenceInfo(string elementName, int fieldIndex)
+		{
+			ElementMapping mapping;
+			if(elementName == null || !_mappings.TryGetValue(elementName, out mapping) || fieldIndex < 0 || fieldIndex >= mapping.Fields.Length)
+			{
+				return null;
+			}
+			return mapping.Fields[fieldIndex];
+		}
+
+		/// <summary>All field persistence infos of the element, position = field index; null when the element is unknown.</summary>
+		public FieldPersistenceInfo[] GetFieldPersistenceInfos(string elementName)
+		{
+			ElementMapping mapping;
+			return (elementName != null && _mappings.TryGetValue(elementName, out mapping)) ? mapping.Fields : null;
+		}
+	}
+}

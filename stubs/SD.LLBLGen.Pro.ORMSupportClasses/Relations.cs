@@ -1,0 +1,195 @@
+// Replaces the vendor ORM runtime (SD.LLBLGen.Pro.ORMSupportClasses); written from this project's callers.
+// Relations between entities (field pairs, aliases), relation collections, inheritance info and prefetch path elements.
+using System;
+using System.Collections.Generic;
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses
+{
+	public interface IRelation
+	{
+	}
+
+	public interface IInheritanceInfo
+	{
+	}
+
+	public interface IEntityRelation : IRelation
+	{
+		void SetAliases(string aliasStartEntity, string aliasEndEntity);
+		void AddEntityFieldPair(IEntityField2 primaryKeyField, IEntityField2 foreignKeyField);
+		IInheritanceInfo InheritanceInfoPkSideEntity { get; set; }
+		IInheritanceInfo InheritanceInfoFkSideEntity { get; set; }
+		RelationType TypeOfRelation { get; }
+		string MappedFieldName { get; }
+		bool StartEntityIsPkSide { get; }
+		string AliasStartEntity { get; }
+		string AliasEndEntity { get; }
+		int AmountFields { get; }
+		IEntityField2 GetPKEntityFieldCore(int index);
+		IEntityField2 GetFKEntityFieldCore(int index);
+	}
+
+	[Serializable]
+	public class EntityRelation : IEntityRelation
+	{
+		private readonly List<IEntityField2> _pkFields = new List<IEntityField2>();
+		private readonly List<IEntityField2> _fkFields = new List<IEntityField2>();
+
+		public EntityRelation(RelationType typeOfRelation, string mappedFieldName, bool startEntityIsPkSide)
+		{
+			TypeOfRelation = typeOfRelation;
+			MappedFieldName = mappedFieldName;
+			StartEntityIsPkSide = startEntityIsPkSide;
+			AliasStartEntity = string.Empty;
+			AliasEndEntity = string.Empty;
+		}
+
+		public RelationType TypeOfRelation { get; private set; }
+		public string MappedFieldName { get; private set; }
+		public bool StartEntityIsPkSide { get; private set; }
+		public string AliasStartEntity { get; private set; }
+		public string AliasEndEntity { get; private set; }
+		public IInheritanceInfo InheritanceInfoPkSideEntity { get; set; }
+		public IInheritanceInfo InheritanceInfoFkSideEntity { get; set; }
+
+		public void SetAliases(string aliasStartEntity, string aliasEndEntity)
+		{
+			AliasStartEntity = aliasStartEntity ?? string.Empty;
+			AliasEndEntity = aliasEndEntity ?? string.Empty;
+		}
+
+		public void AddEntityFieldPair(IEntityField2 primaryKeyField, IEntityField2 foreignKeyField)
+		{
+			_pkFields.Add(primaryKeyField);
+			_fkFields.Add(foreignKeyField);
+		}
+
+		public int AmountFields
+		{
+			get { return _pkFields.Count; }
+		}
+
+		public IEntityField2 GetPKEntityFieldCore(int index)
+		{
+			return _pkFields[index];
+		}
+
+		public IEntityField2 GetFKEntityFieldCore(int index)
+		{
+			return _fkFields[index];
+		}
+	}
+
+	public interface IRelationCollection
+	{
+		int Add(IEntityRelation relationToAdd);
+		IRelationCollection Add(IEntityRelation relationToAdd, string aliasStartEntity, string aliasEndEntity);
+		IRelationCollection Add(IRelation relationToAdd, string aliasStartEntity, string aliasEndEntity, JoinHint hint);
+		void AddRange(IRelationCollection relationsToAdd);
+		int Count { get; }
+		IRelation this[int index] { get; }
+	}
+
+	[Serializable]
+	public class RelationCollection : IRelationCollection
+	{
+		private readonly List<IRelation> _relations = new List<IRelation>();
+
+		public RelationCollection()
+		{
+		}
+
+		public int Add(IEntityRelation relationToAdd)
+		{
+			_relations.Add(relationToAdd);
+			return _relations.Count - 1;
+		}
+
+		public IRelationCollection Add(IEntityRelation relationToAdd, string aliasStartEntity, string aliasEndEntity)
+		{
+			return Add((IRelation)relationToAdd, aliasStartEntity, aliasEndEntity, JoinHint.None);
+		}
+
+		public IRelationCollection Add(IRelation relationToAdd, string aliasStartEntity, string aliasEndEntity, JoinHint hint)
+		{
+			// The aliases belong to this use of the relation: a copy carries them, the shared relation object stays as it is.
+			EntityRelation source = relationToAdd as EntityRelation;
+			if(source != null)
+			{
+				EntityRelation copy = new EntityRelation(source.TypeOfRelation, source.MappedFieldName, source.StartEntityIsPkSide);
+				for(int i = 0; i < source.AmountFields; i++)
+				{
+					copy.AddEntityFieldPair(source.GetPKEntityFieldCore(i), source.GetFKEntityFieldCore(i));
+				}
+				copy.InheritanceInfoPkSideEntity = source.InheritanceInfoPkSideEntity;
+				copy.InheritanceInfoFkSideEntity = source.InheritanceInfoFkSideEntity;
+				copy.SetAliases(aliasStartEntity, aliasEndEntity);
+				_relations.Add(copy);
+			}
+			else
+			{
+				IEntityRelation entityRelation = relationToAdd as IEntityRelation;
+				if(entityRelation != null)
+				{
+					entityRelation.SetAliases(aliasStartEntity, aliasEndEntity);
+				}
+				_relations.Add(relationToAdd);
+			}
+			return this;
+		}
+
+		public void AddRange(IRelationCollection relationsToAdd)
+		{
+			if(relationsToAdd == null)
+			{
+				return;
+			}
+			for(int i = 0; i < relationsToAdd.Count; i++)
+			{
+				_relations.Add(relationsToAdd[i]);
+			}
+		}
+
+		public int Count
+		{
+			get { return _relations.Count; }
+		}
+
+		public IRelation this[int index]
+		{
+			get { return _relations[index]; }
+		}
+	}
+
+	public interface IInheritanceInfoProvider
+	{
+		IInheritanceInfo GetInheritanceInfo(string entityName, bool includeSubtypes);
+	}
+
+	/// <summary>Inheritance info provider of a project without inheritance hierarchies: no entity has inheritance info.</summary>
+	public class InheritanceInfoProviderBase : IInheritanceInfoProvider
+	{
+		public InheritanceInfoProviderBase()
+		{
+		}
+
+		public virtual IInheritanceInfo GetInheritanceInfo(string entityName, bool includeSubtypes)
+		{
+			return null;
+		}
+	}
+
+	public interface IPrefetchPathElement2
+	{
+	}
+
+	[Serializable]
+	public class PrefetchPathElement2 : IPrefetchPathElement2
+	{
+		public PrefetchPathElement2(IEntityCollection2 retrievalCollection, IEntityRelation relation, int parentEntityType, int destinationEntityType,
+			int maxAmountOfItemsToReturn, ISortExpression sorter, IPredicateExpression filter, IRelationCollection filterRelations,
+			IEntityFactory2 entityFactoryToUse, string propertyName, RelationType typeOfRelation)
+		{
+		}
+	}
+}

@@ -1,0 +1,311 @@
+// Replaces the vendor ORM runtime (SD.LLBLGen.Pro.ORMSupportClasses); written from this project's callers.
+// SQL building for SQLite: field to column resolution, parameters, joins from relations, and value conversion both ways.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Text;
+using Microsoft.Data.Sqlite;
+
+namespace SD.LLBLGen.Pro.ORMSupportClasses
+{
+	/// <summary>Resolves fields to columns and collects the parameters of one command.</summary>
+	internal sealed class QueryContext
+	{
+		private readonly IPersistenceInfoProvider _provider;
+		private readonly SqliteCommand _command;
+
+		public QueryContext(IPersistenceInfoProvider provider, SqliteCommand command)
+		{
+			_provider = provider;
+			_command = command;
+		}
+
+		public static string Quote(string name)
+		{
+			return "\"" + name.Replace("\"", "\"\"") + "\"";
+		}
+
+		public FieldPersistenceInfo GetPersistenceInfo(IEntityFieldCore field)
+		{
+			FieldPersistenceInfo info = _provider.GetFieldPersistenceInfo(field.ContainingObjectName, field.FieldIndex);
+			if(info == null)
+			{
+				throw new InvalidOperationException("No persistence info registered for field " + field.ContainingObjectName + "." + field.Name + " (index " + field.FieldIndex + ")");
+			}
+			return info;
+		}
+
+		/// <summary>The qualified column of the field: alias (or table) and column name.</summary>
+		public string Column(IEntityFieldCore field, string objectAlias)
+		{
+			FieldPersistenceInfo info = GetPersistenceInfo(field);
+			string qualifier = string.IsNullOrEmpty(objectAlias) ? info.SourceObjectName : objectAlias;
+			return Quote(qualifier) + "." + Quote(info.SourceColumnName);
+		}
+
+		public string AddParameter(object value)
+		{
+			string name = "@p" + _command.Parameters.Count;
+			_command.Parameters.AddWithValue(name, ValueConverter.ToDb(value));
+			return name;
+		}
+
+		/// <summary>FROM clause: the element's table, then one INNER JOIN per relation, each joining the side not yet present.</summary>
+		public string From(string mainElement, IRelationCollection relations)
+		{
+			string mainTable = TableOf(mainElement);
+			StringBuilder sql = new StringBuilder(" FROM " + Quote(mainTable));
+			if(relations == null || relations.Count == 0)
+			{
+				return sql.ToString();
+			}
+			HashSet<string> present = new HashSet<string>();
+			present.Add(Key(string.Empty, mainElement));
+			for(int i = 0; i < relations.Count; i++)
+			{
+				IEntityRelation relation = relations[i] as IEntityRelation;
+				if(relation == null || relation.AmountFields == 0)
+				{
+					throw new NotSupportedException("Relation without field pairs cannot be joined.");
+				}
+				string pkElement = relation.GetPKEntityFieldCore(0).ContainingObjectName;
+				string fkElement = relation.GetFKEntityFieldCore(0).ContainingObjectName;
+				string startElement = relation.StartEntityIsPkSide ? pkElement : fkElement;
+				string endElement = relation.StartEntityIsPkSide ? fkElement : pkElement;
+				string startAlias = relation.AliasStartEntity ?? string.Empty;
+				string endAlias = relation.AliasEndEntity ?? string.Empty;
+				string pkAlias = relation.StartEntityIsPkSide ? startAlias : endAlias;
+				string fkAlias = relation.StartEntityIsPkSide ? endAlias : startAlias;
+
+				string joinElement, joinAlias;
+				if(present.Contains(Key(startAlias, startElement)) || !present.Contains(Key(endAlias, endElement)))
+				{
+					joinElement = endElement;
+					joinAlias = endAlias;
+				}
+				else
+				{
+					joinElement = startElement;
+					joinAlias = startAlias;
+				}
+				if(present.Contains(Key(joinAlias, joinElement)))
+				{
+					continue;
+				}
+				present.Add(Key(joinAlias, joinElement));
+				List<string> conditions = new List<string>();
+				for(int f = 0; f < relation.AmountFields; f++)
+				{
+					conditions.Add(Column(relation.GetPKEntityFieldCore(f), pkAlias) + " = " + Column(relation.GetFKEntityFieldCore(f), fkAlias));
+				}
+				sql.Append(" INNER JOIN " + Quote(TableOf(joinElement)));
+				if(!string.IsNullOrEmpty(joinAlias))
+				{
+					sql.Append(" " + Quote(joinAlias));
+				}
+				sql.Append(" ON " + string.Join(" AND ", conditions));
+			}
+			return sql.ToString();
+		}
+
+		public string TableOf(string element)
+		{
+			string table = _provider.GetElementTargetName(element);
+			if(table == null)
+			{
+				throw new InvalidOperationException("No persistence info registered for element " + element);
+			}
+			return table;
+		}
+
+		private static string Key(string alias, string element)
+		{
+			return (alias ?? string.Empty) + "|" + element;
+		}
+
+		/// <summary>" WHERE ..." for the bucket's predicate expression, or empty.</summary>
+		public string Where(IRelationPredicateBucket bucket)
+		{
+			if(bucket == null || bucket.PredicateExpression == null)
+			{
+				return string.Empty;
+			}
+			string text = Predicate.Render(bucket.PredicateExpression, this);
+			return string.IsNullOrEmpty(text) ? string.Empty : " WHERE " + text;
+		}
+
+		public string OrderBy(ISortExpression sorter)
+		{
+			SortExpression expression = sorter as SortExpression;
+			if(expression == null || expression.Count == 0)
+			{
+				return string.Empty;
+			}
+			return " ORDER BY " + expression.ToQueryText(this);
+		}
+	}
+
+	/// <summary>Values between .NET and SQLite: Guid as text, DateTime as text, bool as 0/1, decimal as real, byte[] as blob.</summary>
+	internal static class ValueConverter
+	{
+		private const string DateTimeFormat = "yyyy-MM-dd HH:mm:ss.fff";
+
+		public static object ToDb(object value)
+		{
+			if(value == null || value == DBNull.Value)
+			{
+				return DBNull.Value;
+			}
+			if(value is Guid)
+			{
+				return ((Guid)value).ToString("D").ToUpperInvariant();
+			}
+			if(value is DateTime)
+			{
+				return ((DateTime)value).ToString(DateTimeFormat, CultureInfo.InvariantCulture);
+			}
+			if(value is bool)
+			{
+				return ((bool)value) ? 1L : 0L;
+			}
+			if(value is decimal)
+			{
+				return (double)(decimal)value;
+			}
+			if(value is Enum)
+			{
+				return Convert.ToInt64(value, CultureInfo.InvariantCulture);
+			}
+			return value;
+		}
+
+		public static object FromDb(object value, Type targetType)
+		{
+			if(value == null || value == DBNull.Value)
+			{
+				return null;
+			}
+			if(targetType == null || targetType == typeof(object))
+			{
+				return value;
+			}
+			Type type = Nullable.GetUnderlyingType(targetType) ?? targetType;
+			if(type.IsInstanceOfType(value))
+			{
+				return value;
+			}
+			if(type == typeof(Guid))
+			{
+				byte[] bytes = value as byte[];
+				if(bytes != null && bytes.Length == 16)
+				{
+					return new Guid(bytes);
+				}
+				return Guid.Parse(Convert.ToString(value, CultureInfo.InvariantCulture));
+			}
+			if(type == typeof(DateTime))
+			{
+				string text = value as string;
+				if(text != null)
+				{
+					return DateTime.Parse(text, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces);
+				}
+				return Convert.ToDateTime(value, CultureInfo.InvariantCulture);
+			}
+			if(type == typeof(bool))
+			{
+				string text = value as string;
+				if(text != null)
+				{
+					return text == "1" || string.Equals(text, "true", StringComparison.OrdinalIgnoreCase);
+				}
+				return Convert.ToInt64(value, CultureInfo.InvariantCulture) != 0;
+			}
+			if(type == typeof(byte[]))
+			{
+				string text = value as string;
+				return text != null ? Encoding.UTF8.GetBytes(text) : value;
+			}
+			if(type == typeof(string))
+			{
+				byte[] bytes = value as byte[];
+				return bytes != null ? Encoding.UTF8.GetString(bytes) : Convert.ToString(value, CultureInfo.InvariantCulture);
+			}
+			if(type.IsEnum)
+			{
+				return Enum.ToObject(type, Convert.ToInt64(value, CultureInfo.InvariantCulture));
+			}
+			if(value is IConvertible && typeof(IConvertible).IsAssignableFrom(type))
+			{
+				return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+			}
+			return value;
+		}
+
+		/// <summary>A value set on a field, brought to the field's type where it is a plain numeric conversion.</summary>
+		public static object ToFieldType(object value, Type fieldType)
+		{
+			if(value == null || value == DBNull.Value || fieldType == null)
+			{
+				return value == DBNull.Value ? null : value;
+			}
+			Type type = Nullable.GetUnderlyingType(fieldType) ?? fieldType;
+			if(type == typeof(object) || type.IsInstanceOfType(value))
+			{
+				return value;
+			}
+			if(IsNumeric(value.GetType()) && IsNumeric(type))
+			{
+				return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+			}
+			return value;
+		}
+
+		private static bool IsNumeric(Type type)
+		{
+			switch(Type.GetTypeCode(type))
+			{
+				case TypeCode.Byte:
+				case TypeCode.SByte:
+				case TypeCode.Int16:
+				case TypeCode.UInt16:
+				case TypeCode.Int32:
+				case TypeCode.UInt32:
+				case TypeCode.Int64:
+				case TypeCode.UInt64:
+				case TypeCode.Single:
+				case TypeCode.Double:
+				case TypeCode.Decimal:
+					return true;
+				default:
+					return false;
+			}
+		}
+
+		public static bool AreEqual(object a, object b)
+		{
+			if(a == null || b == null)
+			{
+				return a == null && b == null;
+			}
+			byte[] ba = a as byte[];
+			byte[] bb = b as byte[];
+			if(ba != null && bb != null)
+			{
+				if(ba.Length != bb.Length)
+				{
+					return false;
+				}
+				for(int i = 0; i < ba.Length; i++)
+				{
+					if(ba[i] != bb[i])
+					{
+						return false;
+					}
+				}
+				return true;
+			}
+			return a.Equals(b);
+		}
+	}
+}
