@@ -1,7 +1,15 @@
 using System;
+using System.Data;
+using System.IO;
+using Microsoft.Data.Sqlite;
+using OBTELIO.BLL;
+using OBTELIO.DAL;
+using OBTELIO.DAL.EntityClasses;
+using OBTELIO.DAL.FactoryClasses;
 using OBTELIO.Geodesy;
 using OBTELIO.Geodesy.Shape;
 using OBTELIO.Geodesy.Unit;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace OBTELIO.Example
 {
@@ -11,6 +19,47 @@ namespace OBTELIO.Example
         {
             Console.WriteLine("OBTELIO back end example");
             Geodesy();
+            Database();
+        }
+
+        // The data access layer on its own SQLite file, made from the shipped schema; then the business
+        // layer, whose licence check refuses, and the same job run through the adapter behind the check.
+        private static void Database()
+        {
+            Console.WriteLine("== Data access and business layer ==");
+            string dbFile = Path.Combine(Path.GetTempPath(), "obtelio-example.db");
+            if (File.Exists(dbFile)) File.Delete(dbFile);
+            DataAccessAdapterFactory.ConnectionString = "Data Source=" + dbFile;
+            using (SqliteConnection connection = new SqliteConnection(DataAccessAdapterFactory.ConnectionString))
+            {
+                connection.Open();
+                using (SqliteCommand command = connection.CreateCommand())
+                {
+                    command.CommandText = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Schema.sql"));
+                    command.ExecuteNonQuery();
+                }
+            }
+            Gd_ThuaEntity parcel = new Gd_ThuaEntity { XaId = 5, SoHieuToBanDo = 12, SoThuTuThua = 40, DienTich = 152.75, TrangThai = true };
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+            {
+                adapter.SaveEntity(parcel, true);
+                Gd_ThuaEntity fetched = new Gd_ThuaEntity(parcel.Gd_ThuaId);
+                adapter.FetchEntity(fetched);
+                Console.WriteLine("Saved and fetched parcel {0}: sheet {1}, parcel {2}, {3} m2", fetched.Gd_ThuaId, fetched.SoHieuToBanDo, fetched.SoThuTuThua, fetched.DienTich);
+            }
+            DataTable refused = Gd_ThuaManagerBase.SelectByXaIdRDT(5);
+            Console.WriteLine("Gd_ThuaManagerBase.SelectByXaIdRDT(5): {0}", refused == null ? "null, refused by the licence check" : refused.Rows.Count + " row(s)");
+            RelationPredicateBucket filter = new RelationPredicateBucket();
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(Gd_ThuaFieldIndex.XaId, ComparisonOperator.Equal, 5));
+            filter.PredicateExpression.Add(PredicateFactory.CompareValue(Gd_ThuaFieldIndex.TrangThai, ComparisonOperator.Equal, true));
+            DataTable rows = new DataTable();
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+            {
+                adapter.FetchTypedList(new Gd_ThuaEntityFactory().CreateFields(), rows, filter, 0, null, false);
+            }
+            Console.WriteLine("Behind the check: {0} row(s) in XaId 5, the first parcel {1}", rows.Rows.Count, rows.Rows[0]["SoThuTuThua"]);
+            SqliteConnection.ClearAllPools();
+            File.Delete(dbFile);
         }
 
         // Plane survey calculations, X east and Y north, bearings clockwise from north.

@@ -15,6 +15,10 @@ namespace OBTELIO.DAL.EntityClasses
 	[Serializable]
 	public partial class ChucVuEntity : CommonEntityBase
 	{
+		#region Class Member Declarations
+		private EntityCollection<NguoiDungEntity>	_nguoiDung;
+		#endregion
+
 		/// <summary> CTor</summary>
 		public ChucVuEntity():base("ChucVuEntity")
 		{
@@ -26,6 +30,39 @@ namespace OBTELIO.DAL.EntityClasses
 		public ChucVuEntity(IEntityFields2 fields):base("ChucVuEntity")
 		{
 			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "NguoiDung":
+					this.NguoiDung.Add((NguoiDungEntity)relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "NguoiDung":
+					base.PerformRelatedEntityRemoval(this.NguoiDung, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				default:
+					break;
+			}
 		}
 
 		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
@@ -41,9 +78,20 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFactoryCache2.GetEntityFactory(typeof(ChucVuEntityFactory));
 		}
 
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_nguoiDung!=null)
+			{
+				_nguoiDung.ActiveContext = base.ActiveContext;
+			}
+		}
+
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
+			_nguoiDung = null;
+
 			PerformDependencyInjection();
 			OnInitClassMembersComplete();
 		}
@@ -60,6 +108,13 @@ namespace OBTELIO.DAL.EntityClasses
 			InitClassMembers();
 
 			OnInitialized();
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'NguoiDungEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[TypeContainedAttribute(typeof(NguoiDungEntity))]
+		public virtual EntityCollection<NguoiDungEntity> NguoiDung
+		{
+			get { return GetOrCreateEntityCollection<NguoiDungEntity, NguoiDungEntityFactory>("ChucVu", true, false, ref _nguoiDung); }
 		}
 
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>

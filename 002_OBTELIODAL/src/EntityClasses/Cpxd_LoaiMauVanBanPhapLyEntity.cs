@@ -15,6 +15,10 @@ namespace OBTELIO.DAL.EntityClasses
 	[Serializable]
 	public partial class Cpxd_LoaiMauVanBanPhapLyEntity : CommonEntityBase
 	{
+		#region Class Member Declarations
+		private EntityCollection<Cpxd_MauVanBanPhapLyEntity>	_cpxd_MauVanBanPhapLy;
+		#endregion
+
 		/// <summary> CTor</summary>
 		public Cpxd_LoaiMauVanBanPhapLyEntity():base("Cpxd_LoaiMauVanBanPhapLyEntity")
 		{
@@ -26,6 +30,39 @@ namespace OBTELIO.DAL.EntityClasses
 		public Cpxd_LoaiMauVanBanPhapLyEntity(IEntityFields2 fields):base("Cpxd_LoaiMauVanBanPhapLyEntity")
 		{
 			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "Cpxd_MauVanBanPhapLy":
+					this.Cpxd_MauVanBanPhapLy.Add((Cpxd_MauVanBanPhapLyEntity)relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "Cpxd_MauVanBanPhapLy":
+					base.PerformRelatedEntityRemoval(this.Cpxd_MauVanBanPhapLy, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				default:
+					break;
+			}
 		}
 
 		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
@@ -41,9 +78,20 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFactoryCache2.GetEntityFactory(typeof(Cpxd_LoaiMauVanBanPhapLyEntityFactory));
 		}
 
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_cpxd_MauVanBanPhapLy!=null)
+			{
+				_cpxd_MauVanBanPhapLy.ActiveContext = base.ActiveContext;
+			}
+		}
+
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
+			_cpxd_MauVanBanPhapLy = null;
+
 			PerformDependencyInjection();
 			OnInitClassMembersComplete();
 		}
@@ -123,6 +171,13 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.DonViChinhSua, false); }
 			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'Cpxd_MauVanBanPhapLyEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[TypeContainedAttribute(typeof(Cpxd_MauVanBanPhapLyEntity))]
+		public virtual EntityCollection<Cpxd_MauVanBanPhapLyEntity> Cpxd_MauVanBanPhapLy
+		{
+			get { return GetOrCreateEntityCollection<Cpxd_MauVanBanPhapLyEntity, Cpxd_MauVanBanPhapLyEntityFactory>("Cpxd_LoaiMauVanBanPhapLy", true, false, ref _cpxd_MauVanBanPhapLy); }
 		}
 
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>

@@ -127,6 +127,12 @@ namespace OBTELIO.DAL.EntityClasses
 				case "TrichLucBanDo":
 					this.TrichLucBanDo.Add((TrichLucBanDoEntity)relatedEntity);
 					break;
+				case "TrinhKy":
+					this.TrinhKy.Add((TrinhKyEntity)relatedEntity);
+					break;
+				case "VanBanLuu":
+					this.VanBanLuu.Add((VanBanLuuEntity)relatedEntity);
+					break;
 				default:
 					break;
 			}
@@ -233,6 +239,12 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "TrichLucBanDo":
 					base.PerformRelatedEntityRemoval(this.TrichLucBanDo, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "TrinhKy":
+					base.PerformRelatedEntityRemoval(this.TrinhKy, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "VanBanLuu":
+					base.PerformRelatedEntityRemoval(this.VanBanLuu, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

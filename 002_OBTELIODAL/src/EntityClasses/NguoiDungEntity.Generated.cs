@@ -94,6 +94,111 @@ namespace OBTELIO.DAL.EntityClasses
 			}
 		}
 
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "ChucVu":
+					SetupSyncChucVu(relatedEntity);
+					break;
+				case "LoaiCoQuanCap":
+					SetupSyncLoaiCoQuanCap(relatedEntity);
+					break;
+				case "Phong":
+					SetupSyncPhong(relatedEntity);
+					break;
+				case "DangKyNguoiDungSoTiepNhan":
+					this.DangKyNguoiDungSoTiepNhan.Add((DangKyNguoiDungSoTiepNhanEntity)relatedEntity);
+					break;
+				case "DangKyNhom":
+					this.DangKyNhom.Add((DangKyNhomEntity)relatedEntity);
+					break;
+				case "LichSuNguoiDung":
+					this.LichSuNguoiDung.Add((LichSuNguoiDungEntity)relatedEntity);
+					break;
+				case "MayChu":
+					this.MayChu.Add((MayChuEntity)relatedEntity);
+					break;
+				case "PhanQuyenNguoiDungChucEldavia":
+					this.PhanQuyenNguoiDungChucEldavia.Add((PhanQuyenNguoiDungChucEldaviaEntity)relatedEntity);
+					break;
+				case "PhanQuyenNguoiDungTrangThai":
+					this.PhanQuyenNguoiDungTrangThai.Add((PhanQuyenNguoiDungTrangThaiEntity)relatedEntity);
+					break;
+				case "QuanLySoPhatHanh":
+					this.QuanLySoPhatHanh.Add((QuanLySoPhatHanhEntity)relatedEntity);
+					break;
+				case "SoHieuGiayChungNhanHienTai":
+					this.SoHieuGiayChungNhanHienTai.Add((SoHieuGiayChungNhanHienTaiEntity)relatedEntity);
+					break;
+				case "TrangThai_":
+					this.TrangThai_.Add((TrangThaiEntity)relatedEntity);
+					break;
+				case "XaTruyCap":
+					this.XaTruyCap.Add((XaTruyCapEntity)relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "ChucVu":
+					DesetupSyncChucVu(false, true);
+					break;
+				case "LoaiCoQuanCap":
+					DesetupSyncLoaiCoQuanCap(false, true);
+					break;
+				case "Phong":
+					DesetupSyncPhong(false, true);
+					break;
+				case "DangKyNguoiDungSoTiepNhan":
+					base.PerformRelatedEntityRemoval(this.DangKyNguoiDungSoTiepNhan, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "DangKyNhom":
+					base.PerformRelatedEntityRemoval(this.DangKyNhom, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "LichSuNguoiDung":
+					base.PerformRelatedEntityRemoval(this.LichSuNguoiDung, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "MayChu":
+					base.PerformRelatedEntityRemoval(this.MayChu, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "PhanQuyenNguoiDungChucEldavia":
+					base.PerformRelatedEntityRemoval(this.PhanQuyenNguoiDungChucEldavia, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "PhanQuyenNguoiDungTrangThai":
+					base.PerformRelatedEntityRemoval(this.PhanQuyenNguoiDungTrangThai, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "QuanLySoPhatHanh":
+					base.PerformRelatedEntityRemoval(this.QuanLySoPhatHanh, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "SoHieuGiayChungNhanHienTai":
+					base.PerformRelatedEntityRemoval(this.SoHieuGiayChungNhanHienTai, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "TrangThai_":
+					base.PerformRelatedEntityRemoval(this.TrangThai_, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "XaTruyCap":
+					base.PerformRelatedEntityRemoval(this.XaTruyCap, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				default:
+					break;
+			}
+		}
+
 		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
 		protected virtual IEntityFields2 CreateFields()
 		{

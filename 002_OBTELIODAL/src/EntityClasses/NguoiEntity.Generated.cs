@@ -120,6 +120,165 @@ namespace OBTELIO.DAL.EntityClasses
 			}
 		}
 
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "DanToc":
+					SetupSyncDanToc(relatedEntity);
+					break;
+				case "LoaiDoiTuong":
+					SetupSyncLoaiDoiTuong(relatedEntity);
+					break;
+				case "QuocTich__":
+					SetupSyncQuocTich__(relatedEntity);
+					break;
+				case "QuocTich___":
+					SetupSyncQuocTich___(relatedEntity);
+					break;
+				case "QuocTich":
+					SetupSyncQuocTich(relatedEntity);
+					break;
+				case "QuocTich_":
+					SetupSyncQuocTich_(relatedEntity);
+					break;
+				case "QuyChu":
+					SetupSyncQuyChu(relatedEntity);
+					break;
+				case "ChungCu":
+					this.ChungCu.Add((ChungCuEntity)relatedEntity);
+					break;
+				case "DangKyCongTrinh":
+					this.DangKyCongTrinh.Add((DangKyCongTrinhEntity)relatedEntity);
+					break;
+				case "DangKyNha":
+					this.DangKyNha.Add((DangKyNhaEntity)relatedEntity);
+					break;
+				case "DangKyRung":
+					this.DangKyRung.Add((DangKyRungEntity)relatedEntity);
+					break;
+				case "DangKyTaiSanKhac":
+					this.DangKyTaiSanKhac.Add((DangKyTaiSanKhacEntity)relatedEntity);
+					break;
+				case "DangKyThua":
+					this.DangKyThua.Add((DangKyThuaEntity)relatedEntity);
+					break;
+				case "NguoiDonDangKy":
+					this.NguoiDonDangKy.Add((NguoiDonDangKyEntity)relatedEntity);
+					break;
+				case "NguoiDuocUyQuyen":
+					this.NguoiDuocUyQuyen.Add((NguoiDuocUyQuyenEntity)relatedEntity);
+					break;
+				case "NguoiPhapLy":
+					this.NguoiPhapLy.Add((NguoiPhapLyEntity)relatedEntity);
+					break;
+				case "NguoiSauBienDong":
+					this.NguoiSauBienDong.Add((NguoiSauBienDongEntity)relatedEntity);
+					break;
+				case "NguoiTruocBienDong":
+					this.NguoiTruocBienDong.Add((NguoiTruocBienDongEntity)relatedEntity);
+					break;
+				case "NguoiVungQuyHoach":
+					this.NguoiVungQuyHoach.Add((NguoiVungQuyHoachEntity)relatedEntity);
+					break;
+				case "ThanhPhanHoSo":
+					this.ThanhPhanHoSo.Add((ThanhPhanHoSoEntity)relatedEntity);
+					break;
+				case "ThongTinBoSung":
+					this.ThongTinBoSung.Add((ThongTinBoSungEntity)relatedEntity);
+					break;
+				case "TrangSoDiaChinh":
+					this.TrangSoDiaChinh.Add((TrangSoDiaChinhEntity)relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "DanToc":
+					DesetupSyncDanToc(false, true);
+					break;
+				case "LoaiDoiTuong":
+					DesetupSyncLoaiDoiTuong(false, true);
+					break;
+				case "QuocTich__":
+					DesetupSyncQuocTich__(false, true);
+					break;
+				case "QuocTich___":
+					DesetupSyncQuocTich___(false, true);
+					break;
+				case "QuocTich":
+					DesetupSyncQuocTich(false, true);
+					break;
+				case "QuocTich_":
+					DesetupSyncQuocTich_(false, true);
+					break;
+				case "QuyChu":
+					DesetupSyncQuyChu(false, true);
+					break;
+				case "ChungCu":
+					base.PerformRelatedEntityRemoval(this.ChungCu, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "DangKyCongTrinh":
+					base.PerformRelatedEntityRemoval(this.DangKyCongTrinh, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "DangKyNha":
+					base.PerformRelatedEntityRemoval(this.DangKyNha, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "DangKyRung":
+					base.PerformRelatedEntityRemoval(this.DangKyRung, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "DangKyTaiSanKhac":
+					base.PerformRelatedEntityRemoval(this.DangKyTaiSanKhac, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "DangKyThua":
+					base.PerformRelatedEntityRemoval(this.DangKyThua, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "NguoiDonDangKy":
+					base.PerformRelatedEntityRemoval(this.NguoiDonDangKy, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "NguoiDuocUyQuyen":
+					base.PerformRelatedEntityRemoval(this.NguoiDuocUyQuyen, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "NguoiPhapLy":
+					base.PerformRelatedEntityRemoval(this.NguoiPhapLy, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "NguoiSauBienDong":
+					base.PerformRelatedEntityRemoval(this.NguoiSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "NguoiTruocBienDong":
+					base.PerformRelatedEntityRemoval(this.NguoiTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "NguoiVungQuyHoach":
+					base.PerformRelatedEntityRemoval(this.NguoiVungQuyHoach, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "ThanhPhanHoSo":
+					base.PerformRelatedEntityRemoval(this.ThanhPhanHoSo, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "ThongTinBoSung":
+					base.PerformRelatedEntityRemoval(this.ThongTinBoSung, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "TrangSoDiaChinh":
+					base.PerformRelatedEntityRemoval(this.TrangSoDiaChinh, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				default:
+					break;
+			}
+		}
+
 		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
 		protected virtual IEntityFields2 CreateFields()
 		{

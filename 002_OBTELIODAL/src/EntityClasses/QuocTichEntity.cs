@@ -15,6 +15,13 @@ namespace OBTELIO.DAL.EntityClasses
 	[Serializable]
 	public partial class QuocTichEntity : CommonEntityBase
 	{
+		#region Class Member Declarations
+		private EntityCollection<NguoiEntity>	_nguoi__;
+		private EntityCollection<NguoiEntity>	_nguoi___;
+		private EntityCollection<NguoiEntity>	_nguoi;
+		private EntityCollection<NguoiEntity>	_nguoi_;
+		#endregion
+
 		/// <summary> CTor</summary>
 		public QuocTichEntity():base("QuocTichEntity")
 		{
@@ -26,6 +33,57 @@ namespace OBTELIO.DAL.EntityClasses
 		public QuocTichEntity(IEntityFields2 fields):base("QuocTichEntity")
 		{
 			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "Nguoi__":
+					this.Nguoi__.Add((NguoiEntity)relatedEntity);
+					break;
+				case "Nguoi___":
+					this.Nguoi___.Add((NguoiEntity)relatedEntity);
+					break;
+				case "Nguoi":
+					this.Nguoi.Add((NguoiEntity)relatedEntity);
+					break;
+				case "Nguoi_":
+					this.Nguoi_.Add((NguoiEntity)relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "Nguoi__":
+					base.PerformRelatedEntityRemoval(this.Nguoi__, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "Nguoi___":
+					base.PerformRelatedEntityRemoval(this.Nguoi___, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "Nguoi":
+					base.PerformRelatedEntityRemoval(this.Nguoi, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "Nguoi_":
+					base.PerformRelatedEntityRemoval(this.Nguoi_, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				default:
+					break;
+			}
 		}
 
 		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
@@ -41,9 +99,35 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFactoryCache2.GetEntityFactory(typeof(QuocTichEntityFactory));
 		}
 
+		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_nguoi__!=null)
+			{
+				_nguoi__.ActiveContext = base.ActiveContext;
+			}
+			if(_nguoi___!=null)
+			{
+				_nguoi___.ActiveContext = base.ActiveContext;
+			}
+			if(_nguoi!=null)
+			{
+				_nguoi.ActiveContext = base.ActiveContext;
+			}
+			if(_nguoi_!=null)
+			{
+				_nguoi_.ActiveContext = base.ActiveContext;
+			}
+		}
+
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
+			_nguoi__ = null;
+			_nguoi___ = null;
+			_nguoi = null;
+			_nguoi_ = null;
+
 			PerformDependencyInjection();
 			OnInitClassMembersComplete();
 		}
@@ -130,6 +214,34 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get { return (Nullable<System.Int32>)GetValue((int)QuocTichFieldIndex.DonViChinhSua, false); }
 			set	{ SetValue((int)QuocTichFieldIndex.DonViChinhSua, value); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'NguoiEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[TypeContainedAttribute(typeof(NguoiEntity))]
+		public virtual EntityCollection<NguoiEntity> Nguoi__
+		{
+			get { return GetOrCreateEntityCollection<NguoiEntity, NguoiEntityFactory>("QuocTich__", true, false, ref _nguoi__); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'NguoiEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[TypeContainedAttribute(typeof(NguoiEntity))]
+		public virtual EntityCollection<NguoiEntity> Nguoi___
+		{
+			get { return GetOrCreateEntityCollection<NguoiEntity, NguoiEntityFactory>("QuocTich___", true, false, ref _nguoi___); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'NguoiEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[TypeContainedAttribute(typeof(NguoiEntity))]
+		public virtual EntityCollection<NguoiEntity> Nguoi
+		{
+			get { return GetOrCreateEntityCollection<NguoiEntity, NguoiEntityFactory>("QuocTich", true, false, ref _nguoi); }
+		}
+
+		/// <summary> Gets the EntityCollection with the related entities of type 'NguoiEntity' which are related to this entity via a relation of type '1:n'.</summary>
+		[TypeContainedAttribute(typeof(NguoiEntity))]
+		public virtual EntityCollection<NguoiEntity> Nguoi_
+		{
+			get { return GetOrCreateEntityCollection<NguoiEntity, NguoiEntityFactory>("QuocTich_", true, false, ref _nguoi_); }
 		}
 
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
