@@ -68,27 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new CauHinhBienDongRelations(); }
 		}
 
-		/// <summary> The BienDongId property of the Entity CauHinhBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)CauHinhBienDongFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)CauHinhBienDongFieldIndex.BienDongId, value); }
-		}
-
-		/// <summary> The LoaiMucDichSuDungId property of the Entity CauHinhBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiMucDichSuDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)CauHinhBienDongFieldIndex.LoaiMucDichSuDungId, false); }
-			set	{ SetValue((int)CauHinhBienDongFieldIndex.LoaiMucDichSuDungId, value); }
-		}
-
-		/// <summary> The XaId property of the Entity CauHinhBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> XaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)CauHinhBienDongFieldIndex.XaId, false); }
-			set	{ SetValue((int)CauHinhBienDongFieldIndex.XaId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -282,27 +282,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)ChiTietDanhSachCongKhaiFieldIndex.ChiTietDanhSachCongKhaiId, value); }
 		}
 
-		/// <summary> The DanhSachCongKhaiId property of the Entity ChiTietDanhSachCongKhai<br/><br/></summary>
-		public virtual Nullable<System.Int32> DanhSachCongKhaiId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ChiTietDanhSachCongKhaiFieldIndex.DanhSachCongKhaiId, false); }
-			set	{ SetValue((int)ChiTietDanhSachCongKhaiFieldIndex.DanhSachCongKhaiId, value); }
-		}
-
-		/// <summary> The MucDichSuDungId property of the Entity ChiTietDanhSachCongKhai<br/><br/></summary>
-		public virtual Nullable<System.Int32> MucDichSuDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ChiTietDanhSachCongKhaiFieldIndex.MucDichSuDungId, false); }
-			set	{ SetValue((int)ChiTietDanhSachCongKhaiFieldIndex.MucDichSuDungId, value); }
-		}
-
-		/// <summary> The NguonGocSuDungId property of the Entity ChiTietDanhSachCongKhai<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguonGocSuDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ChiTietDanhSachCongKhaiFieldIndex.NguonGocSuDungId, false); }
-			set	{ SetValue((int)ChiTietDanhSachCongKhaiFieldIndex.NguonGocSuDungId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'DanhSachCongKhaiEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual DanhSachCongKhaiEntity DanhSachCongKhai

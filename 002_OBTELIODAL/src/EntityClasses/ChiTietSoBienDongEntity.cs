@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new ChiTietSoBienDongRelations(); }
 		}
 
-		/// <summary> The BienDongId property of the Entity ChiTietSoBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ChiTietSoBienDongFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)ChiTietSoBienDongFieldIndex.BienDongId, value); }
-		}
-
-		/// <summary> The SoBienDongId property of the Entity ChiTietSoBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> SoBienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ChiTietSoBienDongFieldIndex.SoBienDongId, false); }
-			set	{ SetValue((int)ChiTietSoBienDongFieldIndex.SoBienDongId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new ChiTietSoCapGiayChungNhanRelations(); }
 		}
 
-		/// <summary> The GiayChungNhanId property of the Entity ChiTietSoCapGiayChungNhan<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ChiTietSoCapGiayChungNhanFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)ChiTietSoCapGiayChungNhanFieldIndex.GiayChungNhanId, value); }
-		}
-
-		/// <summary> The SoCapGiayChungNhanId property of the Entity ChiTietSoCapGiayChungNhan<br/><br/></summary>
-		public virtual Nullable<System.Int32> SoCapGiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ChiTietSoCapGiayChungNhanFieldIndex.SoCapGiayChungNhanId, false); }
-			set	{ SetValue((int)ChiTietSoCapGiayChungNhanFieldIndex.SoCapGiayChungNhanId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

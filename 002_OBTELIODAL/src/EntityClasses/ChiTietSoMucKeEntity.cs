@@ -62,20 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The SoMucKeId property of the Entity ChiTietSoMucKe<br/><br/></summary>
-		public virtual Nullable<System.Int32> SoMucKeId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ChiTietSoMucKeFieldIndex.SoMucKeId, false); }
-			set	{ SetValue((int)ChiTietSoMucKeFieldIndex.SoMucKeId, value); }
-		}
-
-		/// <summary> The ThuaDatId property of the Entity ChiTietSoMucKe<br/><br/></summary>
-		public virtual Nullable<System.Int32> ThuaDatId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ChiTietSoMucKeFieldIndex.ThuaDatId, false); }
-			set	{ SetValue((int)ChiTietSoMucKeFieldIndex.ThuaDatId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

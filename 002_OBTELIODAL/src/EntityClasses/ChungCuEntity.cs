@@ -372,27 +372,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)ChungCuFieldIndex.ChungCuId, value); }
 		}
 
-		/// <summary> The ChuDauTuId property of the Entity ChungCu<br/><br/></summary>
-		public virtual Nullable<System.Int32> ChuDauTuId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ChungCuFieldIndex.ChuDauTuId, false); }
-			set	{ SetValue((int)ChungCuFieldIndex.ChuDauTuId, value); }
-		}
-
-		/// <summary> The LoaiCapNhaId property of the Entity ChungCu<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiCapNhaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ChungCuFieldIndex.LoaiCapNhaId, false); }
-			set	{ SetValue((int)ChungCuFieldIndex.LoaiCapNhaId, value); }
-		}
-
-		/// <summary> The LoaiKetCauId property of the Entity ChungCu<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiKetCauId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ChungCuFieldIndex.LoaiKetCauId, false); }
-			set	{ SetValue((int)ChungCuFieldIndex.LoaiKetCauId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'CongTrinhXayDungEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(CongTrinhXayDungEntity))]
 		public virtual EntityCollection<CongTrinhXayDungEntity> CongTrinhXayDungCollectionViaLienKetDiaChi

@@ -348,13 +348,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)CongTrinhXayDungFieldIndex.CongTrinhXayDungId, value); }
 		}
 
-		/// <summary> The LoaiCongEldaviaNhaCongTrinhId property of the Entity CongTrinhXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiCongEldaviaNhaCongTrinhId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)CongTrinhXayDungFieldIndex.LoaiCongEldaviaNhaCongTrinhId, false); }
-			set	{ SetValue((int)CongTrinhXayDungFieldIndex.LoaiCongEldaviaNhaCongTrinhId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'BienDongEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(BienDongEntity))]
 		public virtual EntityCollection<BienDongEntity> BienDongCollectionViaCongTrinhXayDungSauBienDong

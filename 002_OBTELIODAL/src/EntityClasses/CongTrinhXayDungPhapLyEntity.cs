@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new CongTrinhXayDungPhapLyRelations(); }
 		}
 
-		/// <summary> The CongTrinhXayDungId property of the Entity CongTrinhXayDungPhapLy<br/><br/></summary>
-		public virtual Nullable<System.Int32> CongTrinhXayDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)CongTrinhXayDungPhapLyFieldIndex.CongTrinhXayDungId, false); }
-			set	{ SetValue((int)CongTrinhXayDungPhapLyFieldIndex.CongTrinhXayDungId, value); }
-		}
-
-		/// <summary> The GiayChungNhanId property of the Entity CongTrinhXayDungPhapLy<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)CongTrinhXayDungPhapLyFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)CongTrinhXayDungPhapLyFieldIndex.GiayChungNhanId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

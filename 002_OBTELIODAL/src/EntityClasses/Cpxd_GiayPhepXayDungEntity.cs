@@ -62,90 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The Cpxd_GiayPhepXayDungId property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual System.Int32 Cpxd_GiayPhepXayDungId
-		{
-			get { return (System.Int32)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.Cpxd_GiayPhepXayDungId, true); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.Cpxd_GiayPhepXayDungId, value); }
-		}
-
-		/// <summary> The Cpxd_DangKyCapPhepXayDungId property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> Cpxd_DangKyCapPhepXayDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.Cpxd_DangKyCapPhepXayDungId, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.Cpxd_DangKyCapPhepXayDungId, value); }
-		}
-
-		/// <summary> The LoaiKetCauId property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiKetCauId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.LoaiKetCauId, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.LoaiKetCauId, value); }
-		}
-
-		/// <summary> The SoBanVe property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual System.String SoBanVe
-		{
-			get { return (System.String)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.SoBanVe, true); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.SoBanVe, value); }
-		}
-
-		/// <summary> The NgayBanVe property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.DateTime> NgayBanVe
-		{
-			get { return (Nullable<System.DateTime>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.NgayBanVe, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.NgayBanVe, value); }
-		}
-
-		/// <summary> The DtXdtang1 property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Double> DtXdtang1
-		{
-			get { return (Nullable<System.Double>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.DtXdtang1, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.DtXdtang1, value); }
-		}
-
-		/// <summary> The TongDtsan property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Double> TongDtsan
-		{
-			get { return (Nullable<System.Double>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.TongDtsan, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.TongDtsan, value); }
-		}
-
-		/// <summary> The ChieuCao property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual System.String ChieuCao
-		{
-			get { return (System.String)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.ChieuCao, true); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.ChieuCao, value); }
-		}
-
-		/// <summary> The CotNen property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual System.String CotNen
-		{
-			get { return (System.String)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.CotNen, true); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.CotNen, value); }
-		}
-
-		/// <summary> The SoTang property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual System.String SoTang
-		{
-			get { return (System.String)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.SoTang, true); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.SoTang, value); }
-		}
-
-		/// <summary> The LoGioi property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual System.String LoGioi
-		{
-			get { return (System.String)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.LoGioi, true); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.LoGioi, value); }
-		}
-
-		/// <summary> The ChiGioiXayDung property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual System.String ChiGioiXayDung
-		{
-			get { return (System.String)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.ChiGioiXayDung, true); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.ChiGioiXayDung, value); }
-		}
-
 		/// <summary> The SoGiayPhep property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
 		public virtual System.String SoGiayPhep
 		{
@@ -160,48 +76,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.NgayGiayPhep, value); }
 		}
 
-		/// <summary> The NoiCap property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual System.String NoiCap
-		{
-			get { return (System.String)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.NoiCap, true); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.NoiCap, value); }
-		}
-
-		/// <summary> The GhiChu property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual System.String GhiChu
-		{
-			get { return (System.String)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.GhiChu, true); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.GhiChu, value); }
-		}
-
-		/// <summary> The Uid property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Guid> Uid
-		{
-			get { return (Nullable<System.Guid>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.Uid, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.Uid, value); }
-		}
-
-		/// <summary> The Oid property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> Oid
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.Oid, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.Oid, value); }
-		}
-
-		/// <summary> The NguoiSuaId property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiSuaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.NguoiSuaId, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.NguoiSuaId, value); }
-		}
-
-		/// <summary> The NgayChinhSua property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.DateTime> NgayChinhSua
-		{
-			get { return (Nullable<System.DateTime>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.NgayChinhSua, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.NgayChinhSua, value); }
-		}
-
 		/// <summary> The TrangThai property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
 		public virtual System.Boolean TrangThai
 		{
@@ -209,60 +83,11 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.TrangThai, value); }
 		}
 
-		/// <summary> The DonViChinhSua property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> DonViChinhSua
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.DonViChinhSua, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.DonViChinhSua, value); }
-		}
-
-		/// <summary> The NguoiKyGiayPhepId property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiKyGiayPhepId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.NguoiKyGiayPhepId, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.NguoiKyGiayPhepId, value); }
-		}
-
-		/// <summary> The NhanVienThuLyId property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> NhanVienThuLyId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.NhanVienThuLyId, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.NhanVienThuLyId, value); }
-		}
-
-		/// <summary> The CanBoKiemTraId property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> CanBoKiemTraId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.CanBoKiemTraId, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.CanBoKiemTraId, value); }
-		}
-
-		/// <summary> The NguoiKyToTrinhId property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiKyToTrinhId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.NguoiKyToTrinhId, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.NguoiKyToTrinhId, value); }
-		}
-
 		/// <summary> The Cpxd_CongTyThietKeXayDungId property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
 		public virtual Nullable<System.Int32> Cpxd_CongTyThietKeXayDungId
 		{
 			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.Cpxd_CongTyThietKeXayDungId, false); }
 			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.Cpxd_CongTyThietKeXayDungId, value); }
-		}
-
-		/// <summary> The ChucVuNguoiKyGpid property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> ChucVuNguoiKyGpid
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.ChucVuNguoiKyGpid, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.ChucVuNguoiKyGpid, value); }
-		}
-
-		/// <summary> The ChucVuNguoiKyTtid property of the Entity Cpxd_GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> ChucVuNguoiKyTtid
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.ChucVuNguoiKyTtid, false); }
-			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.ChucVuNguoiKyTtid, value); }
 		}
 
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>

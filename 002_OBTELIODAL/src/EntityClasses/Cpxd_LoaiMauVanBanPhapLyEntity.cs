@@ -110,69 +110,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The Cpxd_LoaiMauVanBanPhapLyId property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
-		public virtual System.Int32 Cpxd_LoaiMauVanBanPhapLyId
-		{
-			get { return (System.Int32)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.Cpxd_LoaiMauVanBanPhapLyId, true); }
-			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.Cpxd_LoaiMauVanBanPhapLyId, value); }
-		}
-
-		/// <summary> The MaLoaiMauVanBanPhapLy property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
-		public virtual System.String MaLoaiMauVanBanPhapLy
-		{
-			get { return (System.String)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.MaLoaiMauVanBanPhapLy, true); }
-			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.MaLoaiMauVanBanPhapLy, value); }
-		}
-
-		/// <summary> The TenLoaiMauVanBanPhapLy property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
-		public virtual System.String TenLoaiMauVanBanPhapLy
-		{
-			get { return (System.String)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.TenLoaiMauVanBanPhapLy, true); }
-			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.TenLoaiMauVanBanPhapLy, value); }
-		}
-
-		/// <summary> The Uid property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
-		public virtual Nullable<System.Guid> Uid
-		{
-			get { return (Nullable<System.Guid>)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.Uid, false); }
-			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.Uid, value); }
-		}
-
-		/// <summary> The Oid property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
-		public virtual Nullable<System.Int32> Oid
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.Oid, false); }
-			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.Oid, value); }
-		}
-
-		/// <summary> The NguoiSuaId property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiSuaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.NguoiSuaId, false); }
-			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.NguoiSuaId, value); }
-		}
-
-		/// <summary> The NgayChinhSua property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
-		public virtual Nullable<System.DateTime> NgayChinhSua
-		{
-			get { return (Nullable<System.DateTime>)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.NgayChinhSua, false); }
-			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.NgayChinhSua, value); }
-		}
-
-		/// <summary> The TrangThai property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
-		public virtual System.Boolean TrangThai
-		{
-			get { return (System.Boolean)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.TrangThai, true); }
-			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.TrangThai, value); }
-		}
-
-		/// <summary> The DonViChinhSua property of the Entity Cpxd_LoaiMauVanBanPhapLy<br/><br/></summary>
-		public virtual Nullable<System.Int32> DonViChinhSua
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.DonViChinhSua, false); }
-			set	{ SetValue((int)Cpxd_LoaiMauVanBanPhapLyFieldIndex.DonViChinhSua, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'Cpxd_MauVanBanPhapLyEntity' which are related to this entity via a relation of type '1:n'.</summary>
 		[TypeContainedAttribute(typeof(Cpxd_MauVanBanPhapLyEntity))]
 		public virtual EntityCollection<Cpxd_MauVanBanPhapLyEntity> Cpxd_MauVanBanPhapLy

@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new DangKyHangMucNhaRelations(); }
 		}
 
-		/// <summary> The DangKyNhaId property of the Entity DangKyHangMucNha<br/><br/></summary>
-		public virtual Nullable<System.Int32> DangKyNhaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyHangMucNhaFieldIndex.DangKyNhaId, false); }
-			set	{ SetValue((int)DangKyHangMucNhaFieldIndex.DangKyNhaId, value); }
-		}
-
-		/// <summary> The HangMucNhaId property of the Entity DangKyHangMucNha<br/><br/></summary>
-		public virtual Nullable<System.Int32> HangMucNhaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyHangMucNhaFieldIndex.HangMucNhaId, false); }
-			set	{ SetValue((int)DangKyHangMucNhaFieldIndex.HangMucNhaId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new DangKyNguoiDungSoTiepNhanRelations(); }
 		}
 
-		/// <summary> The NguoiDungId property of the Entity DangKyNguoiDungSoTiepNhan<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyNguoiDungSoTiepNhanFieldIndex.NguoiDungId, false); }
-			set	{ SetValue((int)DangKyNguoiDungSoTiepNhanFieldIndex.NguoiDungId, value); }
-		}
-
-		/// <summary> The SoTiepNhanId property of the Entity DangKyNguoiDungSoTiepNhan<br/><br/></summary>
-		public virtual Nullable<System.Int32> SoTiepNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyNguoiDungSoTiepNhanFieldIndex.SoTiepNhanId, false); }
-			set	{ SetValue((int)DangKyNguoiDungSoTiepNhanFieldIndex.SoTiepNhanId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

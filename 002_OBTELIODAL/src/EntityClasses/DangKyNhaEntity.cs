@@ -345,34 +345,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)DangKyNhaFieldIndex.DangKyNhaId, value); }
 		}
 
-		/// <summary> The DonDangKyId property of the Entity DangKyNha<br/><br/></summary>
-		public virtual Nullable<System.Int32> DonDangKyId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyNhaFieldIndex.DonDangKyId, false); }
-			set	{ SetValue((int)DangKyNhaFieldIndex.DonDangKyId, value); }
-		}
-
-		/// <summary> The GiayChungNhanId property of the Entity DangKyNha<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyNhaFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)DangKyNhaFieldIndex.GiayChungNhanId, value); }
-		}
-
-		/// <summary> The NguoiId property of the Entity DangKyNha<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyNhaFieldIndex.NguoiId, false); }
-			set	{ SetValue((int)DangKyNhaFieldIndex.NguoiId, value); }
-		}
-
-		/// <summary> The NhaId property of the Entity DangKyNha<br/><br/></summary>
-		public virtual Nullable<System.Int32> NhaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyNhaFieldIndex.NhaId, false); }
-			set	{ SetValue((int)DangKyNhaFieldIndex.NhaId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'DangKyHangMucNhaEntity' which are related to this entity via a relation of type '1:n'.</summary>
 		[TypeContainedAttribute(typeof(DangKyHangMucNhaEntity))]
 		public virtual EntityCollection<DangKyHangMucNhaEntity> DangKyHangMucNha

@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new DangKyNhomRelations(); }
 		}
 
-		/// <summary> The NguoiDungId property of the Entity DangKyNhom<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyNhomFieldIndex.NguoiDungId, false); }
-			set	{ SetValue((int)DangKyNhomFieldIndex.NguoiDungId, value); }
-		}
-
-		/// <summary> The NhomNguoiDungId property of the Entity DangKyNhom<br/><br/></summary>
-		public virtual Nullable<System.Int32> NhomNguoiDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyNhomFieldIndex.NhomNguoiDungId, false); }
-			set	{ SetValue((int)DangKyNhomFieldIndex.NhomNguoiDungId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

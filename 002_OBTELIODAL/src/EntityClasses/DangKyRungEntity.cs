@@ -68,34 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new DangKyRungRelations(); }
 		}
 
-		/// <summary> The DonDangKyId property of the Entity DangKyRung<br/><br/></summary>
-		public virtual Nullable<System.Int32> DonDangKyId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyRungFieldIndex.DonDangKyId, false); }
-			set	{ SetValue((int)DangKyRungFieldIndex.DonDangKyId, value); }
-		}
-
-		/// <summary> The GiayChungNhanId property of the Entity DangKyRung<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyRungFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)DangKyRungFieldIndex.GiayChungNhanId, value); }
-		}
-
-		/// <summary> The NguoiId property of the Entity DangKyRung<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyRungFieldIndex.NguoiId, false); }
-			set	{ SetValue((int)DangKyRungFieldIndex.NguoiId, value); }
-		}
-
-		/// <summary> The RungId property of the Entity DangKyRung<br/><br/></summary>
-		public virtual Nullable<System.Int32> RungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyRungFieldIndex.RungId, false); }
-			set	{ SetValue((int)DangKyRungFieldIndex.RungId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -62,13 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The BienDongId property of the Entity DangKySauBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKySauBienDongFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)DangKySauBienDongFieldIndex.BienDongId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

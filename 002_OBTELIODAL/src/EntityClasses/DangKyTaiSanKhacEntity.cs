@@ -327,34 +327,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)DangKyTaiSanKhacFieldIndex.DangKyTaiSanKhacId, value); }
 		}
 
-		/// <summary> The DonDangKyId property of the Entity DangKyTaiSanKhac<br/><br/></summary>
-		public virtual Nullable<System.Int32> DonDangKyId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyTaiSanKhacFieldIndex.DonDangKyId, false); }
-			set	{ SetValue((int)DangKyTaiSanKhacFieldIndex.DonDangKyId, value); }
-		}
-
-		/// <summary> The GiayChungNhanId property of the Entity DangKyTaiSanKhac<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyTaiSanKhacFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)DangKyTaiSanKhacFieldIndex.GiayChungNhanId, value); }
-		}
-
-		/// <summary> The NguoiId property of the Entity DangKyTaiSanKhac<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyTaiSanKhacFieldIndex.NguoiId, false); }
-			set	{ SetValue((int)DangKyTaiSanKhacFieldIndex.NguoiId, value); }
-		}
-
-		/// <summary> The TaiSanKhacId property of the Entity DangKyTaiSanKhac<br/><br/></summary>
-		public virtual Nullable<System.Int32> TaiSanKhacId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyTaiSanKhacFieldIndex.TaiSanKhacId, false); }
-			set	{ SetValue((int)DangKyTaiSanKhacFieldIndex.TaiSanKhacId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'DonDangKyEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual DonDangKyEntity DonDangKy

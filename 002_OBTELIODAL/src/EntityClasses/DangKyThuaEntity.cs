@@ -372,41 +372,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)DangKyThuaFieldIndex.DangKyThuaId, value); }
 		}
 
-		/// <summary> The DanhMucMaCapId property of the Entity DangKyThua<br/><br/></summary>
-		public virtual Nullable<System.Int32> DanhMucMaCapId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyThuaFieldIndex.DanhMucMaCapId, false); }
-			set	{ SetValue((int)DangKyThuaFieldIndex.DanhMucMaCapId, value); }
-		}
-
-		/// <summary> The DaMucDichSuDungId property of the Entity DangKyThua<br/><br/></summary>
-		public virtual Nullable<System.Int32> DaMucDichSuDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyThuaFieldIndex.DaMucDichSuDungId, false); }
-			set	{ SetValue((int)DangKyThuaFieldIndex.DaMucDichSuDungId, value); }
-		}
-
-		/// <summary> The DonDangKyId property of the Entity DangKyThua<br/><br/></summary>
-		public virtual Nullable<System.Int32> DonDangKyId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyThuaFieldIndex.DonDangKyId, false); }
-			set	{ SetValue((int)DangKyThuaFieldIndex.DonDangKyId, value); }
-		}
-
-		/// <summary> The GiayChungNhanId property of the Entity DangKyThua<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyThuaFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)DangKyThuaFieldIndex.GiayChungNhanId, value); }
-		}
-
-		/// <summary> The NguoiId property of the Entity DangKyThua<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyThuaFieldIndex.NguoiId, false); }
-			set	{ SetValue((int)DangKyThuaFieldIndex.NguoiId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'DaMucDichSuDungEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual DaMucDichSuDungEntity DaMucDichSuDung

@@ -192,13 +192,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)DangKyTruocBienDongFieldIndex.DangKyTruocBienDongId, value); }
 		}
 
-		/// <summary> The BienDongId property of the Entity DangKyTruocBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DangKyTruocBienDongFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)DangKyTruocBienDongFieldIndex.BienDongId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'BienDongEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual BienDongEntity BienDong

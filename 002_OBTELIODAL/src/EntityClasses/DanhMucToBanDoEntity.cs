@@ -237,20 +237,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)DanhMucToBanDoFieldIndex.DanhMucToBanDoId, value); }
 		}
 
-		/// <summary> The TaiLieuDoDacId property of the Entity DanhMucToBanDo<br/><br/></summary>
-		public virtual Nullable<System.Int32> TaiLieuDoDacId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DanhMucToBanDoFieldIndex.TaiLieuDoDacId, false); }
-			set	{ SetValue((int)DanhMucToBanDoFieldIndex.TaiLieuDoDacId, value); }
-		}
-
-		/// <summary> The XaId property of the Entity DanhMucToBanDo<br/><br/></summary>
-		public virtual Nullable<System.Int32> XaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DanhMucToBanDoFieldIndex.XaId, false); }
-			set	{ SetValue((int)DanhMucToBanDoFieldIndex.XaId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'TaiLieuDoDacEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual TaiLieuDoDacEntity TaiLieuDoDac

@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new DanhSachHoSoLuanChuyenRelations(); }
 		}
 
-		/// <summary> The HoSoGiaoDichId property of the Entity DanhSachHoSoLuanChuyen<br/><br/></summary>
-		public virtual Nullable<System.Int32> HoSoGiaoDichId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DanhSachHoSoLuanChuyenFieldIndex.HoSoGiaoDichId, false); }
-			set	{ SetValue((int)DanhSachHoSoLuanChuyenFieldIndex.HoSoGiaoDichId, value); }
-		}
-
-		/// <summary> The LuanChuyenHoSoId property of the Entity DanhSachHoSoLuanChuyen<br/><br/></summary>
-		public virtual Nullable<System.Int32> LuanChuyenHoSoId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DanhSachHoSoLuanChuyenFieldIndex.LuanChuyenHoSoId, false); }
-			set	{ SetValue((int)DanhSachHoSoLuanChuyenFieldIndex.LuanChuyenHoSoId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -324,27 +324,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)DiaChiFieldIndex.DiaChiId, value); }
 		}
 
-		/// <summary> The DiaDanhId property of the Entity DiaChi<br/><br/></summary>
-		public virtual Nullable<System.Int32> DiaDanhId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DiaChiFieldIndex.DiaDanhId, false); }
-			set	{ SetValue((int)DiaChiFieldIndex.DiaDanhId, value); }
-		}
-
-		/// <summary> The DuongId property of the Entity DiaChi<br/><br/></summary>
-		public virtual Nullable<System.Int32> DuongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DiaChiFieldIndex.DuongId, false); }
-			set	{ SetValue((int)DiaChiFieldIndex.DuongId, value); }
-		}
-
-		/// <summary> The ToDanPhoId property of the Entity DiaChi<br/><br/></summary>
-		public virtual Nullable<System.Int32> ToDanPhoId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DiaChiFieldIndex.ToDanPhoId, false); }
-			set	{ SetValue((int)DiaChiFieldIndex.ToDanPhoId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'ChungCuEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(ChungCuEntity))]
 		public virtual EntityCollection<ChungCuEntity> ChungCuCollectionViaLienKetDiaChi

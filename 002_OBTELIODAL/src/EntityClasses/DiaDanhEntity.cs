@@ -68,27 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new DiaDanhRelations(); }
 		}
 
-		/// <summary> The LoaiDanhTuChungId property of the Entity DiaDanh<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiDanhTuChungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DiaDanhFieldIndex.LoaiDanhTuChungId, false); }
-			set	{ SetValue((int)DiaDanhFieldIndex.LoaiDanhTuChungId, value); }
-		}
-
-		/// <summary> The LoaiDoiTuongDiaDanhId property of the Entity DiaDanh<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiDoiTuongDiaDanhId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DiaDanhFieldIndex.LoaiDoiTuongDiaDanhId, false); }
-			set	{ SetValue((int)DiaDanhFieldIndex.LoaiDoiTuongDiaDanhId, value); }
-		}
-
-		/// <summary> The XaId property of the Entity DiaDanh<br/><br/></summary>
-		public virtual Nullable<System.Int32> XaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DiaDanhFieldIndex.XaId, false); }
-			set	{ SetValue((int)DiaDanhFieldIndex.XaId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -456,27 +456,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)DonDangKyFieldIndex.DonDangKyId, value); }
 		}
 
-		/// <summary> The BienDongId property of the Entity DonDangKy<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DonDangKyFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)DonDangKyFieldIndex.BienDongId, value); }
-		}
-
-		/// <summary> The DotDangKyId property of the Entity DonDangKy<br/><br/></summary>
-		public virtual Nullable<System.Int32> DotDangKyId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DonDangKyFieldIndex.DotDangKyId, false); }
-			set	{ SetValue((int)DonDangKyFieldIndex.DotDangKyId, value); }
-		}
-
-		/// <summary> The Qh_VungId property of the Entity DonDangKy<br/><br/></summary>
-		public virtual Nullable<System.Int32> Qh_VungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)DonDangKyFieldIndex.Qh_VungId, false); }
-			set	{ SetValue((int)DonDangKyFieldIndex.Qh_VungId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'CongTrinhXayDungEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(CongTrinhXayDungEntity))]
 		public virtual EntityCollection<CongTrinhXayDungEntity> CongTrinhXayDungCollectionViaDangKyCongTrinh

@@ -210,62 +210,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)GiaDatFieldIndex.GiaDatId, value); }
 		}
 
-		/// <summary> The LoaiCoSoDinhGiaId property of the Entity GiaDat<br/><br/></summary>
-		public virtual System.Int32 LoaiCoSoDinhGiaId
-		{
-			get { return (System.Int32)GetValue((int)GiaDatFieldIndex.LoaiCoSoDinhGiaId, true); }
-			set	{ SetValue((int)GiaDatFieldIndex.LoaiCoSoDinhGiaId, value); }
-		}
-
-		/// <summary> The Gia property of the Entity GiaDat<br/><br/></summary>
-		public virtual Nullable<System.Double> Gia
-		{
-			get { return (Nullable<System.Double>)GetValue((int)GiaDatFieldIndex.Gia, false); }
-			set	{ SetValue((int)GiaDatFieldIndex.Gia, value); }
-		}
-
-		/// <summary> The Uid property of the Entity GiaDat<br/><br/></summary>
-		public virtual Nullable<System.Guid> Uid
-		{
-			get { return (Nullable<System.Guid>)GetValue((int)GiaDatFieldIndex.Uid, false); }
-			set	{ SetValue((int)GiaDatFieldIndex.Uid, value); }
-		}
-
-		/// <summary> The Oid property of the Entity GiaDat<br/><br/></summary>
-		public virtual Nullable<System.Int32> Oid
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)GiaDatFieldIndex.Oid, false); }
-			set	{ SetValue((int)GiaDatFieldIndex.Oid, value); }
-		}
-
-		/// <summary> The NguoiSuaId property of the Entity GiaDat<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiSuaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)GiaDatFieldIndex.NguoiSuaId, false); }
-			set	{ SetValue((int)GiaDatFieldIndex.NguoiSuaId, value); }
-		}
-
-		/// <summary> The NgayChinhSua property of the Entity GiaDat<br/><br/></summary>
-		public virtual Nullable<System.DateTime> NgayChinhSua
-		{
-			get { return (Nullable<System.DateTime>)GetValue((int)GiaDatFieldIndex.NgayChinhSua, false); }
-			set	{ SetValue((int)GiaDatFieldIndex.NgayChinhSua, value); }
-		}
-
-		/// <summary> The TrangThai property of the Entity GiaDat<br/><br/></summary>
-		public virtual System.Boolean TrangThai
-		{
-			get { return (System.Boolean)GetValue((int)GiaDatFieldIndex.TrangThai, true); }
-			set	{ SetValue((int)GiaDatFieldIndex.TrangThai, value); }
-		}
-
-		/// <summary> The DonViChinhSua property of the Entity GiaDat<br/><br/></summary>
-		public virtual Nullable<System.Int32> DonViChinhSua
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)GiaDatFieldIndex.DonViChinhSua, false); }
-			set	{ SetValue((int)GiaDatFieldIndex.DonViChinhSua, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'DaMucDichSuDungEntity' which are related to this entity via a relation of type '1:n'.</summary>
 		[TypeContainedAttribute(typeof(DaMucDichSuDungEntity))]
 		public virtual EntityCollection<DaMucDichSuDungEntity> DaMucDichSuDung

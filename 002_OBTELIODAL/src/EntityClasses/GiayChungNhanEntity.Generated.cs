@@ -449,20 +449,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new GiayChungNhanRelations(); }
 		}
 
-		/// <summary> The SoHieuGiayChungNhanId property of the Entity GiayChungNhan<br/><br/></summary>
-		public virtual Nullable<System.Int32> SoHieuGiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)GiayChungNhanFieldIndex.SoHieuGiayChungNhanId, false); }
-			set	{ SetValue((int)GiayChungNhanFieldIndex.SoHieuGiayChungNhanId, value); }
-		}
-
-		/// <summary> The SoVaoSoGiayChungNhanId property of the Entity GiayChungNhan<br/><br/></summary>
-		public virtual Nullable<System.Int32> SoVaoSoGiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)GiayChungNhanFieldIndex.SoVaoSoGiayChungNhanId, false); }
-			set	{ SetValue((int)GiayChungNhanFieldIndex.SoVaoSoGiayChungNhanId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'CertificateConfigEntity' which are related to this entity via a relation of type '1:n'.</summary>
 		[TypeContainedAttribute(typeof(CertificateConfigEntity))]
 		public virtual EntityCollection<CertificateConfigEntity> CertificateConfig

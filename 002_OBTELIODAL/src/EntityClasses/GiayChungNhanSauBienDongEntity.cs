@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new GiayChungNhanSauBienDongRelations(); }
 		}
 
-		/// <summary> The BienDongId property of the Entity GiayChungNhanSauBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)GiayChungNhanSauBienDongFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)GiayChungNhanSauBienDongFieldIndex.BienDongId, value); }
-		}
-
-		/// <summary> The GiayChungNhanId property of the Entity GiayChungNhanSauBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)GiayChungNhanSauBienDongFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)GiayChungNhanSauBienDongFieldIndex.GiayChungNhanId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

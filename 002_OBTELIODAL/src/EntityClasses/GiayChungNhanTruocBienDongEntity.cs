@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new GiayChungNhanTruocBienDongRelations(); }
 		}
 
-		/// <summary> The BienDongId property of the Entity GiayChungNhanTruocBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)GiayChungNhanTruocBienDongFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)GiayChungNhanTruocBienDongFieldIndex.BienDongId, value); }
-		}
-
-		/// <summary> The GiayChungNhanId property of the Entity GiayChungNhanTruocBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)GiayChungNhanTruocBienDongFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)GiayChungNhanTruocBienDongFieldIndex.GiayChungNhanId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

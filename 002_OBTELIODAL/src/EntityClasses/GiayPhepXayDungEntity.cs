@@ -252,13 +252,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)GiayPhepXayDungFieldIndex.GiayPhepXayDungId, value); }
 		}
 
-		/// <summary> The LoaiGiayPhepXayDungId property of the Entity GiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiGiayPhepXayDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)GiayPhepXayDungFieldIndex.LoaiGiayPhepXayDungId, false); }
-			set	{ SetValue((int)GiayPhepXayDungFieldIndex.LoaiGiayPhepXayDungId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'GiaHanGiayPhepXayDungEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(GiaHanGiayPhepXayDungEntity))]
 		public virtual EntityCollection<GiaHanGiayPhepXayDungEntity> GiaHanGiayPhepXayDungCollectionViaThanhPhanHoSo

@@ -240,13 +240,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)GiayToMauFieldIndex.GiayToMauId, value); }
 		}
 
-		/// <summary> The HuyenId property of the Entity GiayToMau<br/><br/></summary>
-		public virtual Nullable<System.Int32> HuyenId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)GiayToMauFieldIndex.HuyenId, false); }
-			set	{ SetValue((int)GiayToMauFieldIndex.HuyenId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'HoSoGiaoDichEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(HoSoGiaoDichEntity))]
 		public virtual EntityCollection<HoSoGiaoDichEntity> HoSoGiaoDichCollectionViaVanBanPhapLy

@@ -633,62 +633,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new HoSoGiaoDichRelations(); }
 		}
 
-		/// <summary> The PhuongCu property of the Entity HoSoGiaoDich<br/><br/></summary>
-		public virtual System.String PhuongCu
-		{
-			get { return (System.String)GetValue((int)HoSoGiaoDichFieldIndex.PhuongCu, true); }
-			set	{ SetValue((int)HoSoGiaoDichFieldIndex.PhuongCu, value); }
-		}
-
-		/// <summary> The NoiDungDieuChinh property of the Entity HoSoGiaoDich<br/><br/></summary>
-		public virtual System.String NoiDungDieuChinh
-		{
-			get { return (System.String)GetValue((int)HoSoGiaoDichFieldIndex.NoiDungDieuChinh, true); }
-			set	{ SetValue((int)HoSoGiaoDichFieldIndex.NoiDungDieuChinh, value); }
-		}
-
-		/// <summary> The SoHieuToBanDoCu property of the Entity HoSoGiaoDich<br/><br/></summary>
-		public virtual System.String SoHieuToBanDoCu
-		{
-			get { return (System.String)GetValue((int)HoSoGiaoDichFieldIndex.SoHieuToBanDoCu, true); }
-			set	{ SetValue((int)HoSoGiaoDichFieldIndex.SoHieuToBanDoCu, value); }
-		}
-
-		/// <summary> The SoThuTuThuaCu property of the Entity HoSoGiaoDich<br/><br/></summary>
-		public virtual System.String SoThuTuThuaCu
-		{
-			get { return (System.String)GetValue((int)HoSoGiaoDichFieldIndex.SoThuTuThuaCu, true); }
-			set	{ SetValue((int)HoSoGiaoDichFieldIndex.SoThuTuThuaCu, value); }
-		}
-
-		/// <summary> The DaKetIso property of the Entity HoSoGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.Boolean> DaKetIso
-		{
-			get { return (Nullable<System.Boolean>)GetValue((int)HoSoGiaoDichFieldIndex.DaKetIso, false); }
-			set	{ SetValue((int)HoSoGiaoDichFieldIndex.DaKetIso, value); }
-		}
-
-		/// <summary> The NgayKetIso property of the Entity HoSoGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.DateTime> NgayKetIso
-		{
-			get { return (Nullable<System.DateTime>)GetValue((int)HoSoGiaoDichFieldIndex.NgayKetIso, false); }
-			set	{ SetValue((int)HoSoGiaoDichFieldIndex.NgayKetIso, value); }
-		}
-
-		/// <summary> The MaSoThue property of the Entity HoSoGiaoDich<br/><br/></summary>
-		public virtual System.String MaSoThue
-		{
-			get { return (System.String)GetValue((int)HoSoGiaoDichFieldIndex.MaSoThue, true); }
-			set	{ SetValue((int)HoSoGiaoDichFieldIndex.MaSoThue, value); }
-		}
-
-		/// <summary> The BienLaiThue property of the Entity HoSoGiaoDich<br/><br/></summary>
-		public virtual System.String BienLaiThue
-		{
-			get { return (System.String)GetValue((int)HoSoGiaoDichFieldIndex.BienLaiThue, true); }
-			set	{ SetValue((int)HoSoGiaoDichFieldIndex.BienLaiThue, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'BienDongEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(BienDongEntity))]
 		public virtual EntityCollection<BienDongEntity> BienDongCollectionViaGiaoDichBaoDam

@@ -294,13 +294,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)HuyenFieldIndex.HuyenId, value); }
 		}
 
-		/// <summary> The TinhId property of the Entity Huyen<br/><br/></summary>
-		public virtual Nullable<System.Int32> TinhId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)HuyenFieldIndex.TinhId, false); }
-			set	{ SetValue((int)HuyenFieldIndex.TinhId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'GiayToMauEntity' which are related to this entity via a relation of type '1:n'.</summary>
 		[TypeContainedAttribute(typeof(GiayToMauEntity))]
 		public virtual EntityCollection<GiayToMauEntity> GiayToMau

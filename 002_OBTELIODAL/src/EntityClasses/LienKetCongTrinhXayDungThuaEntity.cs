@@ -62,20 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The CongTrinhXayDungId property of the Entity LienKetCongTrinhXayDungThua<br/><br/></summary>
-		public virtual Nullable<System.Int32> CongTrinhXayDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetCongTrinhXayDungThuaFieldIndex.CongTrinhXayDungId, false); }
-			set	{ SetValue((int)LienKetCongTrinhXayDungThuaFieldIndex.CongTrinhXayDungId, value); }
-		}
-
-		/// <summary> The ThuaDatId property of the Entity LienKetCongTrinhXayDungThua<br/><br/></summary>
-		public virtual Nullable<System.Int32> ThuaDatId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetCongTrinhXayDungThuaFieldIndex.ThuaDatId, false); }
-			set	{ SetValue((int)LienKetCongTrinhXayDungThuaFieldIndex.ThuaDatId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -237,69 +237,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.LienKetLoaiGiaoDichGiayToMauId, value); }
 		}
 
-		/// <summary> The LoaiGiaoDichId property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiGiaoDichId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.LoaiGiaoDichId, false); }
-			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.LoaiGiaoDichId, value); }
-		}
-
-		/// <summary> The GiayToMauId property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayToMauId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.GiayToMauId, false); }
-			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.GiayToMauId, value); }
-		}
-
-		/// <summary> The Uid property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
-		public virtual Nullable<System.Guid> Uid
-		{
-			get { return (Nullable<System.Guid>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.Uid, false); }
-			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.Uid, value); }
-		}
-
-		/// <summary> The Oid property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
-		public virtual Nullable<System.Int32> Oid
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.Oid, false); }
-			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.Oid, value); }
-		}
-
-		/// <summary> The NguoiSuaId property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiSuaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.NguoiSuaId, false); }
-			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.NguoiSuaId, value); }
-		}
-
-		/// <summary> The NgayChinhSua property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
-		public virtual Nullable<System.DateTime> NgayChinhSua
-		{
-			get { return (Nullable<System.DateTime>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.NgayChinhSua, false); }
-			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.NgayChinhSua, value); }
-		}
-
-		/// <summary> The TrangThai property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
-		public virtual System.Boolean TrangThai
-		{
-			get { return (System.Boolean)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.TrangThai, true); }
-			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.TrangThai, value); }
-		}
-
-		/// <summary> The SaoLuuId property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
-		public virtual Nullable<System.Int32> SaoLuuId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.SaoLuuId, false); }
-			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.SaoLuuId, value); }
-		}
-
-		/// <summary> The DonViChinhSua property of the Entity LienKetLoaiGiaoDichGiayToMau<br/><br/></summary>
-		public virtual Nullable<System.Int32> DonViChinhSua
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.DonViChinhSua, false); }
-			set	{ SetValue((int)LienKetLoaiGiaoDichGiayToMauFieldIndex.DonViChinhSua, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'GiayToMauEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual GiayToMauEntity GiayToMau

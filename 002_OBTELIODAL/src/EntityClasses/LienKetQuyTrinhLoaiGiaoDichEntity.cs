@@ -68,69 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new LienKetQuyTrinhLoaiGiaoDichRelations(); }
 		}
 
-		/// <summary> The LienKetQuyTrinhLoaiGiaoDichId property of the Entity LienKetQuyTrinhLoaiGiaoDich<br/><br/></summary>
-		public virtual System.Int32 LienKetQuyTrinhLoaiGiaoDichId
-		{
-			get { return (System.Int32)GetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.LienKetQuyTrinhLoaiGiaoDichId, true); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.LienKetQuyTrinhLoaiGiaoDichId, value); }
-		}
-
-		/// <summary> The QuyTrinhId property of the Entity LienKetQuyTrinhLoaiGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.Int32> QuyTrinhId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.QuyTrinhId, false); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.QuyTrinhId, value); }
-		}
-
-		/// <summary> The LoaiGiaoDichId property of the Entity LienKetQuyTrinhLoaiGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiGiaoDichId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.LoaiGiaoDichId, false); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.LoaiGiaoDichId, value); }
-		}
-
-		/// <summary> The Uid property of the Entity LienKetQuyTrinhLoaiGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.Guid> Uid
-		{
-			get { return (Nullable<System.Guid>)GetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.Uid, false); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.Uid, value); }
-		}
-
-		/// <summary> The Oid property of the Entity LienKetQuyTrinhLoaiGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.Int32> Oid
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.Oid, false); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.Oid, value); }
-		}
-
-		/// <summary> The NguoiSuaId property of the Entity LienKetQuyTrinhLoaiGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiSuaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.NguoiSuaId, false); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.NguoiSuaId, value); }
-		}
-
-		/// <summary> The NgayChinhSua property of the Entity LienKetQuyTrinhLoaiGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.DateTime> NgayChinhSua
-		{
-			get { return (Nullable<System.DateTime>)GetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.NgayChinhSua, false); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.NgayChinhSua, value); }
-		}
-
-		/// <summary> The TrangThai property of the Entity LienKetQuyTrinhLoaiGiaoDich<br/><br/></summary>
-		public virtual System.Boolean TrangThai
-		{
-			get { return (System.Boolean)GetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.TrangThai, true); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.TrangThai, value); }
-		}
-
-		/// <summary> The DonViChinhSua property of the Entity LienKetQuyTrinhLoaiGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.Int32> DonViChinhSua
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.DonViChinhSua, false); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiGiaoDichFieldIndex.DonViChinhSua, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

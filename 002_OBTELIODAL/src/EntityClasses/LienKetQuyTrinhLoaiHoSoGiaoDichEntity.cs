@@ -68,69 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new LienKetQuyTrinhLoaiHoSoGiaoDichRelations(); }
 		}
 
-		/// <summary> The LienKetQuyTrinhLoaiHoSoGiaoDichId property of the Entity LienKetQuyTrinhLoaiHoSoGiaoDich<br/><br/></summary>
-		public virtual System.Int32 LienKetQuyTrinhLoaiHoSoGiaoDichId
-		{
-			get { return (System.Int32)GetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.LienKetQuyTrinhLoaiHoSoGiaoDichId, true); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.LienKetQuyTrinhLoaiHoSoGiaoDichId, value); }
-		}
-
-		/// <summary> The QuyTrinhId property of the Entity LienKetQuyTrinhLoaiHoSoGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.Int32> QuyTrinhId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.QuyTrinhId, false); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.QuyTrinhId, value); }
-		}
-
-		/// <summary> The LoaiHoSoGiaoDichId property of the Entity LienKetQuyTrinhLoaiHoSoGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiHoSoGiaoDichId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.LoaiHoSoGiaoDichId, false); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.LoaiHoSoGiaoDichId, value); }
-		}
-
-		/// <summary> The Uid property of the Entity LienKetQuyTrinhLoaiHoSoGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.Guid> Uid
-		{
-			get { return (Nullable<System.Guid>)GetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.Uid, false); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.Uid, value); }
-		}
-
-		/// <summary> The Oid property of the Entity LienKetQuyTrinhLoaiHoSoGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.Int32> Oid
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.Oid, false); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.Oid, value); }
-		}
-
-		/// <summary> The NguoiSuaId property of the Entity LienKetQuyTrinhLoaiHoSoGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiSuaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.NguoiSuaId, false); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.NguoiSuaId, value); }
-		}
-
-		/// <summary> The NgayChinhSua property of the Entity LienKetQuyTrinhLoaiHoSoGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.DateTime> NgayChinhSua
-		{
-			get { return (Nullable<System.DateTime>)GetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.NgayChinhSua, false); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.NgayChinhSua, value); }
-		}
-
-		/// <summary> The TrangThai property of the Entity LienKetQuyTrinhLoaiHoSoGiaoDich<br/><br/></summary>
-		public virtual System.Boolean TrangThai
-		{
-			get { return (System.Boolean)GetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.TrangThai, true); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.TrangThai, value); }
-		}
-
-		/// <summary> The DonViChinhSua property of the Entity LienKetQuyTrinhLoaiHoSoGiaoDich<br/><br/></summary>
-		public virtual Nullable<System.Int32> DonViChinhSua
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.DonViChinhSua, false); }
-			set	{ SetValue((int)LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex.DonViChinhSua, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -237,20 +237,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)LienKetThuaDatThongTinChuongTrinhDatFieldIndex.LienKetThuaDatThongTinChuongTrinhDatId, value); }
 		}
 
-		/// <summary> The ThongTinChuongTrinhDatId property of the Entity LienKetThuaDatThongTinChuongTrinhDat<br/><br/></summary>
-		public virtual Nullable<System.Int32> ThongTinChuongTrinhDatId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetThuaDatThongTinChuongTrinhDatFieldIndex.ThongTinChuongTrinhDatId, false); }
-			set	{ SetValue((int)LienKetThuaDatThongTinChuongTrinhDatFieldIndex.ThongTinChuongTrinhDatId, value); }
-		}
-
-		/// <summary> The ThuaDatId property of the Entity LienKetThuaDatThongTinChuongTrinhDat<br/><br/></summary>
-		public virtual Nullable<System.Int32> ThuaDatId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetThuaDatThongTinChuongTrinhDatFieldIndex.ThuaDatId, false); }
-			set	{ SetValue((int)LienKetThuaDatThongTinChuongTrinhDatFieldIndex.ThuaDatId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'ThongTinChuongTrinhDatEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual ThongTinChuongTrinhDatEntity ThongTinChuongTrinhDat

@@ -192,13 +192,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)LienKetTrangThaiFieldIndex.LienKetTrangThaiId, value); }
 		}
 
-		/// <summary> The TrangThaiDauId property of the Entity LienKetTrangThai<br/><br/></summary>
-		public virtual Nullable<System.Int32> TrangThaiDauId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetTrangThaiFieldIndex.TrangThaiDauId, false); }
-			set	{ SetValue((int)LienKetTrangThaiFieldIndex.TrangThaiDauId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'TrangThaiEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual TrangThaiEntity TrangThai_

@@ -62,13 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The TrangThaiDauId property of the Entity LienKetTrangThaiMau<br/><br/></summary>
-		public virtual Nullable<System.Int32> TrangThaiDauId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetTrangThaiMauFieldIndex.TrangThaiDauId, false); }
-			set	{ SetValue((int)LienKetTrangThaiMauFieldIndex.TrangThaiDauId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -237,20 +237,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)LienKetTrangThaiNghiepVuFieldIndex.LienKetTrangThaiNghiepVuId, value); }
 		}
 
-		/// <summary> The TrangThaiMauId property of the Entity LienKetTrangThaiNghiepVu<br/><br/></summary>
-		public virtual Nullable<System.Int32> TrangThaiMauId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetTrangThaiNghiepVuFieldIndex.TrangThaiMauId, false); }
-			set	{ SetValue((int)LienKetTrangThaiNghiepVuFieldIndex.TrangThaiMauId, value); }
-		}
-
-		/// <summary> The TrangThaiNghiepVuId property of the Entity LienKetTrangThaiNghiepVu<br/><br/></summary>
-		public virtual Nullable<System.Int32> TrangThaiNghiepVuId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LienKetTrangThaiNghiepVuFieldIndex.TrangThaiNghiepVuId, false); }
-			set	{ SetValue((int)LienKetTrangThaiNghiepVuFieldIndex.TrangThaiNghiepVuId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'TrangThaiMauEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual TrangThaiMauEntity TrangThaiMau

@@ -261,20 +261,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)LineFieldIndex.LineId, value); }
 		}
 
-		/// <summary> The GraphicConfigId property of the Entity Line<br/><br/></summary>
-		public virtual Nullable<System.Int32> GraphicConfigId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LineFieldIndex.GraphicConfigId, false); }
-			set	{ SetValue((int)LineFieldIndex.GraphicConfigId, value); }
-		}
-
-		/// <summary> The TextId property of the Entity Line<br/><br/></summary>
-		public virtual Nullable<System.Int32> TextId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LineFieldIndex.TextId, false); }
-			set	{ SetValue((int)LineFieldIndex.TextId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'GraphicConfigEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(GraphicConfigEntity))]
 		public virtual EntityCollection<GraphicConfigEntity> GraphicConfigCollectionViaObjectGroup

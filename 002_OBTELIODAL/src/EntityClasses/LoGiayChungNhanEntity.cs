@@ -228,13 +228,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)LoGiayChungNhanFieldIndex.LoGiayChungNhanId, value); }
 		}
 
-		/// <summary> The DanhMucCoquanPhatHanhGiayChungNhanId property of the Entity LoGiayChungNhan<br/><br/></summary>
-		public virtual Nullable<System.Int32> DanhMucCoquanPhatHanhGiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LoGiayChungNhanFieldIndex.DanhMucCoquanPhatHanhGiayChungNhanId, false); }
-			set	{ SetValue((int)LoGiayChungNhanFieldIndex.DanhMucCoquanPhatHanhGiayChungNhanId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'DanhMucCoQuanCapGiayChungNhanEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(DanhMucCoQuanCapGiayChungNhanEntity))]
 		public virtual EntityCollection<DanhMucCoQuanCapGiayChungNhanEntity> DanhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh

@@ -62,13 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The GiayToMauId property of the Entity LoaiGiayTo<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayToMauId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)LoaiGiayToFieldIndex.GiayToMauId, false); }
-			set	{ SetValue((int)LoaiGiayToFieldIndex.GiayToMauId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -228,13 +228,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)MaTiepNhanFieldIndex.MaTiepNhanId, value); }
 		}
 
-		/// <summary> The SoTiepNhanId property of the Entity MaTiepNhan<br/><br/></summary>
-		public virtual Nullable<System.Int32> SoTiepNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)MaTiepNhanFieldIndex.SoTiepNhanId, false); }
-			set	{ SetValue((int)MaTiepNhanFieldIndex.SoTiepNhanId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'HoSoGiaoDichEntity' which are related to this entity via a relation of type '1:n'.</summary>
 		[TypeContainedAttribute(typeof(HoSoGiaoDichEntity))]
 		public virtual EntityCollection<HoSoGiaoDichEntity> HoSoGiaoDich

@@ -62,13 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The NguoiDungId property of the Entity MayChu<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)MayChuFieldIndex.NguoiDungId, false); }
-			set	{ SetValue((int)MayChuFieldIndex.NguoiDungId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -62,13 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The HoSoGiaoDichId property of the Entity NgayHenTra<br/><br/></summary>
-		public virtual Nullable<System.Int32> HoSoGiaoDichId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NgayHenTraFieldIndex.HoSoGiaoDichId, false); }
-			set	{ SetValue((int)NgayHenTraFieldIndex.HoSoGiaoDichId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -357,34 +357,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)NghiaVuTaiChinhFieldIndex.NghiaVuTaiChinhId, value); }
 		}
 
-		/// <summary> The GiayChungNhanId property of the Entity NghiaVuTaiChinh<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NghiaVuTaiChinhFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)NghiaVuTaiChinhFieldIndex.GiayChungNhanId, value); }
-		}
-
-		/// <summary> The LoaiCheDoMienGiamd property of the Entity NghiaVuTaiChinh<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiCheDoMienGiamd
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NghiaVuTaiChinhFieldIndex.LoaiCheDoMienGiamd, false); }
-			set	{ SetValue((int)NghiaVuTaiChinhFieldIndex.LoaiCheDoMienGiamd, value); }
-		}
-
-		/// <summary> The LoaiCheDoNoId property of the Entity NghiaVuTaiChinh<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiCheDoNoId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NghiaVuTaiChinhFieldIndex.LoaiCheDoNoId, false); }
-			set	{ SetValue((int)NghiaVuTaiChinhFieldIndex.LoaiCheDoNoId, value); }
-		}
-
-		/// <summary> The LoaiNghiaVuTaiChinhId property of the Entity NghiaVuTaiChinh<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiNghiaVuTaiChinhId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NghiaVuTaiChinhFieldIndex.LoaiNghiaVuTaiChinhId, false); }
-			set	{ SetValue((int)NghiaVuTaiChinhFieldIndex.LoaiNghiaVuTaiChinhId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'LoaiChungTuEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(LoaiChungTuEntity))]
 		public virtual EntityCollection<LoaiChungTuEntity> LoaiChungTuCollectionViaThucHienNghiaVuTaiChinh

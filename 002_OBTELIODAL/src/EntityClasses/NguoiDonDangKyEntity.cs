@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new NguoiDonDangKyRelations(); }
 		}
 
-		/// <summary> The DonDangKyId property of the Entity NguoiDonDangKy<br/><br/></summary>
-		public virtual Nullable<System.Int32> DonDangKyId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NguoiDonDangKyFieldIndex.DonDangKyId, false); }
-			set	{ SetValue((int)NguoiDonDangKyFieldIndex.DonDangKyId, value); }
-		}
-
-		/// <summary> The NguoiId property of the Entity NguoiDonDangKy<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NguoiDonDangKyFieldIndex.NguoiId, false); }
-			set	{ SetValue((int)NguoiDonDangKyFieldIndex.NguoiId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

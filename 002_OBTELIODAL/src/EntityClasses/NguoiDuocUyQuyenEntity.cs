@@ -62,13 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The KhoaChaId property of the Entity NguoiDuocUyQuyen<br/><br/></summary>
-		public virtual Nullable<System.Int32> KhoaChaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NguoiDuocUyQuyenFieldIndex.KhoaChaId, false); }
-			set	{ SetValue((int)NguoiDuocUyQuyenFieldIndex.KhoaChaId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new NguoiPhapLyRelations(); }
 		}
 
-		/// <summary> The GiayChungNhanId property of the Entity NguoiPhapLy<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NguoiPhapLyFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)NguoiPhapLyFieldIndex.GiayChungNhanId, value); }
-		}
-
-		/// <summary> The NguoiId property of the Entity NguoiPhapLy<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NguoiPhapLyFieldIndex.NguoiId, false); }
-			set	{ SetValue((int)NguoiPhapLyFieldIndex.NguoiId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

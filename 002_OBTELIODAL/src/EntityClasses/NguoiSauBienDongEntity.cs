@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new NguoiSauBienDongRelations(); }
 		}
 
-		/// <summary> The BienDongId property of the Entity NguoiSauBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NguoiSauBienDongFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)NguoiSauBienDongFieldIndex.BienDongId, value); }
-		}
-
-		/// <summary> The NguoiId property of the Entity NguoiSauBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NguoiSauBienDongFieldIndex.NguoiId, false); }
-			set	{ SetValue((int)NguoiSauBienDongFieldIndex.NguoiId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

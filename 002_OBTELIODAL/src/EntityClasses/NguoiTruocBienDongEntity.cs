@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new NguoiTruocBienDongRelations(); }
 		}
 
-		/// <summary> The BienDongId property of the Entity NguoiTruocBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NguoiTruocBienDongFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)NguoiTruocBienDongFieldIndex.BienDongId, value); }
-		}
-
-		/// <summary> The NguoiId property of the Entity NguoiTruocBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NguoiTruocBienDongFieldIndex.NguoiId, false); }
-			set	{ SetValue((int)NguoiTruocBienDongFieldIndex.NguoiId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new NguoiVungQuyHoachRelations(); }
 		}
 
-		/// <summary> The NguoiId property of the Entity NguoiVungQuyHoach<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NguoiVungQuyHoachFieldIndex.NguoiId, false); }
-			set	{ SetValue((int)NguoiVungQuyHoachFieldIndex.NguoiId, value); }
-		}
-
-		/// <summary> The VungQuyHoachId property of the Entity NguoiVungQuyHoach<br/><br/></summary>
-		public virtual Nullable<System.Int32> VungQuyHoachId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NguoiVungQuyHoachFieldIndex.VungQuyHoachId, false); }
-			set	{ SetValue((int)NguoiVungQuyHoachFieldIndex.VungQuyHoachId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -68,27 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new NguonGocGiaoDatRelations(); }
 		}
 
-		/// <summary> The DaMucDichSuDungId property of the Entity NguonGocGiaoDat<br/><br/></summary>
-		public virtual Nullable<System.Int32> DaMucDichSuDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NguonGocGiaoDatFieldIndex.DaMucDichSuDungId, false); }
-			set	{ SetValue((int)NguonGocGiaoDatFieldIndex.DaMucDichSuDungId, value); }
-		}
-
-		/// <summary> The LoaiNguonGocSuDungDatId property of the Entity NguonGocGiaoDat<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiNguonGocSuDungDatId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NguonGocGiaoDatFieldIndex.LoaiNguonGocSuDungDatId, false); }
-			set	{ SetValue((int)NguonGocGiaoDatFieldIndex.LoaiNguonGocSuDungDatId, value); }
-		}
-
-		/// <summary> The ThuaDatId property of the Entity NguonGocGiaoDat<br/><br/></summary>
-		public virtual Nullable<System.Int32> ThuaDatId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NguonGocGiaoDatFieldIndex.ThuaDatId, false); }
-			set	{ SetValue((int)NguonGocGiaoDatFieldIndex.ThuaDatId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

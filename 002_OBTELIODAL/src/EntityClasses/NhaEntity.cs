@@ -519,34 +519,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)NhaFieldIndex.NhaId, value); }
 		}
 
-		/// <summary> The ChungCuId property of the Entity Nha<br/><br/></summary>
-		public virtual Nullable<System.Int32> ChungCuId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NhaFieldIndex.ChungCuId, false); }
-			set	{ SetValue((int)NhaFieldIndex.ChungCuId, value); }
-		}
-
-		/// <summary> The LoaiCapNhaId property of the Entity Nha<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiCapNhaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NhaFieldIndex.LoaiCapNhaId, false); }
-			set	{ SetValue((int)NhaFieldIndex.LoaiCapNhaId, value); }
-		}
-
-		/// <summary> The LoaiCongEldaviaNhaCongTrinhId property of the Entity Nha<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiCongEldaviaNhaCongTrinhId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NhaFieldIndex.LoaiCongEldaviaNhaCongTrinhId, false); }
-			set	{ SetValue((int)NhaFieldIndex.LoaiCongEldaviaNhaCongTrinhId, value); }
-		}
-
-		/// <summary> The LoaiKetCauId property of the Entity Nha<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiKetCauId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NhaFieldIndex.LoaiKetCauId, false); }
-			set	{ SetValue((int)NhaFieldIndex.LoaiKetCauId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'BienDongEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(BienDongEntity))]
 		public virtual EntityCollection<BienDongEntity> BienDongCollectionViaNhaSauBienDong

@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new NhaPhapLyRelations(); }
 		}
 
-		/// <summary> The GiayChungNhanId property of the Entity NhaPhapLy<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NhaPhapLyFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)NhaPhapLyFieldIndex.GiayChungNhanId, value); }
-		}
-
-		/// <summary> The NhaId property of the Entity NhaPhapLy<br/><br/></summary>
-		public virtual Nullable<System.Int32> NhaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NhaPhapLyFieldIndex.NhaId, false); }
-			set	{ SetValue((int)NhaPhapLyFieldIndex.NhaId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

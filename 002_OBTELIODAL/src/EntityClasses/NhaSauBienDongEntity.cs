@@ -237,20 +237,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)NhaSauBienDongFieldIndex.NhaSauBienDongId, value); }
 		}
 
-		/// <summary> The BienDongId property of the Entity NhaSauBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NhaSauBienDongFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)NhaSauBienDongFieldIndex.BienDongId, value); }
-		}
-
-		/// <summary> The NhaId property of the Entity NhaSauBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> NhaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NhaSauBienDongFieldIndex.NhaId, false); }
-			set	{ SetValue((int)NhaSauBienDongFieldIndex.NhaId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'BienDongEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual BienDongEntity BienDong

@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new NhaTruocBienDongRelations(); }
 		}
 
-		/// <summary> The BienDongId property of the Entity NhaTruocBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NhaTruocBienDongFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)NhaTruocBienDongFieldIndex.BienDongId, value); }
-		}
-
-		/// <summary> The NhaId property of the Entity NhaTruocBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> NhaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NhaTruocBienDongFieldIndex.NhaId, false); }
-			set	{ SetValue((int)NhaTruocBienDongFieldIndex.NhaId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

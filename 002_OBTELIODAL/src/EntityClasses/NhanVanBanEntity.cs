@@ -68,27 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new NhanVanBanRelations(); }
 		}
 
-		/// <summary> The BienDongId property of the Entity NhanVanBan<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NhanVanBanFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)NhanVanBanFieldIndex.BienDongId, value); }
-		}
-
-		/// <summary> The GiayChungNhanId property of the Entity NhanVanBan<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NhanVanBanFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)NhanVanBanFieldIndex.GiayChungNhanId, value); }
-		}
-
-		/// <summary> The HoSoGiaoDichId property of the Entity NhanVanBan<br/><br/></summary>
-		public virtual Nullable<System.Int32> HoSoGiaoDichId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NhanVanBanFieldIndex.HoSoGiaoDichId, false); }
-			set	{ SetValue((int)NhanVanBanFieldIndex.HoSoGiaoDichId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

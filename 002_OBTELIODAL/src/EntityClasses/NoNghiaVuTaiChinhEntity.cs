@@ -62,13 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The NghiaVuTaiChinhId property of the Entity NoNghiaVuTaiChinh<br/><br/></summary>
-		public virtual Nullable<System.Int32> NghiaVuTaiChinhId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)NoNghiaVuTaiChinhFieldIndex.NghiaVuTaiChinhId, false); }
-			set	{ SetValue((int)NoNghiaVuTaiChinhFieldIndex.NghiaVuTaiChinhId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

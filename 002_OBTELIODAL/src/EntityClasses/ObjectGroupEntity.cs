@@ -282,27 +282,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)ObjectGroupFieldIndex.ObjectGroupId, value); }
 		}
 
-		/// <summary> The GraphicConfigId property of the Entity ObjectGroup<br/><br/></summary>
-		public virtual Nullable<System.Int32> GraphicConfigId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ObjectGroupFieldIndex.GraphicConfigId, false); }
-			set	{ SetValue((int)ObjectGroupFieldIndex.GraphicConfigId, value); }
-		}
-
-		/// <summary> The LineId property of the Entity ObjectGroup<br/><br/></summary>
-		public virtual Nullable<System.Int32> LineId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ObjectGroupFieldIndex.LineId, false); }
-			set	{ SetValue((int)ObjectGroupFieldIndex.LineId, value); }
-		}
-
-		/// <summary> The TextId property of the Entity ObjectGroup<br/><br/></summary>
-		public virtual Nullable<System.Int32> TextId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ObjectGroupFieldIndex.TextId, false); }
-			set	{ SetValue((int)ObjectGroupFieldIndex.TextId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'GraphicConfigEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual GraphicConfigEntity GraphicConfig

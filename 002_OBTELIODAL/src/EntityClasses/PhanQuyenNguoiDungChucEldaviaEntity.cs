@@ -237,20 +237,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)PhanQuyenNguoiDungChucEldaviaFieldIndex.PhanQuyenNguoiDungChucEldaviaId, value); }
 		}
 
-		/// <summary> The ChucEldaviaId property of the Entity PhanQuyenNguoiDungChucEldavia<br/><br/></summary>
-		public virtual Nullable<System.Int32> ChucEldaviaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)PhanQuyenNguoiDungChucEldaviaFieldIndex.ChucEldaviaId, false); }
-			set	{ SetValue((int)PhanQuyenNguoiDungChucEldaviaFieldIndex.ChucEldaviaId, value); }
-		}
-
-		/// <summary> The NguoiDungId property of the Entity PhanQuyenNguoiDungChucEldavia<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)PhanQuyenNguoiDungChucEldaviaFieldIndex.NguoiDungId, false); }
-			set	{ SetValue((int)PhanQuyenNguoiDungChucEldaviaFieldIndex.NguoiDungId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'ChucEldaviaEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual ChucEldaviaEntity ChucEldavia

@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new PhanQuyenNguoiDungTrangThaiRelations(); }
 		}
 
-		/// <summary> The NguoiDungId property of the Entity PhanQuyenNguoiDungTrangThai<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)PhanQuyenNguoiDungTrangThaiFieldIndex.NguoiDungId, false); }
-			set	{ SetValue((int)PhanQuyenNguoiDungTrangThaiFieldIndex.NguoiDungId, value); }
-		}
-
-		/// <summary> The TrangThaiMauId property of the Entity PhanQuyenNguoiDungTrangThai<br/><br/></summary>
-		public virtual Nullable<System.Int32> TrangThaiMauId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)PhanQuyenNguoiDungTrangThaiFieldIndex.TrangThaiMauId, false); }
-			set	{ SetValue((int)PhanQuyenNguoiDungTrangThaiFieldIndex.TrangThaiMauId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

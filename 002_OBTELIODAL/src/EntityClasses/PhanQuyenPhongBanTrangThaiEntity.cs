@@ -237,20 +237,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)PhanQuyenPhongBanTrangThaiFieldIndex.PhanQuyenPhongBanTrangThaiId, value); }
 		}
 
-		/// <summary> The PhongId property of the Entity PhanQuyenPhongBanTrangThai<br/><br/></summary>
-		public virtual Nullable<System.Int32> PhongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)PhanQuyenPhongBanTrangThaiFieldIndex.PhongId, false); }
-			set	{ SetValue((int)PhanQuyenPhongBanTrangThaiFieldIndex.PhongId, value); }
-		}
-
-		/// <summary> The TrangThaiMauId property of the Entity PhanQuyenPhongBanTrangThai<br/><br/></summary>
-		public virtual Nullable<System.Int32> TrangThaiMauId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)PhanQuyenPhongBanTrangThaiFieldIndex.TrangThaiMauId, false); }
-			set	{ SetValue((int)PhanQuyenPhongBanTrangThaiFieldIndex.TrangThaiMauId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'PhongEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual PhongEntity Phong

@@ -237,20 +237,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)PointFieldIndex.PointId, value); }
 		}
 
-		/// <summary> The GraphicConfigId property of the Entity Point<br/><br/></summary>
-		public virtual Nullable<System.Int32> GraphicConfigId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)PointFieldIndex.GraphicConfigId, false); }
-			set	{ SetValue((int)PointFieldIndex.GraphicConfigId, value); }
-		}
-
-		/// <summary> The TextId property of the Entity Point<br/><br/></summary>
-		public virtual Nullable<System.Int32> TextId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)PointFieldIndex.TextId, false); }
-			set	{ SetValue((int)PointFieldIndex.TextId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'GraphicConfigEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual GraphicConfigEntity GraphicConfig

@@ -62,13 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The Qh_VungId property of the Entity Qh_Thua<br/><br/></summary>
-		public virtual Nullable<System.Int32> Qh_VungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)Qh_ThuaFieldIndex.Qh_VungId, false); }
-			set	{ SetValue((int)Qh_ThuaFieldIndex.Qh_VungId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

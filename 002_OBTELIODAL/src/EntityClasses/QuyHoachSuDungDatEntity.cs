@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new QuyHoachSuDungDatRelations(); }
 		}
 
-		/// <summary> The LoaiMucDichSuDungId property of the Entity QuyHoachSuDungDat<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiMucDichSuDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)QuyHoachSuDungDatFieldIndex.LoaiMucDichSuDungId, false); }
-			set	{ SetValue((int)QuyHoachSuDungDatFieldIndex.LoaiMucDichSuDungId, value); }
-		}
-
-		/// <summary> The XaId property of the Entity QuyHoachSuDungDat<br/><br/></summary>
-		public virtual Nullable<System.Int32> XaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)QuyHoachSuDungDatFieldIndex.XaId, false); }
-			set	{ SetValue((int)QuyHoachSuDungDatFieldIndex.XaId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -321,20 +321,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)QuyTrinhFieldIndex.QuyTrinhId, value); }
 		}
 
-		/// <summary> The HuyenId property of the Entity QuyTrinh<br/><br/></summary>
-		public virtual Nullable<System.Int32> HuyenId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)QuyTrinhFieldIndex.HuyenId, false); }
-			set	{ SetValue((int)QuyTrinhFieldIndex.HuyenId, value); }
-		}
-
-		/// <summary> The LoaiQuyTrinhId property of the Entity QuyTrinh<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiQuyTrinhId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)QuyTrinhFieldIndex.LoaiQuyTrinhId, false); }
-			set	{ SetValue((int)QuyTrinhFieldIndex.LoaiQuyTrinhId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'HoSoGiaoDichEntity' which are related to this entity via a relation of type '1:n'.</summary>
 		[TypeContainedAttribute(typeof(HoSoGiaoDichEntity))]
 		public virtual EntityCollection<HoSoGiaoDichEntity> HoSoGiaoDich

@@ -258,13 +258,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)QuyetDinhFieldIndex.QuyetDinhId, value); }
 		}
 
-		/// <summary> The LoaiQuyetDinhId property of the Entity QuyetDinh<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiQuyetDinhId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)QuyetDinhFieldIndex.LoaiQuyetDinhId, false); }
-			set	{ SetValue((int)QuyetDinhFieldIndex.LoaiQuyetDinhId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'BienDongEntity' which are related to this entity via a relation of type '1:n'.</summary>
 		[TypeContainedAttribute(typeof(BienDongEntity))]
 		public virtual EntityCollection<BienDongEntity> BienDong

@@ -420,27 +420,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)RungFieldIndex.RungId, value); }
 		}
 
-		/// <summary> The LoaiMucDichSuDungRungId property of the Entity Rung<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiMucDichSuDungRungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)RungFieldIndex.LoaiMucDichSuDungRungId, false); }
-			set	{ SetValue((int)RungFieldIndex.LoaiMucDichSuDungRungId, value); }
-		}
-
-		/// <summary> The LoaiNguonGocRungId property of the Entity Rung<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiNguonGocRungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)RungFieldIndex.LoaiNguonGocRungId, false); }
-			set	{ SetValue((int)RungFieldIndex.LoaiNguonGocRungId, value); }
-		}
-
-		/// <summary> The LoaiRungId property of the Entity Rung<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiRungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)RungFieldIndex.LoaiRungId, false); }
-			set	{ SetValue((int)RungFieldIndex.LoaiRungId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'BienDongEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(BienDongEntity))]
 		public virtual EntityCollection<BienDongEntity> BienDongCollectionViaRungSauBienDong

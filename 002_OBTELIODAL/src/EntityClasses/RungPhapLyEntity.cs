@@ -237,20 +237,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)RungPhapLyFieldIndex.RungPhapLyId, value); }
 		}
 
-		/// <summary> The GiayChungNhanId property of the Entity RungPhapLy<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)RungPhapLyFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)RungPhapLyFieldIndex.GiayChungNhanId, value); }
-		}
-
-		/// <summary> The RungId property of the Entity RungPhapLy<br/><br/></summary>
-		public virtual Nullable<System.Int32> RungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)RungPhapLyFieldIndex.RungId, false); }
-			set	{ SetValue((int)RungPhapLyFieldIndex.RungId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'GiayChungNhanEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual GiayChungNhanEntity GiayChungNhan

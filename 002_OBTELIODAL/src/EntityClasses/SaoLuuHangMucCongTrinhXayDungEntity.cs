@@ -62,13 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The SaoLuuId property of the Entity SaoLuuHangMucCongTrinhXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> SaoLuuId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuHangMucCongTrinhXayDungFieldIndex.SaoLuuId, false); }
-			set	{ SetValue((int)SaoLuuHangMucCongTrinhXayDungFieldIndex.SaoLuuId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

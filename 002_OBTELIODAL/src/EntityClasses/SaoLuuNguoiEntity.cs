@@ -192,13 +192,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)SaoLuuNguoiFieldIndex.SaoLuuNguoiId, value); }
 		}
 
-		/// <summary> The SaoLuuId property of the Entity SaoLuuNguoi<br/><br/></summary>
-		public virtual Nullable<System.Int32> SaoLuuId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuNguoiFieldIndex.SaoLuuId, false); }
-			set	{ SetValue((int)SaoLuuNguoiFieldIndex.SaoLuuId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'SaoLuuEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual SaoLuuEntity SaoLuu

@@ -62,13 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The SaoLuuId property of the Entity SaoLuuNha<br/><br/></summary>
-		public virtual Nullable<System.Int32> SaoLuuId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuNhaFieldIndex.SaoLuuId, false); }
-			set	{ SetValue((int)SaoLuuNhaFieldIndex.SaoLuuId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -192,13 +192,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)SaoLuuThongTinBoSungFieldIndex.SaoLuuThongTinBoSungId, value); }
 		}
 
-		/// <summary> The SaoLuuId property of the Entity SaoLuuThongTinBoSung<br/><br/></summary>
-		public virtual Nullable<System.Int32> SaoLuuId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)SaoLuuThongTinBoSungFieldIndex.SaoLuuId, false); }
-			set	{ SetValue((int)SaoLuuThongTinBoSungFieldIndex.SaoLuuId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'SaoLuuEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual SaoLuuEntity SaoLuu

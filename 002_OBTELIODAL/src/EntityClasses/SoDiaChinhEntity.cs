@@ -62,13 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The LoaiDoiTuongId property of the Entity SoDiaChinh<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiDoiTuongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)SoDiaChinhFieldIndex.LoaiDoiTuongId, false); }
-			set	{ SetValue((int)SoDiaChinhFieldIndex.LoaiDoiTuongId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -62,13 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The GraphisConfigId property of the Entity SoDoThuaDat<br/><br/></summary>
-		public virtual Nullable<System.Int32> GraphisConfigId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)SoDoThuaDatFieldIndex.GraphisConfigId, false); }
-			set	{ SetValue((int)SoDoThuaDatFieldIndex.GraphisConfigId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

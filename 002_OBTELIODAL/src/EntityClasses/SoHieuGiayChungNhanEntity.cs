@@ -273,20 +273,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)SoHieuGiayChungNhanFieldIndex.SoHieuGiayChungNhanId, value); }
 		}
 
-		/// <summary> The LoaiCoQuanPheDuyetId property of the Entity SoHieuGiayChungNhan<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiCoQuanPheDuyetId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)SoHieuGiayChungNhanFieldIndex.LoaiCoQuanPheDuyetId, false); }
-			set	{ SetValue((int)SoHieuGiayChungNhanFieldIndex.LoaiCoQuanPheDuyetId, value); }
-		}
-
-		/// <summary> The LoaiDoiTuongId property of the Entity SoHieuGiayChungNhan<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiDoiTuongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)SoHieuGiayChungNhanFieldIndex.LoaiDoiTuongId, false); }
-			set	{ SetValue((int)SoHieuGiayChungNhanFieldIndex.LoaiDoiTuongId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'DotCapGiayEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(DotCapGiayEntity))]
 		public virtual EntityCollection<DotCapGiayEntity> DotCapGiayCollectionViaGiayChungNhan

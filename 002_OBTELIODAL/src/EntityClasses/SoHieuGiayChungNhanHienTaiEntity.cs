@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new SoHieuGiayChungNhanHienTaiRelations(); }
 		}
 
-		/// <summary> The LoGiayChungNhanId property of the Entity SoHieuGiayChungNhanHienTai<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoGiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)SoHieuGiayChungNhanHienTaiFieldIndex.LoGiayChungNhanId, false); }
-			set	{ SetValue((int)SoHieuGiayChungNhanHienTaiFieldIndex.LoGiayChungNhanId, value); }
-		}
-
-		/// <summary> The NguoiDungId property of the Entity SoHieuGiayChungNhanHienTai<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)SoHieuGiayChungNhanHienTaiFieldIndex.NguoiDungId, false); }
-			set	{ SetValue((int)SoHieuGiayChungNhanHienTaiFieldIndex.NguoiDungId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -228,13 +228,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)SoVaoSoGiayChungNhanFieldIndex.SoVaoSoGiayChungNhanId, value); }
 		}
 
-		/// <summary> The XaId property of the Entity SoVaoSoGiayChungNhan<br/><br/></summary>
-		public virtual Nullable<System.Int32> XaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)SoVaoSoGiayChungNhanFieldIndex.XaId, false); }
-			set	{ SetValue((int)SoVaoSoGiayChungNhanFieldIndex.XaId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'DotCapGiayEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(DotCapGiayEntity))]
 		public virtual EntityCollection<DotCapGiayEntity> DotCapGiayCollectionViaGiayChungNhan

@@ -330,13 +330,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)TaiSanKhacFieldIndex.TaiSanKhacId, value); }
 		}
 
-		/// <summary> The LoaiTaiSanKhacId property of the Entity TaiSanKhac<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiTaiSanKhacId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TaiSanKhacFieldIndex.LoaiTaiSanKhacId, false); }
-			set	{ SetValue((int)TaiSanKhacFieldIndex.LoaiTaiSanKhacId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'BienDongEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(BienDongEntity))]
 		public virtual EntityCollection<BienDongEntity> BienDongCollectionViaTaiSanKhacSauBienDong

@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new TaiSanKhacPhapLyRelations(); }
 		}
 
-		/// <summary> The GiayChungNhanId property of the Entity TaiSanKhacPhapLy<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TaiSanKhacPhapLyFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)TaiSanKhacPhapLyFieldIndex.GiayChungNhanId, value); }
-		}
-
-		/// <summary> The TaiSanKhacId property of the Entity TaiSanKhacPhapLy<br/><br/></summary>
-		public virtual Nullable<System.Int32> TaiSanKhacId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TaiSanKhacPhapLyFieldIndex.TaiSanKhacId, false); }
-			set	{ SetValue((int)TaiSanKhacPhapLyFieldIndex.TaiSanKhacId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new TaiSanKhacSauBienDongRelations(); }
 		}
 
-		/// <summary> The BienDongId property of the Entity TaiSanKhacSauBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TaiSanKhacSauBienDongFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)TaiSanKhacSauBienDongFieldIndex.BienDongId, value); }
-		}
-
-		/// <summary> The TaiSanKhacId property of the Entity TaiSanKhacSauBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> TaiSanKhacId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TaiSanKhacSauBienDongFieldIndex.TaiSanKhacId, false); }
-			set	{ SetValue((int)TaiSanKhacSauBienDongFieldIndex.TaiSanKhacId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new TaiSanKhacTruocBienDongRelations(); }
 		}
 
-		/// <summary> The BienDongId property of the Entity TaiSanKhacTruocBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TaiSanKhacTruocBienDongFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)TaiSanKhacTruocBienDongFieldIndex.BienDongId, value); }
-		}
-
-		/// <summary> The TaiSanKhacId property of the Entity TaiSanKhacTruocBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> TaiSanKhacId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TaiSanKhacTruocBienDongFieldIndex.TaiSanKhacId, false); }
-			set	{ SetValue((int)TaiSanKhacTruocBienDongFieldIndex.TaiSanKhacId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

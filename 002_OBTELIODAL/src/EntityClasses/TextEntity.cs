@@ -62,13 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The GraphicConfigId property of the Entity Text<br/><br/></summary>
-		public virtual Nullable<System.Int32> GraphicConfigId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TextFieldIndex.GraphicConfigId, false); }
-			set	{ SetValue((int)TextFieldIndex.GraphicConfigId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -417,48 +417,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)ThanhPhanHoSoFieldIndex.ThanhPhanHoSoId, value); }
 		}
 
-		/// <summary> The GiaHanGpxdid property of the Entity ThanhPhanHoSo<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiaHanGpxdid
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ThanhPhanHoSoFieldIndex.GiaHanGpxdid, false); }
-			set	{ SetValue((int)ThanhPhanHoSoFieldIndex.GiaHanGpxdid, value); }
-		}
-
-		/// <summary> The GiayChungNhanId property of the Entity ThanhPhanHoSo<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ThanhPhanHoSoFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)ThanhPhanHoSoFieldIndex.GiayChungNhanId, value); }
-		}
-
-		/// <summary> The GiayPhepDaoDuongId property of the Entity ThanhPhanHoSo<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayPhepDaoDuongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ThanhPhanHoSoFieldIndex.GiayPhepDaoDuongId, false); }
-			set	{ SetValue((int)ThanhPhanHoSoFieldIndex.GiayPhepDaoDuongId, value); }
-		}
-
-		/// <summary> The GiayPhepXayDungId property of the Entity ThanhPhanHoSo<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayPhepXayDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ThanhPhanHoSoFieldIndex.GiayPhepXayDungId, false); }
-			set	{ SetValue((int)ThanhPhanHoSoFieldIndex.GiayPhepXayDungId, value); }
-		}
-
-		/// <summary> The HoSoGiaoDichId property of the Entity ThanhPhanHoSo<br/><br/></summary>
-		public virtual Nullable<System.Int32> HoSoGiaoDichId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ThanhPhanHoSoFieldIndex.HoSoGiaoDichId, false); }
-			set	{ SetValue((int)ThanhPhanHoSoFieldIndex.HoSoGiaoDichId, value); }
-		}
-
-		/// <summary> The NguoiId property of the Entity ThanhPhanHoSo<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ThanhPhanHoSoFieldIndex.NguoiId, false); }
-			set	{ SetValue((int)ThanhPhanHoSoFieldIndex.NguoiId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'GiaHanGiayPhepXayDungEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual GiaHanGiayPhepXayDungEntity GiaHanGiayPhepXayDung

@@ -192,13 +192,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)ThongTinBoSungFieldIndex.ThongTinBoSungId, value); }
 		}
 
-		/// <summary> The NguoiId property of the Entity ThongTinBoSung<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ThongTinBoSungFieldIndex.NguoiId, false); }
-			set	{ SetValue((int)ThongTinBoSungFieldIndex.NguoiId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'NguoiEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual NguoiEntity Nguoi

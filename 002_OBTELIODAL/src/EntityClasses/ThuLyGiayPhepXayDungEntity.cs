@@ -68,20 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new ThuLyGiayPhepXayDungRelations(); }
 		}
 
-		/// <summary> The GiayPhepXayDungId property of the Entity ThuLyGiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayPhepXayDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ThuLyGiayPhepXayDungFieldIndex.GiayPhepXayDungId, false); }
-			set	{ SetValue((int)ThuLyGiayPhepXayDungFieldIndex.GiayPhepXayDungId, value); }
-		}
-
-		/// <summary> The KienTrucKhuVucId property of the Entity ThuLyGiayPhepXayDung<br/><br/></summary>
-		public virtual Nullable<System.Int32> KienTrucKhuVucId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ThuLyGiayPhepXayDungFieldIndex.KienTrucKhuVucId, false); }
-			set	{ SetValue((int)ThuLyGiayPhepXayDungFieldIndex.KienTrucKhuVucId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

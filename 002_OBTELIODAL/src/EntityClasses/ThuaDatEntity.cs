@@ -417,20 +417,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)ThuaDatFieldIndex.ThuaDatId, value); }
 		}
 
-		/// <summary> The TaiLieuDoDacId property of the Entity ThuaDat<br/><br/></summary>
-		public virtual Nullable<System.Int32> TaiLieuDoDacId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ThuaDatFieldIndex.TaiLieuDoDacId, false); }
-			set	{ SetValue((int)ThuaDatFieldIndex.TaiLieuDoDacId, value); }
-		}
-
-		/// <summary> The XaId property of the Entity ThuaDat<br/><br/></summary>
-		public virtual Nullable<System.Int32> XaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ThuaDatFieldIndex.XaId, false); }
-			set	{ SetValue((int)ThuaDatFieldIndex.XaId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'BangToaDoEntity' which are related to this entity via a relation of type '1:n'.</summary>
 		[TypeContainedAttribute(typeof(BangToaDoEntity))]
 		public virtual EntityCollection<BangToaDoEntity> BangToaDo

@@ -62,20 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The BienDongId property of the Entity ThuaTruocBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ThuaTruocBienDongFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)ThuaTruocBienDongFieldIndex.BienDongId, value); }
-		}
-
-		/// <summary> The ThuaDatId property of the Entity ThuaTruocBienDong<br/><br/></summary>
-		public virtual Nullable<System.Int32> ThuaDatId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ThuaTruocBienDongFieldIndex.ThuaDatId, false); }
-			set	{ SetValue((int)ThuaTruocBienDongFieldIndex.ThuaDatId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

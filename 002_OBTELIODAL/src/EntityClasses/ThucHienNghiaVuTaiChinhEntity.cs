@@ -237,20 +237,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)ThucHienNghiaVuTaiChinhFieldIndex.ThucHienNghiaVuTaiChinhId, value); }
 		}
 
-		/// <summary> The LoaiChungTuId property of the Entity ThucHienNghiaVuTaiChinh<br/><br/></summary>
-		public virtual Nullable<System.Int32> LoaiChungTuId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ThucHienNghiaVuTaiChinhFieldIndex.LoaiChungTuId, false); }
-			set	{ SetValue((int)ThucHienNghiaVuTaiChinhFieldIndex.LoaiChungTuId, value); }
-		}
-
-		/// <summary> The NghiaVuTaiChinhId property of the Entity ThucHienNghiaVuTaiChinh<br/><br/></summary>
-		public virtual Nullable<System.Int32> NghiaVuTaiChinhId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ThucHienNghiaVuTaiChinhFieldIndex.NghiaVuTaiChinhId, false); }
-			set	{ SetValue((int)ThucHienNghiaVuTaiChinhFieldIndex.NghiaVuTaiChinhId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'LoaiChungTuEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual LoaiChungTuEntity LoaiChungTu

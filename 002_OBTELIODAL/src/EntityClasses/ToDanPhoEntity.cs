@@ -216,69 +216,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)ToDanPhoFieldIndex.ToDanPhoId, value); }
 		}
 
-		/// <summary> The XaId property of the Entity ToDanPho<br/><br/></summary>
-		public virtual Nullable<System.Int32> XaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ToDanPhoFieldIndex.XaId, false); }
-			set	{ SetValue((int)ToDanPhoFieldIndex.XaId, value); }
-		}
-
-		/// <summary> The TenToDanPho property of the Entity ToDanPho<br/><br/></summary>
-		public virtual System.String TenToDanPho
-		{
-			get { return (System.String)GetValue((int)ToDanPhoFieldIndex.TenToDanPho, true); }
-			set	{ SetValue((int)ToDanPhoFieldIndex.TenToDanPho, value); }
-		}
-
-		/// <summary> The ThuTuSapXep property of the Entity ToDanPho<br/><br/></summary>
-		public virtual Nullable<System.Int32> ThuTuSapXep
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ToDanPhoFieldIndex.ThuTuSapXep, false); }
-			set	{ SetValue((int)ToDanPhoFieldIndex.ThuTuSapXep, value); }
-		}
-
-		/// <summary> The Uid property of the Entity ToDanPho<br/><br/></summary>
-		public virtual Nullable<System.Guid> Uid
-		{
-			get { return (Nullable<System.Guid>)GetValue((int)ToDanPhoFieldIndex.Uid, false); }
-			set	{ SetValue((int)ToDanPhoFieldIndex.Uid, value); }
-		}
-
-		/// <summary> The Oid property of the Entity ToDanPho<br/><br/></summary>
-		public virtual Nullable<System.Int32> Oid
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ToDanPhoFieldIndex.Oid, false); }
-			set	{ SetValue((int)ToDanPhoFieldIndex.Oid, value); }
-		}
-
-		/// <summary> The NguoiSuaId property of the Entity ToDanPho<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiSuaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ToDanPhoFieldIndex.NguoiSuaId, false); }
-			set	{ SetValue((int)ToDanPhoFieldIndex.NguoiSuaId, value); }
-		}
-
-		/// <summary> The NgayChinhSua property of the Entity ToDanPho<br/><br/></summary>
-		public virtual Nullable<System.DateTime> NgayChinhSua
-		{
-			get { return (Nullable<System.DateTime>)GetValue((int)ToDanPhoFieldIndex.NgayChinhSua, false); }
-			set	{ SetValue((int)ToDanPhoFieldIndex.NgayChinhSua, value); }
-		}
-
-		/// <summary> The TrangThai property of the Entity ToDanPho<br/><br/></summary>
-		public virtual System.Boolean TrangThai
-		{
-			get { return (System.Boolean)GetValue((int)ToDanPhoFieldIndex.TrangThai, true); }
-			set	{ SetValue((int)ToDanPhoFieldIndex.TrangThai, value); }
-		}
-
-		/// <summary> The DonViChinhSua property of the Entity ToDanPho<br/><br/></summary>
-		public virtual Nullable<System.Int32> DonViChinhSua
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)ToDanPhoFieldIndex.DonViChinhSua, false); }
-			set	{ SetValue((int)ToDanPhoFieldIndex.DonViChinhSua, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'DiaChiEntity' which are related to this entity via a relation of type '1:n'.</summary>
 		[TypeContainedAttribute(typeof(DiaChiEntity))]
 		public virtual EntityCollection<DiaChiEntity> DiaChi

@@ -68,27 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new TrangThaiRelations(); }
 		}
 
-		/// <summary> The HoSoGiaoDichId property of the Entity TrangThai<br/><br/></summary>
-		public virtual Nullable<System.Int32> HoSoGiaoDichId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TrangThaiFieldIndex.HoSoGiaoDichId, false); }
-			set	{ SetValue((int)TrangThaiFieldIndex.HoSoGiaoDichId, value); }
-		}
-
-		/// <summary> The NguoiPhuTrachId property of the Entity TrangThai<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiPhuTrachId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TrangThaiFieldIndex.NguoiPhuTrachId, false); }
-			set	{ SetValue((int)TrangThaiFieldIndex.NguoiPhuTrachId, value); }
-		}
-
-		/// <summary> The TrangThaiMauId property of the Entity TrangThai<br/><br/></summary>
-		public virtual Nullable<System.Int32> TrangThaiMauId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TrangThaiFieldIndex.TrangThaiMauId, false); }
-			set	{ SetValue((int)TrangThaiFieldIndex.TrangThaiMauId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

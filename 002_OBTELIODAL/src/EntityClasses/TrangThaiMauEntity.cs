@@ -300,13 +300,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)TrangThaiMauFieldIndex.TrangThaiMauId, value); }
 		}
 
-		/// <summary> The QuyTrinhId property of the Entity TrangThaiMau<br/><br/></summary>
-		public virtual Nullable<System.Int32> QuyTrinhId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TrangThaiMauFieldIndex.QuyTrinhId, false); }
-			set	{ SetValue((int)TrangThaiMauFieldIndex.QuyTrinhId, value); }
-		}
-
 		/// <summary> Gets the EntityCollection with the related entities of type 'ChucEldaviaEntity' which are related to this entity via a relation of type 'm:n'.</summary>
 		[TypeContainedAttribute(typeof(ChucEldaviaEntity))]
 		public virtual EntityCollection<ChucEldaviaEntity> ChucEldaviaCollectionViaCongViecMau

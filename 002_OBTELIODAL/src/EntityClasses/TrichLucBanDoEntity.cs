@@ -68,27 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new TrichLucBanDoRelations(); }
 		}
 
-		/// <summary> The GiayChungNhanId property of the Entity TrichLucBanDo<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TrichLucBanDoFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)TrichLucBanDoFieldIndex.GiayChungNhanId, value); }
-		}
-
-		/// <summary> The NhaId property of the Entity TrichLucBanDo<br/><br/></summary>
-		public virtual Nullable<System.Int32> NhaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TrichLucBanDoFieldIndex.NhaId, false); }
-			set	{ SetValue((int)TrichLucBanDoFieldIndex.NhaId, value); }
-		}
-
-		/// <summary> The ThuaDatId property of the Entity TrichLucBanDo<br/><br/></summary>
-		public virtual Nullable<System.Int32> ThuaDatId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TrichLucBanDoFieldIndex.ThuaDatId, false); }
-			set	{ SetValue((int)TrichLucBanDoFieldIndex.ThuaDatId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

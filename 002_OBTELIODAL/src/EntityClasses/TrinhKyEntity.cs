@@ -68,27 +68,6 @@ namespace OBTELIO.DAL.EntityClasses
 			get	{ return new TrinhKyRelations(); }
 		}
 
-		/// <summary> The BienDongId property of the Entity TrinhKy<br/><br/></summary>
-		public virtual Nullable<System.Int32> BienDongId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TrinhKyFieldIndex.BienDongId, false); }
-			set	{ SetValue((int)TrinhKyFieldIndex.BienDongId, value); }
-		}
-
-		/// <summary> The GiayChungNhanId property of the Entity TrinhKy<br/><br/></summary>
-		public virtual Nullable<System.Int32> GiayChungNhanId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TrinhKyFieldIndex.GiayChungNhanId, false); }
-			set	{ SetValue((int)TrinhKyFieldIndex.GiayChungNhanId, value); }
-		}
-
-		/// <summary> The HoSoGiaoDichId property of the Entity TrinhKy<br/><br/></summary>
-		public virtual Nullable<System.Int32> HoSoGiaoDichId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)TrinhKyFieldIndex.HoSoGiaoDichId, false); }
-			set	{ SetValue((int)TrinhKyFieldIndex.HoSoGiaoDichId, value); }
-		}
-
 		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
 		[XmlIgnore]
 		[Browsable(false)]

@@ -282,69 +282,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)XaTruyCapFieldIndex.XaTruyCapId, value); }
 		}
 
-		/// <summary> The XaId property of the Entity XaTruyCap<br/><br/></summary>
-		public virtual Nullable<System.Int32> XaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)XaTruyCapFieldIndex.XaId, false); }
-			set	{ SetValue((int)XaTruyCapFieldIndex.XaId, value); }
-		}
-
-		/// <summary> The NguoiDungId property of the Entity XaTruyCap<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiDungId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)XaTruyCapFieldIndex.NguoiDungId, false); }
-			set	{ SetValue((int)XaTruyCapFieldIndex.NguoiDungId, value); }
-		}
-
-		/// <summary> The Uid property of the Entity XaTruyCap<br/><br/></summary>
-		public virtual Nullable<System.Guid> Uid
-		{
-			get { return (Nullable<System.Guid>)GetValue((int)XaTruyCapFieldIndex.Uid, false); }
-			set	{ SetValue((int)XaTruyCapFieldIndex.Uid, value); }
-		}
-
-		/// <summary> The Oid property of the Entity XaTruyCap<br/><br/></summary>
-		public virtual Nullable<System.Int32> Oid
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)XaTruyCapFieldIndex.Oid, false); }
-			set	{ SetValue((int)XaTruyCapFieldIndex.Oid, value); }
-		}
-
-		/// <summary> The NguoiSuaId property of the Entity XaTruyCap<br/><br/></summary>
-		public virtual Nullable<System.Int32> NguoiSuaId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)XaTruyCapFieldIndex.NguoiSuaId, false); }
-			set	{ SetValue((int)XaTruyCapFieldIndex.NguoiSuaId, value); }
-		}
-
-		/// <summary> The NgayChinhSua property of the Entity XaTruyCap<br/><br/></summary>
-		public virtual Nullable<System.DateTime> NgayChinhSua
-		{
-			get { return (Nullable<System.DateTime>)GetValue((int)XaTruyCapFieldIndex.NgayChinhSua, false); }
-			set	{ SetValue((int)XaTruyCapFieldIndex.NgayChinhSua, value); }
-		}
-
-		/// <summary> The TrangThai property of the Entity XaTruyCap<br/><br/></summary>
-		public virtual System.Boolean TrangThai
-		{
-			get { return (System.Boolean)GetValue((int)XaTruyCapFieldIndex.TrangThai, true); }
-			set	{ SetValue((int)XaTruyCapFieldIndex.TrangThai, value); }
-		}
-
-		/// <summary> The DonViChinhSua property of the Entity XaTruyCap<br/><br/></summary>
-		public virtual Nullable<System.Int32> DonViChinhSua
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)XaTruyCapFieldIndex.DonViChinhSua, false); }
-			set	{ SetValue((int)XaTruyCapFieldIndex.DonViChinhSua, value); }
-		}
-
-		/// <summary> The HuyenId property of the Entity XaTruyCap<br/><br/></summary>
-		public virtual Nullable<System.Int32> HuyenId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)XaTruyCapFieldIndex.HuyenId, false); }
-			set	{ SetValue((int)XaTruyCapFieldIndex.HuyenId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'HuyenEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual HuyenEntity Huyen

@@ -192,13 +192,6 @@ namespace OBTELIO.DAL.EntityClasses
 			set	{ SetValue((int)XuLyVanBanHanCheFieldIndex.XuLyVanBanHanCheId, value); }
 		}
 
-		/// <summary> The VanBanHanCheId property of the Entity XuLyVanBanHanChe<br/><br/></summary>
-		public virtual Nullable<System.Int32> VanBanHanCheId
-		{
-			get { return (Nullable<System.Int32>)GetValue((int)XuLyVanBanHanCheFieldIndex.VanBanHanCheId, false); }
-			set	{ SetValue((int)XuLyVanBanHanCheFieldIndex.VanBanHanCheId, value); }
-		}
-
 		/// <summary> Gets / sets related entity of type 'VanBanHanCheEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned.<br/><br/></summary>
 		[Browsable(false)]
 		public virtual VanBanHanCheEntity VanBanHanChe

@@ -8,44 +8,6 @@ namespace OBTELIO.DAL.RelationClasses
 	/// <summary>Implements the relations factory for the entity: BienDong. </summary>
 	public class BienDongRelations
 	{
-		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
-		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
-		public virtual List<IEntityRelation> GetAllRelations()
-		{
-			List<IEntityRelation> toReturn = new List<IEntityRelation>();
-			toReturn.Add(this.CauHinhBienDongEntityUsingBienDongId);
-			toReturn.Add(this.ChiTietSoBienDongEntityUsingBienDongId);
-			toReturn.Add(this.CongTrinhXayDungSauBienDongEntityUsingBienDongId);
-			toReturn.Add(this.CongTrinhXayDungTruocBienDongEntityUsingBienDongId);
-			toReturn.Add(this.DaMucDichSuDungSauBienDongEntityUsingBienDongId);
-			toReturn.Add(this.DaMucDichSuDungTruocBienDongEntityUsingBienDongId);
-			toReturn.Add(this.DangKySauBienDongEntityUsingBienDongId);
-			toReturn.Add(this.DangKyTruocBienDongEntityUsingBienDongId);
-			toReturn.Add(this.DonDangKyEntityUsingBienDongId);
-			toReturn.Add(this.GiaoDichBaoDamEntityUsingBienDongId);
-			toReturn.Add(this.GiayChungNhanSauBienDongEntityUsingBienDongId);
-			toReturn.Add(this.GiayChungNhanTruocBienDongEntityUsingBienDongId);
-			toReturn.Add(this.HanCheEntityUsingBienDongId);
-			toReturn.Add(this.LoaiBienDongEntityUsingLoaiBienDongId);
-			toReturn.Add(this.LoaiGiaoDichEntityUsingLoaiGiaoDichId);
-			toReturn.Add(this.NguoiSauBienDongEntityUsingBienDongId);
-			toReturn.Add(this.NguoiTruocBienDongEntityUsingBienDongId);
-			toReturn.Add(this.NhaSauBienDongEntityUsingBienDongId);
-			toReturn.Add(this.NhaTruocBienDongEntityUsingBienDongId);
-			toReturn.Add(this.NhanVanBanEntityUsingBienDongId);
-			toReturn.Add(this.Qh_VungEntityUsingQh_VungId);
-			toReturn.Add(this.QuyetDinhEntityUsingQuyetDinhId);
-			toReturn.Add(this.RungSauBienDongEntityUsingBienDongId);
-			toReturn.Add(this.RungTruocBienDongEntityUsingBienDongId);
-			toReturn.Add(this.TaiSanKhacSauBienDongEntityUsingBienDongId);
-			toReturn.Add(this.TaiSanKhacTruocBienDongEntityUsingBienDongId);
-			toReturn.Add(this.ThuaSauBienDongEntityUsingBienDongId);
-			toReturn.Add(this.ThuaTruocBienDongEntityUsingBienDongId);
-			toReturn.Add(this.TrinhKyEntityUsingBienDongId);
-			toReturn.Add(this.VanBanLuuEntityUsingBienDongId);
-			return toReturn;
-		}
-
 		/// <summary>Returns a new IEntityRelation object, between BienDongEntity and CauHinhBienDongEntity over the 1:n relation they have, using the relation between the fields: BienDong.BienDongId - CauHinhBienDong.BienDongId</summary>
 		public virtual IEntityRelation CauHinhBienDongEntityUsingBienDongId
 		{
@@ -434,21 +396,6 @@ namespace OBTELIO.DAL.RelationClasses
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("VanBanLuuEntity", false);
 				return toReturn;
 			}
-		}
-
-		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
-		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
-		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
-		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
-		{
-			return null;
-		}
-
-		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
-		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
-		public virtual IEntityRelation GetSuperTypeRelation()
-		{
-			return null;
 		}
 	}
 }

@@ -15,20 +15,5 @@ namespace OBTELIO.DAL.RelationClasses
 			List<IEntityRelation> toReturn = new List<IEntityRelation>();
 			return toReturn;
 		}
-
-		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
-		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
-		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
-		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
-		{
-			return null;
-		}
-
-		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
-		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
-		public virtual IEntityRelation GetSuperTypeRelation()
-		{
-			return null;
-		}
 	}
 }

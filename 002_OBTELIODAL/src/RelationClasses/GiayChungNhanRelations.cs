@@ -8,47 +8,6 @@ namespace OBTELIO.DAL.RelationClasses
 	/// <summary>Implements the relations factory for the entity: GiayChungNhan. </summary>
 	public class GiayChungNhanRelations
 	{
-		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
-		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
-		public virtual List<IEntityRelation> GetAllRelations()
-		{
-			List<IEntityRelation> toReturn = new List<IEntityRelation>();
-			toReturn.Add(this.CertificateConfigEntityUsingGiayChungNhanId);
-			toReturn.Add(this.ChiTietSoCapGiayChungNhanEntityUsingGiayChungNhanId);
-			toReturn.Add(this.CongTrinhXayDungPhapLyEntityUsingGiayChungNhanId);
-			toReturn.Add(this.DaMucDichSuDungPhapLyEntityUsingGiayChungNhanId);
-			toReturn.Add(this.DangKyCongTrinhEntityUsingGiayChungNhanId);
-			toReturn.Add(this.DangKyGiaoDichBaoDamGiayChungNhanEntityUsingGiayChungNhanId);
-			toReturn.Add(this.DangKyNhaEntityUsingGiayChungNhanId);
-			toReturn.Add(this.DangKyRungEntityUsingGiayChungNhanId);
-			toReturn.Add(this.DangKyTaiSanKhacEntityUsingGiayChungNhanId);
-			toReturn.Add(this.DangKyThuaEntityUsingGiayChungNhanId);
-			toReturn.Add(this.DotCapGiayEntityUsingDotCapGiayId);
-			toReturn.Add(this.GhiChuGiayChungNhanEntityUsingGiayChungNhanId);
-			toReturn.Add(this.GiayChungNhanSauBienDongEntityUsingGiayChungNhanId);
-			toReturn.Add(this.GiayChungNhanTruocBienDongEntityUsingGiayChungNhanId);
-			toReturn.Add(this.GiayToPhapLyKemTheoEntityUsingGiayChungNhanId);
-			toReturn.Add(this.GraphicConfigEntityUsingGiayChungNhanId);
-			toReturn.Add(this.HanCheEntityUsingGiayChungNhanId);
-			toReturn.Add(this.LoaiGiayChungNhanEntityUsingLoaiGiayChungNhanId);
-			toReturn.Add(this.NghiaVuTaiChinhEntityUsingGiayChungNhanId);
-			toReturn.Add(this.NguoiPhapLyEntityUsingGiayChungNhanId);
-			toReturn.Add(this.NhaPhapLyEntityUsingGiayChungNhanId);
-			toReturn.Add(this.NhanVanBanEntityUsingGiayChungNhanId);
-			toReturn.Add(this.QuyetDinhEntityUsingQuyetDinhId);
-			toReturn.Add(this.RungPhapLyEntityUsingGiayChungNhanId);
-			toReturn.Add(this.SoHieuGiayChungNhanEntityUsingSoHieuGiayChungNhanId);
-			toReturn.Add(this.SoVaoSoGiayChungNhanEntityUsingSoVaoSoGiayChungNhanId);
-			toReturn.Add(this.TaiSanKhacPhapLyEntityUsingGiayChungNhanId);
-			toReturn.Add(this.ThanhPhanHoSoEntityUsingGiayChungNhanId);
-			toReturn.Add(this.ThongTinThayDoiEntityUsingGiayChungNhanId);
-			toReturn.Add(this.TrangBoSungGiayChungNhanEntityUsingGiayChungNhanId);
-			toReturn.Add(this.TrichLucBanDoEntityUsingGiayChungNhanId);
-			toReturn.Add(this.TrinhKyEntityUsingGiayChungNhanId);
-			toReturn.Add(this.VanBanLuuEntityUsingGiayChungNhanId);
-			return toReturn;
-		}
-
 		/// <summary>Returns a new IEntityRelation object, between GiayChungNhanEntity and CertificateConfigEntity over the 1:n relation they have, using the relation between the fields: GiayChungNhan.GiayChungNhanId - CertificateConfig.GiayChungNhanId</summary>
 		public virtual IEntityRelation CertificateConfigEntityUsingGiayChungNhanId
 		{
@@ -476,21 +435,6 @@ namespace OBTELIO.DAL.RelationClasses
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("VanBanLuuEntity", false);
 				return toReturn;
 			}
-		}
-
-		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
-		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
-		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
-		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
-		{
-			return null;
-		}
-
-		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
-		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
-		public virtual IEntityRelation GetSuperTypeRelation()
-		{
-			return null;
 		}
 	}
 }

@@ -8,36 +8,6 @@ namespace OBTELIO.DAL.RelationClasses
 	/// <summary>Implements the relations factory for the entity: Nguoi. </summary>
 	public class NguoiRelations
 	{
-		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
-		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
-		public virtual List<IEntityRelation> GetAllRelations()
-		{
-			List<IEntityRelation> toReturn = new List<IEntityRelation>();
-			toReturn.Add(this.ChungCuEntityUsingChuDauTuId);
-			toReturn.Add(this.DanTocEntityUsingDanTocId);
-			toReturn.Add(this.DangKyCongTrinhEntityUsingNguoiId);
-			toReturn.Add(this.DangKyNhaEntityUsingNguoiId);
-			toReturn.Add(this.DangKyRungEntityUsingNguoiId);
-			toReturn.Add(this.DangKyTaiSanKhacEntityUsingNguoiId);
-			toReturn.Add(this.DangKyThuaEntityUsingNguoiId);
-			toReturn.Add(this.LoaiDoiTuongEntityUsingLoaiDoiTuongId);
-			toReturn.Add(this.NguoiDonDangKyEntityUsingNguoiId);
-			toReturn.Add(this.NguoiDuocUyQuyenEntityUsingKhoaChaId);
-			toReturn.Add(this.NguoiPhapLyEntityUsingNguoiId);
-			toReturn.Add(this.NguoiSauBienDongEntityUsingNguoiId);
-			toReturn.Add(this.NguoiTruocBienDongEntityUsingNguoiId);
-			toReturn.Add(this.NguoiVungQuyHoachEntityUsingNguoiId);
-			toReturn.Add(this.QuocTichEntityUsingQuocTichId11);
-			toReturn.Add(this.QuocTichEntityUsingQuocTichId12);
-			toReturn.Add(this.QuocTichEntityUsingQuocTichId21);
-			toReturn.Add(this.QuocTichEntityUsingQuocTichId22);
-			toReturn.Add(this.QuyChuEntityUsingQuyChuId);
-			toReturn.Add(this.ThanhPhanHoSoEntityUsingNguoiId);
-			toReturn.Add(this.ThongTinBoSungEntityUsingNguoiId);
-			toReturn.Add(this.TrangSoDiaChinhEntityUsingNguoiId);
-			return toReturn;
-		}
-
 		/// <summary>Returns a new IEntityRelation object, between NguoiEntity and ChungCuEntity over the 1:n relation they have, using the relation between the fields: Nguoi.NguoiId - ChungCu.ChuDauTuId</summary>
 		public virtual IEntityRelation ChungCuEntityUsingChuDauTuId
 		{
@@ -321,21 +291,6 @@ namespace OBTELIO.DAL.RelationClasses
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangSoDiaChinhEntity", false);
 				return toReturn;
 			}
-		}
-
-		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
-		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
-		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
-		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
-		{
-			return null;
-		}
-
-		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
-		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
-		public virtual IEntityRelation GetSuperTypeRelation()
-		{
-			return null;
 		}
 	}
 }

@@ -8,49 +8,6 @@ namespace OBTELIO.DAL.RelationClasses
 	/// <summary>Implements the relations factory for the entity: SaoLuu. </summary>
 	public class SaoLuuRelations
 	{
-		/// <summary>Returns all IEntityRelation objects, for all relations the entity in this factory is related to.</summary>
-		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
-		public virtual List<IEntityRelation> GetAllRelations()
-		{
-			List<IEntityRelation> toReturn = new List<IEntityRelation>();
-			toReturn.Add(this.SaoLuuCongTrinhXayDungEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuCongTrinhXayDungPhapLyEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuDaMucDichSuDungEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuDaMucDichSuDungPhapLyEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuDangKyCongTrinhEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuDangKyHangMucCongTrinhEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuDangKyHangMucNhaEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuDangKyNhaEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuDangKyRungEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuDangKyTaiSanKhacEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuDangKyThuaEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuDiaChiEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuDonDangKyEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuGiayChungNhanEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuHangMucCongTrinhXayDungEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuHangMucNhaEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuLienKetCongTrinhXayDungThuaEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuLienKetDiaChiEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuLienKetNhaThuaEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuLienKetRungThuaEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuLienKetTaiSanKhacThuaEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuNguoiDonDangKyEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuNguoiEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuNguoiPhapLyEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuNguonGocGiaoDatEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuNhaEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuNhaPhapLyEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuNoiDungThayDoiEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuRungEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuRungPhapLyEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuTaiSanKhacEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuTaiSanKhacPhapLyEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuThongTinBoSungEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuThuaDatEntityUsingSaoLuuId);
-			toReturn.Add(this.SaoLuuTrangBoSungGiayChungNhanEntityUsingSaoLuuId);
-			return toReturn;
-		}
-
 		/// <summary>Returns a new IEntityRelation object, between SaoLuuEntity and SaoLuuCongTrinhXayDungEntity over the 1:n relation they have, using the relation between the fields: SaoLuu.SaoLuuId - SaoLuuCongTrinhXayDung.SaoLuuId</summary>
 		public virtual IEntityRelation SaoLuuCongTrinhXayDungEntityUsingSaoLuuId
 		{
@@ -504,21 +461,6 @@ namespace OBTELIO.DAL.RelationClasses
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuTrangBoSungGiayChungNhanEntity", false);
 				return toReturn;
 			}
-		}
-
-		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>
-		/// <param name="subTypeEntityName">Name of the sub type entity which has the relation</param>
-		/// <returns>an IEntityRelation instance or null if the relation isn't defined on this entity.</returns>
-		public virtual IEntityRelation GetSubTypeRelation(string subTypeEntityName)
-		{
-			return null;
-		}
-
-		/// <summary>Gets the super type relation of this entity. Only valid for entities which are in an inheritance hierarchy and which have a super type (e.g. they are subtype)</summary>
-		/// <returns>IEntityRelation instance if this entity has a super type, otherwise null.</returns>
-		public virtual IEntityRelation GetSuperTypeRelation()
-		{
-			return null;
 		}
 	}
 }
