@@ -286,7 +286,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 							identityField = field;
 							continue;
 						}
-						if(field.IsChanged || !field.IsNull)
+						if(field.IsChanged || field.CurrentValue != null)
 						{
 							columns.Add(QueryContext.Quote(info.SourceColumnName));
 							values.Add(context.AddParameter(field.CurrentValue));

@@ -211,11 +211,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				return false;
 			}
 			value = ValueConverter.ToFieldType(value, field.DataType);
-			if(!field.IsNull && ValueConverter.AreEqual(field.CurrentValue, value))
+			if(field.CurrentValue != null && ValueConverter.AreEqual(field.CurrentValue, value))
 			{
 				return false;
 			}
-			if(field.IsNull && value == null)
+			if(field.CurrentValue == null && value == null)
 			{
 				return false;
 			}
@@ -232,7 +232,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		protected bool CheckIfCurrentFieldValueIsNull(int fieldIndex)
 		{
-			return _fields[fieldIndex].IsNull;
+			return _fields[fieldIndex].CurrentValue == null;
 		}
 
 		protected void OnPropertyChanged(string propertyName)
@@ -472,7 +472,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 					continue;
 				}
 				IEntityField2 source = pkSide._fields[pkField.FieldIndex];
-				if(source == null || source.IsNull)
+				if(source == null || source.CurrentValue == null)
 				{
 					continue;
 				}

@@ -108,9 +108,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public object DbValue { get; set; }
 		public bool IsChanged { get; set; }
+		/// <summary>Whether the field's original value (as read from or last stored to the database) is NULL.</summary>
 		public bool IsNull
 		{
-			get { return _currentValue == null; }
+			get { return DbValue == null; }
 		}
 
 		/// <summary>Sets the value as read from the database: current value and DbValue, not changed.</summary>
