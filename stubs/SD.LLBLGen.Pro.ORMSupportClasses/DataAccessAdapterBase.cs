@@ -20,27 +20,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		private IPersistenceInfoProvider _persistenceInfoProvider;
 		private SqliteConnection _connection;
 
-		protected DataAccessAdapterBase()
-		{
-		}
-
 		/// <summary>The adapter on the SQLite database of the connection string, with the tables and columns the provider registers.</summary>
 		protected DataAccessAdapterBase(string connectionString, IPersistenceInfoProvider persistenceInfoProvider)
 		{
 			_connectionString = connectionString;
 			_persistenceInfoProvider = persistenceInfoProvider;
-		}
-
-		public string ConnectionString
-		{
-			get { return _connectionString; }
-			protected set { _connectionString = value; }
-		}
-
-		protected IPersistenceInfoProvider PersistenceInfoProvider
-		{
-			get { return _persistenceInfoProvider; }
-			set { _persistenceInfoProvider = value; }
 		}
 
 		public void Dispose()
@@ -288,7 +272,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 						}
 						if(field.IsChanged || field.CurrentValue != null)
 						{
-							columns.Add(QueryContext.Quote(info.SourceColumnName));
+							columns.Add(QueryContext.Quote(info.ColumnName));
 							values.Add(context.AddParameter(field.CurrentValue));
 						}
 					}
@@ -328,6 +312,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 					}
 				}
 			}
+			if(affected == 0)
+			{
+				// no row was written (e.g. deleted meanwhile): the entity keeps its changes
+				return false;
+			}
 			EntityBase2 entity = entityToSave as EntityBase2;
 			if(entity != null)
 			{
@@ -342,7 +331,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				FetchEntity(entityToSave);
 			}
-			return affected > 0;
+			return true;
 		}
 
 		/// <summary>Deletes the entity's row by its primary key.</summary>
@@ -400,11 +389,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			if(fields != null)
 			{
-				foreach(IEntityField2 field in fields)
+				foreach(EntityField2 field in fields)
 				{
 					if(field != null)
 					{
-						return field.ContainingObjectName;
+						return field.ElementName;
 					}
 				}
 			}
@@ -442,7 +431,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				object value = ValueConverter.FromDb(reader.GetValue(ordinal), f.DataType);
 				if(field != null)
 				{
-					field.ForcedCurrentValueWrite(value);
+					field.SetFromDatabase(value);
 				}
 				ordinal++;
 			}
@@ -464,7 +453,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				{
 					continue;
 				}
-				sets.Add(QueryContext.Quote(info.SourceColumnName) + " = " + context.AddParameter(field.CurrentValue));
+				sets.Add(QueryContext.Quote(info.ColumnName) + " = " + context.AddParameter(field.CurrentValue));
 			}
 			return sets.Count == 0 ? null : string.Join(", ", sets);
 		}

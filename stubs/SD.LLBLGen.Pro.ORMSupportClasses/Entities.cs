@@ -27,7 +27,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		IEntityFields2 Fields { get; set; }
 		bool IsNew { get; set; }
 		bool IsDirty { get; set; }
-		string LLBLGenProEntityName { get; }
 	}
 
 	public interface IEntityFactory2
@@ -42,10 +41,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	[Serializable]
 	public abstract class EntityFactoryCore2 : IEntityFactory2
 	{
-		protected EntityFactoryCore2()
-		{
-		}
-
 		protected EntityFactoryCore2(string entityName, int typeOfEntity)
 		{
 		}
@@ -82,7 +77,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	[Serializable]
-	public abstract class EntityBase2 : IEntity2, ISerializable, INotifyPropertyChanged
+	public abstract class EntityBase2 : IEntity2, ISerializable
 	{
 		[NonSerialized]
 		private Dictionary<string, RelatedSync> _syncs;
@@ -91,8 +86,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		private bool _markedForDeletion;
 		[NonSerialized]
 		private EventHandler _afterSave;
-		[NonSerialized]
-		private PropertyChangedEventHandler _propertyChanged;
 
 		protected EntityBase2()
 		{
@@ -100,13 +93,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		protected EntityBase2(string entityName)
 		{
-			LLBLGenProEntityName = entityName;
+			EntityName = entityName;
 		}
 
 		protected EntityBase2(SerializationInfo info, StreamingContext context)
 		{
 			_isDeserializing = true;
-			LLBLGenProEntityName = info.GetString("_entityName");
+			EntityName = info.GetString("_entityName");
 			int count = info.GetInt32("_fieldCount");
 			EntityFields2 fields = new EntityFields2(count);
 			for(int i = 0; i < count; i++)
@@ -134,7 +127,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		// ---- state
 
-		public string LLBLGenProEntityName { get; private set; }
+		internal string EntityName { get; private set; }
 		public object ActiveContext { get; set; }
 
 		public IEntityFields2 Fields
@@ -174,12 +167,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			remove { _afterSave -= value; }
 		}
 
-		public event PropertyChangedEventHandler PropertyChanged
-		{
-			add { _propertyChanged += value; }
-			remove { _propertyChanged -= value; }
-		}
-
 		// ---- values
 
 		protected object GetValue(int fieldIndex, bool returnDefaultIfNull)
@@ -202,7 +189,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return SetNewFieldValue(fieldIndex, value, true);
 		}
 
-		/// <summary>Sets a field's value; marks the field changed and the entity dirty when the value differs. Returns true when it changed.</summary>
+		/// <summary>Sets a field's value; marks the field changed and the entity dirty when the value differs (on a new entity, also when a field
+		/// not yet set is set to its current value, null included). Returns true when it changed.</summary>
 		internal bool SetNewFieldValue(int fieldIndex, object value, bool performDesync)
 		{
 			EntityField2 field = _fields[fieldIndex] as EntityField2;
@@ -211,11 +199,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				return false;
 			}
 			value = ValueConverter.ToFieldType(value, field.DataType);
-			if(field.CurrentValue != null && ValueConverter.AreEqual(field.CurrentValue, value))
-			{
-				return false;
-			}
-			if(field.CurrentValue == null && value == null)
+			if(!(IsNew && !field.IsChanged) && ValueConverter.AreEqual(field.CurrentValue, value))
 			{
 				return false;
 			}
@@ -226,22 +210,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				PerformDesyncSetupFKFieldChange(fieldIndex);
 			}
-			OnPropertyChanged(field.Name);
 			return true;
 		}
 
 		protected bool CheckIfCurrentFieldValueIsNull(int fieldIndex)
 		{
 			return _fields[fieldIndex].CurrentValue == null;
-		}
-
-		protected void OnPropertyChanged(string propertyName)
-		{
-			PropertyChangedEventHandler handler = _propertyChanged;
-			if(handler != null)
-			{
-				handler(this, new PropertyChangedEventArgs(propertyName));
-			}
 		}
 
 		/// <summary>After a save: values become the stored values, flags are reset, AfterSave is raised.</summary>
@@ -278,12 +252,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				return;
 			}
-			string elementName = LLBLGenProEntityName;
-			foreach(IEntityField2 field in _fields)
+			string elementName = EntityName;
+			foreach(EntityField2 field in _fields)
 			{
 				if(field != null)
 				{
-					elementName = field.ContainingObjectName;
+					elementName = field.ElementName;
 					break;
 				}
 			}
@@ -314,14 +288,14 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		private sealed class RelatedSync
 		{
 			public EntityBase2 Related;
-			public IEntityRelation Relation;
-			public PropertyChangedEventHandler Handler;
+			public EntityRelation Relation;
 		}
 
 		protected void PerformSetupSyncRelatedEntity(IEntity2 relatedEntity, PropertyChangedEventHandler handler, string fieldName,
 			IEntityRelation relation, bool forceSync, string[] forfFieldNames)
 		{
 			EntityBase2 related = relatedEntity as EntityBase2;
+			EntityRelation entityRelation = relation as EntityRelation;
 			if(related == null)
 			{
 				return;
@@ -332,26 +306,21 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 			RelatedSync sync = new RelatedSync();
 			sync.Related = related;
-			sync.Relation = relation;
-			sync.Handler = handler;
+			sync.Relation = entityRelation;
 			_syncs[fieldName ?? string.Empty] = sync;
-			if(handler != null)
-			{
-				related.PropertyChanged += handler;
-			}
-			if(relation == null)
+			if(entityRelation == null)
 			{
 				return;
 			}
-			if(IsFkSide(relation, related))
+			if(IsFkSide(entityRelation, related))
 			{
 				related.AfterSave += OnEntityAfterSave;
-				SyncFkFieldsFrom(related, relation);
+				SyncFkFieldsFrom(related, entityRelation);
 			}
 			else
 			{
 				AfterSave += related.OnEntityAfterSave;
-				related.SyncFkFieldsFrom(this, relation);
+				related.SyncFkFieldsFrom(this, entityRelation);
 			}
 		}
 
@@ -366,10 +335,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 			if(related != null)
 			{
-				if(handler != null)
-				{
-					related.PropertyChanged -= handler;
-				}
 				related.AfterSave -= OnEntityAfterSave;
 				AfterSave -= related.OnEntityAfterSave;
 				if(signalRelatedEntity)
@@ -436,21 +401,32 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 					}
 				}
 			}
+			// no sync entry (e.g. after deserialization, which does not carry them): this entity's relation to the saved one
+			foreach(IEntityRelation relation in GetAllRelations())
+			{
+				EntityRelation entityRelation = relation as EntityRelation;
+				if(entityRelation != null && entityRelation.PairCount > 0 && entityRelation.PkField(0).ElementName == saved.EntityName
+					&& entityRelation.FkField(0).ElementName == EntityName)
+				{
+					SyncFkFieldsFrom(saved, entityRelation);
+					return;
+				}
+			}
 		}
 
-		private bool IsFkSide(IEntityRelation relation, EntityBase2 related)
+		private bool IsFkSide(EntityRelation relation, EntityBase2 related)
 		{
-			if(relation.AmountFields > 0)
+			if(relation.PairCount > 0)
 			{
-				string pkName = relation.GetPKEntityFieldCore(0).ContainingObjectName;
-				string fkName = relation.GetFKEntityFieldCore(0).ContainingObjectName;
+				string pkName = relation.PkField(0).ElementName;
+				string fkName = relation.FkField(0).ElementName;
 				if(pkName != fkName)
 				{
-					if(fkName == LLBLGenProEntityName && pkName == related.LLBLGenProEntityName)
+					if(fkName == EntityName && pkName == related.EntityName)
 					{
 						return true;
 					}
-					if(pkName == LLBLGenProEntityName && fkName == related.LLBLGenProEntityName)
+					if(pkName == EntityName && fkName == related.EntityName)
 					{
 						return false;
 					}
@@ -461,12 +437,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 
 		/// <summary>Copies the primary key values of the PK side entity into this entity's foreign key fields (when they are set).</summary>
-		internal void SyncFkFieldsFrom(EntityBase2 pkSide, IEntityRelation relation)
+		internal void SyncFkFieldsFrom(EntityBase2 pkSide, EntityRelation relation)
 		{
-			for(int i = 0; i < relation.AmountFields; i++)
+			for(int i = 0; i < relation.PairCount; i++)
 			{
-				IEntityField2 pkField = relation.GetPKEntityFieldCore(i);
-				IEntityField2 fkField = relation.GetFKEntityFieldCore(i);
+				IEntityField2 pkField = relation.PkField(i);
+				IEntityField2 fkField = relation.FkField(i);
 				if(pkField == null || fkField == null || pkSide._fields == null || _fields == null)
 				{
 					continue;
@@ -510,7 +486,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>Writes the entity name, state and every field (its info, current value, DbValue and changed flag).</summary>
 		public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			info.AddValue("_entityName", LLBLGenProEntityName);
+			info.AddValue("_entityName", EntityName);
 			info.AddValue("_isNew", IsNew);
 			info.AddValue("_isDirty", IsDirty);
 			info.AddValue("_markedForDeletion", MarkedForDeletion);
@@ -527,7 +503,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				}
 				EntityField2 field = f as EntityField2;
 				info.AddValue(prefix + "name", f.Name);
-				info.AddValue(prefix + "element", f.ContainingObjectName);
+				info.AddValue(prefix + "element", field == null ? null : field.ElementName);
 				info.AddValue(prefix + "type", f.DataType == null ? typeof(object).AssemblyQualifiedName : f.DataType.AssemblyQualifiedName);
 				info.AddValue(prefix + "index", f.FieldIndex);
 				info.AddValue(prefix + "pk", f.IsPrimaryKey);

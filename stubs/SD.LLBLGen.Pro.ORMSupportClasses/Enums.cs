@@ -24,6 +24,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 	public static class SerializationHelper
 	{
-		public static SerializationOptimization Optimization { get; set; }
+		public static SerializationOptimization Optimization { get; }
 	}
 }

@@ -10,7 +10,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		bool IsNull { get; }
 		string Name { get; }
-		string ContainingObjectName { get; }
 		Type DataType { get; }
 		int FieldIndex { get; }
 		bool IsPrimaryKey { get; }
@@ -27,11 +26,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	[Serializable]
 	public sealed class EntityFieldInfo
 	{
-		public EntityFieldInfo(string name, string containingObjectName, Type dataType, int fieldIndex, bool isPrimaryKey, bool isForeignKey,
+		public EntityFieldInfo(string name, string elementName, Type dataType, int fieldIndex, bool isPrimaryKey, bool isForeignKey,
 			bool isReadOnly, bool isNullable, int maxLength, int scale, int precision)
 		{
 			Name = name;
-			ContainingObjectName = containingObjectName;
+			ElementName = elementName;
 			DataType = dataType;
 			FieldIndex = fieldIndex;
 			IsPrimaryKey = isPrimaryKey;
@@ -44,7 +43,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 
 		public string Name { get; private set; }
-		public string ContainingObjectName { get; private set; }
+		internal string ElementName { get; private set; }
 		public Type DataType { get; private set; }
 		public int FieldIndex { get; private set; }
 		public bool IsPrimaryKey { get; private set; }
@@ -61,15 +60,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		private object _currentValue;
 
-		public EntityField2()
-		{
-		}
-
-		public EntityField2(string name, string containingObjectName, Type dataType, int fieldIndex, bool isPrimaryKey, bool isForeignKey,
+		public EntityField2(string name, string elementName, Type dataType, int fieldIndex, bool isPrimaryKey, bool isForeignKey,
 			bool isReadOnly, bool isNullable, int maxLength, int scale, int precision)
 		{
 			Name = name;
-			ContainingObjectName = containingObjectName;
+			ElementName = elementName;
 			DataType = dataType;
 			FieldIndex = fieldIndex;
 			IsPrimaryKey = isPrimaryKey;
@@ -82,13 +77,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 
 		public EntityField2(EntityFieldInfo info)
-			: this(info.Name, info.ContainingObjectName, info.DataType, info.FieldIndex, info.IsPrimaryKey, info.IsForeignKey,
+			: this(info.Name, info.ElementName, info.DataType, info.FieldIndex, info.IsPrimaryKey, info.IsForeignKey,
 				info.IsReadOnly, info.IsNullable, info.MaxLength, info.Scale, info.Precision)
 		{
 		}
 
 		public string Name { get; private set; }
-		public string ContainingObjectName { get; private set; }
+		internal string ElementName { get; private set; }
 		public Type DataType { get; private set; }
 		public int FieldIndex { get; private set; }
 		public bool IsPrimaryKey { get; private set; }
@@ -115,7 +110,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 
 		/// <summary>Sets the value as read from the database: current value and DbValue, not changed.</summary>
-		public void ForcedCurrentValueWrite(object value)
+		internal void SetFromDatabase(object value)
 		{
 			if(value == DBNull.Value)
 			{
@@ -151,11 +146,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public EntityFields2(int amountOfFields)
 		{
 			_fields = new IEntityField2[amountOfFields];
-		}
-
-		public EntityFields2(IEntityField2[] fields)
-		{
-			_fields = (IEntityField2[])fields.Clone();
 		}
 
 		public IEntityField2 this[int index]
@@ -196,42 +186,20 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 	}
 
-	/// <summary>The persistence info registered for one field: table, column, db type, identity.</summary>
+	/// <summary>The persistence info registered for one field: table, column, identity.</summary>
 	[Serializable]
 	public sealed class FieldPersistenceInfo : IFieldPersistenceInfo
 	{
-		public FieldPersistenceInfo(string elementName, string elementFieldName, string sourceObjectName, string sourceColumnName,
-			bool isSourceColumnNullable, int sourceColumnDbType, int sourceColumnMaxLength, int sourceColumnScale, int sourceColumnPrecision,
-			bool isIdentity, string identityValueSequenceName, Type actualDotNetType, int fieldIndex)
+		internal FieldPersistenceInfo(string tableName, string columnName, bool isIdentity)
 		{
-			ElementName = elementName;
-			ElementFieldName = elementFieldName;
-			SourceObjectName = sourceObjectName;
-			SourceColumnName = sourceColumnName;
-			IsSourceColumnNullable = isSourceColumnNullable;
-			SourceColumnDbType = sourceColumnDbType;
-			SourceColumnMaxLength = sourceColumnMaxLength;
-			SourceColumnScale = sourceColumnScale;
-			SourceColumnPrecision = sourceColumnPrecision;
+			TableName = tableName;
+			ColumnName = columnName;
 			IsIdentity = isIdentity;
-			IdentityValueSequenceName = identityValueSequenceName;
-			ActualDotNetType = actualDotNetType;
-			FieldIndex = fieldIndex;
 		}
 
-		public string ElementName { get; private set; }
-		public string ElementFieldName { get; private set; }
-		public string SourceObjectName { get; private set; }
-		public string SourceColumnName { get; private set; }
-		public bool IsSourceColumnNullable { get; private set; }
-		public int SourceColumnDbType { get; private set; }
-		public int SourceColumnMaxLength { get; private set; }
-		public int SourceColumnScale { get; private set; }
-		public int SourceColumnPrecision { get; private set; }
-		public bool IsIdentity { get; private set; }
-		public string IdentityValueSequenceName { get; private set; }
-		public Type ActualDotNetType { get; private set; }
-		public int FieldIndex { get; private set; }
+		internal string TableName { get; private set; }
+		internal string ColumnName { get; private set; }
+		internal bool IsIdentity { get; private set; }
 	}
 
 	public interface IExpression

@@ -13,20 +13,19 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public interface IPredicateExpression : IPredicate
 	{
 		IPredicateExpression Add(IPredicate predicateToAdd);
-		int Count { get; }
 	}
 
 	[Serializable]
-	public abstract class Predicate : IPredicate
+	public abstract class SqlPredicate : IPredicate
 	{
-		public bool Negate { get; set; }
+		internal bool Negate { get; set; }
 
 		/// <summary>The SQL of this predicate; fields are resolved and values added as parameters through the context.</summary>
 		internal abstract string ToQueryText(QueryContext context);
 
 		internal static string Render(IPredicate predicate, QueryContext context)
 		{
-			Predicate p = predicate as Predicate;
+			SqlPredicate p = predicate as SqlPredicate;
 			if(p == null)
 			{
 				throw new NotSupportedException("Predicate type not supported: " + (predicate == null ? "null" : predicate.GetType().FullName));
@@ -42,7 +41,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 	/// <summary>Predicates joined with AND.</summary>
 	[Serializable]
-	public class PredicateExpression : Predicate, IPredicateExpression
+	public class PredicateExpression : SqlPredicate, IPredicateExpression
 	{
 		private readonly List<IPredicate> _predicates = new List<IPredicate>();
 
@@ -57,11 +56,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				_predicates.Add(p);
 			}
 			return this;
-		}
-
-		public int Count
-		{
-			get { return _predicates.Count; }
 		}
 
 		internal override string ToQueryText(QueryContext context)
@@ -84,21 +78,21 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	[Serializable]
-	public abstract class FieldPredicate : Predicate
+	public abstract class SqlFieldPredicate : SqlPredicate
 	{
-		protected FieldPredicate(IEntityFieldCore field, string objectAlias, bool negate)
+		protected SqlFieldPredicate(IEntityFieldCore field, string objectAlias, bool negate)
 		{
 			Field = field;
 			ObjectAlias = objectAlias;
 			Negate = negate;
 		}
 
-		public IEntityFieldCore Field { get; private set; }
-		public string ObjectAlias { get; private set; }
+		internal IEntityFieldCore Field { get; private set; }
+		internal string ObjectAlias { get; private set; }
 	}
 
 	[Serializable]
-	public class FieldCompareValuePredicate : FieldPredicate
+	public class FieldCompareValuePredicate : SqlFieldPredicate
 	{
 		public FieldCompareValuePredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, ComparisonOperator comparisonOperator, object value)
 			: this(field, persistenceInfo, comparisonOperator, value, null, false) { }
@@ -113,8 +107,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			Value = value;
 		}
 
-		public ComparisonOperator Operator { get; private set; }
-		public object Value { get; private set; }
+		internal ComparisonOperator Operator { get; private set; }
+		internal object Value { get; private set; }
 
 		internal override string ToQueryText(QueryContext context)
 		{
@@ -133,7 +127,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	[Serializable]
-	public class FieldCompareNullPredicate : FieldPredicate
+	public class FieldCompareNullPredicate : SqlFieldPredicate
 	{
 		public FieldCompareNullPredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo) : this(field, persistenceInfo, null, false) { }
 		public FieldCompareNullPredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, bool negate) : this(field, persistenceInfo, null, negate) { }
@@ -147,7 +141,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	[Serializable]
-	public class FieldCompareRangePredicate : FieldPredicate
+	public class FieldCompareRangePredicate : SqlFieldPredicate
 	{
 		public FieldCompareRangePredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, params object[] values) : this(field, persistenceInfo, null, false, values) { }
 		public FieldCompareRangePredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, bool negate, params object[] values) : this(field, persistenceInfo, null, negate, values) { }
@@ -177,7 +171,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			Values = flat.ToArray();
 		}
 
-		public object[] Values { get; private set; }
+		internal object[] Values { get; private set; }
 
 		internal override string ToQueryText(QueryContext context)
 		{
@@ -196,7 +190,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	[Serializable]
-	public class FieldLikePredicate : FieldPredicate
+	public class FieldLikePredicate : SqlFieldPredicate
 	{
 		public FieldLikePredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, string pattern) : this(field, persistenceInfo, null, pattern, false) { }
 		public FieldLikePredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, string pattern, bool negate) : this(field, persistenceInfo, null, pattern, negate) { }
@@ -207,7 +201,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			Pattern = pattern;
 		}
 
-		public string Pattern { get; private set; }
+		internal string Pattern { get; private set; }
 
 		internal override string ToQueryText(QueryContext context)
 		{
@@ -216,7 +210,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	[Serializable]
-	public class FieldBetweenPredicate : FieldPredicate
+	public class FieldBetweenPredicate : SqlFieldPredicate
 	{
 		public FieldBetweenPredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, object valueBegin, object valueEnd) : this(field, persistenceInfo, valueBegin, valueEnd, null, false) { }
 		public FieldBetweenPredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, object valueBegin, object valueEnd, bool negate) : this(field, persistenceInfo, valueBegin, valueEnd, null, negate) { }
@@ -228,8 +222,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			ValueEnd = valueEnd;
 		}
 
-		public object ValueBegin { get; private set; }
-		public object ValueEnd { get; private set; }
+		internal object ValueBegin { get; private set; }
+		internal object ValueEnd { get; private set; }
 
 		internal override string ToQueryText(QueryContext context)
 		{
@@ -238,7 +232,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	[Serializable]
-	public class FieldCompareExpressionPredicate : FieldPredicate
+	public class FieldCompareExpressionPredicate : SqlFieldPredicate
 	{
 		public FieldCompareExpressionPredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, ComparisonOperator comparisonOperator, IExpression expressionToCompareWith)
 			: this(field, persistenceInfo, comparisonOperator, expressionToCompareWith, null, false) { }
@@ -249,22 +243,22 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public FieldCompareExpressionPredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, ComparisonOperator comparisonOperator, IExpression expressionToCompareWith, string objectAlias, bool negate)
 			: base(field, objectAlias, negate)
 		{
-			Operator = comparisonOperator;
-			Expression = expressionToCompareWith;
+			_operator = comparisonOperator;
+			_expression = expressionToCompareWith;
 		}
 
-		public ComparisonOperator Operator { get; private set; }
-		public IExpression Expression { get; private set; }
+		private readonly ComparisonOperator _operator;
+		private readonly IExpression _expression;
 
 		internal override string ToQueryText(QueryContext context)
 		{
-			// No IExpression implementation exists in this project or in this runtime: an expression can only be a field.
-			IEntityFieldCore otherField = Expression as IEntityFieldCore;
+			// A field is the one expression there is: the comparison renders field against field.
+			IEntityFieldCore otherField = _expression as IEntityFieldCore;
 			if(otherField == null)
 			{
 				throw new NotSupportedException("FieldCompareExpressionPredicate: expression type not supported.");
 			}
-			return Wrap(context.Column(Field, ObjectAlias) + (Operator == ComparisonOperator.NotEqual ? " <> " : " = ") + context.Column(otherField, null));
+			return Wrap(context.Column(Field, ObjectAlias) + (_operator == ComparisonOperator.NotEqual ? " <> " : " = ") + context.Column(otherField, null));
 		}
 	}
 
@@ -317,18 +311,18 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public SortClause(IEntityFieldCore fieldToSortCore, IFieldPersistenceInfo persistenceInfo, SortOperator operatorToUse, string objectAlias)
 		{
-			FieldToSortCore = fieldToSortCore;
-			SortOperatorToUse = operatorToUse;
+			Field = fieldToSortCore;
+			Operator = operatorToUse;
 			ObjectAlias = objectAlias;
 		}
 
-		public IEntityFieldCore FieldToSortCore { get; private set; }
-		public SortOperator SortOperatorToUse { get; private set; }
-		public string ObjectAlias { get; private set; }
+		internal IEntityFieldCore Field { get; private set; }
+		internal SortOperator Operator { get; private set; }
+		internal string ObjectAlias { get; private set; }
 
 		internal string ToQueryText(QueryContext context)
 		{
-			return context.Column(FieldToSortCore, ObjectAlias) + (SortOperatorToUse == SortOperator.Descending ? " DESC" : " ASC");
+			return context.Column(Field, ObjectAlias) + (Operator == SortOperator.Descending ? " DESC" : " ASC");
 		}
 	}
 

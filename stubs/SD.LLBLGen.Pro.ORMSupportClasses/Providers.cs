@@ -67,24 +67,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return infos[fieldIndex];
 		}
 
-		/// <summary>The field info of the element's field with the name; null when not registered.</summary>
-		public EntityFieldInfo GetFieldInfo(string elementName, string elementFieldName)
-		{
-			EntityFieldInfo[] infos = GetFieldInfos(elementName);
-			if(infos == null)
-			{
-				return null;
-			}
-			foreach(EntityFieldInfo info in infos)
-			{
-				if(info != null && info.Name == elementFieldName)
-				{
-					return info;
-				}
-			}
-			return null;
-		}
-
 		/// <summary>All field infos of the element, ordered by field index (position = index); null when the element is unknown.</summary>
 		public EntityFieldInfo[] GetFieldInfos(string elementName)
 		{
@@ -95,32 +77,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 			return infos;
 		}
-
-		/// <summary>A new field set of the element, one EntityField2 per registered field, values empty; null when the element is unknown.</summary>
-		public EntityFields2 CreateEntityFields(string elementName)
-		{
-			EntityFieldInfo[] infos = GetFieldInfos(elementName);
-			if(infos == null)
-			{
-				return null;
-			}
-			EntityFields2 fields = new EntityFields2(infos.Length);
-			for(int i = 0; i < infos.Length; i++)
-			{
-				if(infos[i] != null)
-				{
-					fields[i] = new EntityField2(infos[i]);
-				}
-			}
-			return fields;
-		}
 	}
 
 	public interface IPersistenceInfoProvider
 	{
 		string GetElementTargetName(string elementName);
 		FieldPersistenceInfo GetFieldPersistenceInfo(string elementName, int fieldIndex);
-		FieldPersistenceInfo[] GetFieldPersistenceInfos(string elementName);
 	}
 
 	public abstract class PersistenceInfoProviderBase : IPersistenceInfoProvider
@@ -174,8 +136,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				Array.Copy(mapping.Fields, grown, mapping.Fields.Length);
 				mapping.Fields = grown;
 			}
-			mapping.Fields[fieldIndex] = new FieldPersistenceInfo(elementName, elementFieldName, mapping.TargetName, sourceColumnName, isSourceColumnNullable,
-				sourceColumnDbType, sourceColumnMaxLength, sourceColumnScale, sourceColumnPrecision, isIdentity, identityValueSequenceName, actualDotNetType, fieldIndex);
+			mapping.Fields[fieldIndex] = new FieldPersistenceInfo(mapping.TargetName, sourceColumnName, isIdentity);
 		}
 
 		/// <summary>Finishes the registration; every element must have had AddElementMapping first.</summary>
@@ -199,13 +160,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				return null;
 			}
 			return mapping.Fields[fieldIndex];
-		}
-
-		/// <summary>All field persistence infos of the element, position = field index; null when the element is unknown.</summary>
-		public FieldPersistenceInfo[] GetFieldPersistenceInfos(string elementName)
-		{
-			ElementMapping mapping;
-			return (elementName != null && _mappings.TryGetValue(elementName, out mapping)) ? mapping.Fields : null;
 		}
 	}
 }

@@ -17,16 +17,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		void SetAliases(string aliasStartEntity, string aliasEndEntity);
 		void AddEntityFieldPair(IEntityField2 primaryKeyField, IEntityField2 foreignKeyField);
-		IInheritanceInfo InheritanceInfoPkSideEntity { get; set; }
-		IInheritanceInfo InheritanceInfoFkSideEntity { get; set; }
-		RelationType TypeOfRelation { get; }
-		string MappedFieldName { get; }
-		bool StartEntityIsPkSide { get; }
-		string AliasStartEntity { get; }
-		string AliasEndEntity { get; }
-		int AmountFields { get; }
-		IEntityField2 GetPKEntityFieldCore(int index);
-		IEntityField2 GetFKEntityFieldCore(int index);
+		IInheritanceInfo InheritanceInfoPkSideEntity { set; }
+		IInheritanceInfo InheritanceInfoFkSideEntity { set; }
 	}
 
 	[Serializable]
@@ -44,13 +36,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			AliasEndEntity = string.Empty;
 		}
 
-		public RelationType TypeOfRelation { get; private set; }
-		public string MappedFieldName { get; private set; }
-		public bool StartEntityIsPkSide { get; private set; }
-		public string AliasStartEntity { get; private set; }
-		public string AliasEndEntity { get; private set; }
-		public IInheritanceInfo InheritanceInfoPkSideEntity { get; set; }
-		public IInheritanceInfo InheritanceInfoFkSideEntity { get; set; }
+		internal RelationType TypeOfRelation { get; private set; }
+		internal string MappedFieldName { get; private set; }
+		internal bool StartEntityIsPkSide { get; private set; }
+		internal string AliasStartEntity { get; private set; }
+		internal string AliasEndEntity { get; private set; }
+		public IInheritanceInfo InheritanceInfoPkSideEntity { set { } }
+		public IInheritanceInfo InheritanceInfoFkSideEntity { set { } }
 
 		public void SetAliases(string aliasStartEntity, string aliasEndEntity)
 		{
@@ -64,19 +56,19 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			_fkFields.Add(foreignKeyField);
 		}
 
-		public int AmountFields
+		internal int PairCount
 		{
 			get { return _pkFields.Count; }
 		}
 
-		public IEntityField2 GetPKEntityFieldCore(int index)
+		internal EntityField2 PkField(int index)
 		{
-			return _pkFields[index];
+			return (EntityField2)_pkFields[index];
 		}
 
-		public IEntityField2 GetFKEntityFieldCore(int index)
+		internal EntityField2 FkField(int index)
 		{
-			return _fkFields[index];
+			return (EntityField2)_fkFields[index];
 		}
 	}
 
@@ -117,12 +109,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			if(source != null)
 			{
 				EntityRelation copy = new EntityRelation(source.TypeOfRelation, source.MappedFieldName, source.StartEntityIsPkSide);
-				for(int i = 0; i < source.AmountFields; i++)
+				for(int i = 0; i < source.PairCount; i++)
 				{
-					copy.AddEntityFieldPair(source.GetPKEntityFieldCore(i), source.GetFKEntityFieldCore(i));
+					copy.AddEntityFieldPair(source.PkField(i), source.FkField(i));
 				}
-				copy.InheritanceInfoPkSideEntity = source.InheritanceInfoPkSideEntity;
-				copy.InheritanceInfoFkSideEntity = source.InheritanceInfoFkSideEntity;
 				copy.SetAliases(aliasStartEntity, aliasEndEntity);
 				_relations.Add(copy);
 			}

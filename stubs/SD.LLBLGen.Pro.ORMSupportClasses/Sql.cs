@@ -27,10 +27,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public FieldPersistenceInfo GetPersistenceInfo(IEntityFieldCore field)
 		{
-			FieldPersistenceInfo info = _provider.GetFieldPersistenceInfo(field.ContainingObjectName, field.FieldIndex);
+			string element = ((EntityField2)field).ElementName;
+			FieldPersistenceInfo info = _provider.GetFieldPersistenceInfo(element, field.FieldIndex);
 			if(info == null)
 			{
-				throw new InvalidOperationException("No persistence info registered for field " + field.ContainingObjectName + "." + field.Name + " (index " + field.FieldIndex + ")");
+				throw new InvalidOperationException("No persistence info registered for field " + element + "." + field.Name + " (index " + field.FieldIndex + ")");
 			}
 			return info;
 		}
@@ -39,8 +40,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public string Column(IEntityFieldCore field, string objectAlias)
 		{
 			FieldPersistenceInfo info = GetPersistenceInfo(field);
-			string qualifier = string.IsNullOrEmpty(objectAlias) ? info.SourceObjectName : objectAlias;
-			return Quote(qualifier) + "." + Quote(info.SourceColumnName);
+			string qualifier = string.IsNullOrEmpty(objectAlias) ? info.TableName : objectAlias;
+			return Quote(qualifier) + "." + Quote(info.ColumnName);
 		}
 
 		public string AddParameter(object value)
@@ -50,7 +51,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return name;
 		}
 
-		/// <summary>FROM clause: the element's table, then one INNER JOIN per relation, each joining the side not yet present.</summary>
+		/// <summary>FROM clause: the element's table, then one INNER JOIN per relation, joined once a side of it is present (relations in any order).</summary>
 		public string From(string mainElement, IRelationCollection relations)
 		{
 			string mainTable = TableOf(mainElement);
@@ -61,15 +62,22 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 			HashSet<string> present = new HashSet<string>();
 			present.Add(Key(string.Empty, mainElement));
+			List<EntityRelation> pending = new List<EntityRelation>();
 			for(int i = 0; i < relations.Count; i++)
 			{
-				IEntityRelation relation = relations[i] as IEntityRelation;
-				if(relation == null || relation.AmountFields == 0)
+				EntityRelation relation = relations[i] as EntityRelation;
+				if(relation == null || relation.PairCount == 0)
 				{
 					throw new NotSupportedException("Relation without field pairs cannot be joined.");
 				}
-				string pkElement = relation.GetPKEntityFieldCore(0).ContainingObjectName;
-				string fkElement = relation.GetFKEntityFieldCore(0).ContainingObjectName;
+				pending.Add(relation);
+			}
+			for(int deferred = 0; pending.Count > 0; )
+			{
+				EntityRelation relation = pending[0];
+				pending.RemoveAt(0);
+				string pkElement = relation.PkField(0).ElementName;
+				string fkElement = relation.FkField(0).ElementName;
 				string startElement = relation.StartEntityIsPkSide ? pkElement : fkElement;
 				string endElement = relation.StartEntityIsPkSide ? fkElement : pkElement;
 				string startAlias = relation.AliasStartEntity ?? string.Empty;
@@ -77,26 +85,29 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				string pkAlias = relation.StartEntityIsPkSide ? startAlias : endAlias;
 				string fkAlias = relation.StartEntityIsPkSide ? endAlias : startAlias;
 
-				string joinElement, joinAlias;
-				if(present.Contains(Key(startAlias, startElement)) || !present.Contains(Key(endAlias, endElement)))
+				bool startPresent = present.Contains(Key(startAlias, startElement));
+				if(!startPresent && !present.Contains(Key(endAlias, endElement)))
 				{
-					joinElement = endElement;
-					joinAlias = endAlias;
+					// touches nothing joined yet: try it after the others; a whole pass without a join is an error
+					if(deferred++ == pending.Count)
+					{
+						throw new NotSupportedException("A relation touches no entity of the query.");
+					}
+					pending.Add(relation);
+					continue;
 				}
-				else
-				{
-					joinElement = startElement;
-					joinAlias = startAlias;
-				}
+				deferred = 0;
+				string joinElement = startPresent ? endElement : startElement;
+				string joinAlias = startPresent ? endAlias : startAlias;
 				if(present.Contains(Key(joinAlias, joinElement)))
 				{
 					continue;
 				}
 				present.Add(Key(joinAlias, joinElement));
 				List<string> conditions = new List<string>();
-				for(int f = 0; f < relation.AmountFields; f++)
+				for(int f = 0; f < relation.PairCount; f++)
 				{
-					conditions.Add(Column(relation.GetPKEntityFieldCore(f), pkAlias) + " = " + Column(relation.GetFKEntityFieldCore(f), fkAlias));
+					conditions.Add(Column(relation.PkField(f), pkAlias) + " = " + Column(relation.FkField(f), fkAlias));
 				}
 				sql.Append(" INNER JOIN " + Quote(TableOf(joinElement)));
 				if(!string.IsNullOrEmpty(joinAlias))
@@ -130,7 +141,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				return string.Empty;
 			}
-			string text = Predicate.Render(bucket.PredicateExpression, this);
+			string text = SqlPredicate.Render(bucket.PredicateExpression, this);
 			return string.IsNullOrEmpty(text) ? string.Empty : " WHERE " + text;
 		}
 

@@ -39,7 +39,7 @@ namespace OBTELIO.Tests
             return Fetch(new Gd_VungGiaEntityFactory(), predicate, new SortExpression(SortClauseFactory.Create(Gd_VungGiaFieldIndex.Nam, SortOperator.Ascending)), e => ((Gd_VungGiaEntity)e).Nam);
         }
 
-        private static void Execute(string sql)
+        private static void Execute(string sql, params object[] values)
         {
             using (SqliteConnection connection = new SqliteConnection(DataAccessAdapterFactory.ConnectionString))
             {
@@ -47,6 +47,7 @@ namespace OBTELIO.Tests
                 using (SqliteCommand command = connection.CreateCommand())
                 {
                     command.CommandText = sql;
+                    for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("$v" + i, values[i]);
                     command.ExecuteNonQuery();
                 }
             }
@@ -141,7 +142,7 @@ namespace OBTELIO.Tests
                 fetched.XaId = 5;
                 Assert.False(fetched.IsDirty);
                 // another writer changes the row after the fetch
-                Execute("UPDATE GD_Thua SET GhiChu = 'khác', XaId = 9");
+                Execute("UPDATE GD_Thua SET GhiChu = $v0, XaId = $v1", "khác", 9);
                 Assert.True(adapter.SaveEntity(fetched, false));
                 Assert.Equal("khác", DataAccessAdapterFactory.ExcuteSelect("SELECT GhiChu FROM GD_Thua").Rows[0][0]);
 
@@ -157,6 +158,52 @@ namespace OBTELIO.Tests
             }
             DataRow row = DataAccessAdapterFactory.ExcuteSelect("SELECT SoThuTuThua, GhiChu, XaId FROM GD_Thua").Rows[0];
             Assert.Equal("2|khác|9", row[0] + "|" + row[1] + "|" + row[2]);
+        }
+
+        [Fact]
+        public void ASaveOfARecordDeletedMeanwhileFailsAndKeepsTheChanges()
+        {
+            // Gd_ThuaManagerBase.Update(int Gd_ThuaId, ...): fetch, assign, save; the row goes before the save.
+            Gd_ThuaEntity parcel = new Gd_ThuaEntity { XaId = 5, SoThuTuThua = 1, TrangThai = true };
+            Save(parcel);
+            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
+            {
+                Gd_ThuaEntity _GD_Thua = new Gd_ThuaEntity(parcel.Gd_ThuaId);
+                Assert.True(adapter.FetchEntity(_GD_Thua));
+                _GD_Thua.SoThuTuThua = 2;
+                Execute("DELETE FROM GD_Thua");
+                Assert.False(adapter.SaveEntity(_GD_Thua, true));
+                Assert.True(_GD_Thua.IsDirty);
+                Assert.True(_GD_Thua.Fields[(int)Gd_ThuaFieldIndex.SoThuTuThua].IsChanged);
+                Assert.Equal(2, _GD_Thua.SoThuTuThua);
+            }
+        }
+
+        [Fact]
+        public void ADirectUpdateWithANewEntitySetsTheFieldsItWasGivenNullIncluded()
+        {
+            // Gd_ThuaManagerBase.Update(Gd_ThuaEntity): the caller's new entity carries the key and the values to set.
+            Gd_ThuaEntity parcel = new Gd_ThuaEntity { XaId = 5, SoThuTuThua = 1, GhiChu = "gốc", TrangThai = true };
+            Save(parcel);
+            Gd_ThuaEntity _GD_ThuaEntity = new Gd_ThuaEntity(parcel.Gd_ThuaId) { GhiChu = null };
+            DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter();
+            try
+            {
+                RelationPredicateBucket condition = new RelationPredicateBucket();
+                condition.PredicateExpression.Add(PredicateFactory.CompareValue(Gd_ThuaFieldIndex.Gd_ThuaId, ComparisonOperator.Equal, _GD_ThuaEntity.Gd_ThuaId));
+                _GD_ThuaEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
+                if (GlobalVariables.Main.User != null)
+                    _GD_ThuaEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
+                if (!_GD_ThuaEntity.Uid.HasValue) _GD_ThuaEntity.Uid = default(Guid);
+                Assert.Equal(1, adapter.UpdateEntitiesDirectly(_GD_ThuaEntity, condition));
+            }
+            finally
+            {
+                if (adapter != null) adapter.Dispose();
+            }
+            DataRow row = DataAccessAdapterFactory.ExcuteSelect("SELECT GhiChu, XaId, DonViChinhSua FROM GD_Thua").Rows[0];
+            Assert.Equal(DBNull.Value, row["GhiChu"]);
+            Assert.Equal("5|" + Agent, row["XaId"] + "|" + row["DonViChinhSua"]);
         }
 
         [Fact]
@@ -199,7 +246,7 @@ namespace OBTELIO.Tests
                 Assert.True(adapter.FetchEntity(fetched));
             }
             fetched.Ten = "Lê Lợi";
-            Execute("UPDATE GD_VungGia SET Ma = 'VG02'");
+            Execute("UPDATE GD_VungGia SET Ma = $v0", "VG02");
 
             SerializationInfo info = new SerializationInfo(typeof(Gd_VungGiaEntity), new FormatterConverter());
             StreamingContext context = new StreamingContext(StreamingContextStates.Clone);

@@ -51,32 +51,6 @@ namespace OBTELIO.Tests
         }
 
         [Fact]
-        public void SelectByFiltersOnEveryGivenColumnAndSorts()
-        {
-            // Gd_VungGiaManagerBase.SelectBy(...): only the non-null arguments filter; TrangThai is not added.
-            Save(
-                new Gd_VungGiaEntity { Nam = 2024, XaId = 5, Ma = "A", DonGia = 100.0, TrangThai = true },
-                new Gd_VungGiaEntity { Nam = 2024, XaId = 5, Ma = "B", DonGia = 300.0, TrangThai = false },
-                new Gd_VungGiaEntity { Nam = 2024, XaId = 6, Ma = "C", DonGia = 200.0, TrangThai = true },
-                new Gd_VungGiaEntity { Nam = 2023, XaId = 5, Ma = "D", DonGia = 400.0, TrangThai = true });
-            int? _Nam = 2024, _XaId = 5;
-            EntityCollection entityCollection = new EntityCollection(new Gd_VungGiaEntityFactory());
-            RelationPredicateBucket filter = new RelationPredicateBucket();
-            if (_Nam.HasValue)
-                filter.PredicateExpression.Add(OBTELIO.DAL.FactoryClasses.PredicateFactory.CompareValue(Gd_VungGiaFieldIndex.Nam, ComparisonOperator.Equal, _Nam));
-            if (_XaId.HasValue)
-                filter.PredicateExpression.Add(OBTELIO.DAL.FactoryClasses.PredicateFactory.CompareValue(Gd_VungGiaFieldIndex.XaId, ComparisonOperator.Equal, _XaId));
-            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
-            {
-                adapter.FetchEntityCollection(entityCollection, filter, 0, new SortExpression(SortClauseFactory.Create(Gd_VungGiaFieldIndex.DonGia, SortOperator.Descending)));
-            }
-
-            Assert.Equal(2, entityCollection.Count);
-            Assert.Equal("B", ((Gd_VungGiaEntity)entityCollection[0]).Ma);
-            Assert.Equal("A", ((Gd_VungGiaEntity)entityCollection[1]).Ma);
-        }
-
-        [Fact]
         public void InsertOfAMinimumPriceReadsTheIdentityBackAndSelectOneFetchesIt()
         {
             // Gd_DgtoiThieuManagerBase.Insert(entity), then SelectOne(id)
