@@ -284,7 +284,7 @@ namespace OBTELIO.DAL.EntityClasses
 		[TypeContainedAttribute(typeof(GiayChungNhanEntity))]
 		public virtual EntityCollection<GiayChungNhanEntity> GiayChungNhan
 		{
-			get { return GetOrCreateEntityCollection<GiayChungNhanEntity, GiayChungNhanEntityFactory>("SoHieuGiayChungNhan", true, false, ref _giayChungNhan); }
+			get { return GetOrCreateEntityCollection<GiayChungNhanEntity, GiayChungNhanEntityFactory>("SoHieuGiayChungNhan_", true, false, ref _giayChungNhan); }
 		}
 
 		/// <summary> Gets the EntityCollection with the related entities of type 'LoaiGiayChungNhanEntity' which are related to this entity via a relation of type 'm:n'.</summary>
