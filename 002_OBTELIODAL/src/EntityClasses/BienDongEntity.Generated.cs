@@ -340,34 +340,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.BienDongEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for BienDongEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(BienDongEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_loaiBienDong!=null)
-			{
-				_loaiBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiaoDich!=null)
-			{
-				_loaiGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_qh_Vung!=null)
-			{
-				_qh_Vung.ActiveContext = base.ActiveContext;
-			}
-			if(_quyetDinh!=null)
-			{
-				_quyetDinh.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{

@@ -121,30 +121,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ChiTietDanhSachCongKhaiEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for ChiTietDanhSachCongKhaiEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(ChiTietDanhSachCongKhaiEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_danhSachCongKhai!=null)
-			{
-				_danhSachCongKhai.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiMucDichSuDung!=null)
-			{
-				_loaiMucDichSuDung.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiNguonGocSuDungDat!=null)
-			{
-				_loaiNguonGocSuDungDat.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -311,14 +287,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get	{ return _loaiNguonGocSuDungDat; }
 			set	{ SetupSyncLoaiNguonGocSuDungDat(value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.ChiTietDanhSachCongKhaiEntity; }
 		}
 	}
 }

@@ -71,22 +71,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ChucVuEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for ChucVuEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(ChucVuEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_nguoiDung!=null)
-			{
-				_nguoiDung.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -115,14 +99,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<NguoiDungEntity> NguoiDung
 		{
 			get { return GetOrCreateEntityCollection<NguoiDungEntity, NguoiDungEntityFactory>("ChucVu", true, false, ref _nguoiDung); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.ChucVuEntity; }
 		}
 	}
 }

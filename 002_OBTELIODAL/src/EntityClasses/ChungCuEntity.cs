@@ -151,78 +151,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ChungCuEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for ChungCuEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(ChungCuEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_congTrinhXayDungCollectionViaLienKetDiaChi!=null)
-			{
-				_congTrinhXayDungCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_diaChiCollectionViaLienKetDiaChi!=null)
-			{
-				_diaChiCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetDiaChi!=null)
-			{
-				_lienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetNhaThua!=null)
-			{
-				_lienKetNhaThua.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiCapNhaCollectionViaNha!=null)
-			{
-				_loaiCapNhaCollectionViaNha.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiCongEldaviaNhaCongTrinhCollectionViaNha!=null)
-			{
-				_loaiCongEldaviaNhaCongTrinhCollectionViaNha.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiKetCauCollectionViaNha!=null)
-			{
-				_loaiKetCauCollectionViaNha.ActiveContext = base.ActiveContext;
-			}
-			if(_nha!=null)
-			{
-				_nha.ActiveContext = base.ActiveContext;
-			}
-			if(_nhaCollectionViaLienKetDiaChi!=null)
-			{
-				_nhaCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_nhaCollectionViaLienKetNhaThua!=null)
-			{
-				_nhaCollectionViaLienKetNhaThua.ActiveContext = base.ActiveContext;
-			}
-			if(_rungCollectionViaLienKetDiaChi!=null)
-			{
-				_rungCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_taiSanKhacCollectionViaLienKetDiaChi!=null)
-			{
-				_taiSanKhacCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiCapNha!=null)
-			{
-				_loaiCapNha.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiKetCau!=null)
-			{
-				_loaiKetCau.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoi!=null)
-			{
-				_nguoi.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -478,14 +406,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get	{ return _nguoi; }
 			set	{ SetupSyncNguoi(value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.ChungCuEntity; }
 		}
 	}
 }

@@ -168,98 +168,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.CongTrinhXayDungEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for CongTrinhXayDungEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(CongTrinhXayDungEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_bienDongCollectionViaCongTrinhXayDungSauBienDong!=null)
-			{
-				_bienDongCollectionViaCongTrinhXayDungSauBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_bienDongCollectionViaCongTrinhXayDungTruocBienDong!=null)
-			{
-				_bienDongCollectionViaCongTrinhXayDungTruocBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_chungCuCollectionViaLienKetDiaChi!=null)
-			{
-				_chungCuCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_congTrinhXayDungPhapLy!=null)
-			{
-				_congTrinhXayDungPhapLy.ActiveContext = base.ActiveContext;
-			}
-			if(_congTrinhXayDungSauBienDong!=null)
-			{
-				_congTrinhXayDungSauBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_congTrinhXayDungTruocBienDong!=null)
-			{
-				_congTrinhXayDungTruocBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_dangKyCongTrinh!=null)
-			{
-				_dangKyCongTrinh.ActiveContext = base.ActiveContext;
-			}
-			if(_diaChiCollectionViaLienKetDiaChi!=null)
-			{
-				_diaChiCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_donDangKyCollectionViaDangKyCongTrinh!=null)
-			{
-				_donDangKyCollectionViaDangKyCongTrinh.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaCongTrinhXayDungPhapLy!=null)
-			{
-				_giayChungNhanCollectionViaCongTrinhXayDungPhapLy.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaDangKyCongTrinh!=null)
-			{
-				_giayChungNhanCollectionViaDangKyCongTrinh.ActiveContext = base.ActiveContext;
-			}
-			if(_hangMucCongTrinhXayDung!=null)
-			{
-				_hangMucCongTrinhXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetCongTrinhXayDungThua!=null)
-			{
-				_lienKetCongTrinhXayDungThua.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetDiaChi!=null)
-			{
-				_lienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiCapCongTrinhCollectionViaHangMucCongTrinhXayDung!=null)
-			{
-				_loaiCapCongTrinhCollectionViaHangMucCongTrinhXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiCollectionViaDangKyCongTrinh!=null)
-			{
-				_nguoiCollectionViaDangKyCongTrinh.ActiveContext = base.ActiveContext;
-			}
-			if(_nhaCollectionViaLienKetDiaChi!=null)
-			{
-				_nhaCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_rungCollectionViaLienKetDiaChi!=null)
-			{
-				_rungCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_taiSanKhacCollectionViaLienKetDiaChi!=null)
-			{
-				_taiSanKhacCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiCongEldaviaNhaCongTrinh!=null)
-			{
-				_loaiCongEldaviaNhaCongTrinh.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -494,14 +402,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "CongTrinhXayDung");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity; }
 		}
 	}
 }

@@ -112,42 +112,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.Cpxd_BanVeHienTrangEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for Cpxd_BanVeHienTrangEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(Cpxd_BanVeHienTrangEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_cpxd_DangKyCapPhepXayDung!=null)
-			{
-				_cpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung!=null)
-			{
-				_cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung!=null)
-			{
-				_cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_cpxd_QuyHoachSuDungDatCollectionViaCpxd_DangKyCapPhepXayDung!=null)
-			{
-				_cpxd_QuyHoachSuDungDatCollectionViaCpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_hoSoGiaoDichCollectionViaCpxd_DangKyCapPhepXayDung!=null)
-			{
-				_hoSoGiaoDichCollectionViaCpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_xaCollectionViaCpxd_DangKyCapPhepXayDung!=null)
-			{
-				_xaCollectionViaCpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -229,14 +193,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<XaEntity> XaCollectionViaCpxd_DangKyCapPhepXayDung
 		{
 			get { return GetOrCreateEntityCollection<XaEntity, XaEntityFactory>("", false, true, ref _xaCollectionViaCpxd_DangKyCapPhepXayDung); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.Cpxd_BanVeHienTrangEntity; }
 		}
 	}
 }

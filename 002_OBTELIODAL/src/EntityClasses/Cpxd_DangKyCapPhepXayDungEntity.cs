@@ -157,54 +157,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.Cpxd_DangKyCapPhepXayDungEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for Cpxd_DangKyCapPhepXayDungEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(Cpxd_DangKyCapPhepXayDungEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_cpxd_GiayPhepXayDung!=null)
-			{
-				_cpxd_GiayPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy!=null)
-			{
-				_cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy.ActiveContext = base.ActiveContext;
-			}
-			if(_cpxd_MauVanBanPhapLyCollectionViaCpxd_LienKetHoSoGiaoDichMauVanBanPhapLy!=null)
-			{
-				_cpxd_MauVanBanPhapLyCollectionViaCpxd_LienKetHoSoGiaoDichMauVanBanPhapLy.ActiveContext = base.ActiveContext;
-			}
-			if(_cpxd_BanVeHienTrang!=null)
-			{
-				_cpxd_BanVeHienTrang.ActiveContext = base.ActiveContext;
-			}
-			if(_cpxd_LoaiCongTrinh!=null)
-			{
-				_cpxd_LoaiCongTrinh.ActiveContext = base.ActiveContext;
-			}
-			if(_cpxd_PhapLyGiayPhepXayDung!=null)
-			{
-				_cpxd_PhapLyGiayPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_cpxd_QuyHoachSuDungDat!=null)
-			{
-				_cpxd_QuyHoachSuDungDat.ActiveContext = base.ActiveContext;
-			}
-			if(_hoSoGiaoDich!=null)
-			{
-				_hoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_xa!=null)
-			{
-				_xa.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -549,14 +501,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "Cpxd_DangKyCapPhepXayDung");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity; }
 		}
 	}
 }

@@ -34,13 +34,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.Cpxd_GiayPhepXayDungEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for Cpxd_GiayPhepXayDungEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(Cpxd_GiayPhepXayDungEntityFactory));
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -88,14 +81,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get { return (Nullable<System.Int32>)GetValue((int)Cpxd_GiayPhepXayDungFieldIndex.Cpxd_CongTyThietKeXayDungId, false); }
 			set	{ SetValue((int)Cpxd_GiayPhepXayDungFieldIndex.Cpxd_CongTyThietKeXayDungId, value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.Cpxd_GiayPhepXayDungEntity; }
 		}
 	}
 }

@@ -71,22 +71,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.Cpxd_LoaiMauVanBanPhapLyEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for Cpxd_LoaiMauVanBanPhapLyEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(Cpxd_LoaiMauVanBanPhapLyEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_cpxd_MauVanBanPhapLy!=null)
-			{
-				_cpxd_MauVanBanPhapLy.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -115,14 +99,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<Cpxd_MauVanBanPhapLyEntity> Cpxd_MauVanBanPhapLy
 		{
 			get { return GetOrCreateEntityCollection<Cpxd_MauVanBanPhapLyEntity, Cpxd_MauVanBanPhapLyEntityFactory>("Cpxd_LoaiMauVanBanPhapLy", true, false, ref _cpxd_MauVanBanPhapLy); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.Cpxd_LoaiMauVanBanPhapLyEntity; }
 		}
 	}
 }

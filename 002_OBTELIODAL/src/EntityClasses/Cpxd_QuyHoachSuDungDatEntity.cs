@@ -119,46 +119,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.Cpxd_QuyHoachSuDungDatEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for Cpxd_QuyHoachSuDungDatEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(Cpxd_QuyHoachSuDungDatEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_cpxd_BanVeHienTrangCollectionViaCpxd_DangKyCapPhepXayDung!=null)
-			{
-				_cpxd_BanVeHienTrangCollectionViaCpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_cpxd_DangKyCapPhepXayDung!=null)
-			{
-				_cpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung!=null)
-			{
-				_cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung!=null)
-			{
-				_cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_hoSoGiaoDichCollectionViaCpxd_DangKyCapPhepXayDung!=null)
-			{
-				_hoSoGiaoDichCollectionViaCpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_xaCollectionViaCpxd_DangKyCapPhepXayDung!=null)
-			{
-				_xaCollectionViaCpxd_DangKyCapPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiMucDichSuDung!=null)
-			{
-				_loaiMucDichSuDung.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -289,14 +249,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "Cpxd_QuyHoachSuDungDat");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity; }
 		}
 	}
 }

@@ -171,86 +171,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DaMucDichSuDungEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for DaMucDichSuDungEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(DaMucDichSuDungEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_bienDongCollectionViaDaMucDichSuDungSauBienDong!=null)
-			{
-				_bienDongCollectionViaDaMucDichSuDungSauBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_bienDongCollectionViaDaMucDichSuDungTruocBienDong!=null)
-			{
-				_bienDongCollectionViaDaMucDichSuDungTruocBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_daMucDichSuDungPhapLy!=null)
-			{
-				_daMucDichSuDungPhapLy.ActiveContext = base.ActiveContext;
-			}
-			if(_daMucDichSuDungSauBienDong!=null)
-			{
-				_daMucDichSuDungSauBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_daMucDichSuDungTruocBienDong!=null)
-			{
-				_daMucDichSuDungTruocBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_dangKyThua!=null)
-			{
-				_dangKyThua.ActiveContext = base.ActiveContext;
-			}
-			if(_danhMucMaCapCollectionViaDangKyThua!=null)
-			{
-				_danhMucMaCapCollectionViaDangKyThua.ActiveContext = base.ActiveContext;
-			}
-			if(_donDangKyCollectionViaDangKyThua!=null)
-			{
-				_donDangKyCollectionViaDangKyThua.ActiveContext = base.ActiveContext;
-			}
-			if(_ghiChuDaMucDichSuDung!=null)
-			{
-				_ghiChuDaMucDichSuDung.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaDaMucDichSuDungPhapLy!=null)
-			{
-				_giayChungNhanCollectionViaDaMucDichSuDungPhapLy.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaDangKyThua!=null)
-			{
-				_giayChungNhanCollectionViaDangKyThua.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiNguonGocSuDungDatCollectionViaNguonGocGiaoDat!=null)
-			{
-				_loaiNguonGocSuDungDatCollectionViaNguonGocGiaoDat.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiCollectionViaDangKyThua!=null)
-			{
-				_nguoiCollectionViaDangKyThua.ActiveContext = base.ActiveContext;
-			}
-			if(_nguonGocGiaoDat!=null)
-			{
-				_nguonGocGiaoDat.ActiveContext = base.ActiveContext;
-			}
-			if(_giaDat!=null)
-			{
-				_giaDat.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiMucDichSuDung!=null)
-			{
-				_loaiMucDichSuDung.ActiveContext = base.ActiveContext;
-			}
-			if(_thuaDat!=null)
-			{
-				_thuaDat.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -543,14 +463,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "DaMucDichSuDung");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity; }
 		}
 	}
 }

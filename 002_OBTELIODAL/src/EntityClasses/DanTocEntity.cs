@@ -113,46 +113,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DanTocEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for DanTocEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(DanTocEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_loaiDoiTuongCollectionViaNguoi!=null)
-			{
-				_loaiDoiTuongCollectionViaNguoi.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoi!=null)
-			{
-				_nguoi.ActiveContext = base.ActiveContext;
-			}
-			if(_quocTichCollectionViaNguoi!=null)
-			{
-				_quocTichCollectionViaNguoi.ActiveContext = base.ActiveContext;
-			}
-			if(_quocTichCollectionViaNguoi_!=null)
-			{
-				_quocTichCollectionViaNguoi_.ActiveContext = base.ActiveContext;
-			}
-			if(_quocTichCollectionViaNguoi__!=null)
-			{
-				_quocTichCollectionViaNguoi__.ActiveContext = base.ActiveContext;
-			}
-			if(_quocTichCollectionViaNguoi___!=null)
-			{
-				_quocTichCollectionViaNguoi___.ActiveContext = base.ActiveContext;
-			}
-			if(_quyChuCollectionViaNguoi!=null)
-			{
-				_quyChuCollectionViaNguoi.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -242,14 +202,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<QuyChuEntity> QuyChuCollectionViaNguoi
 		{
 			get { return GetOrCreateEntityCollection<QuyChuEntity, QuyChuEntityFactory>("", false, true, ref _quyChuCollectionViaNguoi); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.DanTocEntity; }
 		}
 	}
 }

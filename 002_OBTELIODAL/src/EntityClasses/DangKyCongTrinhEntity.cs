@@ -136,42 +136,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DangKyCongTrinhEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for DangKyCongTrinhEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(DangKyCongTrinhEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_dangKyHangMucCongTrinh!=null)
-			{
-				_dangKyHangMucCongTrinh.ActiveContext = base.ActiveContext;
-			}
-			if(_hangMucCongTrinhXayDungCollectionViaDangKyHangMucCongTrinh!=null)
-			{
-				_hangMucCongTrinhXayDungCollectionViaDangKyHangMucCongTrinh.ActiveContext = base.ActiveContext;
-			}
-			if(_congTrinhXayDung!=null)
-			{
-				_congTrinhXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_donDangKy!=null)
-			{
-				_donDangKy.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhan!=null)
-			{
-				_giayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoi!=null)
-			{
-				_nguoi.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -410,14 +374,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get	{ return _nguoi; }
 			set	{ SetupSyncNguoi(value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.DangKyCongTrinhEntity; }
 		}
 	}
 }

@@ -128,34 +128,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DangKyTaiSanKhacEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for DangKyTaiSanKhacEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(DangKyTaiSanKhacEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_donDangKy!=null)
-			{
-				_donDangKy.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhan!=null)
-			{
-				_giayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoi!=null)
-			{
-				_nguoi.ActiveContext = base.ActiveContext;
-			}
-			if(_taiSanKhac!=null)
-			{
-				_taiSanKhac.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -378,14 +350,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "DangKyTaiSanKhac");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.DangKyTaiSanKhacEntity; }
 		}
 	}
 }

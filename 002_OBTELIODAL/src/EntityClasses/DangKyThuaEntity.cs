@@ -135,38 +135,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DangKyThuaEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for DangKyThuaEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(DangKyThuaEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_daMucDichSuDung!=null)
-			{
-				_daMucDichSuDung.ActiveContext = base.ActiveContext;
-			}
-			if(_danhMucMaCap!=null)
-			{
-				_danhMucMaCap.ActiveContext = base.ActiveContext;
-			}
-			if(_donDangKy!=null)
-			{
-				_donDangKy.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhan!=null)
-			{
-				_giayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoi!=null)
-			{
-				_nguoi.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -438,14 +406,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get	{ return _nguoi; }
 			set	{ SetupSyncNguoi(value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.DangKyThuaEntity; }
 		}
 	}
 }

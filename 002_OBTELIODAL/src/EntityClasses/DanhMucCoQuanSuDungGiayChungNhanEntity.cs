@@ -111,38 +111,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for DanhMucCoQuanSuDungGiayChungNhanEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(DanhMucCoQuanSuDungGiayChungNhanEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_danhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh!=null)
-			{
-				_danhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh.ActiveContext = base.ActiveContext;
-			}
-			if(_danhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh!=null)
-			{
-				_danhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh.ActiveContext = base.ActiveContext;
-			}
-			if(_loGiayChungNhanCollectionViaQuanLySoPhatHanh!=null)
-			{
-				_loGiayChungNhanCollectionViaQuanLySoPhatHanh.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiDungCollectionViaQuanLySoPhatHanh!=null)
-			{
-				_nguoiDungCollectionViaQuanLySoPhatHanh.ActiveContext = base.ActiveContext;
-			}
-			if(_quanLySoPhatHanh!=null)
-			{
-				_quanLySoPhatHanh.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -216,14 +184,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<QuanLySoPhatHanhEntity> QuanLySoPhatHanh
 		{
 			get { return GetOrCreateEntityCollection<QuanLySoPhatHanhEntity, QuanLySoPhatHanhEntityFactory>("DanhMucCoQuanSuDungGiayChungNhan", true, false, ref _quanLySoPhatHanh); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity; }
 		}
 	}
 }

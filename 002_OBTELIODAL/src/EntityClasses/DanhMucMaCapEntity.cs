@@ -111,38 +111,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DanhMucMaCapEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for DanhMucMaCapEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(DanhMucMaCapEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_daMucDichSuDungCollectionViaDangKyThua!=null)
-			{
-				_daMucDichSuDungCollectionViaDangKyThua.ActiveContext = base.ActiveContext;
-			}
-			if(_dangKyThua!=null)
-			{
-				_dangKyThua.ActiveContext = base.ActiveContext;
-			}
-			if(_donDangKyCollectionViaDangKyThua!=null)
-			{
-				_donDangKyCollectionViaDangKyThua.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaDangKyThua!=null)
-			{
-				_giayChungNhanCollectionViaDangKyThua.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiCollectionViaDangKyThua!=null)
-			{
-				_nguoiCollectionViaDangKyThua.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -216,14 +184,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<NguoiEntity> NguoiCollectionViaDangKyThua
 		{
 			get { return GetOrCreateEntityCollection<NguoiEntity, NguoiEntityFactory>("", false, true, ref _nguoiCollectionViaDangKyThua); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.DanhMucMaCapEntity; }
 		}
 	}
 }

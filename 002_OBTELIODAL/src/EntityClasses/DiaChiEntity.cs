@@ -133,54 +133,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DiaChiEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for DiaChiEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(DiaChiEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_chungCuCollectionViaLienKetDiaChi!=null)
-			{
-				_chungCuCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_congTrinhXayDungCollectionViaLienKetDiaChi!=null)
-			{
-				_congTrinhXayDungCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetDiaChi!=null)
-			{
-				_lienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_nhaCollectionViaLienKetDiaChi!=null)
-			{
-				_nhaCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_rungCollectionViaLienKetDiaChi!=null)
-			{
-				_rungCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_taiSanKhacCollectionViaLienKetDiaChi!=null)
-			{
-				_taiSanKhacCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_diaDanh!=null)
-			{
-				_diaDanh.ActiveContext = base.ActiveContext;
-			}
-			if(_duong!=null)
-			{
-				_duong.ActiveContext = base.ActiveContext;
-			}
-			if(_toDanPho!=null)
-			{
-				_toDanPho.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -395,14 +347,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "DiaChi");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.DiaChiEntity; }
 		}
 	}
 }

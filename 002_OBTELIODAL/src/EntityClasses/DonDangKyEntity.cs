@@ -180,122 +180,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DonDangKyEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for DonDangKyEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(DonDangKyEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_congTrinhXayDungCollectionViaDangKyCongTrinh!=null)
-			{
-				_congTrinhXayDungCollectionViaDangKyCongTrinh.ActiveContext = base.ActiveContext;
-			}
-			if(_daMucDichSuDungCollectionViaDangKyThua!=null)
-			{
-				_daMucDichSuDungCollectionViaDangKyThua.ActiveContext = base.ActiveContext;
-			}
-			if(_dangKyCongTrinh!=null)
-			{
-				_dangKyCongTrinh.ActiveContext = base.ActiveContext;
-			}
-			if(_dangKyNha!=null)
-			{
-				_dangKyNha.ActiveContext = base.ActiveContext;
-			}
-			if(_dangKyRung!=null)
-			{
-				_dangKyRung.ActiveContext = base.ActiveContext;
-			}
-			if(_dangKyTaiSanKhac!=null)
-			{
-				_dangKyTaiSanKhac.ActiveContext = base.ActiveContext;
-			}
-			if(_dangKyThua!=null)
-			{
-				_dangKyThua.ActiveContext = base.ActiveContext;
-			}
-			if(_danhMucMaCapCollectionViaDangKyThua!=null)
-			{
-				_danhMucMaCapCollectionViaDangKyThua.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaDangKyCongTrinh!=null)
-			{
-				_giayChungNhanCollectionViaDangKyCongTrinh.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaDangKyNha!=null)
-			{
-				_giayChungNhanCollectionViaDangKyNha.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaDangKyRung!=null)
-			{
-				_giayChungNhanCollectionViaDangKyRung.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaDangKyTaiSanKhac!=null)
-			{
-				_giayChungNhanCollectionViaDangKyTaiSanKhac.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaDangKyThua!=null)
-			{
-				_giayChungNhanCollectionViaDangKyThua.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiCollectionViaDangKyCongTrinh!=null)
-			{
-				_nguoiCollectionViaDangKyCongTrinh.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiCollectionViaDangKyNha!=null)
-			{
-				_nguoiCollectionViaDangKyNha.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiCollectionViaDangKyRung!=null)
-			{
-				_nguoiCollectionViaDangKyRung.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiCollectionViaDangKyTaiSanKhac!=null)
-			{
-				_nguoiCollectionViaDangKyTaiSanKhac.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiCollectionViaDangKyThua!=null)
-			{
-				_nguoiCollectionViaDangKyThua.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiCollectionViaNguoiDonDangKy!=null)
-			{
-				_nguoiCollectionViaNguoiDonDangKy.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiDonDangKy!=null)
-			{
-				_nguoiDonDangKy.ActiveContext = base.ActiveContext;
-			}
-			if(_nhaCollectionViaDangKyNha!=null)
-			{
-				_nhaCollectionViaDangKyNha.ActiveContext = base.ActiveContext;
-			}
-			if(_rungCollectionViaDangKyRung!=null)
-			{
-				_rungCollectionViaDangKyRung.ActiveContext = base.ActiveContext;
-			}
-			if(_taiSanKhacCollectionViaDangKyTaiSanKhac!=null)
-			{
-				_taiSanKhacCollectionViaDangKyTaiSanKhac.ActiveContext = base.ActiveContext;
-			}
-			if(_bienDong!=null)
-			{
-				_bienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_dotDangKy!=null)
-			{
-				_dotDangKy.ActiveContext = base.ActiveContext;
-			}
-			if(_qh_Vung!=null)
-			{
-				_qh_Vung.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -646,14 +530,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "DonDangKy");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.DonDangKyEntity; }
 		}
 	}
 }

@@ -111,38 +111,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DotCapGiayEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for DotCapGiayEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(DotCapGiayEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_giayChungNhan!=null)
-			{
-				_giayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiayChungNhanCollectionViaGiayChungNhan!=null)
-			{
-				_loaiGiayChungNhanCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_quyetDinhCollectionViaGiayChungNhan!=null)
-			{
-				_quyetDinhCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_soHieuGiayChungNhanCollectionViaGiayChungNhan!=null)
-			{
-				_soHieuGiayChungNhanCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_soVaoSoGiayChungNhanCollectionViaGiayChungNhan!=null)
-			{
-				_soVaoSoGiayChungNhanCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -216,14 +184,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<SoVaoSoGiayChungNhanEntity> SoVaoSoGiayChungNhanCollectionViaGiayChungNhan
 		{
 			get { return GetOrCreateEntityCollection<SoVaoSoGiayChungNhanEntity, SoVaoSoGiayChungNhanEntityFactory>("", false, true, ref _soVaoSoGiayChungNhanCollectionViaGiayChungNhan); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.DotCapGiayEntity; }
 		}
 	}
 }

@@ -42,13 +42,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.Gd_DgtoiThieuEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for Gd_DgtoiThieuEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(Gd_DgtoiThieuEntityFactory));
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -159,14 +152,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get { return (Nullable<System.Int32>)GetValue((int)Gd_DgtoiThieuFieldIndex.DonViChinhSua, false); }
 			set	{ SetValue((int)Gd_DgtoiThieuFieldIndex.DonViChinhSua, value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.Gd_DgtoiThieuEntity; }
 		}
 	}
 }

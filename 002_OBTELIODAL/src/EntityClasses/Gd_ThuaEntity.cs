@@ -42,13 +42,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.Gd_ThuaEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for Gd_ThuaEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(Gd_ThuaEntityFactory));
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -180,14 +173,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get { return (Nullable<System.Int32>)GetValue((int)Gd_ThuaFieldIndex.DonViChinhSua, false); }
 			set	{ SetValue((int)Gd_ThuaFieldIndex.DonViChinhSua, value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.Gd_ThuaEntity; }
 		}
 	}
 }

@@ -115,30 +115,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.GiaDatEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for GiaDatEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(GiaDatEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_daMucDichSuDung!=null)
-			{
-				_daMucDichSuDung.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiMucDichSuDungCollectionViaDaMucDichSuDung!=null)
-			{
-				_loaiMucDichSuDungCollectionViaDaMucDichSuDung.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiCoSoDinhGia!=null)
-			{
-				_loaiCoSoDinhGia.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -230,14 +206,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get	{ return _loaiCoSoDinhGia; }
 			set	{ SetupSyncLoaiCoSoDinhGia(value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.GiaDatEntity; }
 		}
 	}
 }

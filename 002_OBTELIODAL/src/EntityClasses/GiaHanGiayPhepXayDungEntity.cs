@@ -112,42 +112,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.GiaHanGiayPhepXayDungEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for GiaHanGiayPhepXayDungEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(GiaHanGiayPhepXayDungEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_giayChungNhanCollectionViaThanhPhanHoSo!=null)
-			{
-				_giayChungNhanCollectionViaThanhPhanHoSo.ActiveContext = base.ActiveContext;
-			}
-			if(_giayPhepDaoDuongCollectionViaThanhPhanHoSo!=null)
-			{
-				_giayPhepDaoDuongCollectionViaThanhPhanHoSo.ActiveContext = base.ActiveContext;
-			}
-			if(_giayPhepXayDungCollectionViaThanhPhanHoSo!=null)
-			{
-				_giayPhepXayDungCollectionViaThanhPhanHoSo.ActiveContext = base.ActiveContext;
-			}
-			if(_hoSoGiaoDichCollectionViaThanhPhanHoSo!=null)
-			{
-				_hoSoGiaoDichCollectionViaThanhPhanHoSo.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiCollectionViaThanhPhanHoSo!=null)
-			{
-				_nguoiCollectionViaThanhPhanHoSo.ActiveContext = base.ActiveContext;
-			}
-			if(_thanhPhanHoSo!=null)
-			{
-				_thanhPhanHoSo.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -229,14 +193,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<ThanhPhanHoSoEntity> ThanhPhanHoSo
 		{
 			get { return GetOrCreateEntityCollection<ThanhPhanHoSoEntity, ThanhPhanHoSoEntityFactory>("GiaHanGiayPhepXayDung", true, false, ref _thanhPhanHoSo); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.GiaHanGiayPhepXayDungEntity; }
 		}
 	}
 }

@@ -127,54 +127,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.GiayPhepXayDungEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for GiayPhepXayDungEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(GiayPhepXayDungEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_giaHanGiayPhepXayDungCollectionViaThanhPhanHoSo!=null)
-			{
-				_giaHanGiayPhepXayDungCollectionViaThanhPhanHoSo.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaThanhPhanHoSo!=null)
-			{
-				_giayChungNhanCollectionViaThanhPhanHoSo.ActiveContext = base.ActiveContext;
-			}
-			if(_giayPhepDaoDuongCollectionViaThanhPhanHoSo!=null)
-			{
-				_giayPhepDaoDuongCollectionViaThanhPhanHoSo.ActiveContext = base.ActiveContext;
-			}
-			if(_hoSoGiaoDichCollectionViaThanhPhanHoSo!=null)
-			{
-				_hoSoGiaoDichCollectionViaThanhPhanHoSo.ActiveContext = base.ActiveContext;
-			}
-			if(_kienTrucKhuVucCollectionViaThuLyGiayPhepXayDung!=null)
-			{
-				_kienTrucKhuVucCollectionViaThuLyGiayPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiCollectionViaThanhPhanHoSo!=null)
-			{
-				_nguoiCollectionViaThanhPhanHoSo.ActiveContext = base.ActiveContext;
-			}
-			if(_thanhPhanHoSo!=null)
-			{
-				_thanhPhanHoSo.ActiveContext = base.ActiveContext;
-			}
-			if(_thuLyGiayPhepXayDung!=null)
-			{
-				_thuLyGiayPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiayPhepXayDung!=null)
-			{
-				_loaiGiayPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -314,14 +266,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get	{ return _loaiGiayPhepXayDung; }
 			set	{ SetupSyncLoaiGiayPhepXayDung(value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity; }
 		}
 	}
 }

@@ -130,42 +130,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.GiayToMauEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for GiayToMauEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(GiayToMauEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_hoSoGiaoDichCollectionViaVanBanPhapLy!=null)
-			{
-				_hoSoGiaoDichCollectionViaVanBanPhapLy.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetLoaiGiaoDichGiayToMau!=null)
-			{
-				_lienKetLoaiGiaoDichGiayToMau.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiaoDichCollectionViaLienKetLoaiGiaoDichGiayToMau!=null)
-			{
-				_loaiGiaoDichCollectionViaLienKetLoaiGiaoDichGiayToMau.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiayTo!=null)
-			{
-				_loaiGiayTo.ActiveContext = base.ActiveContext;
-			}
-			if(_vanBanPhapLy!=null)
-			{
-				_vanBanPhapLy.ActiveContext = base.ActiveContext;
-			}
-			if(_huyen!=null)
-			{
-				_huyen.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -288,14 +252,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "GiayToMau");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.GiayToMauEntity; }
 		}
 	}
 }

@@ -160,66 +160,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.GraphicConfigEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for GraphicConfigEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(GraphicConfigEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_line!=null)
-			{
-				_line.ActiveContext = base.ActiveContext;
-			}
-			if(_lineCollectionViaObjectGroup!=null)
-			{
-				_lineCollectionViaObjectGroup.ActiveContext = base.ActiveContext;
-			}
-			if(_objectGroup!=null)
-			{
-				_objectGroup.ActiveContext = base.ActiveContext;
-			}
-			if(_point!=null)
-			{
-				_point.ActiveContext = base.ActiveContext;
-			}
-			if(_soDoThuaDat!=null)
-			{
-				_soDoThuaDat.ActiveContext = base.ActiveContext;
-			}
-			if(_text!=null)
-			{
-				_text.ActiveContext = base.ActiveContext;
-			}
-			if(_textCollectionViaLine!=null)
-			{
-				_textCollectionViaLine.ActiveContext = base.ActiveContext;
-			}
-			if(_textCollectionViaObjectGroup!=null)
-			{
-				_textCollectionViaObjectGroup.ActiveContext = base.ActiveContext;
-			}
-			if(_textCollectionViaPoint!=null)
-			{
-				_textCollectionViaPoint.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhan!=null)
-			{
-				_giayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_nha!=null)
-			{
-				_nha.ActiveContext = base.ActiveContext;
-			}
-			if(_thuaDat!=null)
-			{
-				_thuaDat.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -472,14 +412,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "GraphicConfig");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.GraphicConfigEntity; }
 		}
 	}
 }

@@ -34,13 +34,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.HangMucCongTrinhXayDungEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for HangMucCongTrinhXayDungEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(HangMucCongTrinhXayDungEntityFactory));
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -66,14 +59,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public static HangMucCongTrinhXayDungRelations Relations
 		{
 			get	{ return new HangMucCongTrinhXayDungRelations(); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.HangMucCongTrinhXayDungEntity; }
 		}
 	}
 }

@@ -149,70 +149,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.HuyenEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for HuyenEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(HuyenEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_giayToMau!=null)
-			{
-				_giayToMau.ActiveContext = base.ActiveContext;
-			}
-			if(_hoSoGiaoDich!=null)
-			{
-				_hoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiaoDichCollectionViaHoSoGiaoDich!=null)
-			{
-				_loaiGiaoDichCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiHoSoGiaoDichCollectionViaHoSoGiaoDich!=null)
-			{
-				_loaiHoSoGiaoDichCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiQuyTrinhCollectionViaQuyTrinh!=null)
-			{
-				_loaiQuyTrinhCollectionViaQuyTrinh.ActiveContext = base.ActiveContext;
-			}
-			if(_maTiepNhanCollectionViaHoSoGiaoDich!=null)
-			{
-				_maTiepNhanCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiDungCollectionViaXaTruyCap!=null)
-			{
-				_nguoiDungCollectionViaXaTruyCap.ActiveContext = base.ActiveContext;
-			}
-			if(_quyTrinh!=null)
-			{
-				_quyTrinh.ActiveContext = base.ActiveContext;
-			}
-			if(_quyTrinhCollectionViaHoSoGiaoDich!=null)
-			{
-				_quyTrinhCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_xa!=null)
-			{
-				_xa.ActiveContext = base.ActiveContext;
-			}
-			if(_xaCollectionViaXaTruyCap!=null)
-			{
-				_xaCollectionViaXaTruyCap.ActiveContext = base.ActiveContext;
-			}
-			if(_xaTruyCap!=null)
-			{
-				_xaTruyCap.ActiveContext = base.ActiveContext;
-			}
-			if(_tinh!=null)
-			{
-				_tinh.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -384,14 +320,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get	{ return _tinh; }
 			set	{ SetupSyncTinh(value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.HuyenEntity; }
 		}
 	}
 }

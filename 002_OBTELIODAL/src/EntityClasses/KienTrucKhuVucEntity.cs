@@ -108,26 +108,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.KienTrucKhuVucEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for KienTrucKhuVucEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(KienTrucKhuVucEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_giayPhepXayDungCollectionViaThuLyGiayPhepXayDung!=null)
-			{
-				_giayPhepXayDungCollectionViaThuLyGiayPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_thuLyGiayPhepXayDung!=null)
-			{
-				_thuLyGiayPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -177,14 +157,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<ThuLyGiayPhepXayDungEntity> ThuLyGiayPhepXayDung
 		{
 			get { return GetOrCreateEntityCollection<ThuLyGiayPhepXayDungEntity, ThuLyGiayPhepXayDungEntityFactory>("KienTrucKhuVuc", true, false, ref _thuLyGiayPhepXayDung); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.KienTrucKhuVucEntity; }
 		}
 	}
 }

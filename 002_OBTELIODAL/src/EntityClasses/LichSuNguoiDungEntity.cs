@@ -34,13 +34,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LichSuNguoiDungEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LichSuNguoiDungEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LichSuNguoiDungEntityFactory));
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -88,14 +81,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get { return (System.String)GetValue((int)LichSuNguoiDungFieldIndex.MoTa, true); }
 			set	{ SetValue((int)LichSuNguoiDungFieldIndex.MoTa, value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LichSuNguoiDungEntity; }
 		}
 	}
 }

@@ -149,46 +149,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LienKetDiaChiEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LienKetDiaChiEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LienKetDiaChiEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_chungCu!=null)
-			{
-				_chungCu.ActiveContext = base.ActiveContext;
-			}
-			if(_congTrinhXayDung!=null)
-			{
-				_congTrinhXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_diaChi!=null)
-			{
-				_diaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_nha!=null)
-			{
-				_nha.ActiveContext = base.ActiveContext;
-			}
-			if(_rung!=null)
-			{
-				_rung.ActiveContext = base.ActiveContext;
-			}
-			if(_taiSanKhac!=null)
-			{
-				_taiSanKhac.ActiveContext = base.ActiveContext;
-			}
-			if(_thuaDat!=null)
-			{
-				_thuaDat.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -565,14 +525,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "LienKetDiaChi");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LienKetDiaChiEntity; }
 		}
 	}
 }

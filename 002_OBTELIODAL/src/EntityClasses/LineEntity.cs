@@ -123,38 +123,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LineEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LineEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LineEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_graphicConfigCollectionViaObjectGroup!=null)
-			{
-				_graphicConfigCollectionViaObjectGroup.ActiveContext = base.ActiveContext;
-			}
-			if(_objectGroup!=null)
-			{
-				_objectGroup.ActiveContext = base.ActiveContext;
-			}
-			if(_textCollectionViaObjectGroup!=null)
-			{
-				_textCollectionViaObjectGroup.ActiveContext = base.ActiveContext;
-			}
-			if(_graphicConfig!=null)
-			{
-				_graphicConfig.ActiveContext = base.ActiveContext;
-			}
-			if(_text!=null)
-			{
-				_text.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -303,14 +271,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get	{ return _text; }
 			set	{ SetupSyncText(value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LineEntity; }
 		}
 	}
 }

@@ -118,42 +118,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoGiayChungNhanEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LoGiayChungNhanEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LoGiayChungNhanEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_danhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh!=null)
-			{
-				_danhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh.ActiveContext = base.ActiveContext;
-			}
-			if(_danhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh!=null)
-			{
-				_danhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh.ActiveContext = base.ActiveContext;
-			}
-			if(_danhMucCoQuanSuDungGiayChungNhanCollectionViaQuanLySoPhatHanh!=null)
-			{
-				_danhMucCoQuanSuDungGiayChungNhanCollectionViaQuanLySoPhatHanh.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiDungCollectionViaQuanLySoPhatHanh!=null)
-			{
-				_nguoiDungCollectionViaQuanLySoPhatHanh.ActiveContext = base.ActiveContext;
-			}
-			if(_quanLySoPhatHanh!=null)
-			{
-				_quanLySoPhatHanh.ActiveContext = base.ActiveContext;
-			}
-			if(_danhMucCoQuanPhatHanhGiayChungNhan!=null)
-			{
-				_danhMucCoQuanPhatHanhGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -276,14 +240,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "LoGiayChungNhan");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LoGiayChungNhanEntity; }
 		}
 	}
 }

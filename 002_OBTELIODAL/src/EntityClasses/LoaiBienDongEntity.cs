@@ -110,34 +110,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiBienDongEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LoaiBienDongEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LoaiBienDongEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_bienDong!=null)
-			{
-				_bienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiaoDichCollectionViaBienDong!=null)
-			{
-				_loaiGiaoDichCollectionViaBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_qh_VungCollectionViaBienDong!=null)
-			{
-				_qh_VungCollectionViaBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_quyetDinhCollectionViaBienDong!=null)
-			{
-				_quyetDinhCollectionViaBienDong.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -203,14 +175,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<QuyetDinhEntity> QuyetDinhCollectionViaBienDong
 		{
 			get { return GetOrCreateEntityCollection<QuyetDinhEntity, QuyetDinhEntityFactory>("", false, true, ref _quyetDinhCollectionViaBienDong); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity; }
 		}
 	}
 }

@@ -108,26 +108,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiCapCongTrinhEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LoaiCapCongTrinhEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LoaiCapCongTrinhEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_congTrinhXayDungCollectionViaHangMucCongTrinhXayDung!=null)
-			{
-				_congTrinhXayDungCollectionViaHangMucCongTrinhXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_hangMucCongTrinhXayDung!=null)
-			{
-				_hangMucCongTrinhXayDung.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -177,14 +157,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<HangMucCongTrinhXayDungEntity> HangMucCongTrinhXayDung
 		{
 			get { return GetOrCreateEntityCollection<HangMucCongTrinhXayDungEntity, HangMucCongTrinhXayDungEntityFactory>("LoaiCapCongTrinh", true, false, ref _hangMucCongTrinhXayDung); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LoaiCapCongTrinhEntity; }
 		}
 	}
 }

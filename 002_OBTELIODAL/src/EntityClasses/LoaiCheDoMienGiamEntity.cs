@@ -110,34 +110,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiCheDoMienGiamEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LoaiCheDoMienGiamEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LoaiCheDoMienGiamEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_giayChungNhanCollectionViaNghiaVuTaiChinh!=null)
-			{
-				_giayChungNhanCollectionViaNghiaVuTaiChinh.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiCheDoNoCollectionViaNghiaVuTaiChinh!=null)
-			{
-				_loaiCheDoNoCollectionViaNghiaVuTaiChinh.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiNghiaVuTaiChinhCollectionViaNghiaVuTaiChinh!=null)
-			{
-				_loaiNghiaVuTaiChinhCollectionViaNghiaVuTaiChinh.ActiveContext = base.ActiveContext;
-			}
-			if(_nghiaVuTaiChinh!=null)
-			{
-				_nghiaVuTaiChinh.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -203,14 +175,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<NghiaVuTaiChinhEntity> NghiaVuTaiChinh
 		{
 			get { return GetOrCreateEntityCollection<NghiaVuTaiChinhEntity, NghiaVuTaiChinhEntityFactory>("LoaiCheDoMienGiam", true, false, ref _nghiaVuTaiChinh); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LoaiCheDoMienGiamEntity; }
 		}
 	}
 }

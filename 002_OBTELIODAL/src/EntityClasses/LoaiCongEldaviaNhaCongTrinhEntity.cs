@@ -117,38 +117,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiCongEldaviaNhaCongTrinhEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LoaiCongEldaviaNhaCongTrinhEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LoaiCongEldaviaNhaCongTrinhEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_chungCuCollectionViaNha!=null)
-			{
-				_chungCuCollectionViaNha.ActiveContext = base.ActiveContext;
-			}
-			if(_congTrinhXayDung!=null)
-			{
-				_congTrinhXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiCapNhaCollectionViaNha!=null)
-			{
-				_loaiCapNhaCollectionViaNha.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiKetCauCollectionViaNha!=null)
-			{
-				_loaiKetCauCollectionViaNha.ActiveContext = base.ActiveContext;
-			}
-			if(_nha!=null)
-			{
-				_nha.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -222,14 +190,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<NhaEntity> Nha
 		{
 			get { return GetOrCreateEntityCollection<NhaEntity, NhaEntityFactory>("LoaiCongEldaviaNhaCongTrinh", true, false, ref _nha); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LoaiCongEldaviaNhaCongTrinhEntity; }
 		}
 	}
 }

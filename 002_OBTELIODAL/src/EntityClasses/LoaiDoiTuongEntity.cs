@@ -137,70 +137,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiDoiTuongEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LoaiDoiTuongEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LoaiDoiTuongEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_danTocCollectionViaNguoi!=null)
-			{
-				_danTocCollectionViaNguoi.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiCoQuanPheDuyetCollectionViaSoHieuGiayChungNhan!=null)
-			{
-				_loaiCoQuanPheDuyetCollectionViaSoHieuGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoi!=null)
-			{
-				_nguoi.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiCollectionViaTrangSoDiaChinh!=null)
-			{
-				_nguoiCollectionViaTrangSoDiaChinh.ActiveContext = base.ActiveContext;
-			}
-			if(_quocTichCollectionViaNguoi!=null)
-			{
-				_quocTichCollectionViaNguoi.ActiveContext = base.ActiveContext;
-			}
-			if(_quocTichCollectionViaNguoi_!=null)
-			{
-				_quocTichCollectionViaNguoi_.ActiveContext = base.ActiveContext;
-			}
-			if(_quocTichCollectionViaNguoi__!=null)
-			{
-				_quocTichCollectionViaNguoi__.ActiveContext = base.ActiveContext;
-			}
-			if(_quocTichCollectionViaNguoi___!=null)
-			{
-				_quocTichCollectionViaNguoi___.ActiveContext = base.ActiveContext;
-			}
-			if(_quyChuCollectionViaNguoi!=null)
-			{
-				_quyChuCollectionViaNguoi.ActiveContext = base.ActiveContext;
-			}
-			if(_soDiaChinh!=null)
-			{
-				_soDiaChinh.ActiveContext = base.ActiveContext;
-			}
-			if(_soDiaChinhCollectionViaTrangSoDiaChinh!=null)
-			{
-				_soDiaChinhCollectionViaTrangSoDiaChinh.ActiveContext = base.ActiveContext;
-			}
-			if(_soHieuGiayChungNhan!=null)
-			{
-				_soHieuGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_trangSoDiaChinh!=null)
-			{
-				_trangSoDiaChinh.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -338,14 +274,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<TrangSoDiaChinhEntity> TrangSoDiaChinh
 		{
 			get { return GetOrCreateEntityCollection<TrangSoDiaChinhEntity, TrangSoDiaChinhEntityFactory>("LoaiDoiTuong", true, false, ref _trangSoDiaChinh); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity; }
 		}
 	}
 }

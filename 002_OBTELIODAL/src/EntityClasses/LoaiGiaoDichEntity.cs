@@ -137,70 +137,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiGiaoDichEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LoaiGiaoDichEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LoaiGiaoDichEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_bienDong!=null)
-			{
-				_bienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_giayToMauCollectionViaLienKetLoaiGiaoDichGiayToMau!=null)
-			{
-				_giayToMauCollectionViaLienKetLoaiGiaoDichGiayToMau.ActiveContext = base.ActiveContext;
-			}
-			if(_hoSoGiaoDich!=null)
-			{
-				_hoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_huyenCollectionViaHoSoGiaoDich!=null)
-			{
-				_huyenCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetLoaiGiaoDichGiayToMau!=null)
-			{
-				_lienKetLoaiGiaoDichGiayToMau.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetQuyTrinhLoaiGiaoDich!=null)
-			{
-				_lienKetQuyTrinhLoaiGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiBienDongCollectionViaBienDong!=null)
-			{
-				_loaiBienDongCollectionViaBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiHoSoGiaoDichCollectionViaHoSoGiaoDich!=null)
-			{
-				_loaiHoSoGiaoDichCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_maTiepNhanCollectionViaHoSoGiaoDich!=null)
-			{
-				_maTiepNhanCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_qh_VungCollectionViaBienDong!=null)
-			{
-				_qh_VungCollectionViaBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_quyTrinhCollectionViaHoSoGiaoDich!=null)
-			{
-				_quyTrinhCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_quyTrinhCollectionViaLienKetQuyTrinhLoaiGiaoDich!=null)
-			{
-				_quyTrinhCollectionViaLienKetQuyTrinhLoaiGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_quyetDinhCollectionViaBienDong!=null)
-			{
-				_quyetDinhCollectionViaBienDong.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -338,14 +274,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<QuyetDinhEntity> QuyetDinhCollectionViaBienDong
 		{
 			get { return GetOrCreateEntityCollection<QuyetDinhEntity, QuyetDinhEntityFactory>("", false, true, ref _quyetDinhCollectionViaBienDong); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity; }
 		}
 	}
 }

@@ -119,46 +119,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiGiayChungNhanEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LoaiGiayChungNhanEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LoaiGiayChungNhanEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_dotCapGiayCollectionViaGiayChungNhan!=null)
-			{
-				_dotCapGiayCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhan!=null)
-			{
-				_giayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiDungCollectionViaSoHieuGiayChungNhanHienTai!=null)
-			{
-				_nguoiDungCollectionViaSoHieuGiayChungNhanHienTai.ActiveContext = base.ActiveContext;
-			}
-			if(_quyetDinhCollectionViaGiayChungNhan!=null)
-			{
-				_quyetDinhCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_soHieuGiayChungNhanCollectionViaGiayChungNhan!=null)
-			{
-				_soHieuGiayChungNhanCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_soHieuGiayChungNhanHienTai!=null)
-			{
-				_soHieuGiayChungNhanHienTai.ActiveContext = base.ActiveContext;
-			}
-			if(_soVaoSoGiayChungNhanCollectionViaGiayChungNhan!=null)
-			{
-				_soVaoSoGiayChungNhanCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -248,14 +208,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<SoVaoSoGiayChungNhanEntity> SoVaoSoGiayChungNhanCollectionViaGiayChungNhan
 		{
 			get { return GetOrCreateEntityCollection<SoVaoSoGiayChungNhanEntity, SoVaoSoGiayChungNhanEntityFactory>("", false, true, ref _soVaoSoGiayChungNhanCollectionViaGiayChungNhan); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity; }
 		}
 	}
 }

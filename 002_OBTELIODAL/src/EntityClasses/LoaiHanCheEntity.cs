@@ -110,34 +110,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiHanCheEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LoaiHanCheEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LoaiHanCheEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_bienDongCollectionViaHanChe!=null)
-			{
-				_bienDongCollectionViaHanChe.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaHanChe!=null)
-			{
-				_giayChungNhanCollectionViaHanChe.ActiveContext = base.ActiveContext;
-			}
-			if(_hanChe!=null)
-			{
-				_hanChe.ActiveContext = base.ActiveContext;
-			}
-			if(_vanBanHanCheCollectionViaHanChe!=null)
-			{
-				_vanBanHanCheCollectionViaHanChe.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -203,14 +175,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<VanBanHanCheEntity> VanBanHanCheCollectionViaHanChe
 		{
 			get { return GetOrCreateEntityCollection<VanBanHanCheEntity, VanBanHanCheEntityFactory>("", false, true, ref _vanBanHanCheCollectionViaHanChe); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LoaiHanCheEntity; }
 		}
 	}
 }

@@ -119,46 +119,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiHoSoGiaoDichEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LoaiHoSoGiaoDichEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LoaiHoSoGiaoDichEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_hoSoGiaoDich!=null)
-			{
-				_hoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_huyenCollectionViaHoSoGiaoDich!=null)
-			{
-				_huyenCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetQuyTrinhLoaiHoSoGiaoDich!=null)
-			{
-				_lienKetQuyTrinhLoaiHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiaoDichCollectionViaHoSoGiaoDich!=null)
-			{
-				_loaiGiaoDichCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_maTiepNhanCollectionViaHoSoGiaoDich!=null)
-			{
-				_maTiepNhanCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_quyTrinhCollectionViaHoSoGiaoDich!=null)
-			{
-				_quyTrinhCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_quyTrinhCollectionViaLienKetQuyTrinhLoaiHoSoGiaoDich!=null)
-			{
-				_quyTrinhCollectionViaLienKetQuyTrinhLoaiHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -248,14 +208,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<QuyTrinhEntity> QuyTrinhCollectionViaLienKetQuyTrinhLoaiHoSoGiaoDich
 		{
 			get { return GetOrCreateEntityCollection<QuyTrinhEntity, QuyTrinhEntityFactory>("", false, true, ref _quyTrinhCollectionViaLienKetQuyTrinhLoaiHoSoGiaoDich); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LoaiHoSoGiaoDichEntity; }
 		}
 	}
 }

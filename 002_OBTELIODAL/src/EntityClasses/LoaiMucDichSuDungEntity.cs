@@ -141,62 +141,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiMucDichSuDungEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LoaiMucDichSuDungEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LoaiMucDichSuDungEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_bienDongCollectionViaCauHinhBienDong!=null)
-			{
-				_bienDongCollectionViaCauHinhBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_cauHinhBienDong!=null)
-			{
-				_cauHinhBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_chiTietDanhSachCongKhai!=null)
-			{
-				_chiTietDanhSachCongKhai.ActiveContext = base.ActiveContext;
-			}
-			if(_cpxd_QuyHoachSuDungDat!=null)
-			{
-				_cpxd_QuyHoachSuDungDat.ActiveContext = base.ActiveContext;
-			}
-			if(_daMucDichSuDung!=null)
-			{
-				_daMucDichSuDung.ActiveContext = base.ActiveContext;
-			}
-			if(_danhSachCongKhaiCollectionViaChiTietDanhSachCongKhai!=null)
-			{
-				_danhSachCongKhaiCollectionViaChiTietDanhSachCongKhai.ActiveContext = base.ActiveContext;
-			}
-			if(_giaDatCollectionViaDaMucDichSuDung!=null)
-			{
-				_giaDatCollectionViaDaMucDichSuDung.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiNguonGocSuDungDatCollectionViaChiTietDanhSachCongKhai!=null)
-			{
-				_loaiNguonGocSuDungDatCollectionViaChiTietDanhSachCongKhai.ActiveContext = base.ActiveContext;
-			}
-			if(_quyHoachSuDungDat!=null)
-			{
-				_quyHoachSuDungDat.ActiveContext = base.ActiveContext;
-			}
-			if(_xaCollectionViaCauHinhBienDong!=null)
-			{
-				_xaCollectionViaCauHinhBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_xaCollectionViaQuyHoachSuDungDat!=null)
-			{
-				_xaCollectionViaQuyHoachSuDungDat.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -318,14 +262,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<XaEntity> XaCollectionViaQuyHoachSuDungDat
 		{
 			get { return GetOrCreateEntityCollection<XaEntity, XaEntityFactory>("", false, true, ref _xaCollectionViaQuyHoachSuDungDat); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity; }
 		}
 	}
 }

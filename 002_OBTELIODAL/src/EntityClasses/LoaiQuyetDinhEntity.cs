@@ -107,22 +107,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiQuyetDinhEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LoaiQuyetDinhEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LoaiQuyetDinhEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_quyetDinh!=null)
-			{
-				_quyetDinh.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -164,14 +148,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<QuyetDinhEntity> QuyetDinh
 		{
 			get { return GetOrCreateEntityCollection<QuyetDinhEntity, QuyetDinhEntityFactory>("LoaiQuyetDinh", true, false, ref _quyetDinh); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LoaiQuyetDinhEntity; }
 		}
 	}
 }

@@ -109,30 +109,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiRungEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LoaiRungEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LoaiRungEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_loaiMucDichSuDungRungCollectionViaRung!=null)
-			{
-				_loaiMucDichSuDungRungCollectionViaRung.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiNguonGocRungCollectionViaRung!=null)
-			{
-				_loaiNguonGocRungCollectionViaRung.ActiveContext = base.ActiveContext;
-			}
-			if(_rung!=null)
-			{
-				_rung.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -190,14 +166,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<RungEntity> Rung
 		{
 			get { return GetOrCreateEntityCollection<RungEntity, RungEntityFactory>("LoaiRung", true, false, ref _rung); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LoaiRungEntity; }
 		}
 	}
 }

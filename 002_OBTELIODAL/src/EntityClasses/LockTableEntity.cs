@@ -70,13 +70,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LockTableEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for LockTableEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(LockTableEntityFactory));
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -103,14 +96,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get { return (System.Int32)GetValue((int)LockTableFieldIndex.LockTableId, true); }
 			set	{ SetValue((int)LockTableFieldIndex.LockTableId, value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.LockTableEntity; }
 		}
 	}
 }

@@ -118,42 +118,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.MaTiepNhanEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for MaTiepNhanEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(MaTiepNhanEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_hoSoGiaoDich!=null)
-			{
-				_hoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_huyenCollectionViaHoSoGiaoDich!=null)
-			{
-				_huyenCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiaoDichCollectionViaHoSoGiaoDich!=null)
-			{
-				_loaiGiaoDichCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiHoSoGiaoDichCollectionViaHoSoGiaoDich!=null)
-			{
-				_loaiHoSoGiaoDichCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_quyTrinhCollectionViaHoSoGiaoDich!=null)
-			{
-				_quyTrinhCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_soTiepNhan!=null)
-			{
-				_soTiepNhan.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -269,14 +233,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get	{ return _soTiepNhan; }
 			set	{ SetupSyncSoTiepNhan(value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.MaTiepNhanEntity; }
 		}
 	}
 }

@@ -25,12 +25,5 @@ namespace OBTELIO.DAL.EntityClasses
 		public MyTaiLieuDoDacEntity(IEntityFields2 fields) : base(fields)
 		{
 		}
-
-		/// <summary>Creates a new IEntityFactory2 instance which is capable of producing entity objects for this particular entity type</summary>
-		/// <returns>Ready to use IEntityFactory implementation</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return new MyTaiLieuDoDacEntityFactory();
-		}
 	}
 }

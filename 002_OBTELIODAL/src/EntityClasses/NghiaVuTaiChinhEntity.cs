@@ -143,46 +143,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.NghiaVuTaiChinhEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for NghiaVuTaiChinhEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(NghiaVuTaiChinhEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_loaiChungTuCollectionViaThucHienNghiaVuTaiChinh!=null)
-			{
-				_loaiChungTuCollectionViaThucHienNghiaVuTaiChinh.ActiveContext = base.ActiveContext;
-			}
-			if(_noNghiaVuTaiChinh!=null)
-			{
-				_noNghiaVuTaiChinh.ActiveContext = base.ActiveContext;
-			}
-			if(_thucHienNghiaVuTaiChinh!=null)
-			{
-				_thucHienNghiaVuTaiChinh.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhan!=null)
-			{
-				_giayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiCheDoMienGiam!=null)
-			{
-				_loaiCheDoMienGiam.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiCheDoNo!=null)
-			{
-				_loaiCheDoNo.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiNghiaVuTaiChinh!=null)
-			{
-				_loaiNghiaVuTaiChinh.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -436,14 +396,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "NghiaVuTaiChinh");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.NghiaVuTaiChinhEntity; }
 		}
 	}
 }

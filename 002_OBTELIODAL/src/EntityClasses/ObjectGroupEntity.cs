@@ -121,30 +121,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ObjectGroupEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for ObjectGroupEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(ObjectGroupEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_graphicConfig!=null)
-			{
-				_graphicConfig.ActiveContext = base.ActiveContext;
-			}
-			if(_line!=null)
-			{
-				_line.ActiveContext = base.ActiveContext;
-			}
-			if(_text!=null)
-			{
-				_text.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -318,14 +294,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get	{ return _text; }
 			set	{ SetupSyncText(value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.ObjectGroupEntity; }
 		}
 	}
 }

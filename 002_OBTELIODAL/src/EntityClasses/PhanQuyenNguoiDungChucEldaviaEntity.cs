@@ -114,26 +114,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.PhanQuyenNguoiDungChucEldaviaEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for PhanQuyenNguoiDungChucEldaviaEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(PhanQuyenNguoiDungChucEldaviaEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_chucEldavia!=null)
-			{
-				_chucEldavia.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiDung!=null)
-			{
-				_nguoiDung.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -251,14 +231,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get	{ return _nguoiDung; }
 			set	{ SetupSyncNguoiDung(value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.PhanQuyenNguoiDungChucEldaviaEntity; }
 		}
 	}
 }

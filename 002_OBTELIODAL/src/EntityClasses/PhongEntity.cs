@@ -117,38 +117,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.PhongEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for PhongEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(PhongEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_chucVuCollectionViaNguoiDung!=null)
-			{
-				_chucVuCollectionViaNguoiDung.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiCoQuanCapCollectionViaNguoiDung!=null)
-			{
-				_loaiCoQuanCapCollectionViaNguoiDung.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiDung!=null)
-			{
-				_nguoiDung.ActiveContext = base.ActiveContext;
-			}
-			if(_phanQuyenPhongBanTrangThai!=null)
-			{
-				_phanQuyenPhongBanTrangThai.ActiveContext = base.ActiveContext;
-			}
-			if(_trangThaiMauCollectionViaPhanQuyenPhongBanTrangThai!=null)
-			{
-				_trangThaiMauCollectionViaPhanQuyenPhongBanTrangThai.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -222,14 +190,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<TrangThaiMauEntity> TrangThaiMauCollectionViaPhanQuyenPhongBanTrangThai
 		{
 			get { return GetOrCreateEntityCollection<TrangThaiMauEntity, TrangThaiMauEntityFactory>("", false, true, ref _trangThaiMauCollectionViaPhanQuyenPhongBanTrangThai); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.PhongEntity; }
 		}
 	}
 }

@@ -134,58 +134,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.Qh_VungEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for Qh_VungEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(Qh_VungEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_bienDong!=null)
-			{
-				_bienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_bienDongCollectionViaDonDangKy!=null)
-			{
-				_bienDongCollectionViaDonDangKy.ActiveContext = base.ActiveContext;
-			}
-			if(_donDangKy!=null)
-			{
-				_donDangKy.ActiveContext = base.ActiveContext;
-			}
-			if(_dotDangKyCollectionViaDonDangKy!=null)
-			{
-				_dotDangKyCollectionViaDonDangKy.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiBienDongCollectionViaBienDong!=null)
-			{
-				_loaiBienDongCollectionViaBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiaoDichCollectionViaBienDong!=null)
-			{
-				_loaiGiaoDichCollectionViaBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiCollectionViaNguoiVungQuyHoach!=null)
-			{
-				_nguoiCollectionViaNguoiVungQuyHoach.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiVungQuyHoach!=null)
-			{
-				_nguoiVungQuyHoach.ActiveContext = base.ActiveContext;
-			}
-			if(_qh_Thua!=null)
-			{
-				_qh_Thua.ActiveContext = base.ActiveContext;
-			}
-			if(_quyetDinhCollectionViaBienDong!=null)
-			{
-				_quyetDinhCollectionViaBienDong.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -299,14 +247,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<QuyetDinhEntity> QuyetDinhCollectionViaBienDong
 		{
 			get { return GetOrCreateEntityCollection<QuyetDinhEntity, QuyetDinhEntityFactory>("", false, true, ref _quyetDinhCollectionViaBienDong); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.Qh_VungEntity; }
 		}
 	}
 }

@@ -135,38 +135,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.QuanLySoPhatHanhEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for QuanLySoPhatHanhEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(QuanLySoPhatHanhEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_danhMucCoQuanCapGiayChungNhan!=null)
-			{
-				_danhMucCoQuanCapGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_danhMucCoQuanPhatHanhGiayChungNhan!=null)
-			{
-				_danhMucCoQuanPhatHanhGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_danhMucCoQuanSuDungGiayChungNhan!=null)
-			{
-				_danhMucCoQuanSuDungGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_loGiayChungNhan!=null)
-			{
-				_loGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiDung!=null)
-			{
-				_nguoiDung.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -438,14 +406,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get	{ return _nguoiDung; }
 			set	{ SetupSyncNguoiDung(value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.QuanLySoPhatHanhEntity; }
 		}
 	}
 }

@@ -92,34 +92,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.QuocTichEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for QuocTichEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(QuocTichEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_nguoi__!=null)
-			{
-				_nguoi__.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoi___!=null)
-			{
-				_nguoi___.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoi!=null)
-			{
-				_nguoi.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoi_!=null)
-			{
-				_nguoi_.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -172,14 +144,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<NguoiEntity> Nguoi_
 		{
 			get { return GetOrCreateEntityCollection<NguoiEntity, NguoiEntityFactory>("QuocTich_", true, false, ref _nguoi_); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.QuocTichEntity; }
 		}
 	}
 }

@@ -71,22 +71,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.QuyChuEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for QuyChuEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(QuyChuEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_nguoi!=null)
-			{
-				_nguoi.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -115,14 +99,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<NguoiEntity> Nguoi
 		{
 			get { return GetOrCreateEntityCollection<NguoiEntity, NguoiEntityFactory>("QuyChu", true, false, ref _nguoi); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.QuyChuEntity; }
 		}
 	}
 }

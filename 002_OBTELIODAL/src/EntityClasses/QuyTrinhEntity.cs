@@ -148,66 +148,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.QuyTrinhEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for QuyTrinhEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(QuyTrinhEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_hoSoGiaoDich!=null)
-			{
-				_hoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_huyenCollectionViaHoSoGiaoDich!=null)
-			{
-				_huyenCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetQuyTrinhLoaiGiaoDich!=null)
-			{
-				_lienKetQuyTrinhLoaiGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetQuyTrinhLoaiHoSoGiaoDich!=null)
-			{
-				_lienKetQuyTrinhLoaiHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiaoDichCollectionViaHoSoGiaoDich!=null)
-			{
-				_loaiGiaoDichCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiaoDichCollectionViaLienKetQuyTrinhLoaiGiaoDich!=null)
-			{
-				_loaiGiaoDichCollectionViaLienKetQuyTrinhLoaiGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiHoSoGiaoDichCollectionViaHoSoGiaoDich!=null)
-			{
-				_loaiHoSoGiaoDichCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiHoSoGiaoDichCollectionViaLienKetQuyTrinhLoaiHoSoGiaoDich!=null)
-			{
-				_loaiHoSoGiaoDichCollectionViaLienKetQuyTrinhLoaiHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_maTiepNhanCollectionViaHoSoGiaoDich!=null)
-			{
-				_maTiepNhanCollectionViaHoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_trangThaiMau!=null)
-			{
-				_trangThaiMau.ActiveContext = base.ActiveContext;
-			}
-			if(_huyen!=null)
-			{
-				_huyen.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiQuyTrinh!=null)
-			{
-				_loaiQuyTrinh.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -419,14 +359,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "QuyTrinh");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.QuyTrinhEntity; }
 		}
 	}
 }

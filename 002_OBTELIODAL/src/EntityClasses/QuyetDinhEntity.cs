@@ -128,58 +128,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.QuyetDinhEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for QuyetDinhEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(QuyetDinhEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_bienDong!=null)
-			{
-				_bienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_dotCapGiayCollectionViaGiayChungNhan!=null)
-			{
-				_dotCapGiayCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhan!=null)
-			{
-				_giayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiBienDongCollectionViaBienDong!=null)
-			{
-				_loaiBienDongCollectionViaBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiaoDichCollectionViaBienDong!=null)
-			{
-				_loaiGiaoDichCollectionViaBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiayChungNhanCollectionViaGiayChungNhan!=null)
-			{
-				_loaiGiayChungNhanCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_qh_VungCollectionViaBienDong!=null)
-			{
-				_qh_VungCollectionViaBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_soHieuGiayChungNhanCollectionViaGiayChungNhan!=null)
-			{
-				_soHieuGiayChungNhanCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_soVaoSoGiayChungNhanCollectionViaGiayChungNhan!=null)
-			{
-				_soVaoSoGiayChungNhanCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiQuyetDinh!=null)
-			{
-				_loaiQuyetDinh.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -334,14 +282,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "QuyetDinh");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.QuyetDinhEntity; }
 		}
 	}
 }

@@ -174,98 +174,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.RungEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for RungEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(RungEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_bienDongCollectionViaRungSauBienDong!=null)
-			{
-				_bienDongCollectionViaRungSauBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_bienDongCollectionViaRungTruocBienDong!=null)
-			{
-				_bienDongCollectionViaRungTruocBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_chungCuCollectionViaLienKetDiaChi!=null)
-			{
-				_chungCuCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_congTrinhXayDungCollectionViaLienKetDiaChi!=null)
-			{
-				_congTrinhXayDungCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_dangKyRung!=null)
-			{
-				_dangKyRung.ActiveContext = base.ActiveContext;
-			}
-			if(_diaChiCollectionViaLienKetDiaChi!=null)
-			{
-				_diaChiCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_donDangKyCollectionViaDangKyRung!=null)
-			{
-				_donDangKyCollectionViaDangKyRung.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaDangKyRung!=null)
-			{
-				_giayChungNhanCollectionViaDangKyRung.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaRungPhapLy!=null)
-			{
-				_giayChungNhanCollectionViaRungPhapLy.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetDiaChi!=null)
-			{
-				_lienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetRungThua!=null)
-			{
-				_lienKetRungThua.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiCollectionViaDangKyRung!=null)
-			{
-				_nguoiCollectionViaDangKyRung.ActiveContext = base.ActiveContext;
-			}
-			if(_nhaCollectionViaLienKetDiaChi!=null)
-			{
-				_nhaCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_rungPhapLy!=null)
-			{
-				_rungPhapLy.ActiveContext = base.ActiveContext;
-			}
-			if(_rungSauBienDong!=null)
-			{
-				_rungSauBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_rungTruocBienDong!=null)
-			{
-				_rungTruocBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_taiSanKhacCollectionViaLienKetDiaChi!=null)
-			{
-				_taiSanKhacCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiMucDichSuDungRung!=null)
-			{
-				_loaiMucDichSuDungRung.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiNguonGocRung!=null)
-			{
-				_loaiNguonGocRung.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiRung!=null)
-			{
-				_loaiRung.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -568,14 +476,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "Rung");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.RungEntity; }
 		}
 	}
 }

@@ -107,22 +107,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.SaoLuuLienKetCongTrinhXayDungThuaEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for SaoLuuLienKetCongTrinhXayDungThuaEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(SaoLuuLienKetCongTrinhXayDungThuaEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_saoLuu!=null)
-			{
-				_saoLuu.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -198,14 +182,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get	{ return _saoLuu; }
 			set	{ SetupSyncSaoLuu(value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.SaoLuuLienKetCongTrinhXayDungThuaEntity; }
 		}
 	}
 }

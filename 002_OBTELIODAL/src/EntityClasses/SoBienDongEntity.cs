@@ -108,26 +108,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.SoBienDongEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for SoBienDongEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(SoBienDongEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_bienDongCollectionViaChiTietSoBienDong!=null)
-			{
-				_bienDongCollectionViaChiTietSoBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_chiTietSoBienDong!=null)
-			{
-				_chiTietSoBienDong.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -177,14 +157,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<ChiTietSoBienDongEntity> ChiTietSoBienDong
 		{
 			get { return GetOrCreateEntityCollection<ChiTietSoBienDongEntity, ChiTietSoBienDongEntityFactory>("SoBienDong", true, false, ref _chiTietSoBienDong); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.SoBienDongEntity; }
 		}
 	}
 }

@@ -125,46 +125,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.SoHieuGiayChungNhanEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for SoHieuGiayChungNhanEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(SoHieuGiayChungNhanEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_dotCapGiayCollectionViaGiayChungNhan!=null)
-			{
-				_dotCapGiayCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhan!=null)
-			{
-				_giayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiayChungNhanCollectionViaGiayChungNhan!=null)
-			{
-				_loaiGiayChungNhanCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_quyetDinhCollectionViaGiayChungNhan!=null)
-			{
-				_quyetDinhCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_soVaoSoGiayChungNhanCollectionViaGiayChungNhan!=null)
-			{
-				_soVaoSoGiayChungNhanCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiCoQuanPheDuyet!=null)
-			{
-				_loaiCoQuanPheDuyet.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiDoiTuong!=null)
-			{
-				_loaiDoiTuong.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -336,14 +296,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "SoHieuGiayChungNhan");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.SoHieuGiayChungNhanEntity; }
 		}
 	}
 }

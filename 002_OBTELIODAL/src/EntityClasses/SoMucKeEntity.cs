@@ -107,22 +107,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.SoMucKeEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for SoMucKeEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(SoMucKeEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_chiTietSoMucKe!=null)
-			{
-				_chiTietSoMucKe.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -164,14 +148,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<ChiTietSoMucKeEntity> ChiTietSoMucKe
 		{
 			get { return GetOrCreateEntityCollection<ChiTietSoMucKeEntity, ChiTietSoMucKeEntityFactory>("SoMucKe", true, false, ref _chiTietSoMucKe); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.SoMucKeEntity; }
 		}
 	}
 }

@@ -118,42 +118,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.SoVaoSoGiayChungNhanEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for SoVaoSoGiayChungNhanEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(SoVaoSoGiayChungNhanEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_dotCapGiayCollectionViaGiayChungNhan!=null)
-			{
-				_dotCapGiayCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhan!=null)
-			{
-				_giayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiGiayChungNhanCollectionViaGiayChungNhan!=null)
-			{
-				_loaiGiayChungNhanCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_quyetDinhCollectionViaGiayChungNhan!=null)
-			{
-				_quyetDinhCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_soHieuGiayChungNhanCollectionViaGiayChungNhan!=null)
-			{
-				_soHieuGiayChungNhanCollectionViaGiayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_xa!=null)
-			{
-				_xa.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -276,14 +240,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "SoVaoSoGiayChungNhan");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity; }
 		}
 	}
 }

@@ -160,90 +160,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.TaiSanKhacEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for TaiSanKhacEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(TaiSanKhacEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_bienDongCollectionViaTaiSanKhacSauBienDong!=null)
-			{
-				_bienDongCollectionViaTaiSanKhacSauBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_bienDongCollectionViaTaiSanKhacTruocBienDong!=null)
-			{
-				_bienDongCollectionViaTaiSanKhacTruocBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_chungCuCollectionViaLienKetDiaChi!=null)
-			{
-				_chungCuCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_congTrinhXayDungCollectionViaLienKetDiaChi!=null)
-			{
-				_congTrinhXayDungCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_dangKyTaiSanKhac!=null)
-			{
-				_dangKyTaiSanKhac.ActiveContext = base.ActiveContext;
-			}
-			if(_diaChiCollectionViaLienKetDiaChi!=null)
-			{
-				_diaChiCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_donDangKyCollectionViaDangKyTaiSanKhac!=null)
-			{
-				_donDangKyCollectionViaDangKyTaiSanKhac.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaDangKyTaiSanKhac!=null)
-			{
-				_giayChungNhanCollectionViaDangKyTaiSanKhac.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaTaiSanKhacPhapLy!=null)
-			{
-				_giayChungNhanCollectionViaTaiSanKhacPhapLy.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetDiaChi!=null)
-			{
-				_lienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetTaiSanKhacThua!=null)
-			{
-				_lienKetTaiSanKhacThua.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiCollectionViaDangKyTaiSanKhac!=null)
-			{
-				_nguoiCollectionViaDangKyTaiSanKhac.ActiveContext = base.ActiveContext;
-			}
-			if(_nhaCollectionViaLienKetDiaChi!=null)
-			{
-				_nhaCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_rungCollectionViaLienKetDiaChi!=null)
-			{
-				_rungCollectionViaLienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_taiSanKhacPhapLy!=null)
-			{
-				_taiSanKhacPhapLy.ActiveContext = base.ActiveContext;
-			}
-			if(_taiSanKhacSauBienDong!=null)
-			{
-				_taiSanKhacSauBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_taiSanKhacTruocBienDong!=null)
-			{
-				_taiSanKhacTruocBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiTaiSanKhac!=null)
-			{
-				_loaiTaiSanKhac.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -462,14 +378,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "TaiSanKhac");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.TaiSanKhacEntity; }
 		}
 	}
 }

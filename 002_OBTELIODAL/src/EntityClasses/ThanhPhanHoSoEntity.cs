@@ -142,42 +142,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ThanhPhanHoSoEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for ThanhPhanHoSoEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(ThanhPhanHoSoEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_giaHanGiayPhepXayDung!=null)
-			{
-				_giaHanGiayPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhan!=null)
-			{
-				_giayChungNhan.ActiveContext = base.ActiveContext;
-			}
-			if(_giayPhepDaoDuong!=null)
-			{
-				_giayPhepDaoDuong.ActiveContext = base.ActiveContext;
-			}
-			if(_giayPhepXayDung!=null)
-			{
-				_giayPhepXayDung.ActiveContext = base.ActiveContext;
-			}
-			if(_hoSoGiaoDich!=null)
-			{
-				_hoSoGiaoDich.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoi!=null)
-			{
-				_nguoi.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -498,14 +462,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get	{ return _nguoi; }
 			set	{ SetupSyncNguoi(value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity; }
 		}
 	}
 }

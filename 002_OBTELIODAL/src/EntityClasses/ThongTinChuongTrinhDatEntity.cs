@@ -34,13 +34,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ThongTinChuongTrinhDatEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for ThongTinChuongTrinhDatEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(ThongTinChuongTrinhDatEntityFactory));
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -102,14 +95,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get { return (System.Boolean)GetValue((int)ThongTinChuongTrinhDatFieldIndex.TrangThai, true); }
 			set	{ SetValue((int)ThongTinChuongTrinhDatFieldIndex.TrangThai, value); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.ThongTinChuongTrinhDatEntity; }
 		}
 	}
 }

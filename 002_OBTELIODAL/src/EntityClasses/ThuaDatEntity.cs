@@ -219,86 +219,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ThuaDatEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for ThuaDatEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(ThuaDatEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_bangToaDo!=null)
-			{
-				_bangToaDo.ActiveContext = base.ActiveContext;
-			}
-			if(_chiTietSoMucKe!=null)
-			{
-				_chiTietSoMucKe.ActiveContext = base.ActiveContext;
-			}
-			if(_daMucDichSuDung!=null)
-			{
-				_daMucDichSuDung.ActiveContext = base.ActiveContext;
-			}
-			if(_graphicConfig!=null)
-			{
-				_graphicConfig.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetCongTrinhXayDungThua!=null)
-			{
-				_lienKetCongTrinhXayDungThua.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetDiaChi!=null)
-			{
-				_lienKetDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetNhaThua!=null)
-			{
-				_lienKetNhaThua.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetRungThua!=null)
-			{
-				_lienKetRungThua.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetTaiSanKhacThua!=null)
-			{
-				_lienKetTaiSanKhacThua.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetThuaDatThongTinChuongTrinhDat!=null)
-			{
-				_lienKetThuaDatThongTinChuongTrinhDat.ActiveContext = base.ActiveContext;
-			}
-			if(_nguonGocGiaoDat!=null)
-			{
-				_nguonGocGiaoDat.ActiveContext = base.ActiveContext;
-			}
-			if(_thongTinChuongTrinhDat!=null)
-			{
-				_thongTinChuongTrinhDat.ActiveContext = base.ActiveContext;
-			}
-			if(_thuaSauBienDong!=null)
-			{
-				_thuaSauBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_thuaTruocBienDong!=null)
-			{
-				_thuaTruocBienDong.ActiveContext = base.ActiveContext;
-			}
-			if(_trichLucBanDo!=null)
-			{
-				_trichLucBanDo.ActiveContext = base.ActiveContext;
-			}
-			if(_taiLieuDoDac!=null)
-			{
-				_taiLieuDoDac.ActiveContext = base.ActiveContext;
-			}
-			if(_xa!=null)
-			{
-				_xa.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -543,14 +463,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "ThuaDat");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.ThuaDatEntity; }
 		}
 	}
 }

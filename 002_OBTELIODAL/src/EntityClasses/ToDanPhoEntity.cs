@@ -116,34 +116,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ToDanPhoEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for ToDanPhoEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(ToDanPhoEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_diaChi!=null)
-			{
-				_diaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_diaDanhCollectionViaDiaChi!=null)
-			{
-				_diaDanhCollectionViaDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_duongCollectionViaDiaChi!=null)
-			{
-				_duongCollectionViaDiaChi.ActiveContext = base.ActiveContext;
-			}
-			if(_xa!=null)
-			{
-				_xa.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -250,14 +222,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "ToDanPho");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.ToDanPhoEntity; }
 		}
 	}
 }

@@ -155,70 +155,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.TrangThaiMauEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for TrangThaiMauEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(TrangThaiMauEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_chucEldaviaCollectionViaCongViecMau!=null)
-			{
-				_chucEldaviaCollectionViaCongViecMau.ActiveContext = base.ActiveContext;
-			}
-			if(_congViecMau!=null)
-			{
-				_congViecMau.ActiveContext = base.ActiveContext;
-			}
-			if(_hoSoGiaoDichCollectionViaTrangThai!=null)
-			{
-				_hoSoGiaoDichCollectionViaTrangThai.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetTrangThaiMau!=null)
-			{
-				_lienKetTrangThaiMau.ActiveContext = base.ActiveContext;
-			}
-			if(_lienKetTrangThaiNghiepVu!=null)
-			{
-				_lienKetTrangThaiNghiepVu.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiDungCollectionViaPhanQuyenNguoiDungTrangThai!=null)
-			{
-				_nguoiDungCollectionViaPhanQuyenNguoiDungTrangThai.ActiveContext = base.ActiveContext;
-			}
-			if(_nguoiDungCollectionViaTrangThai!=null)
-			{
-				_nguoiDungCollectionViaTrangThai.ActiveContext = base.ActiveContext;
-			}
-			if(_phanQuyenNguoiDungTrangThai!=null)
-			{
-				_phanQuyenNguoiDungTrangThai.ActiveContext = base.ActiveContext;
-			}
-			if(_phanQuyenPhongBanTrangThai!=null)
-			{
-				_phanQuyenPhongBanTrangThai.ActiveContext = base.ActiveContext;
-			}
-			if(_phongCollectionViaPhanQuyenPhongBanTrangThai!=null)
-			{
-				_phongCollectionViaPhanQuyenPhongBanTrangThai.ActiveContext = base.ActiveContext;
-			}
-			if(_trangThaiNghiepVuCollectionViaLienKetTrangThaiNghiepVu!=null)
-			{
-				_trangThaiNghiepVuCollectionViaLienKetTrangThaiNghiepVu.ActiveContext = base.ActiveContext;
-			}
-			if(_trangThai_!=null)
-			{
-				_trangThai_.ActiveContext = base.ActiveContext;
-			}
-			if(_quyTrinh!=null)
-			{
-				_quyTrinh.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -397,14 +333,6 @@ namespace OBTELIO.DAL.EntityClasses
 					((IEntity2)value).SetRelatedEntity(this, "TrangThaiMau");
 				}
 			}
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.TrangThaiMauEntity; }
 		}
 	}
 }

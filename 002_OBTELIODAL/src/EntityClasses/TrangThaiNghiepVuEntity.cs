@@ -108,26 +108,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.TrangThaiNghiepVuEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for TrangThaiNghiepVuEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(TrangThaiNghiepVuEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_lienKetTrangThaiNghiepVu!=null)
-			{
-				_lienKetTrangThaiNghiepVu.ActiveContext = base.ActiveContext;
-			}
-			if(_trangThaiMauCollectionViaLienKetTrangThaiNghiepVu!=null)
-			{
-				_trangThaiMauCollectionViaLienKetTrangThaiNghiepVu.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -177,14 +157,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<TrangThaiMauEntity> TrangThaiMauCollectionViaLienKetTrangThaiNghiepVu
 		{
 			get { return GetOrCreateEntityCollection<TrangThaiMauEntity, TrangThaiMauEntityFactory>("", false, true, ref _trangThaiMauCollectionViaLienKetTrangThaiNghiepVu); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.TrangThaiNghiepVuEntity; }
 		}
 	}
 }

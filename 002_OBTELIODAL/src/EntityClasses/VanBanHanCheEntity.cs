@@ -117,38 +117,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.VanBanHanCheEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for VanBanHanCheEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(VanBanHanCheEntityFactory));
-		}
-
-		/// <summary>Adds the internals to the context. Utility method called from InitClassMembers. Required for framework internal processing on deserialization.</summary>
-		protected override void AddInternalsToContext()
-		{
-			if(_bienDongCollectionViaHanChe!=null)
-			{
-				_bienDongCollectionViaHanChe.ActiveContext = base.ActiveContext;
-			}
-			if(_giayChungNhanCollectionViaHanChe!=null)
-			{
-				_giayChungNhanCollectionViaHanChe.ActiveContext = base.ActiveContext;
-			}
-			if(_hanChe!=null)
-			{
-				_hanChe.ActiveContext = base.ActiveContext;
-			}
-			if(_loaiHanCheCollectionViaHanChe!=null)
-			{
-				_loaiHanCheCollectionViaHanChe.ActiveContext = base.ActiveContext;
-			}
-			if(_xuLyVanBanHanChe!=null)
-			{
-				_xuLyVanBanHanChe.ActiveContext = base.ActiveContext;
-			}
-		}
-
 		/// <summary>Initializes the class members</summary>
 		protected virtual void InitClassMembers()
 		{
@@ -222,14 +190,6 @@ namespace OBTELIO.DAL.EntityClasses
 		public virtual EntityCollection<XuLyVanBanHanCheEntity> XuLyVanBanHanChe
 		{
 			get { return GetOrCreateEntityCollection<XuLyVanBanHanCheEntity, XuLyVanBanHanCheEntityFactory>("VanBanHanChe", true, false, ref _xuLyVanBanHanChe); }
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity; }
 		}
 	}
 }

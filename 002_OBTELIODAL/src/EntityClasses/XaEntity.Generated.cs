@@ -200,13 +200,6 @@ namespace OBTELIO.DAL.EntityClasses
 			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.XaEntity);
 		}
 
-		/// <summary>Creates a new entity factory instance for this entity type.</summary>
-		/// <returns>A new, empty factory for XaEntity objects.</returns>
-		protected override IEntityFactory2 CreateEntityFactory()
-		{
-			return EntityFactoryCache2.GetEntityFactory(typeof(XaEntityFactory));
-		}
-
 		/// <summary> The XaId property of the Entity Xa<br/><br/></summary>
 		public virtual System.Int32 XaId
 		{
@@ -478,14 +471,6 @@ namespace OBTELIO.DAL.EntityClasses
 		static XaEntity()
 		{
 			SetupCustomPropertyHashtables();
-		}
-
-		/// <summary>Returns the entity type number of this object. Used by predicate expressions and projections</summary>
-		[XmlIgnore]
-		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue 
-		{ 
-			get { return (int)OBTELIO.DAL.EntityType.XaEntity; }
 		}
 	}
 }
