@@ -357,7 +357,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiBienDong(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiBienDong, new PropertyChangedEventHandler( OnLoaiBienDongPropertyChanged ), "LoaiBienDong", BienDongEntity.Relations.LoaiBienDongEntityUsingLoaiBienDongId, true, signalRelatedEntity, "BienDong", resetFKFields, new int[] { (int)BienDongFieldIndex.LoaiBienDongId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiBienDong, null, "LoaiBienDong", BienDongEntity.Relations.LoaiBienDongEntityUsingLoaiBienDongId, true, signalRelatedEntity, "BienDong", resetFKFields, new int[] { (int)BienDongFieldIndex.LoaiBienDongId } );
 			_loaiBienDong = null;
 		}
 
@@ -369,19 +369,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiBienDong(true, true);
 				_loaiBienDong = (LoaiBienDongEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiBienDong, new PropertyChangedEventHandler( OnLoaiBienDongPropertyChanged ), "LoaiBienDong", BienDongEntity.Relations.LoaiBienDongEntityUsingLoaiBienDongId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiBienDongPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiBienDong, null, "LoaiBienDong", BienDongEntity.Relations.LoaiBienDongEntityUsingLoaiBienDongId, true, new string[] {  } );
 			}
 		}
 
@@ -390,7 +378,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiGiaoDich(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiGiaoDich, new PropertyChangedEventHandler( OnLoaiGiaoDichPropertyChanged ), "LoaiGiaoDich", BienDongEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, true, signalRelatedEntity, "BienDong", resetFKFields, new int[] { (int)BienDongFieldIndex.LoaiGiaoDichId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiGiaoDich, null, "LoaiGiaoDich", BienDongEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, true, signalRelatedEntity, "BienDong", resetFKFields, new int[] { (int)BienDongFieldIndex.LoaiGiaoDichId } );
 			_loaiGiaoDich = null;
 		}
 
@@ -402,19 +390,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiGiaoDich(true, true);
 				_loaiGiaoDich = (LoaiGiaoDichEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiGiaoDich, new PropertyChangedEventHandler( OnLoaiGiaoDichPropertyChanged ), "LoaiGiaoDich", BienDongEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiGiaoDichPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiGiaoDich, null, "LoaiGiaoDich", BienDongEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, true, new string[] {  } );
 			}
 		}
 
@@ -423,7 +399,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncQh_Vung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _qh_Vung, new PropertyChangedEventHandler( OnQh_VungPropertyChanged ), "Qh_Vung", BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, true, signalRelatedEntity, "BienDong", resetFKFields, new int[] { (int)BienDongFieldIndex.Qh_VungId } );
+			base.PerformDesetupSyncRelatedEntity( _qh_Vung, null, "Qh_Vung", BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, true, signalRelatedEntity, "BienDong", resetFKFields, new int[] { (int)BienDongFieldIndex.Qh_VungId } );
 			_qh_Vung = null;
 		}
 
@@ -435,19 +411,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncQh_Vung(true, true);
 				_qh_Vung = (Qh_VungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _qh_Vung, new PropertyChangedEventHandler( OnQh_VungPropertyChanged ), "Qh_Vung", BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnQh_VungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _qh_Vung, null, "Qh_Vung", BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, true, new string[] {  } );
 			}
 		}
 
@@ -456,7 +420,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncQuyetDinh(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _quyetDinh, new PropertyChangedEventHandler( OnQuyetDinhPropertyChanged ), "QuyetDinh", BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, true, signalRelatedEntity, "BienDong", resetFKFields, new int[] { (int)BienDongFieldIndex.QuyetDinhId } );
+			base.PerformDesetupSyncRelatedEntity( _quyetDinh, null, "QuyetDinh", BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, true, signalRelatedEntity, "BienDong", resetFKFields, new int[] { (int)BienDongFieldIndex.QuyetDinhId } );
 			_quyetDinh = null;
 		}
 
@@ -468,19 +432,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncQuyetDinh(true, true);
 				_quyetDinh = (QuyetDinhEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _quyetDinh, new PropertyChangedEventHandler( OnQuyetDinhPropertyChanged ), "QuyetDinh", BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnQuyetDinhPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _quyetDinh, null, "QuyetDinh", BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, true, new string[] {  } );
 			}
 		}
 

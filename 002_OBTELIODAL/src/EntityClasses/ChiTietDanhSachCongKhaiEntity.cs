@@ -137,7 +137,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDanhSachCongKhai(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _danhSachCongKhai, new PropertyChangedEventHandler( OnDanhSachCongKhaiPropertyChanged ), "DanhSachCongKhai", ChiTietDanhSachCongKhaiEntity.Relations.DanhSachCongKhaiEntityUsingDanhSachCongKhaiId, true, signalRelatedEntity, "ChiTietDanhSachCongKhai", resetFKFields, new int[] { (int)ChiTietDanhSachCongKhaiFieldIndex.DanhSachCongKhaiId } );
+			base.PerformDesetupSyncRelatedEntity( _danhSachCongKhai, null, "DanhSachCongKhai", ChiTietDanhSachCongKhaiEntity.Relations.DanhSachCongKhaiEntityUsingDanhSachCongKhaiId, true, signalRelatedEntity, "ChiTietDanhSachCongKhai", resetFKFields, new int[] { (int)ChiTietDanhSachCongKhaiFieldIndex.DanhSachCongKhaiId } );
 			_danhSachCongKhai = null;
 		}
 
@@ -149,19 +149,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDanhSachCongKhai(true, true);
 				_danhSachCongKhai = (DanhSachCongKhaiEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _danhSachCongKhai, new PropertyChangedEventHandler( OnDanhSachCongKhaiPropertyChanged ), "DanhSachCongKhai", ChiTietDanhSachCongKhaiEntity.Relations.DanhSachCongKhaiEntityUsingDanhSachCongKhaiId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDanhSachCongKhaiPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _danhSachCongKhai, null, "DanhSachCongKhai", ChiTietDanhSachCongKhaiEntity.Relations.DanhSachCongKhaiEntityUsingDanhSachCongKhaiId, true, new string[] {  } );
 			}
 		}
 
@@ -170,7 +158,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiMucDichSuDung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiMucDichSuDung, new PropertyChangedEventHandler( OnLoaiMucDichSuDungPropertyChanged ), "LoaiMucDichSuDung", ChiTietDanhSachCongKhaiEntity.Relations.LoaiMucDichSuDungEntityUsingMucDichSuDungId, true, signalRelatedEntity, "ChiTietDanhSachCongKhai", resetFKFields, new int[] { (int)ChiTietDanhSachCongKhaiFieldIndex.MucDichSuDungId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiMucDichSuDung, null, "LoaiMucDichSuDung", ChiTietDanhSachCongKhaiEntity.Relations.LoaiMucDichSuDungEntityUsingMucDichSuDungId, true, signalRelatedEntity, "ChiTietDanhSachCongKhai", resetFKFields, new int[] { (int)ChiTietDanhSachCongKhaiFieldIndex.MucDichSuDungId } );
 			_loaiMucDichSuDung = null;
 		}
 
@@ -182,19 +170,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiMucDichSuDung(true, true);
 				_loaiMucDichSuDung = (LoaiMucDichSuDungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiMucDichSuDung, new PropertyChangedEventHandler( OnLoaiMucDichSuDungPropertyChanged ), "LoaiMucDichSuDung", ChiTietDanhSachCongKhaiEntity.Relations.LoaiMucDichSuDungEntityUsingMucDichSuDungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiMucDichSuDungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiMucDichSuDung, null, "LoaiMucDichSuDung", ChiTietDanhSachCongKhaiEntity.Relations.LoaiMucDichSuDungEntityUsingMucDichSuDungId, true, new string[] {  } );
 			}
 		}
 
@@ -203,7 +179,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiNguonGocSuDungDat(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiNguonGocSuDungDat, new PropertyChangedEventHandler( OnLoaiNguonGocSuDungDatPropertyChanged ), "LoaiNguonGocSuDungDat", ChiTietDanhSachCongKhaiEntity.Relations.LoaiNguonGocSuDungDatEntityUsingNguonGocSuDungId, true, signalRelatedEntity, "ChiTietDanhSachCongKhai", resetFKFields, new int[] { (int)ChiTietDanhSachCongKhaiFieldIndex.NguonGocSuDungId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiNguonGocSuDungDat, null, "LoaiNguonGocSuDungDat", ChiTietDanhSachCongKhaiEntity.Relations.LoaiNguonGocSuDungDatEntityUsingNguonGocSuDungId, true, signalRelatedEntity, "ChiTietDanhSachCongKhai", resetFKFields, new int[] { (int)ChiTietDanhSachCongKhaiFieldIndex.NguonGocSuDungId } );
 			_loaiNguonGocSuDungDat = null;
 		}
 
@@ -215,19 +191,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiNguonGocSuDungDat(true, true);
 				_loaiNguonGocSuDungDat = (LoaiNguonGocSuDungDatEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiNguonGocSuDungDat, new PropertyChangedEventHandler( OnLoaiNguonGocSuDungDatPropertyChanged ), "LoaiNguonGocSuDungDat", ChiTietDanhSachCongKhaiEntity.Relations.LoaiNguonGocSuDungDatEntityUsingNguonGocSuDungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiNguonGocSuDungDatPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiNguonGocSuDungDat, null, "LoaiNguonGocSuDungDat", ChiTietDanhSachCongKhaiEntity.Relations.LoaiNguonGocSuDungDatEntityUsingNguonGocSuDungId, true, new string[] {  } );
 			}
 		}
 

@@ -179,7 +179,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiCapNha(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiCapNha, new PropertyChangedEventHandler( OnLoaiCapNhaPropertyChanged ), "LoaiCapNha", ChungCuEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, true, signalRelatedEntity, "ChungCu", resetFKFields, new int[] { (int)ChungCuFieldIndex.LoaiCapNhaId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiCapNha, null, "LoaiCapNha", ChungCuEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, true, signalRelatedEntity, "ChungCu", resetFKFields, new int[] { (int)ChungCuFieldIndex.LoaiCapNhaId } );
 			_loaiCapNha = null;
 		}
 
@@ -191,19 +191,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiCapNha(true, true);
 				_loaiCapNha = (LoaiCapNhaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiCapNha, new PropertyChangedEventHandler( OnLoaiCapNhaPropertyChanged ), "LoaiCapNha", ChungCuEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiCapNhaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiCapNha, null, "LoaiCapNha", ChungCuEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, true, new string[] {  } );
 			}
 		}
 
@@ -212,7 +200,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiKetCau(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiKetCau, new PropertyChangedEventHandler( OnLoaiKetCauPropertyChanged ), "LoaiKetCau", ChungCuEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, true, signalRelatedEntity, "ChungCu", resetFKFields, new int[] { (int)ChungCuFieldIndex.LoaiKetCauId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiKetCau, null, "LoaiKetCau", ChungCuEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, true, signalRelatedEntity, "ChungCu", resetFKFields, new int[] { (int)ChungCuFieldIndex.LoaiKetCauId } );
 			_loaiKetCau = null;
 		}
 
@@ -224,19 +212,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiKetCau(true, true);
 				_loaiKetCau = (LoaiKetCauEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiKetCau, new PropertyChangedEventHandler( OnLoaiKetCauPropertyChanged ), "LoaiKetCau", ChungCuEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiKetCauPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiKetCau, null, "LoaiKetCau", ChungCuEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, true, new string[] {  } );
 			}
 		}
 
@@ -245,7 +221,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNguoi(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", ChungCuEntity.Relations.NguoiEntityUsingChuDauTuId, true, signalRelatedEntity, "ChungCu", resetFKFields, new int[] { (int)ChungCuFieldIndex.ChuDauTuId } );
+			base.PerformDesetupSyncRelatedEntity( _nguoi, null, "Nguoi", ChungCuEntity.Relations.NguoiEntityUsingChuDauTuId, true, signalRelatedEntity, "ChungCu", resetFKFields, new int[] { (int)ChungCuFieldIndex.ChuDauTuId } );
 			_nguoi = null;
 		}
 
@@ -257,19 +233,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNguoi(true, true);
 				_nguoi = (NguoiEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", ChungCuEntity.Relations.NguoiEntityUsingChuDauTuId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNguoiPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nguoi, null, "Nguoi", ChungCuEntity.Relations.NguoiEntityUsingChuDauTuId, true, new string[] {  } );
 			}
 		}
 

@@ -201,7 +201,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiCongEldaviaNhaCongTrinh(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiCongEldaviaNhaCongTrinh, new PropertyChangedEventHandler( OnLoaiCongEldaviaNhaCongTrinhPropertyChanged ), "LoaiCongEldaviaNhaCongTrinh", CongTrinhXayDungEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, true, signalRelatedEntity, "CongTrinhXayDung", resetFKFields, new int[] { (int)CongTrinhXayDungFieldIndex.LoaiCongEldaviaNhaCongTrinhId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiCongEldaviaNhaCongTrinh, null, "LoaiCongEldaviaNhaCongTrinh", CongTrinhXayDungEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, true, signalRelatedEntity, "CongTrinhXayDung", resetFKFields, new int[] { (int)CongTrinhXayDungFieldIndex.LoaiCongEldaviaNhaCongTrinhId } );
 			_loaiCongEldaviaNhaCongTrinh = null;
 		}
 
@@ -213,19 +213,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiCongEldaviaNhaCongTrinh(true, true);
 				_loaiCongEldaviaNhaCongTrinh = (LoaiCongEldaviaNhaCongTrinhEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiCongEldaviaNhaCongTrinh, new PropertyChangedEventHandler( OnLoaiCongEldaviaNhaCongTrinhPropertyChanged ), "LoaiCongEldaviaNhaCongTrinh", CongTrinhXayDungEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiCongEldaviaNhaCongTrinhPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiCongEldaviaNhaCongTrinh, null, "LoaiCongEldaviaNhaCongTrinh", CongTrinhXayDungEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, true, new string[] {  } );
 			}
 		}
 

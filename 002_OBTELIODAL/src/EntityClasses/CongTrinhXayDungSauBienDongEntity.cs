@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncBienDong(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _bienDong, new PropertyChangedEventHandler( OnBienDongPropertyChanged ), "BienDong", CongTrinhXayDungSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, signalRelatedEntity, "CongTrinhXayDungSauBienDong", resetFKFields, new int[] { (int)CongTrinhXayDungSauBienDongFieldIndex.BienDongId } );
+			base.PerformDesetupSyncRelatedEntity( _bienDong, null, "BienDong", CongTrinhXayDungSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, signalRelatedEntity, "CongTrinhXayDungSauBienDong", resetFKFields, new int[] { (int)CongTrinhXayDungSauBienDongFieldIndex.BienDongId } );
 			_bienDong = null;
 		}
 
@@ -141,19 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncBienDong(true, true);
 				_bienDong = (BienDongEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _bienDong, new PropertyChangedEventHandler( OnBienDongPropertyChanged ), "BienDong", CongTrinhXayDungSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnBienDongPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _bienDong, null, "BienDong", CongTrinhXayDungSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, new string[] {  } );
 			}
 		}
 
@@ -162,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncCongTrinhXayDung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _congTrinhXayDung, new PropertyChangedEventHandler( OnCongTrinhXayDungPropertyChanged ), "CongTrinhXayDung", CongTrinhXayDungSauBienDongEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, signalRelatedEntity, "CongTrinhXayDungSauBienDong", resetFKFields, new int[] { (int)CongTrinhXayDungSauBienDongFieldIndex.CongTrinhXayDungId } );
+			base.PerformDesetupSyncRelatedEntity( _congTrinhXayDung, null, "CongTrinhXayDung", CongTrinhXayDungSauBienDongEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, signalRelatedEntity, "CongTrinhXayDungSauBienDong", resetFKFields, new int[] { (int)CongTrinhXayDungSauBienDongFieldIndex.CongTrinhXayDungId } );
 			_congTrinhXayDung = null;
 		}
 
@@ -174,19 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncCongTrinhXayDung(true, true);
 				_congTrinhXayDung = (CongTrinhXayDungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _congTrinhXayDung, new PropertyChangedEventHandler( OnCongTrinhXayDungPropertyChanged ), "CongTrinhXayDung", CongTrinhXayDungSauBienDongEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnCongTrinhXayDungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _congTrinhXayDung, null, "CongTrinhXayDung", CongTrinhXayDungSauBienDongEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, new string[] {  } );
 			}
 		}
 

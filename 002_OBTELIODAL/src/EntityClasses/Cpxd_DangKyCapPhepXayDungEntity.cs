@@ -179,7 +179,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncCpxd_BanVeHienTrang(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _cpxd_BanVeHienTrang, new PropertyChangedEventHandler( OnCpxd_BanVeHienTrangPropertyChanged ), "Cpxd_BanVeHienTrang", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_BanVeHienTrangEntityUsingCpxd_BanVeHienTrangId, true, signalRelatedEntity, "Cpxd_DangKyCapPhepXayDung", resetFKFields, new int[] { (int)Cpxd_DangKyCapPhepXayDungFieldIndex.Cpxd_BanVeHienTrangId } );
+			base.PerformDesetupSyncRelatedEntity( _cpxd_BanVeHienTrang, null, "Cpxd_BanVeHienTrang", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_BanVeHienTrangEntityUsingCpxd_BanVeHienTrangId, true, signalRelatedEntity, "Cpxd_DangKyCapPhepXayDung", resetFKFields, new int[] { (int)Cpxd_DangKyCapPhepXayDungFieldIndex.Cpxd_BanVeHienTrangId } );
 			_cpxd_BanVeHienTrang = null;
 		}
 
@@ -191,19 +191,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncCpxd_BanVeHienTrang(true, true);
 				_cpxd_BanVeHienTrang = (Cpxd_BanVeHienTrangEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _cpxd_BanVeHienTrang, new PropertyChangedEventHandler( OnCpxd_BanVeHienTrangPropertyChanged ), "Cpxd_BanVeHienTrang", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_BanVeHienTrangEntityUsingCpxd_BanVeHienTrangId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnCpxd_BanVeHienTrangPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _cpxd_BanVeHienTrang, null, "Cpxd_BanVeHienTrang", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_BanVeHienTrangEntityUsingCpxd_BanVeHienTrangId, true, new string[] {  } );
 			}
 		}
 
@@ -212,7 +200,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncCpxd_LoaiCongTrinh(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _cpxd_LoaiCongTrinh, new PropertyChangedEventHandler( OnCpxd_LoaiCongTrinhPropertyChanged ), "Cpxd_LoaiCongTrinh", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_LoaiCongTrinhEntityUsingCpxd_LoaiCongTrinhId, true, signalRelatedEntity, "Cpxd_DangKyCapPhepXayDung", resetFKFields, new int[] { (int)Cpxd_DangKyCapPhepXayDungFieldIndex.Cpxd_LoaiCongTrinhId } );
+			base.PerformDesetupSyncRelatedEntity( _cpxd_LoaiCongTrinh, null, "Cpxd_LoaiCongTrinh", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_LoaiCongTrinhEntityUsingCpxd_LoaiCongTrinhId, true, signalRelatedEntity, "Cpxd_DangKyCapPhepXayDung", resetFKFields, new int[] { (int)Cpxd_DangKyCapPhepXayDungFieldIndex.Cpxd_LoaiCongTrinhId } );
 			_cpxd_LoaiCongTrinh = null;
 		}
 
@@ -224,19 +212,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncCpxd_LoaiCongTrinh(true, true);
 				_cpxd_LoaiCongTrinh = (Cpxd_LoaiCongTrinhEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _cpxd_LoaiCongTrinh, new PropertyChangedEventHandler( OnCpxd_LoaiCongTrinhPropertyChanged ), "Cpxd_LoaiCongTrinh", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_LoaiCongTrinhEntityUsingCpxd_LoaiCongTrinhId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnCpxd_LoaiCongTrinhPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _cpxd_LoaiCongTrinh, null, "Cpxd_LoaiCongTrinh", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_LoaiCongTrinhEntityUsingCpxd_LoaiCongTrinhId, true, new string[] {  } );
 			}
 		}
 
@@ -245,7 +221,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncCpxd_PhapLyGiayPhepXayDung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _cpxd_PhapLyGiayPhepXayDung, new PropertyChangedEventHandler( OnCpxd_PhapLyGiayPhepXayDungPropertyChanged ), "Cpxd_PhapLyGiayPhepXayDung", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_PhapLyGiayPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId, true, signalRelatedEntity, "Cpxd_DangKyCapPhepXayDung", resetFKFields, new int[] { (int)Cpxd_DangKyCapPhepXayDungFieldIndex.Cpxd_PhapLyGiayPhepXayDungId } );
+			base.PerformDesetupSyncRelatedEntity( _cpxd_PhapLyGiayPhepXayDung, null, "Cpxd_PhapLyGiayPhepXayDung", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_PhapLyGiayPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId, true, signalRelatedEntity, "Cpxd_DangKyCapPhepXayDung", resetFKFields, new int[] { (int)Cpxd_DangKyCapPhepXayDungFieldIndex.Cpxd_PhapLyGiayPhepXayDungId } );
 			_cpxd_PhapLyGiayPhepXayDung = null;
 		}
 
@@ -257,19 +233,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncCpxd_PhapLyGiayPhepXayDung(true, true);
 				_cpxd_PhapLyGiayPhepXayDung = (Cpxd_PhapLyGiayPhepXayDungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _cpxd_PhapLyGiayPhepXayDung, new PropertyChangedEventHandler( OnCpxd_PhapLyGiayPhepXayDungPropertyChanged ), "Cpxd_PhapLyGiayPhepXayDung", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_PhapLyGiayPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnCpxd_PhapLyGiayPhepXayDungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _cpxd_PhapLyGiayPhepXayDung, null, "Cpxd_PhapLyGiayPhepXayDung", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_PhapLyGiayPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId, true, new string[] {  } );
 			}
 		}
 
@@ -278,7 +242,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncCpxd_QuyHoachSuDungDat(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _cpxd_QuyHoachSuDungDat, new PropertyChangedEventHandler( OnCpxd_QuyHoachSuDungDatPropertyChanged ), "Cpxd_QuyHoachSuDungDat", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_QuyHoachSuDungDatEntityUsingCpxd_QuyHoachSuDungDatId, true, signalRelatedEntity, "Cpxd_DangKyCapPhepXayDung", resetFKFields, new int[] { (int)Cpxd_DangKyCapPhepXayDungFieldIndex.Cpxd_QuyHoachSuDungDatId } );
+			base.PerformDesetupSyncRelatedEntity( _cpxd_QuyHoachSuDungDat, null, "Cpxd_QuyHoachSuDungDat", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_QuyHoachSuDungDatEntityUsingCpxd_QuyHoachSuDungDatId, true, signalRelatedEntity, "Cpxd_DangKyCapPhepXayDung", resetFKFields, new int[] { (int)Cpxd_DangKyCapPhepXayDungFieldIndex.Cpxd_QuyHoachSuDungDatId } );
 			_cpxd_QuyHoachSuDungDat = null;
 		}
 
@@ -290,19 +254,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncCpxd_QuyHoachSuDungDat(true, true);
 				_cpxd_QuyHoachSuDungDat = (Cpxd_QuyHoachSuDungDatEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _cpxd_QuyHoachSuDungDat, new PropertyChangedEventHandler( OnCpxd_QuyHoachSuDungDatPropertyChanged ), "Cpxd_QuyHoachSuDungDat", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_QuyHoachSuDungDatEntityUsingCpxd_QuyHoachSuDungDatId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnCpxd_QuyHoachSuDungDatPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _cpxd_QuyHoachSuDungDat, null, "Cpxd_QuyHoachSuDungDat", Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_QuyHoachSuDungDatEntityUsingCpxd_QuyHoachSuDungDatId, true, new string[] {  } );
 			}
 		}
 
@@ -311,7 +263,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncHoSoGiaoDich(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _hoSoGiaoDich, new PropertyChangedEventHandler( OnHoSoGiaoDichPropertyChanged ), "HoSoGiaoDich", Cpxd_DangKyCapPhepXayDungEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, signalRelatedEntity, "Cpxd_DangKyCapPhepXayDung", resetFKFields, new int[] { (int)Cpxd_DangKyCapPhepXayDungFieldIndex.HoSoGiaoDichId } );
+			base.PerformDesetupSyncRelatedEntity( _hoSoGiaoDich, null, "HoSoGiaoDich", Cpxd_DangKyCapPhepXayDungEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, signalRelatedEntity, "Cpxd_DangKyCapPhepXayDung", resetFKFields, new int[] { (int)Cpxd_DangKyCapPhepXayDungFieldIndex.HoSoGiaoDichId } );
 			_hoSoGiaoDich = null;
 		}
 
@@ -323,19 +275,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncHoSoGiaoDich(true, true);
 				_hoSoGiaoDich = (HoSoGiaoDichEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _hoSoGiaoDich, new PropertyChangedEventHandler( OnHoSoGiaoDichPropertyChanged ), "HoSoGiaoDich", Cpxd_DangKyCapPhepXayDungEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnHoSoGiaoDichPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _hoSoGiaoDich, null, "HoSoGiaoDich", Cpxd_DangKyCapPhepXayDungEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, new string[] {  } );
 			}
 		}
 
@@ -344,7 +284,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncXa(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _xa, new PropertyChangedEventHandler( OnXaPropertyChanged ), "Xa", Cpxd_DangKyCapPhepXayDungEntity.Relations.XaEntityUsingXaId, true, signalRelatedEntity, "Cpxd_DangKyCapPhepXayDung", resetFKFields, new int[] { (int)Cpxd_DangKyCapPhepXayDungFieldIndex.XaId } );
+			base.PerformDesetupSyncRelatedEntity( _xa, null, "Xa", Cpxd_DangKyCapPhepXayDungEntity.Relations.XaEntityUsingXaId, true, signalRelatedEntity, "Cpxd_DangKyCapPhepXayDung", resetFKFields, new int[] { (int)Cpxd_DangKyCapPhepXayDungFieldIndex.XaId } );
 			_xa = null;
 		}
 
@@ -356,19 +296,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncXa(true, true);
 				_xa = (XaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _xa, new PropertyChangedEventHandler( OnXaPropertyChanged ), "Xa", Cpxd_DangKyCapPhepXayDungEntity.Relations.XaEntityUsingXaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnXaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _xa, null, "Xa", Cpxd_DangKyCapPhepXayDungEntity.Relations.XaEntityUsingXaId, true, new string[] {  } );
 			}
 		}
 

@@ -201,7 +201,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGiaDat(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _giaDat, new PropertyChangedEventHandler( OnGiaDatPropertyChanged ), "GiaDat", DaMucDichSuDungEntity.Relations.GiaDatEntityUsingGiaDatId, true, signalRelatedEntity, "DaMucDichSuDung", resetFKFields, new int[] { (int)DaMucDichSuDungFieldIndex.GiaDatId } );
+			base.PerformDesetupSyncRelatedEntity( _giaDat, null, "GiaDat", DaMucDichSuDungEntity.Relations.GiaDatEntityUsingGiaDatId, true, signalRelatedEntity, "DaMucDichSuDung", resetFKFields, new int[] { (int)DaMucDichSuDungFieldIndex.GiaDatId } );
 			_giaDat = null;
 		}
 
@@ -213,19 +213,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGiaDat(true, true);
 				_giaDat = (GiaDatEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _giaDat, new PropertyChangedEventHandler( OnGiaDatPropertyChanged ), "GiaDat", DaMucDichSuDungEntity.Relations.GiaDatEntityUsingGiaDatId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGiaDatPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _giaDat, null, "GiaDat", DaMucDichSuDungEntity.Relations.GiaDatEntityUsingGiaDatId, true, new string[] {  } );
 			}
 		}
 
@@ -234,7 +222,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiMucDichSuDung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiMucDichSuDung, new PropertyChangedEventHandler( OnLoaiMucDichSuDungPropertyChanged ), "LoaiMucDichSuDung", DaMucDichSuDungEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId, true, signalRelatedEntity, "DaMucDichSuDung", resetFKFields, new int[] { (int)DaMucDichSuDungFieldIndex.LoaiMucDichSuDungId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiMucDichSuDung, null, "LoaiMucDichSuDung", DaMucDichSuDungEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId, true, signalRelatedEntity, "DaMucDichSuDung", resetFKFields, new int[] { (int)DaMucDichSuDungFieldIndex.LoaiMucDichSuDungId } );
 			_loaiMucDichSuDung = null;
 		}
 
@@ -246,19 +234,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiMucDichSuDung(true, true);
 				_loaiMucDichSuDung = (LoaiMucDichSuDungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiMucDichSuDung, new PropertyChangedEventHandler( OnLoaiMucDichSuDungPropertyChanged ), "LoaiMucDichSuDung", DaMucDichSuDungEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiMucDichSuDungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiMucDichSuDung, null, "LoaiMucDichSuDung", DaMucDichSuDungEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId, true, new string[] {  } );
 			}
 		}
 
@@ -267,7 +243,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncThuaDat(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _thuaDat, new PropertyChangedEventHandler( OnThuaDatPropertyChanged ), "ThuaDat", DaMucDichSuDungEntity.Relations.ThuaDatEntityUsingThuaDatId, true, signalRelatedEntity, "DaMucDichSuDung", resetFKFields, new int[] { (int)DaMucDichSuDungFieldIndex.ThuaDatId } );
+			base.PerformDesetupSyncRelatedEntity( _thuaDat, null, "ThuaDat", DaMucDichSuDungEntity.Relations.ThuaDatEntityUsingThuaDatId, true, signalRelatedEntity, "DaMucDichSuDung", resetFKFields, new int[] { (int)DaMucDichSuDungFieldIndex.ThuaDatId } );
 			_thuaDat = null;
 		}
 
@@ -279,19 +255,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncThuaDat(true, true);
 				_thuaDat = (ThuaDatEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _thuaDat, new PropertyChangedEventHandler( OnThuaDatPropertyChanged ), "ThuaDat", DaMucDichSuDungEntity.Relations.ThuaDatEntityUsingThuaDatId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnThuaDatPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _thuaDat, null, "ThuaDat", DaMucDichSuDungEntity.Relations.ThuaDatEntityUsingThuaDatId, true, new string[] {  } );
 			}
 		}
 

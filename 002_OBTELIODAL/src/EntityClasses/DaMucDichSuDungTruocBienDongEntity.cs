@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncBienDong(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _bienDong, new PropertyChangedEventHandler( OnBienDongPropertyChanged ), "BienDong", DaMucDichSuDungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, signalRelatedEntity, "DaMucDichSuDungTruocBienDong", resetFKFields, new int[] { (int)DaMucDichSuDungTruocBienDongFieldIndex.BienDongId } );
+			base.PerformDesetupSyncRelatedEntity( _bienDong, null, "BienDong", DaMucDichSuDungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, signalRelatedEntity, "DaMucDichSuDungTruocBienDong", resetFKFields, new int[] { (int)DaMucDichSuDungTruocBienDongFieldIndex.BienDongId } );
 			_bienDong = null;
 		}
 
@@ -141,19 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncBienDong(true, true);
 				_bienDong = (BienDongEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _bienDong, new PropertyChangedEventHandler( OnBienDongPropertyChanged ), "BienDong", DaMucDichSuDungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnBienDongPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _bienDong, null, "BienDong", DaMucDichSuDungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, new string[] {  } );
 			}
 		}
 
@@ -162,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDaMucDichSuDung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _daMucDichSuDung, new PropertyChangedEventHandler( OnDaMucDichSuDungPropertyChanged ), "DaMucDichSuDung", DaMucDichSuDungTruocBienDongEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, true, signalRelatedEntity, "DaMucDichSuDungTruocBienDong", resetFKFields, new int[] { (int)DaMucDichSuDungTruocBienDongFieldIndex.DaMucDichSuDungId } );
+			base.PerformDesetupSyncRelatedEntity( _daMucDichSuDung, null, "DaMucDichSuDung", DaMucDichSuDungTruocBienDongEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, true, signalRelatedEntity, "DaMucDichSuDungTruocBienDong", resetFKFields, new int[] { (int)DaMucDichSuDungTruocBienDongFieldIndex.DaMucDichSuDungId } );
 			_daMucDichSuDung = null;
 		}
 
@@ -174,19 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDaMucDichSuDung(true, true);
 				_daMucDichSuDung = (DaMucDichSuDungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _daMucDichSuDung, new PropertyChangedEventHandler( OnDaMucDichSuDungPropertyChanged ), "DaMucDichSuDung", DaMucDichSuDungTruocBienDongEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDaMucDichSuDungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _daMucDichSuDung, null, "DaMucDichSuDung", DaMucDichSuDungTruocBienDongEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, true, new string[] {  } );
 			}
 		}
 

@@ -155,7 +155,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncCongTrinhXayDung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _congTrinhXayDung, new PropertyChangedEventHandler( OnCongTrinhXayDungPropertyChanged ), "CongTrinhXayDung", DangKyCongTrinhEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, signalRelatedEntity, "DangKyCongTrinh", resetFKFields, new int[] { (int)DangKyCongTrinhFieldIndex.CongTrinhXayDungId } );
+			base.PerformDesetupSyncRelatedEntity( _congTrinhXayDung, null, "CongTrinhXayDung", DangKyCongTrinhEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, signalRelatedEntity, "DangKyCongTrinh", resetFKFields, new int[] { (int)DangKyCongTrinhFieldIndex.CongTrinhXayDungId } );
 			_congTrinhXayDung = null;
 		}
 
@@ -167,19 +167,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncCongTrinhXayDung(true, true);
 				_congTrinhXayDung = (CongTrinhXayDungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _congTrinhXayDung, new PropertyChangedEventHandler( OnCongTrinhXayDungPropertyChanged ), "CongTrinhXayDung", DangKyCongTrinhEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnCongTrinhXayDungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _congTrinhXayDung, null, "CongTrinhXayDung", DangKyCongTrinhEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, new string[] {  } );
 			}
 		}
 
@@ -188,7 +176,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDonDangKy(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _donDangKy, new PropertyChangedEventHandler( OnDonDangKyPropertyChanged ), "DonDangKy", DangKyCongTrinhEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, signalRelatedEntity, "DangKyCongTrinh", resetFKFields, new int[] { (int)DangKyCongTrinhFieldIndex.DonDangKyId } );
+			base.PerformDesetupSyncRelatedEntity( _donDangKy, null, "DonDangKy", DangKyCongTrinhEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, signalRelatedEntity, "DangKyCongTrinh", resetFKFields, new int[] { (int)DangKyCongTrinhFieldIndex.DonDangKyId } );
 			_donDangKy = null;
 		}
 
@@ -200,19 +188,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDonDangKy(true, true);
 				_donDangKy = (DonDangKyEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _donDangKy, new PropertyChangedEventHandler( OnDonDangKyPropertyChanged ), "DonDangKy", DangKyCongTrinhEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDonDangKyPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _donDangKy, null, "DonDangKy", DangKyCongTrinhEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, new string[] {  } );
 			}
 		}
 
@@ -221,7 +197,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", DangKyCongTrinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "DangKyCongTrinh", resetFKFields, new int[] { (int)DangKyCongTrinhFieldIndex.GiayChungNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", DangKyCongTrinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "DangKyCongTrinh", resetFKFields, new int[] { (int)DangKyCongTrinhFieldIndex.GiayChungNhanId } );
 			_giayChungNhan = null;
 		}
 
@@ -233,19 +209,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGiayChungNhan(true, true);
 				_giayChungNhan = (GiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", DangKyCongTrinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", DangKyCongTrinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
 			}
 		}
 
@@ -254,7 +218,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNguoi(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", DangKyCongTrinhEntity.Relations.NguoiEntityUsingNguoiId, true, signalRelatedEntity, "DangKyCongTrinh", resetFKFields, new int[] { (int)DangKyCongTrinhFieldIndex.NguoiId } );
+			base.PerformDesetupSyncRelatedEntity( _nguoi, null, "Nguoi", DangKyCongTrinhEntity.Relations.NguoiEntityUsingNguoiId, true, signalRelatedEntity, "DangKyCongTrinh", resetFKFields, new int[] { (int)DangKyCongTrinhFieldIndex.NguoiId } );
 			_nguoi = null;
 		}
 
@@ -266,19 +230,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNguoi(true, true);
 				_nguoi = (NguoiEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", DangKyCongTrinhEntity.Relations.NguoiEntityUsingNguoiId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNguoiPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nguoi, null, "Nguoi", DangKyCongTrinhEntity.Relations.NguoiEntityUsingNguoiId, true, new string[] {  } );
 			}
 		}
 

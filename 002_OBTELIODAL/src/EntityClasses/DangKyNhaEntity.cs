@@ -155,7 +155,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDonDangKy(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _donDangKy, new PropertyChangedEventHandler( OnDonDangKyPropertyChanged ), "DonDangKy", DangKyNhaEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, signalRelatedEntity, "DangKyNha", resetFKFields, new int[] { (int)DangKyNhaFieldIndex.DonDangKyId } );
+			base.PerformDesetupSyncRelatedEntity( _donDangKy, null, "DonDangKy", DangKyNhaEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, signalRelatedEntity, "DangKyNha", resetFKFields, new int[] { (int)DangKyNhaFieldIndex.DonDangKyId } );
 			_donDangKy = null;
 		}
 
@@ -167,19 +167,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDonDangKy(true, true);
 				_donDangKy = (DonDangKyEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _donDangKy, new PropertyChangedEventHandler( OnDonDangKyPropertyChanged ), "DonDangKy", DangKyNhaEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDonDangKyPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _donDangKy, null, "DonDangKy", DangKyNhaEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, new string[] {  } );
 			}
 		}
 
@@ -188,7 +176,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", DangKyNhaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "DangKyNha", resetFKFields, new int[] { (int)DangKyNhaFieldIndex.GiayChungNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", DangKyNhaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "DangKyNha", resetFKFields, new int[] { (int)DangKyNhaFieldIndex.GiayChungNhanId } );
 			_giayChungNhan = null;
 		}
 
@@ -200,19 +188,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGiayChungNhan(true, true);
 				_giayChungNhan = (GiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", DangKyNhaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", DangKyNhaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
 			}
 		}
 
@@ -221,7 +197,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNguoi(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", DangKyNhaEntity.Relations.NguoiEntityUsingNguoiId, true, signalRelatedEntity, "DangKyNha", resetFKFields, new int[] { (int)DangKyNhaFieldIndex.NguoiId } );
+			base.PerformDesetupSyncRelatedEntity( _nguoi, null, "Nguoi", DangKyNhaEntity.Relations.NguoiEntityUsingNguoiId, true, signalRelatedEntity, "DangKyNha", resetFKFields, new int[] { (int)DangKyNhaFieldIndex.NguoiId } );
 			_nguoi = null;
 		}
 
@@ -233,19 +209,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNguoi(true, true);
 				_nguoi = (NguoiEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", DangKyNhaEntity.Relations.NguoiEntityUsingNguoiId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNguoiPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nguoi, null, "Nguoi", DangKyNhaEntity.Relations.NguoiEntityUsingNguoiId, true, new string[] {  } );
 			}
 		}
 
@@ -254,7 +218,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNha(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nha, new PropertyChangedEventHandler( OnNhaPropertyChanged ), "Nha", DangKyNhaEntity.Relations.NhaEntityUsingNhaId, true, signalRelatedEntity, "DangKyNha", resetFKFields, new int[] { (int)DangKyNhaFieldIndex.NhaId } );
+			base.PerformDesetupSyncRelatedEntity( _nha, null, "Nha", DangKyNhaEntity.Relations.NhaEntityUsingNhaId, true, signalRelatedEntity, "DangKyNha", resetFKFields, new int[] { (int)DangKyNhaFieldIndex.NhaId } );
 			_nha = null;
 		}
 
@@ -266,19 +230,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNha(true, true);
 				_nha = (NhaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nha, new PropertyChangedEventHandler( OnNhaPropertyChanged ), "Nha", DangKyNhaEntity.Relations.NhaEntityUsingNhaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNhaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nha, null, "Nha", DangKyNhaEntity.Relations.NhaEntityUsingNhaId, true, new string[] {  } );
 			}
 		}
 

@@ -145,7 +145,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDonDangKy(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _donDangKy, new PropertyChangedEventHandler( OnDonDangKyPropertyChanged ), "DonDangKy", DangKyTaiSanKhacEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, signalRelatedEntity, "DangKyTaiSanKhac", resetFKFields, new int[] { (int)DangKyTaiSanKhacFieldIndex.DonDangKyId } );
+			base.PerformDesetupSyncRelatedEntity( _donDangKy, null, "DonDangKy", DangKyTaiSanKhacEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, signalRelatedEntity, "DangKyTaiSanKhac", resetFKFields, new int[] { (int)DangKyTaiSanKhacFieldIndex.DonDangKyId } );
 			_donDangKy = null;
 		}
 
@@ -157,19 +157,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDonDangKy(true, true);
 				_donDangKy = (DonDangKyEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _donDangKy, new PropertyChangedEventHandler( OnDonDangKyPropertyChanged ), "DonDangKy", DangKyTaiSanKhacEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDonDangKyPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _donDangKy, null, "DonDangKy", DangKyTaiSanKhacEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, new string[] {  } );
 			}
 		}
 
@@ -178,7 +166,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", DangKyTaiSanKhacEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "DangKyTaiSanKhac", resetFKFields, new int[] { (int)DangKyTaiSanKhacFieldIndex.GiayChungNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", DangKyTaiSanKhacEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "DangKyTaiSanKhac", resetFKFields, new int[] { (int)DangKyTaiSanKhacFieldIndex.GiayChungNhanId } );
 			_giayChungNhan = null;
 		}
 
@@ -190,19 +178,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGiayChungNhan(true, true);
 				_giayChungNhan = (GiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", DangKyTaiSanKhacEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", DangKyTaiSanKhacEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
 			}
 		}
 
@@ -211,7 +187,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNguoi(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", DangKyTaiSanKhacEntity.Relations.NguoiEntityUsingNguoiId, true, signalRelatedEntity, "DangKyTaiSanKhac", resetFKFields, new int[] { (int)DangKyTaiSanKhacFieldIndex.NguoiId } );
+			base.PerformDesetupSyncRelatedEntity( _nguoi, null, "Nguoi", DangKyTaiSanKhacEntity.Relations.NguoiEntityUsingNguoiId, true, signalRelatedEntity, "DangKyTaiSanKhac", resetFKFields, new int[] { (int)DangKyTaiSanKhacFieldIndex.NguoiId } );
 			_nguoi = null;
 		}
 
@@ -223,19 +199,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNguoi(true, true);
 				_nguoi = (NguoiEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", DangKyTaiSanKhacEntity.Relations.NguoiEntityUsingNguoiId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNguoiPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nguoi, null, "Nguoi", DangKyTaiSanKhacEntity.Relations.NguoiEntityUsingNguoiId, true, new string[] {  } );
 			}
 		}
 
@@ -244,7 +208,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncTaiSanKhac(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _taiSanKhac, new PropertyChangedEventHandler( OnTaiSanKhacPropertyChanged ), "TaiSanKhac", DangKyTaiSanKhacEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, true, signalRelatedEntity, "DangKyTaiSanKhac", resetFKFields, new int[] { (int)DangKyTaiSanKhacFieldIndex.TaiSanKhacId } );
+			base.PerformDesetupSyncRelatedEntity( _taiSanKhac, null, "TaiSanKhac", DangKyTaiSanKhacEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, true, signalRelatedEntity, "DangKyTaiSanKhac", resetFKFields, new int[] { (int)DangKyTaiSanKhacFieldIndex.TaiSanKhacId } );
 			_taiSanKhac = null;
 		}
 
@@ -256,19 +220,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncTaiSanKhac(true, true);
 				_taiSanKhac = (TaiSanKhacEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _taiSanKhac, new PropertyChangedEventHandler( OnTaiSanKhacPropertyChanged ), "TaiSanKhac", DangKyTaiSanKhacEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnTaiSanKhacPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _taiSanKhac, null, "TaiSanKhac", DangKyTaiSanKhacEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, true, new string[] {  } );
 			}
 		}
 

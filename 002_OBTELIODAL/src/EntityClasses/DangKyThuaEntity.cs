@@ -153,7 +153,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDaMucDichSuDung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _daMucDichSuDung, new PropertyChangedEventHandler( OnDaMucDichSuDungPropertyChanged ), "DaMucDichSuDung", DangKyThuaEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, true, signalRelatedEntity, "DangKyThua", resetFKFields, new int[] { (int)DangKyThuaFieldIndex.DaMucDichSuDungId } );
+			base.PerformDesetupSyncRelatedEntity( _daMucDichSuDung, null, "DaMucDichSuDung", DangKyThuaEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, true, signalRelatedEntity, "DangKyThua", resetFKFields, new int[] { (int)DangKyThuaFieldIndex.DaMucDichSuDungId } );
 			_daMucDichSuDung = null;
 		}
 
@@ -165,19 +165,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDaMucDichSuDung(true, true);
 				_daMucDichSuDung = (DaMucDichSuDungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _daMucDichSuDung, new PropertyChangedEventHandler( OnDaMucDichSuDungPropertyChanged ), "DaMucDichSuDung", DangKyThuaEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDaMucDichSuDungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _daMucDichSuDung, null, "DaMucDichSuDung", DangKyThuaEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, true, new string[] {  } );
 			}
 		}
 
@@ -186,7 +174,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDanhMucMaCap(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _danhMucMaCap, new PropertyChangedEventHandler( OnDanhMucMaCapPropertyChanged ), "DanhMucMaCap", DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, true, signalRelatedEntity, "DangKyThua", resetFKFields, new int[] { (int)DangKyThuaFieldIndex.DanhMucMaCapId } );
+			base.PerformDesetupSyncRelatedEntity( _danhMucMaCap, null, "DanhMucMaCap", DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, true, signalRelatedEntity, "DangKyThua", resetFKFields, new int[] { (int)DangKyThuaFieldIndex.DanhMucMaCapId } );
 			_danhMucMaCap = null;
 		}
 
@@ -198,19 +186,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDanhMucMaCap(true, true);
 				_danhMucMaCap = (DanhMucMaCapEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _danhMucMaCap, new PropertyChangedEventHandler( OnDanhMucMaCapPropertyChanged ), "DanhMucMaCap", DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDanhMucMaCapPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _danhMucMaCap, null, "DanhMucMaCap", DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, true, new string[] {  } );
 			}
 		}
 
@@ -219,7 +195,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDonDangKy(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _donDangKy, new PropertyChangedEventHandler( OnDonDangKyPropertyChanged ), "DonDangKy", DangKyThuaEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, signalRelatedEntity, "DangKyThua", resetFKFields, new int[] { (int)DangKyThuaFieldIndex.DonDangKyId } );
+			base.PerformDesetupSyncRelatedEntity( _donDangKy, null, "DonDangKy", DangKyThuaEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, signalRelatedEntity, "DangKyThua", resetFKFields, new int[] { (int)DangKyThuaFieldIndex.DonDangKyId } );
 			_donDangKy = null;
 		}
 
@@ -231,19 +207,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDonDangKy(true, true);
 				_donDangKy = (DonDangKyEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _donDangKy, new PropertyChangedEventHandler( OnDonDangKyPropertyChanged ), "DonDangKy", DangKyThuaEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDonDangKyPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _donDangKy, null, "DonDangKy", DangKyThuaEntity.Relations.DonDangKyEntityUsingDonDangKyId, true, new string[] {  } );
 			}
 		}
 
@@ -252,7 +216,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "DangKyThua", resetFKFields, new int[] { (int)DangKyThuaFieldIndex.GiayChungNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "DangKyThua", resetFKFields, new int[] { (int)DangKyThuaFieldIndex.GiayChungNhanId } );
 			_giayChungNhan = null;
 		}
 
@@ -264,19 +228,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGiayChungNhan(true, true);
 				_giayChungNhan = (GiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
 			}
 		}
 
@@ -285,7 +237,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNguoi(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId, true, signalRelatedEntity, "DangKyThua", resetFKFields, new int[] { (int)DangKyThuaFieldIndex.NguoiId } );
+			base.PerformDesetupSyncRelatedEntity( _nguoi, null, "Nguoi", DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId, true, signalRelatedEntity, "DangKyThua", resetFKFields, new int[] { (int)DangKyThuaFieldIndex.NguoiId } );
 			_nguoi = null;
 		}
 
@@ -297,19 +249,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNguoi(true, true);
 				_nguoi = (NguoiEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNguoiPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nguoi, null, "Nguoi", DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId, true, new string[] {  } );
 			}
 		}
 

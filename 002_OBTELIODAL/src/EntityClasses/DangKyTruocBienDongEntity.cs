@@ -121,7 +121,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncBienDong(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _bienDong, new PropertyChangedEventHandler( OnBienDongPropertyChanged ), "BienDong", DangKyTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, signalRelatedEntity, "DangKyTruocBienDong", resetFKFields, new int[] { (int)DangKyTruocBienDongFieldIndex.BienDongId } );
+			base.PerformDesetupSyncRelatedEntity( _bienDong, null, "BienDong", DangKyTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, signalRelatedEntity, "DangKyTruocBienDong", resetFKFields, new int[] { (int)DangKyTruocBienDongFieldIndex.BienDongId } );
 			_bienDong = null;
 		}
 
@@ -133,19 +133,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncBienDong(true, true);
 				_bienDong = (BienDongEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _bienDong, new PropertyChangedEventHandler( OnBienDongPropertyChanged ), "BienDong", DangKyTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnBienDongPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _bienDong, null, "BienDong", DangKyTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, new string[] {  } );
 			}
 		}
 

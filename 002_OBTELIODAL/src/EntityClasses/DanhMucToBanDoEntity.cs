@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncTaiLieuDoDac(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _taiLieuDoDac, new PropertyChangedEventHandler( OnTaiLieuDoDacPropertyChanged ), "TaiLieuDoDac", DanhMucToBanDoEntity.Relations.TaiLieuDoDacEntityUsingTaiLieuDoDacId, true, signalRelatedEntity, "DanhMucToBanDo", resetFKFields, new int[] { (int)DanhMucToBanDoFieldIndex.TaiLieuDoDacId } );
+			base.PerformDesetupSyncRelatedEntity( _taiLieuDoDac, null, "TaiLieuDoDac", DanhMucToBanDoEntity.Relations.TaiLieuDoDacEntityUsingTaiLieuDoDacId, true, signalRelatedEntity, "DanhMucToBanDo", resetFKFields, new int[] { (int)DanhMucToBanDoFieldIndex.TaiLieuDoDacId } );
 			_taiLieuDoDac = null;
 		}
 
@@ -141,19 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncTaiLieuDoDac(true, true);
 				_taiLieuDoDac = (TaiLieuDoDacEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _taiLieuDoDac, new PropertyChangedEventHandler( OnTaiLieuDoDacPropertyChanged ), "TaiLieuDoDac", DanhMucToBanDoEntity.Relations.TaiLieuDoDacEntityUsingTaiLieuDoDacId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnTaiLieuDoDacPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _taiLieuDoDac, null, "TaiLieuDoDac", DanhMucToBanDoEntity.Relations.TaiLieuDoDacEntityUsingTaiLieuDoDacId, true, new string[] {  } );
 			}
 		}
 
@@ -162,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncXa(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _xa, new PropertyChangedEventHandler( OnXaPropertyChanged ), "Xa", DanhMucToBanDoEntity.Relations.XaEntityUsingXaId, true, signalRelatedEntity, "DanhMucToBanDo", resetFKFields, new int[] { (int)DanhMucToBanDoFieldIndex.XaId } );
+			base.PerformDesetupSyncRelatedEntity( _xa, null, "Xa", DanhMucToBanDoEntity.Relations.XaEntityUsingXaId, true, signalRelatedEntity, "DanhMucToBanDo", resetFKFields, new int[] { (int)DanhMucToBanDoFieldIndex.XaId } );
 			_xa = null;
 		}
 
@@ -174,19 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncXa(true, true);
 				_xa = (XaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _xa, new PropertyChangedEventHandler( OnXaPropertyChanged ), "Xa", DanhMucToBanDoEntity.Relations.XaEntityUsingXaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnXaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _xa, null, "Xa", DanhMucToBanDoEntity.Relations.XaEntityUsingXaId, true, new string[] {  } );
 			}
 		}
 

@@ -155,7 +155,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDiaDanh(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _diaDanh, new PropertyChangedEventHandler( OnDiaDanhPropertyChanged ), "DiaDanh", DiaChiEntity.Relations.DiaDanhEntityUsingDiaDanhId, true, signalRelatedEntity, "DiaChi", resetFKFields, new int[] { (int)DiaChiFieldIndex.DiaDanhId } );
+			base.PerformDesetupSyncRelatedEntity( _diaDanh, null, "DiaDanh", DiaChiEntity.Relations.DiaDanhEntityUsingDiaDanhId, true, signalRelatedEntity, "DiaChi", resetFKFields, new int[] { (int)DiaChiFieldIndex.DiaDanhId } );
 			_diaDanh = null;
 		}
 
@@ -167,19 +167,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDiaDanh(true, true);
 				_diaDanh = (DiaDanhEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _diaDanh, new PropertyChangedEventHandler( OnDiaDanhPropertyChanged ), "DiaDanh", DiaChiEntity.Relations.DiaDanhEntityUsingDiaDanhId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDiaDanhPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _diaDanh, null, "DiaDanh", DiaChiEntity.Relations.DiaDanhEntityUsingDiaDanhId, true, new string[] {  } );
 			}
 		}
 
@@ -188,7 +176,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDuong(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _duong, new PropertyChangedEventHandler( OnDuongPropertyChanged ), "Duong", DiaChiEntity.Relations.DuongEntityUsingDuongId, true, signalRelatedEntity, "DiaChi", resetFKFields, new int[] { (int)DiaChiFieldIndex.DuongId } );
+			base.PerformDesetupSyncRelatedEntity( _duong, null, "Duong", DiaChiEntity.Relations.DuongEntityUsingDuongId, true, signalRelatedEntity, "DiaChi", resetFKFields, new int[] { (int)DiaChiFieldIndex.DuongId } );
 			_duong = null;
 		}
 
@@ -200,19 +188,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDuong(true, true);
 				_duong = (DuongEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _duong, new PropertyChangedEventHandler( OnDuongPropertyChanged ), "Duong", DiaChiEntity.Relations.DuongEntityUsingDuongId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDuongPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _duong, null, "Duong", DiaChiEntity.Relations.DuongEntityUsingDuongId, true, new string[] {  } );
 			}
 		}
 
@@ -221,7 +197,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncToDanPho(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _toDanPho, new PropertyChangedEventHandler( OnToDanPhoPropertyChanged ), "ToDanPho", DiaChiEntity.Relations.ToDanPhoEntityUsingToDanPhoId, true, signalRelatedEntity, "DiaChi", resetFKFields, new int[] { (int)DiaChiFieldIndex.ToDanPhoId } );
+			base.PerformDesetupSyncRelatedEntity( _toDanPho, null, "ToDanPho", DiaChiEntity.Relations.ToDanPhoEntityUsingToDanPhoId, true, signalRelatedEntity, "DiaChi", resetFKFields, new int[] { (int)DiaChiFieldIndex.ToDanPhoId } );
 			_toDanPho = null;
 		}
 
@@ -233,19 +209,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncToDanPho(true, true);
 				_toDanPho = (ToDanPhoEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _toDanPho, new PropertyChangedEventHandler( OnToDanPhoPropertyChanged ), "ToDanPho", DiaChiEntity.Relations.ToDanPhoEntityUsingToDanPhoId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnToDanPhoPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _toDanPho, null, "ToDanPho", DiaChiEntity.Relations.ToDanPhoEntityUsingToDanPhoId, true, new string[] {  } );
 			}
 		}
 

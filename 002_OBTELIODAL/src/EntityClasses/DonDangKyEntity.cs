@@ -219,7 +219,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncBienDong(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _bienDong, new PropertyChangedEventHandler( OnBienDongPropertyChanged ), "BienDong", DonDangKyEntity.Relations.BienDongEntityUsingBienDongId, true, signalRelatedEntity, "DonDangKy", resetFKFields, new int[] { (int)DonDangKyFieldIndex.BienDongId } );
+			base.PerformDesetupSyncRelatedEntity( _bienDong, null, "BienDong", DonDangKyEntity.Relations.BienDongEntityUsingBienDongId, true, signalRelatedEntity, "DonDangKy", resetFKFields, new int[] { (int)DonDangKyFieldIndex.BienDongId } );
 			_bienDong = null;
 		}
 
@@ -231,19 +231,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncBienDong(true, true);
 				_bienDong = (BienDongEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _bienDong, new PropertyChangedEventHandler( OnBienDongPropertyChanged ), "BienDong", DonDangKyEntity.Relations.BienDongEntityUsingBienDongId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnBienDongPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _bienDong, null, "BienDong", DonDangKyEntity.Relations.BienDongEntityUsingBienDongId, true, new string[] {  } );
 			}
 		}
 
@@ -252,7 +240,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDotDangKy(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _dotDangKy, new PropertyChangedEventHandler( OnDotDangKyPropertyChanged ), "DotDangKy", DonDangKyEntity.Relations.DotDangKyEntityUsingDotDangKyId, true, signalRelatedEntity, "DonDangKy", resetFKFields, new int[] { (int)DonDangKyFieldIndex.DotDangKyId } );
+			base.PerformDesetupSyncRelatedEntity( _dotDangKy, null, "DotDangKy", DonDangKyEntity.Relations.DotDangKyEntityUsingDotDangKyId, true, signalRelatedEntity, "DonDangKy", resetFKFields, new int[] { (int)DonDangKyFieldIndex.DotDangKyId } );
 			_dotDangKy = null;
 		}
 
@@ -264,19 +252,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDotDangKy(true, true);
 				_dotDangKy = (DotDangKyEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _dotDangKy, new PropertyChangedEventHandler( OnDotDangKyPropertyChanged ), "DotDangKy", DonDangKyEntity.Relations.DotDangKyEntityUsingDotDangKyId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDotDangKyPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _dotDangKy, null, "DotDangKy", DonDangKyEntity.Relations.DotDangKyEntityUsingDotDangKyId, true, new string[] {  } );
 			}
 		}
 
@@ -285,7 +261,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncQh_Vung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _qh_Vung, new PropertyChangedEventHandler( OnQh_VungPropertyChanged ), "Qh_Vung", DonDangKyEntity.Relations.Qh_VungEntityUsingQh_VungId, true, signalRelatedEntity, "DonDangKy", resetFKFields, new int[] { (int)DonDangKyFieldIndex.Qh_VungId } );
+			base.PerformDesetupSyncRelatedEntity( _qh_Vung, null, "Qh_Vung", DonDangKyEntity.Relations.Qh_VungEntityUsingQh_VungId, true, signalRelatedEntity, "DonDangKy", resetFKFields, new int[] { (int)DonDangKyFieldIndex.Qh_VungId } );
 			_qh_Vung = null;
 		}
 
@@ -297,19 +273,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncQh_Vung(true, true);
 				_qh_Vung = (Qh_VungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _qh_Vung, new PropertyChangedEventHandler( OnQh_VungPropertyChanged ), "Qh_Vung", DonDangKyEntity.Relations.Qh_VungEntityUsingQh_VungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnQh_VungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _qh_Vung, null, "Qh_Vung", DonDangKyEntity.Relations.Qh_VungEntityUsingQh_VungId, true, new string[] {  } );
 			}
 		}
 

@@ -131,7 +131,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiCoSoDinhGia(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiCoSoDinhGia, new PropertyChangedEventHandler( OnLoaiCoSoDinhGiaPropertyChanged ), "LoaiCoSoDinhGia", GiaDatEntity.Relations.LoaiCoSoDinhGiaEntityUsingLoaiCoSoDinhGiaId, true, signalRelatedEntity, "GiaDat", resetFKFields, new int[] { (int)GiaDatFieldIndex.LoaiCoSoDinhGiaId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiCoSoDinhGia, null, "LoaiCoSoDinhGia", GiaDatEntity.Relations.LoaiCoSoDinhGiaEntityUsingLoaiCoSoDinhGiaId, true, signalRelatedEntity, "GiaDat", resetFKFields, new int[] { (int)GiaDatFieldIndex.LoaiCoSoDinhGiaId } );
 			_loaiCoSoDinhGia = null;
 		}
 
@@ -143,19 +143,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiCoSoDinhGia(true, true);
 				_loaiCoSoDinhGia = (LoaiCoSoDinhGiaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiCoSoDinhGia, new PropertyChangedEventHandler( OnLoaiCoSoDinhGiaPropertyChanged ), "LoaiCoSoDinhGia", GiaDatEntity.Relations.LoaiCoSoDinhGiaEntityUsingLoaiCoSoDinhGiaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiCoSoDinhGiaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiCoSoDinhGia, null, "LoaiCoSoDinhGia", GiaDatEntity.Relations.LoaiCoSoDinhGiaEntityUsingLoaiCoSoDinhGiaId, true, new string[] {  } );
 			}
 		}
 

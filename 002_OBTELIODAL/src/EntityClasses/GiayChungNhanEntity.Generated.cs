@@ -262,7 +262,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDotCapGiay(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _dotCapGiay, new PropertyChangedEventHandler( OnDotCapGiayPropertyChanged ), "DotCapGiay", GiayChungNhanEntity.Relations.DotCapGiayEntityUsingDotCapGiayId, true, signalRelatedEntity, "GiayChungNhan", resetFKFields, new int[] { (int)GiayChungNhanFieldIndex.DotCapGiayId } );
+			base.PerformDesetupSyncRelatedEntity( _dotCapGiay, null, "DotCapGiay", GiayChungNhanEntity.Relations.DotCapGiayEntityUsingDotCapGiayId, true, signalRelatedEntity, "GiayChungNhan", resetFKFields, new int[] { (int)GiayChungNhanFieldIndex.DotCapGiayId } );
 			_dotCapGiay = null;
 		}
 
@@ -274,19 +274,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDotCapGiay(true, true);
 				_dotCapGiay = (DotCapGiayEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _dotCapGiay, new PropertyChangedEventHandler( OnDotCapGiayPropertyChanged ), "DotCapGiay", GiayChungNhanEntity.Relations.DotCapGiayEntityUsingDotCapGiayId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDotCapGiayPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _dotCapGiay, null, "DotCapGiay", GiayChungNhanEntity.Relations.DotCapGiayEntityUsingDotCapGiayId, true, new string[] {  } );
 			}
 		}
 
@@ -295,7 +283,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiGiayChungNhan, new PropertyChangedEventHandler( OnLoaiGiayChungNhanPropertyChanged ), "LoaiGiayChungNhan", GiayChungNhanEntity.Relations.LoaiGiayChungNhanEntityUsingLoaiGiayChungNhanId, true, signalRelatedEntity, "GiayChungNhan", resetFKFields, new int[] { (int)GiayChungNhanFieldIndex.LoaiGiayChungNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiGiayChungNhan, null, "LoaiGiayChungNhan", GiayChungNhanEntity.Relations.LoaiGiayChungNhanEntityUsingLoaiGiayChungNhanId, true, signalRelatedEntity, "GiayChungNhan", resetFKFields, new int[] { (int)GiayChungNhanFieldIndex.LoaiGiayChungNhanId } );
 			_loaiGiayChungNhan = null;
 		}
 
@@ -307,19 +295,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiGiayChungNhan(true, true);
 				_loaiGiayChungNhan = (LoaiGiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiGiayChungNhan, new PropertyChangedEventHandler( OnLoaiGiayChungNhanPropertyChanged ), "LoaiGiayChungNhan", GiayChungNhanEntity.Relations.LoaiGiayChungNhanEntityUsingLoaiGiayChungNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiGiayChungNhan, null, "LoaiGiayChungNhan", GiayChungNhanEntity.Relations.LoaiGiayChungNhanEntityUsingLoaiGiayChungNhanId, true, new string[] {  } );
 			}
 		}
 
@@ -328,7 +304,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncQuyetDinh(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _quyetDinh, new PropertyChangedEventHandler( OnQuyetDinhPropertyChanged ), "QuyetDinh", GiayChungNhanEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, true, signalRelatedEntity, "GiayChungNhan", resetFKFields, new int[] { (int)GiayChungNhanFieldIndex.QuyetDinhId } );
+			base.PerformDesetupSyncRelatedEntity( _quyetDinh, null, "QuyetDinh", GiayChungNhanEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, true, signalRelatedEntity, "GiayChungNhan", resetFKFields, new int[] { (int)GiayChungNhanFieldIndex.QuyetDinhId } );
 			_quyetDinh = null;
 		}
 
@@ -340,19 +316,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncQuyetDinh(true, true);
 				_quyetDinh = (QuyetDinhEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _quyetDinh, new PropertyChangedEventHandler( OnQuyetDinhPropertyChanged ), "QuyetDinh", GiayChungNhanEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnQuyetDinhPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _quyetDinh, null, "QuyetDinh", GiayChungNhanEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, true, new string[] {  } );
 			}
 		}
 
@@ -361,7 +325,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncSoHieuGiayChungNhan_(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _soHieuGiayChungNhan_, new PropertyChangedEventHandler( OnSoHieuGiayChungNhan_PropertyChanged ), "SoHieuGiayChungNhan_", GiayChungNhanEntity.Relations.SoHieuGiayChungNhanEntityUsingSoHieuGiayChungNhanId, true, signalRelatedEntity, "GiayChungNhan", resetFKFields, new int[] { (int)GiayChungNhanFieldIndex.SoHieuGiayChungNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _soHieuGiayChungNhan_, null, "SoHieuGiayChungNhan_", GiayChungNhanEntity.Relations.SoHieuGiayChungNhanEntityUsingSoHieuGiayChungNhanId, true, signalRelatedEntity, "GiayChungNhan", resetFKFields, new int[] { (int)GiayChungNhanFieldIndex.SoHieuGiayChungNhanId } );
 			_soHieuGiayChungNhan_ = null;
 		}
 
@@ -373,19 +337,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncSoHieuGiayChungNhan_(true, true);
 				_soHieuGiayChungNhan_ = (SoHieuGiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _soHieuGiayChungNhan_, new PropertyChangedEventHandler( OnSoHieuGiayChungNhan_PropertyChanged ), "SoHieuGiayChungNhan_", GiayChungNhanEntity.Relations.SoHieuGiayChungNhanEntityUsingSoHieuGiayChungNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnSoHieuGiayChungNhan_PropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _soHieuGiayChungNhan_, null, "SoHieuGiayChungNhan_", GiayChungNhanEntity.Relations.SoHieuGiayChungNhanEntityUsingSoHieuGiayChungNhanId, true, new string[] {  } );
 			}
 		}
 
@@ -394,7 +346,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncSoVaoSoGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _soVaoSoGiayChungNhan, new PropertyChangedEventHandler( OnSoVaoSoGiayChungNhanPropertyChanged ), "SoVaoSoGiayChungNhan", GiayChungNhanEntity.Relations.SoVaoSoGiayChungNhanEntityUsingSoVaoSoGiayChungNhanId, true, signalRelatedEntity, "GiayChungNhan", resetFKFields, new int[] { (int)GiayChungNhanFieldIndex.SoVaoSoGiayChungNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _soVaoSoGiayChungNhan, null, "SoVaoSoGiayChungNhan", GiayChungNhanEntity.Relations.SoVaoSoGiayChungNhanEntityUsingSoVaoSoGiayChungNhanId, true, signalRelatedEntity, "GiayChungNhan", resetFKFields, new int[] { (int)GiayChungNhanFieldIndex.SoVaoSoGiayChungNhanId } );
 			_soVaoSoGiayChungNhan = null;
 		}
 
@@ -406,19 +358,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncSoVaoSoGiayChungNhan(true, true);
 				_soVaoSoGiayChungNhan = (SoVaoSoGiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _soVaoSoGiayChungNhan, new PropertyChangedEventHandler( OnSoVaoSoGiayChungNhanPropertyChanged ), "SoVaoSoGiayChungNhan", GiayChungNhanEntity.Relations.SoVaoSoGiayChungNhanEntityUsingSoVaoSoGiayChungNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnSoVaoSoGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _soVaoSoGiayChungNhan, null, "SoVaoSoGiayChungNhan", GiayChungNhanEntity.Relations.SoVaoSoGiayChungNhanEntityUsingSoVaoSoGiayChungNhanId, true, new string[] {  } );
 			}
 		}
 

@@ -149,7 +149,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiGiayPhepXayDung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiGiayPhepXayDung, new PropertyChangedEventHandler( OnLoaiGiayPhepXayDungPropertyChanged ), "LoaiGiayPhepXayDung", GiayPhepXayDungEntity.Relations.LoaiGiayPhepXayDungEntityUsingLoaiGiayPhepXayDungId, true, signalRelatedEntity, "GiayPhepXayDung", resetFKFields, new int[] { (int)GiayPhepXayDungFieldIndex.LoaiGiayPhepXayDungId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiGiayPhepXayDung, null, "LoaiGiayPhepXayDung", GiayPhepXayDungEntity.Relations.LoaiGiayPhepXayDungEntityUsingLoaiGiayPhepXayDungId, true, signalRelatedEntity, "GiayPhepXayDung", resetFKFields, new int[] { (int)GiayPhepXayDungFieldIndex.LoaiGiayPhepXayDungId } );
 			_loaiGiayPhepXayDung = null;
 		}
 
@@ -161,19 +161,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiGiayPhepXayDung(true, true);
 				_loaiGiayPhepXayDung = (LoaiGiayPhepXayDungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiGiayPhepXayDung, new PropertyChangedEventHandler( OnLoaiGiayPhepXayDungPropertyChanged ), "LoaiGiayPhepXayDung", GiayPhepXayDungEntity.Relations.LoaiGiayPhepXayDungEntityUsingLoaiGiayPhepXayDungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiGiayPhepXayDungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiGiayPhepXayDung, null, "LoaiGiayPhepXayDung", GiayPhepXayDungEntity.Relations.LoaiGiayPhepXayDungEntityUsingLoaiGiayPhepXayDungId, true, new string[] {  } );
 			}
 		}
 

@@ -149,7 +149,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncHuyen(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _huyen, new PropertyChangedEventHandler( OnHuyenPropertyChanged ), "Huyen", GiayToMauEntity.Relations.HuyenEntityUsingHuyenId, true, signalRelatedEntity, "GiayToMau", resetFKFields, new int[] { (int)GiayToMauFieldIndex.HuyenId } );
+			base.PerformDesetupSyncRelatedEntity( _huyen, null, "Huyen", GiayToMauEntity.Relations.HuyenEntityUsingHuyenId, true, signalRelatedEntity, "GiayToMau", resetFKFields, new int[] { (int)GiayToMauFieldIndex.HuyenId } );
 			_huyen = null;
 		}
 
@@ -161,19 +161,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncHuyen(true, true);
 				_huyen = (HuyenEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _huyen, new PropertyChangedEventHandler( OnHuyenPropertyChanged ), "Huyen", GiayToMauEntity.Relations.HuyenEntityUsingHuyenId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnHuyenPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _huyen, null, "Huyen", GiayToMauEntity.Relations.HuyenEntityUsingHuyenId, true, new string[] {  } );
 			}
 		}
 

@@ -185,7 +185,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", GraphicConfigEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "GraphicConfig", resetFKFields, new int[] { (int)GraphicConfigFieldIndex.GiayChungNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", GraphicConfigEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "GraphicConfig", resetFKFields, new int[] { (int)GraphicConfigFieldIndex.GiayChungNhanId } );
 			_giayChungNhan = null;
 		}
 
@@ -197,19 +197,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGiayChungNhan(true, true);
 				_giayChungNhan = (GiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", GraphicConfigEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", GraphicConfigEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
 			}
 		}
 
@@ -218,7 +206,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNha(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nha, new PropertyChangedEventHandler( OnNhaPropertyChanged ), "Nha", GraphicConfigEntity.Relations.NhaEntityUsingNhaId, true, signalRelatedEntity, "GraphicConfig", resetFKFields, new int[] { (int)GraphicConfigFieldIndex.NhaId } );
+			base.PerformDesetupSyncRelatedEntity( _nha, null, "Nha", GraphicConfigEntity.Relations.NhaEntityUsingNhaId, true, signalRelatedEntity, "GraphicConfig", resetFKFields, new int[] { (int)GraphicConfigFieldIndex.NhaId } );
 			_nha = null;
 		}
 
@@ -230,19 +218,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNha(true, true);
 				_nha = (NhaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nha, new PropertyChangedEventHandler( OnNhaPropertyChanged ), "Nha", GraphicConfigEntity.Relations.NhaEntityUsingNhaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNhaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nha, null, "Nha", GraphicConfigEntity.Relations.NhaEntityUsingNhaId, true, new string[] {  } );
 			}
 		}
 
@@ -251,7 +227,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncThuaDat(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _thuaDat, new PropertyChangedEventHandler( OnThuaDatPropertyChanged ), "ThuaDat", GraphicConfigEntity.Relations.ThuaDatEntityUsingThuaDatId, true, signalRelatedEntity, "GraphicConfig", resetFKFields, new int[] { (int)GraphicConfigFieldIndex.ThuaDatId } );
+			base.PerformDesetupSyncRelatedEntity( _thuaDat, null, "ThuaDat", GraphicConfigEntity.Relations.ThuaDatEntityUsingThuaDatId, true, signalRelatedEntity, "GraphicConfig", resetFKFields, new int[] { (int)GraphicConfigFieldIndex.ThuaDatId } );
 			_thuaDat = null;
 		}
 
@@ -263,19 +239,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncThuaDat(true, true);
 				_thuaDat = (ThuaDatEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _thuaDat, new PropertyChangedEventHandler( OnThuaDatPropertyChanged ), "ThuaDat", GraphicConfigEntity.Relations.ThuaDatEntityUsingThuaDatId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnThuaDatPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _thuaDat, null, "ThuaDat", GraphicConfigEntity.Relations.ThuaDatEntityUsingThuaDatId, true, new string[] {  } );
 			}
 		}
 

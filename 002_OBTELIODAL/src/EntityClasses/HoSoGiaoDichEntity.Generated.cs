@@ -297,7 +297,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncHuyen(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _huyen, new PropertyChangedEventHandler( OnHuyenPropertyChanged ), "Huyen", HoSoGiaoDichEntity.Relations.HuyenEntityUsingHuyenId, true, signalRelatedEntity, "HoSoGiaoDich", resetFKFields, new int[] { (int)HoSoGiaoDichFieldIndex.HuyenId } );
+			base.PerformDesetupSyncRelatedEntity( _huyen, null, "Huyen", HoSoGiaoDichEntity.Relations.HuyenEntityUsingHuyenId, true, signalRelatedEntity, "HoSoGiaoDich", resetFKFields, new int[] { (int)HoSoGiaoDichFieldIndex.HuyenId } );
 			_huyen = null;
 		}
 
@@ -309,19 +309,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncHuyen(true, true);
 				_huyen = (HuyenEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _huyen, new PropertyChangedEventHandler( OnHuyenPropertyChanged ), "Huyen", HoSoGiaoDichEntity.Relations.HuyenEntityUsingHuyenId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnHuyenPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _huyen, null, "Huyen", HoSoGiaoDichEntity.Relations.HuyenEntityUsingHuyenId, true, new string[] {  } );
 			}
 		}
 
@@ -330,7 +318,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiGiaoDich(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiGiaoDich, new PropertyChangedEventHandler( OnLoaiGiaoDichPropertyChanged ), "LoaiGiaoDich", HoSoGiaoDichEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, true, signalRelatedEntity, "HoSoGiaoDich", resetFKFields, new int[] { (int)HoSoGiaoDichFieldIndex.LoaiGiaoDichId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiGiaoDich, null, "LoaiGiaoDich", HoSoGiaoDichEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, true, signalRelatedEntity, "HoSoGiaoDich", resetFKFields, new int[] { (int)HoSoGiaoDichFieldIndex.LoaiGiaoDichId } );
 			_loaiGiaoDich = null;
 		}
 
@@ -342,19 +330,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiGiaoDich(true, true);
 				_loaiGiaoDich = (LoaiGiaoDichEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiGiaoDich, new PropertyChangedEventHandler( OnLoaiGiaoDichPropertyChanged ), "LoaiGiaoDich", HoSoGiaoDichEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiGiaoDichPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiGiaoDich, null, "LoaiGiaoDich", HoSoGiaoDichEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, true, new string[] {  } );
 			}
 		}
 
@@ -363,7 +339,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiHoSoGiaoDich(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiHoSoGiaoDich, new PropertyChangedEventHandler( OnLoaiHoSoGiaoDichPropertyChanged ), "LoaiHoSoGiaoDich", HoSoGiaoDichEntity.Relations.LoaiHoSoGiaoDichEntityUsingLoaiHoSoGiaoDichId, true, signalRelatedEntity, "HoSoGiaoDich", resetFKFields, new int[] { (int)HoSoGiaoDichFieldIndex.LoaiHoSoGiaoDichId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiHoSoGiaoDich, null, "LoaiHoSoGiaoDich", HoSoGiaoDichEntity.Relations.LoaiHoSoGiaoDichEntityUsingLoaiHoSoGiaoDichId, true, signalRelatedEntity, "HoSoGiaoDich", resetFKFields, new int[] { (int)HoSoGiaoDichFieldIndex.LoaiHoSoGiaoDichId } );
 			_loaiHoSoGiaoDich = null;
 		}
 
@@ -375,19 +351,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiHoSoGiaoDich(true, true);
 				_loaiHoSoGiaoDich = (LoaiHoSoGiaoDichEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiHoSoGiaoDich, new PropertyChangedEventHandler( OnLoaiHoSoGiaoDichPropertyChanged ), "LoaiHoSoGiaoDich", HoSoGiaoDichEntity.Relations.LoaiHoSoGiaoDichEntityUsingLoaiHoSoGiaoDichId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiHoSoGiaoDichPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiHoSoGiaoDich, null, "LoaiHoSoGiaoDich", HoSoGiaoDichEntity.Relations.LoaiHoSoGiaoDichEntityUsingLoaiHoSoGiaoDichId, true, new string[] {  } );
 			}
 		}
 
@@ -396,7 +360,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncMaTiepNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _maTiepNhan, new PropertyChangedEventHandler( OnMaTiepNhanPropertyChanged ), "MaTiepNhan", HoSoGiaoDichEntity.Relations.MaTiepNhanEntityUsingMaTiepNhanId, true, signalRelatedEntity, "HoSoGiaoDich", resetFKFields, new int[] { (int)HoSoGiaoDichFieldIndex.MaTiepNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _maTiepNhan, null, "MaTiepNhan", HoSoGiaoDichEntity.Relations.MaTiepNhanEntityUsingMaTiepNhanId, true, signalRelatedEntity, "HoSoGiaoDich", resetFKFields, new int[] { (int)HoSoGiaoDichFieldIndex.MaTiepNhanId } );
 			_maTiepNhan = null;
 		}
 
@@ -408,19 +372,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncMaTiepNhan(true, true);
 				_maTiepNhan = (MaTiepNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _maTiepNhan, new PropertyChangedEventHandler( OnMaTiepNhanPropertyChanged ), "MaTiepNhan", HoSoGiaoDichEntity.Relations.MaTiepNhanEntityUsingMaTiepNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnMaTiepNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _maTiepNhan, null, "MaTiepNhan", HoSoGiaoDichEntity.Relations.MaTiepNhanEntityUsingMaTiepNhanId, true, new string[] {  } );
 			}
 		}
 
@@ -429,7 +381,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncQuyTrinh(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _quyTrinh, new PropertyChangedEventHandler( OnQuyTrinhPropertyChanged ), "QuyTrinh", HoSoGiaoDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, true, signalRelatedEntity, "HoSoGiaoDich", resetFKFields, new int[] { (int)HoSoGiaoDichFieldIndex.QuyTrinhId } );
+			base.PerformDesetupSyncRelatedEntity( _quyTrinh, null, "QuyTrinh", HoSoGiaoDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, true, signalRelatedEntity, "HoSoGiaoDich", resetFKFields, new int[] { (int)HoSoGiaoDichFieldIndex.QuyTrinhId } );
 			_quyTrinh = null;
 		}
 
@@ -441,19 +393,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncQuyTrinh(true, true);
 				_quyTrinh = (QuyTrinhEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _quyTrinh, new PropertyChangedEventHandler( OnQuyTrinhPropertyChanged ), "QuyTrinh", HoSoGiaoDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnQuyTrinhPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _quyTrinh, null, "QuyTrinh", HoSoGiaoDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, true, new string[] {  } );
 			}
 		}
 

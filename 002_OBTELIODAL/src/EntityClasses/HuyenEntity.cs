@@ -175,7 +175,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncTinh(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _tinh, new PropertyChangedEventHandler( OnTinhPropertyChanged ), "Tinh", HuyenEntity.Relations.TinhEntityUsingTinhId, true, signalRelatedEntity, "Huyen", resetFKFields, new int[] { (int)HuyenFieldIndex.TinhId } );
+			base.PerformDesetupSyncRelatedEntity( _tinh, null, "Tinh", HuyenEntity.Relations.TinhEntityUsingTinhId, true, signalRelatedEntity, "Huyen", resetFKFields, new int[] { (int)HuyenFieldIndex.TinhId } );
 			_tinh = null;
 		}
 
@@ -187,19 +187,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncTinh(true, true);
 				_tinh = (TinhEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _tinh, new PropertyChangedEventHandler( OnTinhPropertyChanged ), "Tinh", HuyenEntity.Relations.TinhEntityUsingTinhId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnTinhPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _tinh, null, "Tinh", HuyenEntity.Relations.TinhEntityUsingTinhId, true, new string[] {  } );
 			}
 		}
 

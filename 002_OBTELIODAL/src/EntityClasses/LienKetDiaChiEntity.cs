@@ -169,7 +169,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncChungCu(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _chungCu, new PropertyChangedEventHandler( OnChungCuPropertyChanged ), "ChungCu", LienKetDiaChiEntity.Relations.ChungCuEntityUsingChungCuId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.ChungCuId } );
+			base.PerformDesetupSyncRelatedEntity( _chungCu, null, "ChungCu", LienKetDiaChiEntity.Relations.ChungCuEntityUsingChungCuId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.ChungCuId } );
 			_chungCu = null;
 		}
 
@@ -181,19 +181,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncChungCu(true, true);
 				_chungCu = (ChungCuEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _chungCu, new PropertyChangedEventHandler( OnChungCuPropertyChanged ), "ChungCu", LienKetDiaChiEntity.Relations.ChungCuEntityUsingChungCuId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnChungCuPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _chungCu, null, "ChungCu", LienKetDiaChiEntity.Relations.ChungCuEntityUsingChungCuId, true, new string[] {  } );
 			}
 		}
 
@@ -202,7 +190,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncCongTrinhXayDung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _congTrinhXayDung, new PropertyChangedEventHandler( OnCongTrinhXayDungPropertyChanged ), "CongTrinhXayDung", LienKetDiaChiEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.CongTrinhXayDungId } );
+			base.PerformDesetupSyncRelatedEntity( _congTrinhXayDung, null, "CongTrinhXayDung", LienKetDiaChiEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.CongTrinhXayDungId } );
 			_congTrinhXayDung = null;
 		}
 
@@ -214,19 +202,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncCongTrinhXayDung(true, true);
 				_congTrinhXayDung = (CongTrinhXayDungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _congTrinhXayDung, new PropertyChangedEventHandler( OnCongTrinhXayDungPropertyChanged ), "CongTrinhXayDung", LienKetDiaChiEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnCongTrinhXayDungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _congTrinhXayDung, null, "CongTrinhXayDung", LienKetDiaChiEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, true, new string[] {  } );
 			}
 		}
 
@@ -235,7 +211,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDiaChi(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _diaChi, new PropertyChangedEventHandler( OnDiaChiPropertyChanged ), "DiaChi", LienKetDiaChiEntity.Relations.DiaChiEntityUsingDiaChiId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.DiaChiId } );
+			base.PerformDesetupSyncRelatedEntity( _diaChi, null, "DiaChi", LienKetDiaChiEntity.Relations.DiaChiEntityUsingDiaChiId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.DiaChiId } );
 			_diaChi = null;
 		}
 
@@ -247,19 +223,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDiaChi(true, true);
 				_diaChi = (DiaChiEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _diaChi, new PropertyChangedEventHandler( OnDiaChiPropertyChanged ), "DiaChi", LienKetDiaChiEntity.Relations.DiaChiEntityUsingDiaChiId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDiaChiPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _diaChi, null, "DiaChi", LienKetDiaChiEntity.Relations.DiaChiEntityUsingDiaChiId, true, new string[] {  } );
 			}
 		}
 
@@ -268,7 +232,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNha(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nha, new PropertyChangedEventHandler( OnNhaPropertyChanged ), "Nha", LienKetDiaChiEntity.Relations.NhaEntityUsingNhaId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.NhaId } );
+			base.PerformDesetupSyncRelatedEntity( _nha, null, "Nha", LienKetDiaChiEntity.Relations.NhaEntityUsingNhaId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.NhaId } );
 			_nha = null;
 		}
 
@@ -280,19 +244,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNha(true, true);
 				_nha = (NhaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nha, new PropertyChangedEventHandler( OnNhaPropertyChanged ), "Nha", LienKetDiaChiEntity.Relations.NhaEntityUsingNhaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNhaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nha, null, "Nha", LienKetDiaChiEntity.Relations.NhaEntityUsingNhaId, true, new string[] {  } );
 			}
 		}
 
@@ -301,7 +253,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncRung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _rung, new PropertyChangedEventHandler( OnRungPropertyChanged ), "Rung", LienKetDiaChiEntity.Relations.RungEntityUsingRungId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.RungId } );
+			base.PerformDesetupSyncRelatedEntity( _rung, null, "Rung", LienKetDiaChiEntity.Relations.RungEntityUsingRungId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.RungId } );
 			_rung = null;
 		}
 
@@ -313,19 +265,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncRung(true, true);
 				_rung = (RungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _rung, new PropertyChangedEventHandler( OnRungPropertyChanged ), "Rung", LienKetDiaChiEntity.Relations.RungEntityUsingRungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnRungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _rung, null, "Rung", LienKetDiaChiEntity.Relations.RungEntityUsingRungId, true, new string[] {  } );
 			}
 		}
 
@@ -334,7 +274,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncTaiSanKhac(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _taiSanKhac, new PropertyChangedEventHandler( OnTaiSanKhacPropertyChanged ), "TaiSanKhac", LienKetDiaChiEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.TaiSanKhacId } );
+			base.PerformDesetupSyncRelatedEntity( _taiSanKhac, null, "TaiSanKhac", LienKetDiaChiEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.TaiSanKhacId } );
 			_taiSanKhac = null;
 		}
 
@@ -346,19 +286,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncTaiSanKhac(true, true);
 				_taiSanKhac = (TaiSanKhacEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _taiSanKhac, new PropertyChangedEventHandler( OnTaiSanKhacPropertyChanged ), "TaiSanKhac", LienKetDiaChiEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnTaiSanKhacPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _taiSanKhac, null, "TaiSanKhac", LienKetDiaChiEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, true, new string[] {  } );
 			}
 		}
 
@@ -367,7 +295,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncThuaDat(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _thuaDat, new PropertyChangedEventHandler( OnThuaDatPropertyChanged ), "ThuaDat", LienKetDiaChiEntity.Relations.ThuaDatEntityUsingThuaDatId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.ThuaDatId } );
+			base.PerformDesetupSyncRelatedEntity( _thuaDat, null, "ThuaDat", LienKetDiaChiEntity.Relations.ThuaDatEntityUsingThuaDatId, true, signalRelatedEntity, "LienKetDiaChi", resetFKFields, new int[] { (int)LienKetDiaChiFieldIndex.ThuaDatId } );
 			_thuaDat = null;
 		}
 
@@ -379,19 +307,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncThuaDat(true, true);
 				_thuaDat = (ThuaDatEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _thuaDat, new PropertyChangedEventHandler( OnThuaDatPropertyChanged ), "ThuaDat", LienKetDiaChiEntity.Relations.ThuaDatEntityUsingThuaDatId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnThuaDatPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _thuaDat, null, "ThuaDat", LienKetDiaChiEntity.Relations.ThuaDatEntityUsingThuaDatId, true, new string[] {  } );
 			}
 		}
 

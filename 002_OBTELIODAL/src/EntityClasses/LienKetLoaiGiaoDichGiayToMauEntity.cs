@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGiayToMau(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _giayToMau, new PropertyChangedEventHandler( OnGiayToMauPropertyChanged ), "GiayToMau", LienKetLoaiGiaoDichGiayToMauEntity.Relations.GiayToMauEntityUsingGiayToMauId, true, signalRelatedEntity, "LienKetLoaiGiaoDichGiayToMau", resetFKFields, new int[] { (int)LienKetLoaiGiaoDichGiayToMauFieldIndex.GiayToMauId } );
+			base.PerformDesetupSyncRelatedEntity( _giayToMau, null, "GiayToMau", LienKetLoaiGiaoDichGiayToMauEntity.Relations.GiayToMauEntityUsingGiayToMauId, true, signalRelatedEntity, "LienKetLoaiGiaoDichGiayToMau", resetFKFields, new int[] { (int)LienKetLoaiGiaoDichGiayToMauFieldIndex.GiayToMauId } );
 			_giayToMau = null;
 		}
 
@@ -141,19 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGiayToMau(true, true);
 				_giayToMau = (GiayToMauEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _giayToMau, new PropertyChangedEventHandler( OnGiayToMauPropertyChanged ), "GiayToMau", LienKetLoaiGiaoDichGiayToMauEntity.Relations.GiayToMauEntityUsingGiayToMauId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGiayToMauPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _giayToMau, null, "GiayToMau", LienKetLoaiGiaoDichGiayToMauEntity.Relations.GiayToMauEntityUsingGiayToMauId, true, new string[] {  } );
 			}
 		}
 
@@ -162,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiGiaoDich(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiGiaoDich, new PropertyChangedEventHandler( OnLoaiGiaoDichPropertyChanged ), "LoaiGiaoDich", LienKetLoaiGiaoDichGiayToMauEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, true, signalRelatedEntity, "LienKetLoaiGiaoDichGiayToMau", resetFKFields, new int[] { (int)LienKetLoaiGiaoDichGiayToMauFieldIndex.LoaiGiaoDichId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiGiaoDich, null, "LoaiGiaoDich", LienKetLoaiGiaoDichGiayToMauEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, true, signalRelatedEntity, "LienKetLoaiGiaoDichGiayToMau", resetFKFields, new int[] { (int)LienKetLoaiGiaoDichGiayToMauFieldIndex.LoaiGiaoDichId } );
 			_loaiGiaoDich = null;
 		}
 
@@ -174,19 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiGiaoDich(true, true);
 				_loaiGiaoDich = (LoaiGiaoDichEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiGiaoDich, new PropertyChangedEventHandler( OnLoaiGiaoDichPropertyChanged ), "LoaiGiaoDich", LienKetLoaiGiaoDichGiayToMauEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiGiaoDichPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiGiaoDich, null, "LoaiGiaoDich", LienKetLoaiGiaoDichGiayToMauEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, true, new string[] {  } );
 			}
 		}
 

@@ -137,7 +137,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncChungCu(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _chungCu, new PropertyChangedEventHandler( OnChungCuPropertyChanged ), "ChungCu", LienKetNhaThuaEntity.Relations.ChungCuEntityUsingChungCuId, true, signalRelatedEntity, "LienKetNhaThua", resetFKFields, new int[] { (int)LienKetNhaThuaFieldIndex.ChungCuId } );
+			base.PerformDesetupSyncRelatedEntity( _chungCu, null, "ChungCu", LienKetNhaThuaEntity.Relations.ChungCuEntityUsingChungCuId, true, signalRelatedEntity, "LienKetNhaThua", resetFKFields, new int[] { (int)LienKetNhaThuaFieldIndex.ChungCuId } );
 			_chungCu = null;
 		}
 
@@ -149,19 +149,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncChungCu(true, true);
 				_chungCu = (ChungCuEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _chungCu, new PropertyChangedEventHandler( OnChungCuPropertyChanged ), "ChungCu", LienKetNhaThuaEntity.Relations.ChungCuEntityUsingChungCuId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnChungCuPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _chungCu, null, "ChungCu", LienKetNhaThuaEntity.Relations.ChungCuEntityUsingChungCuId, true, new string[] {  } );
 			}
 		}
 
@@ -170,7 +158,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNha(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nha, new PropertyChangedEventHandler( OnNhaPropertyChanged ), "Nha", LienKetNhaThuaEntity.Relations.NhaEntityUsingNhaId, true, signalRelatedEntity, "LienKetNhaThua", resetFKFields, new int[] { (int)LienKetNhaThuaFieldIndex.NhaId } );
+			base.PerformDesetupSyncRelatedEntity( _nha, null, "Nha", LienKetNhaThuaEntity.Relations.NhaEntityUsingNhaId, true, signalRelatedEntity, "LienKetNhaThua", resetFKFields, new int[] { (int)LienKetNhaThuaFieldIndex.NhaId } );
 			_nha = null;
 		}
 
@@ -182,19 +170,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNha(true, true);
 				_nha = (NhaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nha, new PropertyChangedEventHandler( OnNhaPropertyChanged ), "Nha", LienKetNhaThuaEntity.Relations.NhaEntityUsingNhaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNhaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nha, null, "Nha", LienKetNhaThuaEntity.Relations.NhaEntityUsingNhaId, true, new string[] {  } );
 			}
 		}
 
@@ -203,7 +179,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncThuaDat(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _thuaDat, new PropertyChangedEventHandler( OnThuaDatPropertyChanged ), "ThuaDat", LienKetNhaThuaEntity.Relations.ThuaDatEntityUsingThuaDatId, true, signalRelatedEntity, "LienKetNhaThua", resetFKFields, new int[] { (int)LienKetNhaThuaFieldIndex.ThuaDatId } );
+			base.PerformDesetupSyncRelatedEntity( _thuaDat, null, "ThuaDat", LienKetNhaThuaEntity.Relations.ThuaDatEntityUsingThuaDatId, true, signalRelatedEntity, "LienKetNhaThua", resetFKFields, new int[] { (int)LienKetNhaThuaFieldIndex.ThuaDatId } );
 			_thuaDat = null;
 		}
 
@@ -215,19 +191,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncThuaDat(true, true);
 				_thuaDat = (ThuaDatEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _thuaDat, new PropertyChangedEventHandler( OnThuaDatPropertyChanged ), "ThuaDat", LienKetNhaThuaEntity.Relations.ThuaDatEntityUsingThuaDatId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnThuaDatPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _thuaDat, null, "ThuaDat", LienKetNhaThuaEntity.Relations.ThuaDatEntityUsingThuaDatId, true, new string[] {  } );
 			}
 		}
 

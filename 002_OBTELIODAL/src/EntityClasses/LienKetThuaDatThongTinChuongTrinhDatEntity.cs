@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncThongTinChuongTrinhDat(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _thongTinChuongTrinhDat, new PropertyChangedEventHandler( OnThongTinChuongTrinhDatPropertyChanged ), "ThongTinChuongTrinhDat", LienKetThuaDatThongTinChuongTrinhDatEntity.Relations.ThongTinChuongTrinhDatEntityUsingThongTinChuongTrinhDatId, true, signalRelatedEntity, "LienKetThuaDatThongTinChuongTrinhDat", resetFKFields, new int[] { (int)LienKetThuaDatThongTinChuongTrinhDatFieldIndex.ThongTinChuongTrinhDatId } );
+			base.PerformDesetupSyncRelatedEntity( _thongTinChuongTrinhDat, null, "ThongTinChuongTrinhDat", LienKetThuaDatThongTinChuongTrinhDatEntity.Relations.ThongTinChuongTrinhDatEntityUsingThongTinChuongTrinhDatId, true, signalRelatedEntity, "LienKetThuaDatThongTinChuongTrinhDat", resetFKFields, new int[] { (int)LienKetThuaDatThongTinChuongTrinhDatFieldIndex.ThongTinChuongTrinhDatId } );
 			_thongTinChuongTrinhDat = null;
 		}
 
@@ -141,19 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncThongTinChuongTrinhDat(true, true);
 				_thongTinChuongTrinhDat = (ThongTinChuongTrinhDatEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _thongTinChuongTrinhDat, new PropertyChangedEventHandler( OnThongTinChuongTrinhDatPropertyChanged ), "ThongTinChuongTrinhDat", LienKetThuaDatThongTinChuongTrinhDatEntity.Relations.ThongTinChuongTrinhDatEntityUsingThongTinChuongTrinhDatId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnThongTinChuongTrinhDatPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _thongTinChuongTrinhDat, null, "ThongTinChuongTrinhDat", LienKetThuaDatThongTinChuongTrinhDatEntity.Relations.ThongTinChuongTrinhDatEntityUsingThongTinChuongTrinhDatId, true, new string[] {  } );
 			}
 		}
 
@@ -162,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncThuaDat(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _thuaDat, new PropertyChangedEventHandler( OnThuaDatPropertyChanged ), "ThuaDat", LienKetThuaDatThongTinChuongTrinhDatEntity.Relations.ThuaDatEntityUsingThuaDatId, true, signalRelatedEntity, "LienKetThuaDatThongTinChuongTrinhDat", resetFKFields, new int[] { (int)LienKetThuaDatThongTinChuongTrinhDatFieldIndex.ThuaDatId } );
+			base.PerformDesetupSyncRelatedEntity( _thuaDat, null, "ThuaDat", LienKetThuaDatThongTinChuongTrinhDatEntity.Relations.ThuaDatEntityUsingThuaDatId, true, signalRelatedEntity, "LienKetThuaDatThongTinChuongTrinhDat", resetFKFields, new int[] { (int)LienKetThuaDatThongTinChuongTrinhDatFieldIndex.ThuaDatId } );
 			_thuaDat = null;
 		}
 
@@ -174,19 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncThuaDat(true, true);
 				_thuaDat = (ThuaDatEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _thuaDat, new PropertyChangedEventHandler( OnThuaDatPropertyChanged ), "ThuaDat", LienKetThuaDatThongTinChuongTrinhDatEntity.Relations.ThuaDatEntityUsingThuaDatId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnThuaDatPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _thuaDat, null, "ThuaDat", LienKetThuaDatThongTinChuongTrinhDatEntity.Relations.ThuaDatEntityUsingThuaDatId, true, new string[] {  } );
 			}
 		}
 

@@ -121,7 +121,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncTrangThai_(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _trangThai_, new PropertyChangedEventHandler( OnTrangThai_PropertyChanged ), "TrangThai_", LienKetTrangThaiEntity.Relations.TrangThaiEntityUsingTrangThaiDauId, true, signalRelatedEntity, "LienKetTrangThai", resetFKFields, new int[] { (int)LienKetTrangThaiFieldIndex.TrangThaiDauId } );
+			base.PerformDesetupSyncRelatedEntity( _trangThai_, null, "TrangThai_", LienKetTrangThaiEntity.Relations.TrangThaiEntityUsingTrangThaiDauId, true, signalRelatedEntity, "LienKetTrangThai", resetFKFields, new int[] { (int)LienKetTrangThaiFieldIndex.TrangThaiDauId } );
 			_trangThai_ = null;
 		}
 
@@ -133,19 +133,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncTrangThai_(true, true);
 				_trangThai_ = (TrangThaiEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _trangThai_, new PropertyChangedEventHandler( OnTrangThai_PropertyChanged ), "TrangThai_", LienKetTrangThaiEntity.Relations.TrangThaiEntityUsingTrangThaiDauId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnTrangThai_PropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _trangThai_, null, "TrangThai_", LienKetTrangThaiEntity.Relations.TrangThaiEntityUsingTrangThaiDauId, true, new string[] {  } );
 			}
 		}
 

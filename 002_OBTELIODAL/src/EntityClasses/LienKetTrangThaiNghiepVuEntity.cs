@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncTrangThaiMau(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _trangThaiMau, new PropertyChangedEventHandler( OnTrangThaiMauPropertyChanged ), "TrangThaiMau", LienKetTrangThaiNghiepVuEntity.Relations.TrangThaiMauEntityUsingTrangThaiMauId, true, signalRelatedEntity, "LienKetTrangThaiNghiepVu", resetFKFields, new int[] { (int)LienKetTrangThaiNghiepVuFieldIndex.TrangThaiMauId } );
+			base.PerformDesetupSyncRelatedEntity( _trangThaiMau, null, "TrangThaiMau", LienKetTrangThaiNghiepVuEntity.Relations.TrangThaiMauEntityUsingTrangThaiMauId, true, signalRelatedEntity, "LienKetTrangThaiNghiepVu", resetFKFields, new int[] { (int)LienKetTrangThaiNghiepVuFieldIndex.TrangThaiMauId } );
 			_trangThaiMau = null;
 		}
 
@@ -141,19 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncTrangThaiMau(true, true);
 				_trangThaiMau = (TrangThaiMauEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _trangThaiMau, new PropertyChangedEventHandler( OnTrangThaiMauPropertyChanged ), "TrangThaiMau", LienKetTrangThaiNghiepVuEntity.Relations.TrangThaiMauEntityUsingTrangThaiMauId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnTrangThaiMauPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _trangThaiMau, null, "TrangThaiMau", LienKetTrangThaiNghiepVuEntity.Relations.TrangThaiMauEntityUsingTrangThaiMauId, true, new string[] {  } );
 			}
 		}
 
@@ -162,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncTrangThaiNghiepVu(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _trangThaiNghiepVu, new PropertyChangedEventHandler( OnTrangThaiNghiepVuPropertyChanged ), "TrangThaiNghiepVu", LienKetTrangThaiNghiepVuEntity.Relations.TrangThaiNghiepVuEntityUsingTrangThaiNghiepVuId, true, signalRelatedEntity, "LienKetTrangThaiNghiepVu", resetFKFields, new int[] { (int)LienKetTrangThaiNghiepVuFieldIndex.TrangThaiNghiepVuId } );
+			base.PerformDesetupSyncRelatedEntity( _trangThaiNghiepVu, null, "TrangThaiNghiepVu", LienKetTrangThaiNghiepVuEntity.Relations.TrangThaiNghiepVuEntityUsingTrangThaiNghiepVuId, true, signalRelatedEntity, "LienKetTrangThaiNghiepVu", resetFKFields, new int[] { (int)LienKetTrangThaiNghiepVuFieldIndex.TrangThaiNghiepVuId } );
 			_trangThaiNghiepVu = null;
 		}
 
@@ -174,19 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncTrangThaiNghiepVu(true, true);
 				_trangThaiNghiepVu = (TrangThaiNghiepVuEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _trangThaiNghiepVu, new PropertyChangedEventHandler( OnTrangThaiNghiepVuPropertyChanged ), "TrangThaiNghiepVu", LienKetTrangThaiNghiepVuEntity.Relations.TrangThaiNghiepVuEntityUsingTrangThaiNghiepVuId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnTrangThaiNghiepVuPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _trangThaiNghiepVu, null, "TrangThaiNghiepVu", LienKetTrangThaiNghiepVuEntity.Relations.TrangThaiNghiepVuEntityUsingTrangThaiNghiepVuId, true, new string[] {  } );
 			}
 		}
 

@@ -141,7 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGraphicConfig(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _graphicConfig, new PropertyChangedEventHandler( OnGraphicConfigPropertyChanged ), "GraphicConfig", LineEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, true, signalRelatedEntity, "Line", resetFKFields, new int[] { (int)LineFieldIndex.GraphicConfigId } );
+			base.PerformDesetupSyncRelatedEntity( _graphicConfig, null, "GraphicConfig", LineEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, true, signalRelatedEntity, "Line", resetFKFields, new int[] { (int)LineFieldIndex.GraphicConfigId } );
 			_graphicConfig = null;
 		}
 
@@ -153,19 +153,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGraphicConfig(true, true);
 				_graphicConfig = (GraphicConfigEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _graphicConfig, new PropertyChangedEventHandler( OnGraphicConfigPropertyChanged ), "GraphicConfig", LineEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGraphicConfigPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _graphicConfig, null, "GraphicConfig", LineEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, true, new string[] {  } );
 			}
 		}
 
@@ -174,7 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncText(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _text, new PropertyChangedEventHandler( OnTextPropertyChanged ), "Text", LineEntity.Relations.TextEntityUsingTextId, true, signalRelatedEntity, "Line", resetFKFields, new int[] { (int)LineFieldIndex.TextId } );
+			base.PerformDesetupSyncRelatedEntity( _text, null, "Text", LineEntity.Relations.TextEntityUsingTextId, true, signalRelatedEntity, "Line", resetFKFields, new int[] { (int)LineFieldIndex.TextId } );
 			_text = null;
 		}
 
@@ -186,19 +174,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncText(true, true);
 				_text = (TextEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _text, new PropertyChangedEventHandler( OnTextPropertyChanged ), "Text", LineEntity.Relations.TextEntityUsingTextId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnTextPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _text, null, "Text", LineEntity.Relations.TextEntityUsingTextId, true, new string[] {  } );
 			}
 		}
 

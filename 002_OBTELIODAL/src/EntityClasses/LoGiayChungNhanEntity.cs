@@ -137,7 +137,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDanhMucCoQuanPhatHanhGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _danhMucCoQuanPhatHanhGiayChungNhan, new PropertyChangedEventHandler( OnDanhMucCoQuanPhatHanhGiayChungNhanPropertyChanged ), "DanhMucCoQuanPhatHanhGiayChungNhan", LoGiayChungNhanEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingDanhMucCoquanPhatHanhGiayChungNhanId, true, signalRelatedEntity, "LoGiayChungNhan", resetFKFields, new int[] { (int)LoGiayChungNhanFieldIndex.DanhMucCoquanPhatHanhGiayChungNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _danhMucCoQuanPhatHanhGiayChungNhan, null, "DanhMucCoQuanPhatHanhGiayChungNhan", LoGiayChungNhanEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingDanhMucCoquanPhatHanhGiayChungNhanId, true, signalRelatedEntity, "LoGiayChungNhan", resetFKFields, new int[] { (int)LoGiayChungNhanFieldIndex.DanhMucCoquanPhatHanhGiayChungNhanId } );
 			_danhMucCoQuanPhatHanhGiayChungNhan = null;
 		}
 
@@ -149,19 +149,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDanhMucCoQuanPhatHanhGiayChungNhan(true, true);
 				_danhMucCoQuanPhatHanhGiayChungNhan = (DanhMucCoQuanPhatHanhGiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _danhMucCoQuanPhatHanhGiayChungNhan, new PropertyChangedEventHandler( OnDanhMucCoQuanPhatHanhGiayChungNhanPropertyChanged ), "DanhMucCoQuanPhatHanhGiayChungNhan", LoGiayChungNhanEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingDanhMucCoquanPhatHanhGiayChungNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDanhMucCoQuanPhatHanhGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _danhMucCoQuanPhatHanhGiayChungNhan, null, "DanhMucCoQuanPhatHanhGiayChungNhan", LoGiayChungNhanEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingDanhMucCoquanPhatHanhGiayChungNhanId, true, new string[] {  } );
 			}
 		}
 

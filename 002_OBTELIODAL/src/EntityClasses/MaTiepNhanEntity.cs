@@ -137,7 +137,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncSoTiepNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _soTiepNhan, new PropertyChangedEventHandler( OnSoTiepNhanPropertyChanged ), "SoTiepNhan", MaTiepNhanEntity.Relations.SoTiepNhanEntityUsingSoTiepNhanId, true, signalRelatedEntity, "MaTiepNhan", resetFKFields, new int[] { (int)MaTiepNhanFieldIndex.SoTiepNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _soTiepNhan, null, "SoTiepNhan", MaTiepNhanEntity.Relations.SoTiepNhanEntityUsingSoTiepNhanId, true, signalRelatedEntity, "MaTiepNhan", resetFKFields, new int[] { (int)MaTiepNhanFieldIndex.SoTiepNhanId } );
 			_soTiepNhan = null;
 		}
 
@@ -149,19 +149,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncSoTiepNhan(true, true);
 				_soTiepNhan = (SoTiepNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _soTiepNhan, new PropertyChangedEventHandler( OnSoTiepNhanPropertyChanged ), "SoTiepNhan", MaTiepNhanEntity.Relations.SoTiepNhanEntityUsingSoTiepNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnSoTiepNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _soTiepNhan, null, "SoTiepNhan", MaTiepNhanEntity.Relations.SoTiepNhanEntityUsingSoTiepNhanId, true, new string[] {  } );
 			}
 		}
 

@@ -163,7 +163,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", NghiaVuTaiChinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "NghiaVuTaiChinh", resetFKFields, new int[] { (int)NghiaVuTaiChinhFieldIndex.GiayChungNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", NghiaVuTaiChinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "NghiaVuTaiChinh", resetFKFields, new int[] { (int)NghiaVuTaiChinhFieldIndex.GiayChungNhanId } );
 			_giayChungNhan = null;
 		}
 
@@ -175,19 +175,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGiayChungNhan(true, true);
 				_giayChungNhan = (GiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", NghiaVuTaiChinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", NghiaVuTaiChinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
 			}
 		}
 
@@ -196,7 +184,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiCheDoMienGiam(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiCheDoMienGiam, new PropertyChangedEventHandler( OnLoaiCheDoMienGiamPropertyChanged ), "LoaiCheDoMienGiam", NghiaVuTaiChinhEntity.Relations.LoaiCheDoMienGiamEntityUsingLoaiCheDoMienGiamd, true, signalRelatedEntity, "NghiaVuTaiChinh", resetFKFields, new int[] { (int)NghiaVuTaiChinhFieldIndex.LoaiCheDoMienGiamd } );
+			base.PerformDesetupSyncRelatedEntity( _loaiCheDoMienGiam, null, "LoaiCheDoMienGiam", NghiaVuTaiChinhEntity.Relations.LoaiCheDoMienGiamEntityUsingLoaiCheDoMienGiamd, true, signalRelatedEntity, "NghiaVuTaiChinh", resetFKFields, new int[] { (int)NghiaVuTaiChinhFieldIndex.LoaiCheDoMienGiamd } );
 			_loaiCheDoMienGiam = null;
 		}
 
@@ -208,19 +196,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiCheDoMienGiam(true, true);
 				_loaiCheDoMienGiam = (LoaiCheDoMienGiamEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiCheDoMienGiam, new PropertyChangedEventHandler( OnLoaiCheDoMienGiamPropertyChanged ), "LoaiCheDoMienGiam", NghiaVuTaiChinhEntity.Relations.LoaiCheDoMienGiamEntityUsingLoaiCheDoMienGiamd, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiCheDoMienGiamPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiCheDoMienGiam, null, "LoaiCheDoMienGiam", NghiaVuTaiChinhEntity.Relations.LoaiCheDoMienGiamEntityUsingLoaiCheDoMienGiamd, true, new string[] {  } );
 			}
 		}
 
@@ -229,7 +205,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiCheDoNo(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiCheDoNo, new PropertyChangedEventHandler( OnLoaiCheDoNoPropertyChanged ), "LoaiCheDoNo", NghiaVuTaiChinhEntity.Relations.LoaiCheDoNoEntityUsingLoaiCheDoNoId, true, signalRelatedEntity, "NghiaVuTaiChinh", resetFKFields, new int[] { (int)NghiaVuTaiChinhFieldIndex.LoaiCheDoNoId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiCheDoNo, null, "LoaiCheDoNo", NghiaVuTaiChinhEntity.Relations.LoaiCheDoNoEntityUsingLoaiCheDoNoId, true, signalRelatedEntity, "NghiaVuTaiChinh", resetFKFields, new int[] { (int)NghiaVuTaiChinhFieldIndex.LoaiCheDoNoId } );
 			_loaiCheDoNo = null;
 		}
 
@@ -241,19 +217,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiCheDoNo(true, true);
 				_loaiCheDoNo = (LoaiCheDoNoEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiCheDoNo, new PropertyChangedEventHandler( OnLoaiCheDoNoPropertyChanged ), "LoaiCheDoNo", NghiaVuTaiChinhEntity.Relations.LoaiCheDoNoEntityUsingLoaiCheDoNoId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiCheDoNoPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiCheDoNo, null, "LoaiCheDoNo", NghiaVuTaiChinhEntity.Relations.LoaiCheDoNoEntityUsingLoaiCheDoNoId, true, new string[] {  } );
 			}
 		}
 
@@ -262,7 +226,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiNghiaVuTaiChinh(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiNghiaVuTaiChinh, new PropertyChangedEventHandler( OnLoaiNghiaVuTaiChinhPropertyChanged ), "LoaiNghiaVuTaiChinh", NghiaVuTaiChinhEntity.Relations.LoaiNghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, true, signalRelatedEntity, "NghiaVuTaiChinh", resetFKFields, new int[] { (int)NghiaVuTaiChinhFieldIndex.LoaiNghiaVuTaiChinhId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiNghiaVuTaiChinh, null, "LoaiNghiaVuTaiChinh", NghiaVuTaiChinhEntity.Relations.LoaiNghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, true, signalRelatedEntity, "NghiaVuTaiChinh", resetFKFields, new int[] { (int)NghiaVuTaiChinhFieldIndex.LoaiNghiaVuTaiChinhId } );
 			_loaiNghiaVuTaiChinh = null;
 		}
 
@@ -274,19 +238,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiNghiaVuTaiChinh(true, true);
 				_loaiNghiaVuTaiChinh = (LoaiNghiaVuTaiChinhEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiNghiaVuTaiChinh, new PropertyChangedEventHandler( OnLoaiNghiaVuTaiChinhPropertyChanged ), "LoaiNghiaVuTaiChinh", NghiaVuTaiChinhEntity.Relations.LoaiNghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiNghiaVuTaiChinhPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiNghiaVuTaiChinh, null, "LoaiNghiaVuTaiChinh", NghiaVuTaiChinhEntity.Relations.LoaiNghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, true, new string[] {  } );
 			}
 		}
 

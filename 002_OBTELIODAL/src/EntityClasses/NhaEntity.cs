@@ -245,7 +245,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncChungCu(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _chungCu, new PropertyChangedEventHandler( OnChungCuPropertyChanged ), "ChungCu", NhaEntity.Relations.ChungCuEntityUsingChungCuId, true, signalRelatedEntity, "Nha", resetFKFields, new int[] { (int)NhaFieldIndex.ChungCuId } );
+			base.PerformDesetupSyncRelatedEntity( _chungCu, null, "ChungCu", NhaEntity.Relations.ChungCuEntityUsingChungCuId, true, signalRelatedEntity, "Nha", resetFKFields, new int[] { (int)NhaFieldIndex.ChungCuId } );
 			_chungCu = null;
 		}
 
@@ -257,19 +257,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncChungCu(true, true);
 				_chungCu = (ChungCuEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _chungCu, new PropertyChangedEventHandler( OnChungCuPropertyChanged ), "ChungCu", NhaEntity.Relations.ChungCuEntityUsingChungCuId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnChungCuPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _chungCu, null, "ChungCu", NhaEntity.Relations.ChungCuEntityUsingChungCuId, true, new string[] {  } );
 			}
 		}
 
@@ -278,7 +266,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiCapNha(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiCapNha, new PropertyChangedEventHandler( OnLoaiCapNhaPropertyChanged ), "LoaiCapNha", NhaEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, true, signalRelatedEntity, "Nha", resetFKFields, new int[] { (int)NhaFieldIndex.LoaiCapNhaId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiCapNha, null, "LoaiCapNha", NhaEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, true, signalRelatedEntity, "Nha", resetFKFields, new int[] { (int)NhaFieldIndex.LoaiCapNhaId } );
 			_loaiCapNha = null;
 		}
 
@@ -290,19 +278,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiCapNha(true, true);
 				_loaiCapNha = (LoaiCapNhaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiCapNha, new PropertyChangedEventHandler( OnLoaiCapNhaPropertyChanged ), "LoaiCapNha", NhaEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiCapNhaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiCapNha, null, "LoaiCapNha", NhaEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, true, new string[] {  } );
 			}
 		}
 
@@ -311,7 +287,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiCongEldaviaNhaCongTrinh(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiCongEldaviaNhaCongTrinh, new PropertyChangedEventHandler( OnLoaiCongEldaviaNhaCongTrinhPropertyChanged ), "LoaiCongEldaviaNhaCongTrinh", NhaEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, true, signalRelatedEntity, "Nha", resetFKFields, new int[] { (int)NhaFieldIndex.LoaiCongEldaviaNhaCongTrinhId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiCongEldaviaNhaCongTrinh, null, "LoaiCongEldaviaNhaCongTrinh", NhaEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, true, signalRelatedEntity, "Nha", resetFKFields, new int[] { (int)NhaFieldIndex.LoaiCongEldaviaNhaCongTrinhId } );
 			_loaiCongEldaviaNhaCongTrinh = null;
 		}
 
@@ -323,19 +299,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiCongEldaviaNhaCongTrinh(true, true);
 				_loaiCongEldaviaNhaCongTrinh = (LoaiCongEldaviaNhaCongTrinhEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiCongEldaviaNhaCongTrinh, new PropertyChangedEventHandler( OnLoaiCongEldaviaNhaCongTrinhPropertyChanged ), "LoaiCongEldaviaNhaCongTrinh", NhaEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiCongEldaviaNhaCongTrinhPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiCongEldaviaNhaCongTrinh, null, "LoaiCongEldaviaNhaCongTrinh", NhaEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, true, new string[] {  } );
 			}
 		}
 
@@ -344,7 +308,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiKetCau(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiKetCau, new PropertyChangedEventHandler( OnLoaiKetCauPropertyChanged ), "LoaiKetCau", NhaEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, true, signalRelatedEntity, "Nha", resetFKFields, new int[] { (int)NhaFieldIndex.LoaiKetCauId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiKetCau, null, "LoaiKetCau", NhaEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, true, signalRelatedEntity, "Nha", resetFKFields, new int[] { (int)NhaFieldIndex.LoaiKetCauId } );
 			_loaiKetCau = null;
 		}
 
@@ -356,19 +320,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiKetCau(true, true);
 				_loaiKetCau = (LoaiKetCauEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiKetCau, new PropertyChangedEventHandler( OnLoaiKetCauPropertyChanged ), "LoaiKetCau", NhaEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiKetCauPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiKetCau, null, "LoaiKetCau", NhaEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, true, new string[] {  } );
 			}
 		}
 

@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncBienDong(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _bienDong, new PropertyChangedEventHandler( OnBienDongPropertyChanged ), "BienDong", NhaSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, signalRelatedEntity, "NhaSauBienDong", resetFKFields, new int[] { (int)NhaSauBienDongFieldIndex.BienDongId } );
+			base.PerformDesetupSyncRelatedEntity( _bienDong, null, "BienDong", NhaSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, signalRelatedEntity, "NhaSauBienDong", resetFKFields, new int[] { (int)NhaSauBienDongFieldIndex.BienDongId } );
 			_bienDong = null;
 		}
 
@@ -141,19 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncBienDong(true, true);
 				_bienDong = (BienDongEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _bienDong, new PropertyChangedEventHandler( OnBienDongPropertyChanged ), "BienDong", NhaSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnBienDongPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _bienDong, null, "BienDong", NhaSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, true, new string[] {  } );
 			}
 		}
 
@@ -162,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNha(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nha, new PropertyChangedEventHandler( OnNhaPropertyChanged ), "Nha", NhaSauBienDongEntity.Relations.NhaEntityUsingNhaId, true, signalRelatedEntity, "NhaSauBienDong", resetFKFields, new int[] { (int)NhaSauBienDongFieldIndex.NhaId } );
+			base.PerformDesetupSyncRelatedEntity( _nha, null, "Nha", NhaSauBienDongEntity.Relations.NhaEntityUsingNhaId, true, signalRelatedEntity, "NhaSauBienDong", resetFKFields, new int[] { (int)NhaSauBienDongFieldIndex.NhaId } );
 			_nha = null;
 		}
 
@@ -174,19 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNha(true, true);
 				_nha = (NhaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nha, new PropertyChangedEventHandler( OnNhaPropertyChanged ), "Nha", NhaSauBienDongEntity.Relations.NhaEntityUsingNhaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNhaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nha, null, "Nha", NhaSauBienDongEntity.Relations.NhaEntityUsingNhaId, true, new string[] {  } );
 			}
 		}
 

@@ -137,7 +137,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGraphicConfig(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _graphicConfig, new PropertyChangedEventHandler( OnGraphicConfigPropertyChanged ), "GraphicConfig", ObjectGroupEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, true, signalRelatedEntity, "ObjectGroup", resetFKFields, new int[] { (int)ObjectGroupFieldIndex.GraphicConfigId } );
+			base.PerformDesetupSyncRelatedEntity( _graphicConfig, null, "GraphicConfig", ObjectGroupEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, true, signalRelatedEntity, "ObjectGroup", resetFKFields, new int[] { (int)ObjectGroupFieldIndex.GraphicConfigId } );
 			_graphicConfig = null;
 		}
 
@@ -149,19 +149,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGraphicConfig(true, true);
 				_graphicConfig = (GraphicConfigEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _graphicConfig, new PropertyChangedEventHandler( OnGraphicConfigPropertyChanged ), "GraphicConfig", ObjectGroupEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGraphicConfigPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _graphicConfig, null, "GraphicConfig", ObjectGroupEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, true, new string[] {  } );
 			}
 		}
 
@@ -170,7 +158,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLine(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _line, new PropertyChangedEventHandler( OnLinePropertyChanged ), "Line", ObjectGroupEntity.Relations.LineEntityUsingLineId, true, signalRelatedEntity, "ObjectGroup", resetFKFields, new int[] { (int)ObjectGroupFieldIndex.LineId } );
+			base.PerformDesetupSyncRelatedEntity( _line, null, "Line", ObjectGroupEntity.Relations.LineEntityUsingLineId, true, signalRelatedEntity, "ObjectGroup", resetFKFields, new int[] { (int)ObjectGroupFieldIndex.LineId } );
 			_line = null;
 		}
 
@@ -182,19 +170,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLine(true, true);
 				_line = (LineEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _line, new PropertyChangedEventHandler( OnLinePropertyChanged ), "Line", ObjectGroupEntity.Relations.LineEntityUsingLineId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLinePropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _line, null, "Line", ObjectGroupEntity.Relations.LineEntityUsingLineId, true, new string[] {  } );
 			}
 		}
 
@@ -203,7 +179,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncText(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _text, new PropertyChangedEventHandler( OnTextPropertyChanged ), "Text", ObjectGroupEntity.Relations.TextEntityUsingTextId, true, signalRelatedEntity, "ObjectGroup", resetFKFields, new int[] { (int)ObjectGroupFieldIndex.TextId } );
+			base.PerformDesetupSyncRelatedEntity( _text, null, "Text", ObjectGroupEntity.Relations.TextEntityUsingTextId, true, signalRelatedEntity, "ObjectGroup", resetFKFields, new int[] { (int)ObjectGroupFieldIndex.TextId } );
 			_text = null;
 		}
 
@@ -215,19 +191,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncText(true, true);
 				_text = (TextEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _text, new PropertyChangedEventHandler( OnTextPropertyChanged ), "Text", ObjectGroupEntity.Relations.TextEntityUsingTextId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnTextPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _text, null, "Text", ObjectGroupEntity.Relations.TextEntityUsingTextId, true, new string[] {  } );
 			}
 		}
 

@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncChucEldavia(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _chucEldavia, new PropertyChangedEventHandler( OnChucEldaviaPropertyChanged ), "ChucEldavia", PhanQuyenNguoiDungChucEldaviaEntity.Relations.ChucEldaviaEntityUsingChucEldaviaId, true, signalRelatedEntity, "PhanQuyenNguoiDungChucEldavia", resetFKFields, new int[] { (int)PhanQuyenNguoiDungChucEldaviaFieldIndex.ChucEldaviaId } );
+			base.PerformDesetupSyncRelatedEntity( _chucEldavia, null, "ChucEldavia", PhanQuyenNguoiDungChucEldaviaEntity.Relations.ChucEldaviaEntityUsingChucEldaviaId, true, signalRelatedEntity, "PhanQuyenNguoiDungChucEldavia", resetFKFields, new int[] { (int)PhanQuyenNguoiDungChucEldaviaFieldIndex.ChucEldaviaId } );
 			_chucEldavia = null;
 		}
 
@@ -141,19 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncChucEldavia(true, true);
 				_chucEldavia = (ChucEldaviaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _chucEldavia, new PropertyChangedEventHandler( OnChucEldaviaPropertyChanged ), "ChucEldavia", PhanQuyenNguoiDungChucEldaviaEntity.Relations.ChucEldaviaEntityUsingChucEldaviaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnChucEldaviaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _chucEldavia, null, "ChucEldavia", PhanQuyenNguoiDungChucEldaviaEntity.Relations.ChucEldaviaEntityUsingChucEldaviaId, true, new string[] {  } );
 			}
 		}
 
@@ -162,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNguoiDung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nguoiDung, new PropertyChangedEventHandler( OnNguoiDungPropertyChanged ), "NguoiDung", PhanQuyenNguoiDungChucEldaviaEntity.Relations.NguoiDungEntityUsingNguoiDungId, true, signalRelatedEntity, "PhanQuyenNguoiDungChucEldavia", resetFKFields, new int[] { (int)PhanQuyenNguoiDungChucEldaviaFieldIndex.NguoiDungId } );
+			base.PerformDesetupSyncRelatedEntity( _nguoiDung, null, "NguoiDung", PhanQuyenNguoiDungChucEldaviaEntity.Relations.NguoiDungEntityUsingNguoiDungId, true, signalRelatedEntity, "PhanQuyenNguoiDungChucEldavia", resetFKFields, new int[] { (int)PhanQuyenNguoiDungChucEldaviaFieldIndex.NguoiDungId } );
 			_nguoiDung = null;
 		}
 
@@ -174,19 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNguoiDung(true, true);
 				_nguoiDung = (NguoiDungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nguoiDung, new PropertyChangedEventHandler( OnNguoiDungPropertyChanged ), "NguoiDung", PhanQuyenNguoiDungChucEldaviaEntity.Relations.NguoiDungEntityUsingNguoiDungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNguoiDungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nguoiDung, null, "NguoiDung", PhanQuyenNguoiDungChucEldaviaEntity.Relations.NguoiDungEntityUsingNguoiDungId, true, new string[] {  } );
 			}
 		}
 

@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncPhong(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _phong, new PropertyChangedEventHandler( OnPhongPropertyChanged ), "Phong", PhanQuyenPhongBanTrangThaiEntity.Relations.PhongEntityUsingPhongId, true, signalRelatedEntity, "PhanQuyenPhongBanTrangThai", resetFKFields, new int[] { (int)PhanQuyenPhongBanTrangThaiFieldIndex.PhongId } );
+			base.PerformDesetupSyncRelatedEntity( _phong, null, "Phong", PhanQuyenPhongBanTrangThaiEntity.Relations.PhongEntityUsingPhongId, true, signalRelatedEntity, "PhanQuyenPhongBanTrangThai", resetFKFields, new int[] { (int)PhanQuyenPhongBanTrangThaiFieldIndex.PhongId } );
 			_phong = null;
 		}
 
@@ -141,19 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncPhong(true, true);
 				_phong = (PhongEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _phong, new PropertyChangedEventHandler( OnPhongPropertyChanged ), "Phong", PhanQuyenPhongBanTrangThaiEntity.Relations.PhongEntityUsingPhongId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnPhongPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _phong, null, "Phong", PhanQuyenPhongBanTrangThaiEntity.Relations.PhongEntityUsingPhongId, true, new string[] {  } );
 			}
 		}
 
@@ -162,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncTrangThaiMau(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _trangThaiMau, new PropertyChangedEventHandler( OnTrangThaiMauPropertyChanged ), "TrangThaiMau", PhanQuyenPhongBanTrangThaiEntity.Relations.TrangThaiMauEntityUsingTrangThaiMauId, true, signalRelatedEntity, "PhanQuyenPhongBanTrangThai", resetFKFields, new int[] { (int)PhanQuyenPhongBanTrangThaiFieldIndex.TrangThaiMauId } );
+			base.PerformDesetupSyncRelatedEntity( _trangThaiMau, null, "TrangThaiMau", PhanQuyenPhongBanTrangThaiEntity.Relations.TrangThaiMauEntityUsingTrangThaiMauId, true, signalRelatedEntity, "PhanQuyenPhongBanTrangThai", resetFKFields, new int[] { (int)PhanQuyenPhongBanTrangThaiFieldIndex.TrangThaiMauId } );
 			_trangThaiMau = null;
 		}
 
@@ -174,19 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncTrangThaiMau(true, true);
 				_trangThaiMau = (TrangThaiMauEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _trangThaiMau, new PropertyChangedEventHandler( OnTrangThaiMauPropertyChanged ), "TrangThaiMau", PhanQuyenPhongBanTrangThaiEntity.Relations.TrangThaiMauEntityUsingTrangThaiMauId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnTrangThaiMauPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _trangThaiMau, null, "TrangThaiMau", PhanQuyenPhongBanTrangThaiEntity.Relations.TrangThaiMauEntityUsingTrangThaiMauId, true, new string[] {  } );
 			}
 		}
 

@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGraphicConfig(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _graphicConfig, new PropertyChangedEventHandler( OnGraphicConfigPropertyChanged ), "GraphicConfig", PointEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, true, signalRelatedEntity, "Point", resetFKFields, new int[] { (int)PointFieldIndex.GraphicConfigId } );
+			base.PerformDesetupSyncRelatedEntity( _graphicConfig, null, "GraphicConfig", PointEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, true, signalRelatedEntity, "Point", resetFKFields, new int[] { (int)PointFieldIndex.GraphicConfigId } );
 			_graphicConfig = null;
 		}
 
@@ -141,19 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGraphicConfig(true, true);
 				_graphicConfig = (GraphicConfigEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _graphicConfig, new PropertyChangedEventHandler( OnGraphicConfigPropertyChanged ), "GraphicConfig", PointEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGraphicConfigPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _graphicConfig, null, "GraphicConfig", PointEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, true, new string[] {  } );
 			}
 		}
 
@@ -162,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncText(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _text, new PropertyChangedEventHandler( OnTextPropertyChanged ), "Text", PointEntity.Relations.TextEntityUsingTextId, true, signalRelatedEntity, "Point", resetFKFields, new int[] { (int)PointFieldIndex.TextId } );
+			base.PerformDesetupSyncRelatedEntity( _text, null, "Text", PointEntity.Relations.TextEntityUsingTextId, true, signalRelatedEntity, "Point", resetFKFields, new int[] { (int)PointFieldIndex.TextId } );
 			_text = null;
 		}
 
@@ -174,19 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncText(true, true);
 				_text = (TextEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _text, new PropertyChangedEventHandler( OnTextPropertyChanged ), "Text", PointEntity.Relations.TextEntityUsingTextId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnTextPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _text, null, "Text", PointEntity.Relations.TextEntityUsingTextId, true, new string[] {  } );
 			}
 		}
 

@@ -153,7 +153,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDanhMucCoQuanCapGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _danhMucCoQuanCapGiayChungNhan, new PropertyChangedEventHandler( OnDanhMucCoQuanCapGiayChungNhanPropertyChanged ), "DanhMucCoQuanCapGiayChungNhan", QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanCapGiayChungNhanEntityUsingDonViCapPhatId, true, signalRelatedEntity, "QuanLySoPhatHanh", resetFKFields, new int[] { (int)QuanLySoPhatHanhFieldIndex.DonViCapPhatId } );
+			base.PerformDesetupSyncRelatedEntity( _danhMucCoQuanCapGiayChungNhan, null, "DanhMucCoQuanCapGiayChungNhan", QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanCapGiayChungNhanEntityUsingDonViCapPhatId, true, signalRelatedEntity, "QuanLySoPhatHanh", resetFKFields, new int[] { (int)QuanLySoPhatHanhFieldIndex.DonViCapPhatId } );
 			_danhMucCoQuanCapGiayChungNhan = null;
 		}
 
@@ -165,19 +165,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDanhMucCoQuanCapGiayChungNhan(true, true);
 				_danhMucCoQuanCapGiayChungNhan = (DanhMucCoQuanCapGiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _danhMucCoQuanCapGiayChungNhan, new PropertyChangedEventHandler( OnDanhMucCoQuanCapGiayChungNhanPropertyChanged ), "DanhMucCoQuanCapGiayChungNhan", QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanCapGiayChungNhanEntityUsingDonViCapPhatId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDanhMucCoQuanCapGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _danhMucCoQuanCapGiayChungNhan, null, "DanhMucCoQuanCapGiayChungNhan", QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanCapGiayChungNhanEntityUsingDonViCapPhatId, true, new string[] {  } );
 			}
 		}
 
@@ -186,7 +174,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDanhMucCoQuanPhatHanhGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _danhMucCoQuanPhatHanhGiayChungNhan, new PropertyChangedEventHandler( OnDanhMucCoQuanPhatHanhGiayChungNhanPropertyChanged ), "DanhMucCoQuanPhatHanhGiayChungNhan", QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingCoquanPhatHanhGiayChungNhanId, true, signalRelatedEntity, "QuanLySoPhatHanh", resetFKFields, new int[] { (int)QuanLySoPhatHanhFieldIndex.CoquanPhatHanhGiayChungNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _danhMucCoQuanPhatHanhGiayChungNhan, null, "DanhMucCoQuanPhatHanhGiayChungNhan", QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingCoquanPhatHanhGiayChungNhanId, true, signalRelatedEntity, "QuanLySoPhatHanh", resetFKFields, new int[] { (int)QuanLySoPhatHanhFieldIndex.CoquanPhatHanhGiayChungNhanId } );
 			_danhMucCoQuanPhatHanhGiayChungNhan = null;
 		}
 
@@ -198,19 +186,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDanhMucCoQuanPhatHanhGiayChungNhan(true, true);
 				_danhMucCoQuanPhatHanhGiayChungNhan = (DanhMucCoQuanPhatHanhGiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _danhMucCoQuanPhatHanhGiayChungNhan, new PropertyChangedEventHandler( OnDanhMucCoQuanPhatHanhGiayChungNhanPropertyChanged ), "DanhMucCoQuanPhatHanhGiayChungNhan", QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingCoquanPhatHanhGiayChungNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDanhMucCoQuanPhatHanhGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _danhMucCoQuanPhatHanhGiayChungNhan, null, "DanhMucCoQuanPhatHanhGiayChungNhan", QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingCoquanPhatHanhGiayChungNhanId, true, new string[] {  } );
 			}
 		}
 
@@ -219,7 +195,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncDanhMucCoQuanSuDungGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _danhMucCoQuanSuDungGiayChungNhan, new PropertyChangedEventHandler( OnDanhMucCoQuanSuDungGiayChungNhanPropertyChanged ), "DanhMucCoQuanSuDungGiayChungNhan", QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanSuDungGiayChungNhanEntityUsingDonViTiepNhanId, true, signalRelatedEntity, "QuanLySoPhatHanh", resetFKFields, new int[] { (int)QuanLySoPhatHanhFieldIndex.DonViTiepNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _danhMucCoQuanSuDungGiayChungNhan, null, "DanhMucCoQuanSuDungGiayChungNhan", QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanSuDungGiayChungNhanEntityUsingDonViTiepNhanId, true, signalRelatedEntity, "QuanLySoPhatHanh", resetFKFields, new int[] { (int)QuanLySoPhatHanhFieldIndex.DonViTiepNhanId } );
 			_danhMucCoQuanSuDungGiayChungNhan = null;
 		}
 
@@ -231,19 +207,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncDanhMucCoQuanSuDungGiayChungNhan(true, true);
 				_danhMucCoQuanSuDungGiayChungNhan = (DanhMucCoQuanSuDungGiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _danhMucCoQuanSuDungGiayChungNhan, new PropertyChangedEventHandler( OnDanhMucCoQuanSuDungGiayChungNhanPropertyChanged ), "DanhMucCoQuanSuDungGiayChungNhan", QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanSuDungGiayChungNhanEntityUsingDonViTiepNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnDanhMucCoQuanSuDungGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _danhMucCoQuanSuDungGiayChungNhan, null, "DanhMucCoQuanSuDungGiayChungNhan", QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanSuDungGiayChungNhanEntityUsingDonViTiepNhanId, true, new string[] {  } );
 			}
 		}
 
@@ -252,7 +216,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loGiayChungNhan, new PropertyChangedEventHandler( OnLoGiayChungNhanPropertyChanged ), "LoGiayChungNhan", QuanLySoPhatHanhEntity.Relations.LoGiayChungNhanEntityUsingLoGiayChungNhanId, true, signalRelatedEntity, "QuanLySoPhatHanh", resetFKFields, new int[] { (int)QuanLySoPhatHanhFieldIndex.LoGiayChungNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _loGiayChungNhan, null, "LoGiayChungNhan", QuanLySoPhatHanhEntity.Relations.LoGiayChungNhanEntityUsingLoGiayChungNhanId, true, signalRelatedEntity, "QuanLySoPhatHanh", resetFKFields, new int[] { (int)QuanLySoPhatHanhFieldIndex.LoGiayChungNhanId } );
 			_loGiayChungNhan = null;
 		}
 
@@ -264,19 +228,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoGiayChungNhan(true, true);
 				_loGiayChungNhan = (LoGiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loGiayChungNhan, new PropertyChangedEventHandler( OnLoGiayChungNhanPropertyChanged ), "LoGiayChungNhan", QuanLySoPhatHanhEntity.Relations.LoGiayChungNhanEntityUsingLoGiayChungNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loGiayChungNhan, null, "LoGiayChungNhan", QuanLySoPhatHanhEntity.Relations.LoGiayChungNhanEntityUsingLoGiayChungNhanId, true, new string[] {  } );
 			}
 		}
 
@@ -285,7 +237,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNguoiDung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nguoiDung, new PropertyChangedEventHandler( OnNguoiDungPropertyChanged ), "NguoiDung", QuanLySoPhatHanhEntity.Relations.NguoiDungEntityUsingNguoiDungId, true, signalRelatedEntity, "QuanLySoPhatHanh", resetFKFields, new int[] { (int)QuanLySoPhatHanhFieldIndex.NguoiDungId } );
+			base.PerformDesetupSyncRelatedEntity( _nguoiDung, null, "NguoiDung", QuanLySoPhatHanhEntity.Relations.NguoiDungEntityUsingNguoiDungId, true, signalRelatedEntity, "QuanLySoPhatHanh", resetFKFields, new int[] { (int)QuanLySoPhatHanhFieldIndex.NguoiDungId } );
 			_nguoiDung = null;
 		}
 
@@ -297,19 +249,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNguoiDung(true, true);
 				_nguoiDung = (NguoiDungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nguoiDung, new PropertyChangedEventHandler( OnNguoiDungPropertyChanged ), "NguoiDung", QuanLySoPhatHanhEntity.Relations.NguoiDungEntityUsingNguoiDungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNguoiDungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nguoiDung, null, "NguoiDung", QuanLySoPhatHanhEntity.Relations.NguoiDungEntityUsingNguoiDungId, true, new string[] {  } );
 			}
 		}
 

@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiCoQuanCap(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiCoQuanCap, new PropertyChangedEventHandler( OnLoaiCoQuanCapPropertyChanged ), "LoaiCoQuanCap", QuanLySoThuaEntity.Relations.LoaiCoQuanCapEntityUsingLoaiCoQuanCapId, true, signalRelatedEntity, "QuanLySoThua", resetFKFields, new int[] { (int)QuanLySoThuaFieldIndex.LoaiCoQuanCapId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiCoQuanCap, null, "LoaiCoQuanCap", QuanLySoThuaEntity.Relations.LoaiCoQuanCapEntityUsingLoaiCoQuanCapId, true, signalRelatedEntity, "QuanLySoThua", resetFKFields, new int[] { (int)QuanLySoThuaFieldIndex.LoaiCoQuanCapId } );
 			_loaiCoQuanCap = null;
 		}
 
@@ -141,19 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiCoQuanCap(true, true);
 				_loaiCoQuanCap = (LoaiCoQuanCapEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiCoQuanCap, new PropertyChangedEventHandler( OnLoaiCoQuanCapPropertyChanged ), "LoaiCoQuanCap", QuanLySoThuaEntity.Relations.LoaiCoQuanCapEntityUsingLoaiCoQuanCapId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiCoQuanCapPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiCoQuanCap, null, "LoaiCoQuanCap", QuanLySoThuaEntity.Relations.LoaiCoQuanCapEntityUsingLoaiCoQuanCapId, true, new string[] {  } );
 			}
 		}
 
@@ -162,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncXa(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _xa, new PropertyChangedEventHandler( OnXaPropertyChanged ), "Xa", QuanLySoThuaEntity.Relations.XaEntityUsingXaId, true, signalRelatedEntity, "QuanLySoThua", resetFKFields, new int[] { (int)QuanLySoThuaFieldIndex.XaId } );
+			base.PerformDesetupSyncRelatedEntity( _xa, null, "Xa", QuanLySoThuaEntity.Relations.XaEntityUsingXaId, true, signalRelatedEntity, "QuanLySoThua", resetFKFields, new int[] { (int)QuanLySoThuaFieldIndex.XaId } );
 			_xa = null;
 		}
 
@@ -174,19 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncXa(true, true);
 				_xa = (XaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _xa, new PropertyChangedEventHandler( OnXaPropertyChanged ), "Xa", QuanLySoThuaEntity.Relations.XaEntityUsingXaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnXaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _xa, null, "Xa", QuanLySoThuaEntity.Relations.XaEntityUsingXaId, true, new string[] {  } );
 			}
 		}
 

@@ -173,7 +173,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncHuyen(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _huyen, new PropertyChangedEventHandler( OnHuyenPropertyChanged ), "Huyen", QuyTrinhEntity.Relations.HuyenEntityUsingHuyenId, true, signalRelatedEntity, "QuyTrinh", resetFKFields, new int[] { (int)QuyTrinhFieldIndex.HuyenId } );
+			base.PerformDesetupSyncRelatedEntity( _huyen, null, "Huyen", QuyTrinhEntity.Relations.HuyenEntityUsingHuyenId, true, signalRelatedEntity, "QuyTrinh", resetFKFields, new int[] { (int)QuyTrinhFieldIndex.HuyenId } );
 			_huyen = null;
 		}
 
@@ -185,19 +185,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncHuyen(true, true);
 				_huyen = (HuyenEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _huyen, new PropertyChangedEventHandler( OnHuyenPropertyChanged ), "Huyen", QuyTrinhEntity.Relations.HuyenEntityUsingHuyenId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnHuyenPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _huyen, null, "Huyen", QuyTrinhEntity.Relations.HuyenEntityUsingHuyenId, true, new string[] {  } );
 			}
 		}
 
@@ -206,7 +194,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiQuyTrinh(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiQuyTrinh, new PropertyChangedEventHandler( OnLoaiQuyTrinhPropertyChanged ), "LoaiQuyTrinh", QuyTrinhEntity.Relations.LoaiQuyTrinhEntityUsingLoaiQuyTrinhId, true, signalRelatedEntity, "QuyTrinh", resetFKFields, new int[] { (int)QuyTrinhFieldIndex.LoaiQuyTrinhId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiQuyTrinh, null, "LoaiQuyTrinh", QuyTrinhEntity.Relations.LoaiQuyTrinhEntityUsingLoaiQuyTrinhId, true, signalRelatedEntity, "QuyTrinh", resetFKFields, new int[] { (int)QuyTrinhFieldIndex.LoaiQuyTrinhId } );
 			_loaiQuyTrinh = null;
 		}
 
@@ -218,19 +206,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiQuyTrinh(true, true);
 				_loaiQuyTrinh = (LoaiQuyTrinhEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiQuyTrinh, new PropertyChangedEventHandler( OnLoaiQuyTrinhPropertyChanged ), "LoaiQuyTrinh", QuyTrinhEntity.Relations.LoaiQuyTrinhEntityUsingLoaiQuyTrinhId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiQuyTrinhPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiQuyTrinh, null, "LoaiQuyTrinh", QuyTrinhEntity.Relations.LoaiQuyTrinhEntityUsingLoaiQuyTrinhId, true, new string[] {  } );
 			}
 		}
 

@@ -151,7 +151,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiQuyetDinh(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiQuyetDinh, new PropertyChangedEventHandler( OnLoaiQuyetDinhPropertyChanged ), "LoaiQuyetDinh", QuyetDinhEntity.Relations.LoaiQuyetDinhEntityUsingLoaiQuyetDinhId, true, signalRelatedEntity, "QuyetDinh", resetFKFields, new int[] { (int)QuyetDinhFieldIndex.LoaiQuyetDinhId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiQuyetDinh, null, "LoaiQuyetDinh", QuyetDinhEntity.Relations.LoaiQuyetDinhEntityUsingLoaiQuyetDinhId, true, signalRelatedEntity, "QuyetDinh", resetFKFields, new int[] { (int)QuyetDinhFieldIndex.LoaiQuyetDinhId } );
 			_loaiQuyetDinh = null;
 		}
 
@@ -163,19 +163,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiQuyetDinh(true, true);
 				_loaiQuyetDinh = (LoaiQuyetDinhEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiQuyetDinh, new PropertyChangedEventHandler( OnLoaiQuyetDinhPropertyChanged ), "LoaiQuyetDinh", QuyetDinhEntity.Relations.LoaiQuyetDinhEntityUsingLoaiQuyetDinhId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiQuyetDinhPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiQuyetDinh, null, "LoaiQuyetDinh", QuyetDinhEntity.Relations.LoaiQuyetDinhEntityUsingLoaiQuyetDinhId, true, new string[] {  } );
 			}
 		}
 

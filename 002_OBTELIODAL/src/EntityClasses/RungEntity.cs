@@ -207,7 +207,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiMucDichSuDungRung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiMucDichSuDungRung, new PropertyChangedEventHandler( OnLoaiMucDichSuDungRungPropertyChanged ), "LoaiMucDichSuDungRung", RungEntity.Relations.LoaiMucDichSuDungRungEntityUsingLoaiMucDichSuDungRungId, true, signalRelatedEntity, "Rung", resetFKFields, new int[] { (int)RungFieldIndex.LoaiMucDichSuDungRungId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiMucDichSuDungRung, null, "LoaiMucDichSuDungRung", RungEntity.Relations.LoaiMucDichSuDungRungEntityUsingLoaiMucDichSuDungRungId, true, signalRelatedEntity, "Rung", resetFKFields, new int[] { (int)RungFieldIndex.LoaiMucDichSuDungRungId } );
 			_loaiMucDichSuDungRung = null;
 		}
 
@@ -219,19 +219,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiMucDichSuDungRung(true, true);
 				_loaiMucDichSuDungRung = (LoaiMucDichSuDungRungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiMucDichSuDungRung, new PropertyChangedEventHandler( OnLoaiMucDichSuDungRungPropertyChanged ), "LoaiMucDichSuDungRung", RungEntity.Relations.LoaiMucDichSuDungRungEntityUsingLoaiMucDichSuDungRungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiMucDichSuDungRungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiMucDichSuDungRung, null, "LoaiMucDichSuDungRung", RungEntity.Relations.LoaiMucDichSuDungRungEntityUsingLoaiMucDichSuDungRungId, true, new string[] {  } );
 			}
 		}
 
@@ -240,7 +228,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiNguonGocRung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiNguonGocRung, new PropertyChangedEventHandler( OnLoaiNguonGocRungPropertyChanged ), "LoaiNguonGocRung", RungEntity.Relations.LoaiNguonGocRungEntityUsingLoaiNguonGocRungId, true, signalRelatedEntity, "Rung", resetFKFields, new int[] { (int)RungFieldIndex.LoaiNguonGocRungId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiNguonGocRung, null, "LoaiNguonGocRung", RungEntity.Relations.LoaiNguonGocRungEntityUsingLoaiNguonGocRungId, true, signalRelatedEntity, "Rung", resetFKFields, new int[] { (int)RungFieldIndex.LoaiNguonGocRungId } );
 			_loaiNguonGocRung = null;
 		}
 
@@ -252,19 +240,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiNguonGocRung(true, true);
 				_loaiNguonGocRung = (LoaiNguonGocRungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiNguonGocRung, new PropertyChangedEventHandler( OnLoaiNguonGocRungPropertyChanged ), "LoaiNguonGocRung", RungEntity.Relations.LoaiNguonGocRungEntityUsingLoaiNguonGocRungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiNguonGocRungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiNguonGocRung, null, "LoaiNguonGocRung", RungEntity.Relations.LoaiNguonGocRungEntityUsingLoaiNguonGocRungId, true, new string[] {  } );
 			}
 		}
 
@@ -273,7 +249,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiRung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiRung, new PropertyChangedEventHandler( OnLoaiRungPropertyChanged ), "LoaiRung", RungEntity.Relations.LoaiRungEntityUsingLoaiRungId, true, signalRelatedEntity, "Rung", resetFKFields, new int[] { (int)RungFieldIndex.LoaiRungId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiRung, null, "LoaiRung", RungEntity.Relations.LoaiRungEntityUsingLoaiRungId, true, signalRelatedEntity, "Rung", resetFKFields, new int[] { (int)RungFieldIndex.LoaiRungId } );
 			_loaiRung = null;
 		}
 
@@ -285,19 +261,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiRung(true, true);
 				_loaiRung = (LoaiRungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiRung, new PropertyChangedEventHandler( OnLoaiRungPropertyChanged ), "LoaiRung", RungEntity.Relations.LoaiRungEntityUsingLoaiRungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiRungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiRung, null, "LoaiRung", RungEntity.Relations.LoaiRungEntityUsingLoaiRungId, true, new string[] {  } );
 			}
 		}
 

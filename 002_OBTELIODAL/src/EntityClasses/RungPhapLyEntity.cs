@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", RungPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "RungPhapLy", resetFKFields, new int[] { (int)RungPhapLyFieldIndex.GiayChungNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", RungPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "RungPhapLy", resetFKFields, new int[] { (int)RungPhapLyFieldIndex.GiayChungNhanId } );
 			_giayChungNhan = null;
 		}
 
@@ -141,19 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGiayChungNhan(true, true);
 				_giayChungNhan = (GiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", RungPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", RungPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
 			}
 		}
 
@@ -162,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncRung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _rung, new PropertyChangedEventHandler( OnRungPropertyChanged ), "Rung", RungPhapLyEntity.Relations.RungEntityUsingRungId, true, signalRelatedEntity, "RungPhapLy", resetFKFields, new int[] { (int)RungPhapLyFieldIndex.RungId } );
+			base.PerformDesetupSyncRelatedEntity( _rung, null, "Rung", RungPhapLyEntity.Relations.RungEntityUsingRungId, true, signalRelatedEntity, "RungPhapLy", resetFKFields, new int[] { (int)RungPhapLyFieldIndex.RungId } );
 			_rung = null;
 		}
 
@@ -174,19 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncRung(true, true);
 				_rung = (RungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _rung, new PropertyChangedEventHandler( OnRungPropertyChanged ), "Rung", RungPhapLyEntity.Relations.RungEntityUsingRungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnRungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _rung, null, "Rung", RungPhapLyEntity.Relations.RungEntityUsingRungId, true, new string[] {  } );
 			}
 		}
 

@@ -121,7 +121,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncSaoLuu(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", SaoLuuTaiSanKhacPhapLyEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, signalRelatedEntity, "SaoLuuTaiSanKhacPhapLy", resetFKFields, new int[] { (int)SaoLuuTaiSanKhacPhapLyFieldIndex.SaoLuuId } );
+			base.PerformDesetupSyncRelatedEntity( _saoLuu, null, "SaoLuu", SaoLuuTaiSanKhacPhapLyEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, signalRelatedEntity, "SaoLuuTaiSanKhacPhapLy", resetFKFields, new int[] { (int)SaoLuuTaiSanKhacPhapLyFieldIndex.SaoLuuId } );
 			_saoLuu = null;
 		}
 
@@ -133,19 +133,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncSaoLuu(true, true);
 				_saoLuu = (SaoLuuEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _saoLuu, new PropertyChangedEventHandler( OnSaoLuuPropertyChanged ), "SaoLuu", SaoLuuTaiSanKhacPhapLyEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnSaoLuuPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _saoLuu, null, "SaoLuu", SaoLuuTaiSanKhacPhapLyEntity.Relations.SaoLuuEntityUsingSaoLuuId, true, new string[] {  } );
 			}
 		}
 

@@ -145,7 +145,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiCoQuanPheDuyet(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiCoQuanPheDuyet, new PropertyChangedEventHandler( OnLoaiCoQuanPheDuyetPropertyChanged ), "LoaiCoQuanPheDuyet", SoHieuGiayChungNhanEntity.Relations.LoaiCoQuanPheDuyetEntityUsingLoaiCoQuanPheDuyetId, true, signalRelatedEntity, "SoHieuGiayChungNhan", resetFKFields, new int[] { (int)SoHieuGiayChungNhanFieldIndex.LoaiCoQuanPheDuyetId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiCoQuanPheDuyet, null, "LoaiCoQuanPheDuyet", SoHieuGiayChungNhanEntity.Relations.LoaiCoQuanPheDuyetEntityUsingLoaiCoQuanPheDuyetId, true, signalRelatedEntity, "SoHieuGiayChungNhan", resetFKFields, new int[] { (int)SoHieuGiayChungNhanFieldIndex.LoaiCoQuanPheDuyetId } );
 			_loaiCoQuanPheDuyet = null;
 		}
 
@@ -157,19 +157,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiCoQuanPheDuyet(true, true);
 				_loaiCoQuanPheDuyet = (LoaiCoQuanPheDuyetEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiCoQuanPheDuyet, new PropertyChangedEventHandler( OnLoaiCoQuanPheDuyetPropertyChanged ), "LoaiCoQuanPheDuyet", SoHieuGiayChungNhanEntity.Relations.LoaiCoQuanPheDuyetEntityUsingLoaiCoQuanPheDuyetId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiCoQuanPheDuyetPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiCoQuanPheDuyet, null, "LoaiCoQuanPheDuyet", SoHieuGiayChungNhanEntity.Relations.LoaiCoQuanPheDuyetEntityUsingLoaiCoQuanPheDuyetId, true, new string[] {  } );
 			}
 		}
 
@@ -178,7 +166,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiDoiTuong(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiDoiTuong, new PropertyChangedEventHandler( OnLoaiDoiTuongPropertyChanged ), "LoaiDoiTuong", SoHieuGiayChungNhanEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, true, signalRelatedEntity, "SoHieuGiayChungNhan", resetFKFields, new int[] { (int)SoHieuGiayChungNhanFieldIndex.LoaiDoiTuongId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiDoiTuong, null, "LoaiDoiTuong", SoHieuGiayChungNhanEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, true, signalRelatedEntity, "SoHieuGiayChungNhan", resetFKFields, new int[] { (int)SoHieuGiayChungNhanFieldIndex.LoaiDoiTuongId } );
 			_loaiDoiTuong = null;
 		}
 
@@ -190,19 +178,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiDoiTuong(true, true);
 				_loaiDoiTuong = (LoaiDoiTuongEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiDoiTuong, new PropertyChangedEventHandler( OnLoaiDoiTuongPropertyChanged ), "LoaiDoiTuong", SoHieuGiayChungNhanEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiDoiTuongPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiDoiTuong, null, "LoaiDoiTuong", SoHieuGiayChungNhanEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, true, new string[] {  } );
 			}
 		}
 

@@ -137,7 +137,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncXa(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _xa, new PropertyChangedEventHandler( OnXaPropertyChanged ), "Xa", SoVaoSoGiayChungNhanEntity.Relations.XaEntityUsingXaId, true, signalRelatedEntity, "SoVaoSoGiayChungNhan", resetFKFields, new int[] { (int)SoVaoSoGiayChungNhanFieldIndex.XaId } );
+			base.PerformDesetupSyncRelatedEntity( _xa, null, "Xa", SoVaoSoGiayChungNhanEntity.Relations.XaEntityUsingXaId, true, signalRelatedEntity, "SoVaoSoGiayChungNhan", resetFKFields, new int[] { (int)SoVaoSoGiayChungNhanFieldIndex.XaId } );
 			_xa = null;
 		}
 
@@ -149,19 +149,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncXa(true, true);
 				_xa = (XaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _xa, new PropertyChangedEventHandler( OnXaPropertyChanged ), "Xa", SoVaoSoGiayChungNhanEntity.Relations.XaEntityUsingXaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnXaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _xa, null, "Xa", SoVaoSoGiayChungNhanEntity.Relations.XaEntityUsingXaId, true, new string[] {  } );
 			}
 		}
 

@@ -191,7 +191,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiTaiSanKhac(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiTaiSanKhac, new PropertyChangedEventHandler( OnLoaiTaiSanKhacPropertyChanged ), "LoaiTaiSanKhac", TaiSanKhacEntity.Relations.LoaiTaiSanKhacEntityUsingLoaiTaiSanKhacId, true, signalRelatedEntity, "TaiSanKhac", resetFKFields, new int[] { (int)TaiSanKhacFieldIndex.LoaiTaiSanKhacId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiTaiSanKhac, null, "LoaiTaiSanKhac", TaiSanKhacEntity.Relations.LoaiTaiSanKhacEntityUsingLoaiTaiSanKhacId, true, signalRelatedEntity, "TaiSanKhac", resetFKFields, new int[] { (int)TaiSanKhacFieldIndex.LoaiTaiSanKhacId } );
 			_loaiTaiSanKhac = null;
 		}
 
@@ -203,19 +203,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiTaiSanKhac(true, true);
 				_loaiTaiSanKhac = (LoaiTaiSanKhacEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiTaiSanKhac, new PropertyChangedEventHandler( OnLoaiTaiSanKhacPropertyChanged ), "LoaiTaiSanKhac", TaiSanKhacEntity.Relations.LoaiTaiSanKhacEntityUsingLoaiTaiSanKhacId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiTaiSanKhacPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiTaiSanKhac, null, "LoaiTaiSanKhac", TaiSanKhacEntity.Relations.LoaiTaiSanKhacEntityUsingLoaiTaiSanKhacId, true, new string[] {  } );
 			}
 		}
 

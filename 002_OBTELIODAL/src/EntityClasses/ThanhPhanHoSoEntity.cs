@@ -161,7 +161,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGiaHanGiayPhepXayDung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _giaHanGiayPhepXayDung, new PropertyChangedEventHandler( OnGiaHanGiayPhepXayDungPropertyChanged ), "GiaHanGiayPhepXayDung", ThanhPhanHoSoEntity.Relations.GiaHanGiayPhepXayDungEntityUsingGiaHanGpxdid, true, signalRelatedEntity, "ThanhPhanHoSo", resetFKFields, new int[] { (int)ThanhPhanHoSoFieldIndex.GiaHanGpxdid } );
+			base.PerformDesetupSyncRelatedEntity( _giaHanGiayPhepXayDung, null, "GiaHanGiayPhepXayDung", ThanhPhanHoSoEntity.Relations.GiaHanGiayPhepXayDungEntityUsingGiaHanGpxdid, true, signalRelatedEntity, "ThanhPhanHoSo", resetFKFields, new int[] { (int)ThanhPhanHoSoFieldIndex.GiaHanGpxdid } );
 			_giaHanGiayPhepXayDung = null;
 		}
 
@@ -173,19 +173,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGiaHanGiayPhepXayDung(true, true);
 				_giaHanGiayPhepXayDung = (GiaHanGiayPhepXayDungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _giaHanGiayPhepXayDung, new PropertyChangedEventHandler( OnGiaHanGiayPhepXayDungPropertyChanged ), "GiaHanGiayPhepXayDung", ThanhPhanHoSoEntity.Relations.GiaHanGiayPhepXayDungEntityUsingGiaHanGpxdid, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGiaHanGiayPhepXayDungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _giaHanGiayPhepXayDung, null, "GiaHanGiayPhepXayDung", ThanhPhanHoSoEntity.Relations.GiaHanGiayPhepXayDungEntityUsingGiaHanGpxdid, true, new string[] {  } );
 			}
 		}
 
@@ -194,7 +182,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGiayChungNhan(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", ThanhPhanHoSoEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "ThanhPhanHoSo", resetFKFields, new int[] { (int)ThanhPhanHoSoFieldIndex.GiayChungNhanId } );
+			base.PerformDesetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", ThanhPhanHoSoEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, signalRelatedEntity, "ThanhPhanHoSo", resetFKFields, new int[] { (int)ThanhPhanHoSoFieldIndex.GiayChungNhanId } );
 			_giayChungNhan = null;
 		}
 
@@ -206,19 +194,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGiayChungNhan(true, true);
 				_giayChungNhan = (GiayChungNhanEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _giayChungNhan, new PropertyChangedEventHandler( OnGiayChungNhanPropertyChanged ), "GiayChungNhan", ThanhPhanHoSoEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGiayChungNhanPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _giayChungNhan, null, "GiayChungNhan", ThanhPhanHoSoEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, true, new string[] {  } );
 			}
 		}
 
@@ -227,7 +203,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGiayPhepDaoDuong(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _giayPhepDaoDuong, new PropertyChangedEventHandler( OnGiayPhepDaoDuongPropertyChanged ), "GiayPhepDaoDuong", ThanhPhanHoSoEntity.Relations.GiayPhepDaoDuongEntityUsingGiayPhepDaoDuongId, true, signalRelatedEntity, "ThanhPhanHoSo", resetFKFields, new int[] { (int)ThanhPhanHoSoFieldIndex.GiayPhepDaoDuongId } );
+			base.PerformDesetupSyncRelatedEntity( _giayPhepDaoDuong, null, "GiayPhepDaoDuong", ThanhPhanHoSoEntity.Relations.GiayPhepDaoDuongEntityUsingGiayPhepDaoDuongId, true, signalRelatedEntity, "ThanhPhanHoSo", resetFKFields, new int[] { (int)ThanhPhanHoSoFieldIndex.GiayPhepDaoDuongId } );
 			_giayPhepDaoDuong = null;
 		}
 
@@ -239,19 +215,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGiayPhepDaoDuong(true, true);
 				_giayPhepDaoDuong = (GiayPhepDaoDuongEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _giayPhepDaoDuong, new PropertyChangedEventHandler( OnGiayPhepDaoDuongPropertyChanged ), "GiayPhepDaoDuong", ThanhPhanHoSoEntity.Relations.GiayPhepDaoDuongEntityUsingGiayPhepDaoDuongId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGiayPhepDaoDuongPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _giayPhepDaoDuong, null, "GiayPhepDaoDuong", ThanhPhanHoSoEntity.Relations.GiayPhepDaoDuongEntityUsingGiayPhepDaoDuongId, true, new string[] {  } );
 			}
 		}
 
@@ -260,7 +224,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGiayPhepXayDung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _giayPhepXayDung, new PropertyChangedEventHandler( OnGiayPhepXayDungPropertyChanged ), "GiayPhepXayDung", ThanhPhanHoSoEntity.Relations.GiayPhepXayDungEntityUsingGiayPhepXayDungId, true, signalRelatedEntity, "ThanhPhanHoSo", resetFKFields, new int[] { (int)ThanhPhanHoSoFieldIndex.GiayPhepXayDungId } );
+			base.PerformDesetupSyncRelatedEntity( _giayPhepXayDung, null, "GiayPhepXayDung", ThanhPhanHoSoEntity.Relations.GiayPhepXayDungEntityUsingGiayPhepXayDungId, true, signalRelatedEntity, "ThanhPhanHoSo", resetFKFields, new int[] { (int)ThanhPhanHoSoFieldIndex.GiayPhepXayDungId } );
 			_giayPhepXayDung = null;
 		}
 
@@ -272,19 +236,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGiayPhepXayDung(true, true);
 				_giayPhepXayDung = (GiayPhepXayDungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _giayPhepXayDung, new PropertyChangedEventHandler( OnGiayPhepXayDungPropertyChanged ), "GiayPhepXayDung", ThanhPhanHoSoEntity.Relations.GiayPhepXayDungEntityUsingGiayPhepXayDungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGiayPhepXayDungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _giayPhepXayDung, null, "GiayPhepXayDung", ThanhPhanHoSoEntity.Relations.GiayPhepXayDungEntityUsingGiayPhepXayDungId, true, new string[] {  } );
 			}
 		}
 
@@ -293,7 +245,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncHoSoGiaoDich(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _hoSoGiaoDich, new PropertyChangedEventHandler( OnHoSoGiaoDichPropertyChanged ), "HoSoGiaoDich", ThanhPhanHoSoEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, signalRelatedEntity, "ThanhPhanHoSo", resetFKFields, new int[] { (int)ThanhPhanHoSoFieldIndex.HoSoGiaoDichId } );
+			base.PerformDesetupSyncRelatedEntity( _hoSoGiaoDich, null, "HoSoGiaoDich", ThanhPhanHoSoEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, signalRelatedEntity, "ThanhPhanHoSo", resetFKFields, new int[] { (int)ThanhPhanHoSoFieldIndex.HoSoGiaoDichId } );
 			_hoSoGiaoDich = null;
 		}
 
@@ -305,19 +257,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncHoSoGiaoDich(true, true);
 				_hoSoGiaoDich = (HoSoGiaoDichEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _hoSoGiaoDich, new PropertyChangedEventHandler( OnHoSoGiaoDichPropertyChanged ), "HoSoGiaoDich", ThanhPhanHoSoEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnHoSoGiaoDichPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _hoSoGiaoDich, null, "HoSoGiaoDich", ThanhPhanHoSoEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, new string[] {  } );
 			}
 		}
 
@@ -326,7 +266,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNguoi(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", ThanhPhanHoSoEntity.Relations.NguoiEntityUsingNguoiId, true, signalRelatedEntity, "ThanhPhanHoSo", resetFKFields, new int[] { (int)ThanhPhanHoSoFieldIndex.NguoiId } );
+			base.PerformDesetupSyncRelatedEntity( _nguoi, null, "Nguoi", ThanhPhanHoSoEntity.Relations.NguoiEntityUsingNguoiId, true, signalRelatedEntity, "ThanhPhanHoSo", resetFKFields, new int[] { (int)ThanhPhanHoSoFieldIndex.NguoiId } );
 			_nguoi = null;
 		}
 
@@ -338,19 +278,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNguoi(true, true);
 				_nguoi = (NguoiEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", ThanhPhanHoSoEntity.Relations.NguoiEntityUsingNguoiId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNguoiPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nguoi, null, "Nguoi", ThanhPhanHoSoEntity.Relations.NguoiEntityUsingNguoiId, true, new string[] {  } );
 			}
 		}
 

@@ -121,7 +121,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNguoi(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", ThongTinBoSungEntity.Relations.NguoiEntityUsingNguoiId, true, signalRelatedEntity, "ThongTinBoSung", resetFKFields, new int[] { (int)ThongTinBoSungFieldIndex.NguoiId } );
+			base.PerformDesetupSyncRelatedEntity( _nguoi, null, "Nguoi", ThongTinBoSungEntity.Relations.NguoiEntityUsingNguoiId, true, signalRelatedEntity, "ThongTinBoSung", resetFKFields, new int[] { (int)ThongTinBoSungFieldIndex.NguoiId } );
 			_nguoi = null;
 		}
 
@@ -133,19 +133,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNguoi(true, true);
 				_nguoi = (NguoiEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nguoi, new PropertyChangedEventHandler( OnNguoiPropertyChanged ), "Nguoi", ThongTinBoSungEntity.Relations.NguoiEntityUsingNguoiId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNguoiPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nguoi, null, "Nguoi", ThongTinBoSungEntity.Relations.NguoiEntityUsingNguoiId, true, new string[] {  } );
 			}
 		}
 

@@ -121,7 +121,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncHoSoGiaoDich(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _hoSoGiaoDich, new PropertyChangedEventHandler( OnHoSoGiaoDichPropertyChanged ), "HoSoGiaoDich", ThongTinTiepNhanEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, signalRelatedEntity, "ThongTinTiepNhan", resetFKFields, new int[] { (int)ThongTinTiepNhanFieldIndex.HoSoGiaoDichId } );
+			base.PerformDesetupSyncRelatedEntity( _hoSoGiaoDich, null, "HoSoGiaoDich", ThongTinTiepNhanEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, signalRelatedEntity, "ThongTinTiepNhan", resetFKFields, new int[] { (int)ThongTinTiepNhanFieldIndex.HoSoGiaoDichId } );
 			_hoSoGiaoDich = null;
 		}
 
@@ -133,19 +133,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncHoSoGiaoDich(true, true);
 				_hoSoGiaoDich = (HoSoGiaoDichEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _hoSoGiaoDich, new PropertyChangedEventHandler( OnHoSoGiaoDichPropertyChanged ), "HoSoGiaoDich", ThongTinTiepNhanEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnHoSoGiaoDichPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _hoSoGiaoDich, null, "HoSoGiaoDich", ThongTinTiepNhanEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, new string[] {  } );
 			}
 		}
 

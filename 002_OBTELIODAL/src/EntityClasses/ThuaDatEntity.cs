@@ -249,7 +249,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncTaiLieuDoDac(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _taiLieuDoDac, new PropertyChangedEventHandler( OnTaiLieuDoDacPropertyChanged ), "TaiLieuDoDac", ThuaDatEntity.Relations.TaiLieuDoDacEntityUsingTaiLieuDoDacId, true, signalRelatedEntity, "ThuaDat", resetFKFields, new int[] { (int)ThuaDatFieldIndex.TaiLieuDoDacId } );
+			base.PerformDesetupSyncRelatedEntity( _taiLieuDoDac, null, "TaiLieuDoDac", ThuaDatEntity.Relations.TaiLieuDoDacEntityUsingTaiLieuDoDacId, true, signalRelatedEntity, "ThuaDat", resetFKFields, new int[] { (int)ThuaDatFieldIndex.TaiLieuDoDacId } );
 			_taiLieuDoDac = null;
 		}
 
@@ -261,19 +261,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncTaiLieuDoDac(true, true);
 				_taiLieuDoDac = (TaiLieuDoDacEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _taiLieuDoDac, new PropertyChangedEventHandler( OnTaiLieuDoDacPropertyChanged ), "TaiLieuDoDac", ThuaDatEntity.Relations.TaiLieuDoDacEntityUsingTaiLieuDoDacId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnTaiLieuDoDacPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _taiLieuDoDac, null, "TaiLieuDoDac", ThuaDatEntity.Relations.TaiLieuDoDacEntityUsingTaiLieuDoDacId, true, new string[] {  } );
 			}
 		}
 
@@ -282,7 +270,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncXa(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _xa, new PropertyChangedEventHandler( OnXaPropertyChanged ), "Xa", ThuaDatEntity.Relations.XaEntityUsingXaId, true, signalRelatedEntity, "ThuaDat", resetFKFields, new int[] { (int)ThuaDatFieldIndex.XaId } );
+			base.PerformDesetupSyncRelatedEntity( _xa, null, "Xa", ThuaDatEntity.Relations.XaEntityUsingXaId, true, signalRelatedEntity, "ThuaDat", resetFKFields, new int[] { (int)ThuaDatFieldIndex.XaId } );
 			_xa = null;
 		}
 
@@ -294,19 +282,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncXa(true, true);
 				_xa = (XaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _xa, new PropertyChangedEventHandler( OnXaPropertyChanged ), "Xa", ThuaDatEntity.Relations.XaEntityUsingXaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnXaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _xa, null, "Xa", ThuaDatEntity.Relations.XaEntityUsingXaId, true, new string[] {  } );
 			}
 		}
 

@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncLoaiChungTu(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _loaiChungTu, new PropertyChangedEventHandler( OnLoaiChungTuPropertyChanged ), "LoaiChungTu", ThucHienNghiaVuTaiChinhEntity.Relations.LoaiChungTuEntityUsingLoaiChungTuId, true, signalRelatedEntity, "ThucHienNghiaVuTaiChinh", resetFKFields, new int[] { (int)ThucHienNghiaVuTaiChinhFieldIndex.LoaiChungTuId } );
+			base.PerformDesetupSyncRelatedEntity( _loaiChungTu, null, "LoaiChungTu", ThucHienNghiaVuTaiChinhEntity.Relations.LoaiChungTuEntityUsingLoaiChungTuId, true, signalRelatedEntity, "ThucHienNghiaVuTaiChinh", resetFKFields, new int[] { (int)ThucHienNghiaVuTaiChinhFieldIndex.LoaiChungTuId } );
 			_loaiChungTu = null;
 		}
 
@@ -141,19 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncLoaiChungTu(true, true);
 				_loaiChungTu = (LoaiChungTuEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _loaiChungTu, new PropertyChangedEventHandler( OnLoaiChungTuPropertyChanged ), "LoaiChungTu", ThucHienNghiaVuTaiChinhEntity.Relations.LoaiChungTuEntityUsingLoaiChungTuId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnLoaiChungTuPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _loaiChungTu, null, "LoaiChungTu", ThucHienNghiaVuTaiChinhEntity.Relations.LoaiChungTuEntityUsingLoaiChungTuId, true, new string[] {  } );
 			}
 		}
 
@@ -162,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNghiaVuTaiChinh(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nghiaVuTaiChinh, new PropertyChangedEventHandler( OnNghiaVuTaiChinhPropertyChanged ), "NghiaVuTaiChinh", ThucHienNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingNghiaVuTaiChinhId, true, signalRelatedEntity, "ThucHienNghiaVuTaiChinh", resetFKFields, new int[] { (int)ThucHienNghiaVuTaiChinhFieldIndex.NghiaVuTaiChinhId } );
+			base.PerformDesetupSyncRelatedEntity( _nghiaVuTaiChinh, null, "NghiaVuTaiChinh", ThucHienNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingNghiaVuTaiChinhId, true, signalRelatedEntity, "ThucHienNghiaVuTaiChinh", resetFKFields, new int[] { (int)ThucHienNghiaVuTaiChinhFieldIndex.NghiaVuTaiChinhId } );
 			_nghiaVuTaiChinh = null;
 		}
 
@@ -174,19 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNghiaVuTaiChinh(true, true);
 				_nghiaVuTaiChinh = (NghiaVuTaiChinhEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nghiaVuTaiChinh, new PropertyChangedEventHandler( OnNghiaVuTaiChinhPropertyChanged ), "NghiaVuTaiChinh", ThucHienNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingNghiaVuTaiChinhId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNghiaVuTaiChinhPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nghiaVuTaiChinh, null, "NghiaVuTaiChinh", ThucHienNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingNghiaVuTaiChinhId, true, new string[] {  } );
 			}
 		}
 

@@ -133,7 +133,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncXa(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _xa, new PropertyChangedEventHandler( OnXaPropertyChanged ), "Xa", ToDanPhoEntity.Relations.XaEntityUsingXaId, true, signalRelatedEntity, "ToDanPho", resetFKFields, new int[] { (int)ToDanPhoFieldIndex.XaId } );
+			base.PerformDesetupSyncRelatedEntity( _xa, null, "Xa", ToDanPhoEntity.Relations.XaEntityUsingXaId, true, signalRelatedEntity, "ToDanPho", resetFKFields, new int[] { (int)ToDanPhoFieldIndex.XaId } );
 			_xa = null;
 		}
 
@@ -145,19 +145,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncXa(true, true);
 				_xa = (XaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _xa, new PropertyChangedEventHandler( OnXaPropertyChanged ), "Xa", ToDanPhoEntity.Relations.XaEntityUsingXaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnXaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _xa, null, "Xa", ToDanPhoEntity.Relations.XaEntityUsingXaId, true, new string[] {  } );
 			}
 		}
 

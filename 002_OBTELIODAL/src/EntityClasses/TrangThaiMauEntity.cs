@@ -181,7 +181,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncQuyTrinh(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _quyTrinh, new PropertyChangedEventHandler( OnQuyTrinhPropertyChanged ), "QuyTrinh", TrangThaiMauEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, true, signalRelatedEntity, "TrangThaiMau", resetFKFields, new int[] { (int)TrangThaiMauFieldIndex.QuyTrinhId } );
+			base.PerformDesetupSyncRelatedEntity( _quyTrinh, null, "QuyTrinh", TrangThaiMauEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, true, signalRelatedEntity, "TrangThaiMau", resetFKFields, new int[] { (int)TrangThaiMauFieldIndex.QuyTrinhId } );
 			_quyTrinh = null;
 		}
 
@@ -193,19 +193,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncQuyTrinh(true, true);
 				_quyTrinh = (QuyTrinhEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _quyTrinh, new PropertyChangedEventHandler( OnQuyTrinhPropertyChanged ), "QuyTrinh", TrangThaiMauEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnQuyTrinhPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _quyTrinh, null, "QuyTrinh", TrangThaiMauEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, true, new string[] {  } );
 			}
 		}
 

@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncGiayToMau(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _giayToMau, new PropertyChangedEventHandler( OnGiayToMauPropertyChanged ), "GiayToMau", VanBanPhapLyEntity.Relations.GiayToMauEntityUsingGiayToMauId, true, signalRelatedEntity, "VanBanPhapLy", resetFKFields, new int[] { (int)VanBanPhapLyFieldIndex.GiayToMauId } );
+			base.PerformDesetupSyncRelatedEntity( _giayToMau, null, "GiayToMau", VanBanPhapLyEntity.Relations.GiayToMauEntityUsingGiayToMauId, true, signalRelatedEntity, "VanBanPhapLy", resetFKFields, new int[] { (int)VanBanPhapLyFieldIndex.GiayToMauId } );
 			_giayToMau = null;
 		}
 
@@ -141,19 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncGiayToMau(true, true);
 				_giayToMau = (GiayToMauEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _giayToMau, new PropertyChangedEventHandler( OnGiayToMauPropertyChanged ), "GiayToMau", VanBanPhapLyEntity.Relations.GiayToMauEntityUsingGiayToMauId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnGiayToMauPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _giayToMau, null, "GiayToMau", VanBanPhapLyEntity.Relations.GiayToMauEntityUsingGiayToMauId, true, new string[] {  } );
 			}
 		}
 
@@ -162,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncHoSoGiaoDich(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _hoSoGiaoDich, new PropertyChangedEventHandler( OnHoSoGiaoDichPropertyChanged ), "HoSoGiaoDich", VanBanPhapLyEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, signalRelatedEntity, "VanBanPhapLy", resetFKFields, new int[] { (int)VanBanPhapLyFieldIndex.HoSoGiaoDichId } );
+			base.PerformDesetupSyncRelatedEntity( _hoSoGiaoDich, null, "HoSoGiaoDich", VanBanPhapLyEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, signalRelatedEntity, "VanBanPhapLy", resetFKFields, new int[] { (int)VanBanPhapLyFieldIndex.HoSoGiaoDichId } );
 			_hoSoGiaoDich = null;
 		}
 
@@ -174,19 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncHoSoGiaoDich(true, true);
 				_hoSoGiaoDich = (HoSoGiaoDichEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _hoSoGiaoDich, new PropertyChangedEventHandler( OnHoSoGiaoDichPropertyChanged ), "HoSoGiaoDich", VanBanPhapLyEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnHoSoGiaoDichPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _hoSoGiaoDich, null, "HoSoGiaoDich", VanBanPhapLyEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, true, new string[] {  } );
 			}
 		}
 

@@ -137,7 +137,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncHuyen(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _huyen, new PropertyChangedEventHandler( OnHuyenPropertyChanged ), "Huyen", XaTruyCapEntity.Relations.HuyenEntityUsingHuyenId, true, signalRelatedEntity, "XaTruyCap", resetFKFields, new int[] { (int)XaTruyCapFieldIndex.HuyenId } );
+			base.PerformDesetupSyncRelatedEntity( _huyen, null, "Huyen", XaTruyCapEntity.Relations.HuyenEntityUsingHuyenId, true, signalRelatedEntity, "XaTruyCap", resetFKFields, new int[] { (int)XaTruyCapFieldIndex.HuyenId } );
 			_huyen = null;
 		}
 
@@ -149,19 +149,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncHuyen(true, true);
 				_huyen = (HuyenEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _huyen, new PropertyChangedEventHandler( OnHuyenPropertyChanged ), "Huyen", XaTruyCapEntity.Relations.HuyenEntityUsingHuyenId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnHuyenPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _huyen, null, "Huyen", XaTruyCapEntity.Relations.HuyenEntityUsingHuyenId, true, new string[] {  } );
 			}
 		}
 
@@ -170,7 +158,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncNguoiDung(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _nguoiDung, new PropertyChangedEventHandler( OnNguoiDungPropertyChanged ), "NguoiDung", XaTruyCapEntity.Relations.NguoiDungEntityUsingNguoiDungId, true, signalRelatedEntity, "XaTruyCap", resetFKFields, new int[] { (int)XaTruyCapFieldIndex.NguoiDungId } );
+			base.PerformDesetupSyncRelatedEntity( _nguoiDung, null, "NguoiDung", XaTruyCapEntity.Relations.NguoiDungEntityUsingNguoiDungId, true, signalRelatedEntity, "XaTruyCap", resetFKFields, new int[] { (int)XaTruyCapFieldIndex.NguoiDungId } );
 			_nguoiDung = null;
 		}
 
@@ -182,19 +170,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncNguoiDung(true, true);
 				_nguoiDung = (NguoiDungEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _nguoiDung, new PropertyChangedEventHandler( OnNguoiDungPropertyChanged ), "NguoiDung", XaTruyCapEntity.Relations.NguoiDungEntityUsingNguoiDungId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnNguoiDungPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _nguoiDung, null, "NguoiDung", XaTruyCapEntity.Relations.NguoiDungEntityUsingNguoiDungId, true, new string[] {  } );
 			}
 		}
 
@@ -203,7 +179,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncXa(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _xa, new PropertyChangedEventHandler( OnXaPropertyChanged ), "Xa", XaTruyCapEntity.Relations.XaEntityUsingXaId, true, signalRelatedEntity, "XaTruyCap", resetFKFields, new int[] { (int)XaTruyCapFieldIndex.XaId } );
+			base.PerformDesetupSyncRelatedEntity( _xa, null, "Xa", XaTruyCapEntity.Relations.XaEntityUsingXaId, true, signalRelatedEntity, "XaTruyCap", resetFKFields, new int[] { (int)XaTruyCapFieldIndex.XaId } );
 			_xa = null;
 		}
 
@@ -215,19 +191,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncXa(true, true);
 				_xa = (XaEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _xa, new PropertyChangedEventHandler( OnXaPropertyChanged ), "Xa", XaTruyCapEntity.Relations.XaEntityUsingXaId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnXaPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _xa, null, "Xa", XaTruyCapEntity.Relations.XaEntityUsingXaId, true, new string[] {  } );
 			}
 		}
 

@@ -121,7 +121,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
 		private void DesetupSyncVanBanHanChe(bool signalRelatedEntity, bool resetFKFields)
 		{
-			base.PerformDesetupSyncRelatedEntity( _vanBanHanChe, new PropertyChangedEventHandler( OnVanBanHanChePropertyChanged ), "VanBanHanChe", XuLyVanBanHanCheEntity.Relations.VanBanHanCheEntityUsingVanBanHanCheId, true, signalRelatedEntity, "XuLyVanBanHanChe", resetFKFields, new int[] { (int)XuLyVanBanHanCheFieldIndex.VanBanHanCheId } );
+			base.PerformDesetupSyncRelatedEntity( _vanBanHanChe, null, "VanBanHanChe", XuLyVanBanHanCheEntity.Relations.VanBanHanCheEntityUsingVanBanHanCheId, true, signalRelatedEntity, "XuLyVanBanHanChe", resetFKFields, new int[] { (int)XuLyVanBanHanCheFieldIndex.VanBanHanCheId } );
 			_vanBanHanChe = null;
 		}
 
@@ -133,19 +133,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				DesetupSyncVanBanHanChe(true, true);
 				_vanBanHanChe = (VanBanHanCheEntity)relatedEntity;
-				base.PerformSetupSyncRelatedEntity( _vanBanHanChe, new PropertyChangedEventHandler( OnVanBanHanChePropertyChanged ), "VanBanHanChe", XuLyVanBanHanCheEntity.Relations.VanBanHanCheEntityUsingVanBanHanCheId, true, new string[] {  } );
-			}
-		}
-
-		/// <summary>Handles property change events of properties in a related entity.</summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
-		private void OnVanBanHanChePropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch( e.PropertyName )
-			{
-				default:
-					break;
+				base.PerformSetupSyncRelatedEntity( _vanBanHanChe, null, "VanBanHanChe", XuLyVanBanHanCheEntity.Relations.VanBanHanCheEntityUsingVanBanHanCheId, true, new string[] {  } );
 			}
 		}
 
