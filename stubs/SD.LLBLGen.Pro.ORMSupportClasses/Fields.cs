@@ -88,7 +88,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public int FieldIndex { get; private set; }
 		public bool IsPrimaryKey { get; private set; }
 		public bool IsForeignKey { get; private set; }
-		/// <summary>True for a database-generated (identity) field: not sent on insert.</summary>
 		public bool IsReadOnly { get; private set; }
 		public bool IsNullable { get; private set; }
 		public int MaxLength { get; private set; }

@@ -303,7 +303,6 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <returns>true if the field is NULL, false otherwise</returns>
 		public bool TestOriginalFieldValueForNull(Cpxd_ChungNhanSoNhaFieldIndex fieldIndex)
 		{
-			// Despite the name, this reads the field's IsNull flag as held in Fields.
 			return ((IEntityFieldCore)this.Fields[(int)fieldIndex]).IsNull;
 		}
 	

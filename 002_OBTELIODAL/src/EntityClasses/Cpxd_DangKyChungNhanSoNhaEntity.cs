@@ -243,8 +243,6 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <returns>True if the field value is null, false otherwise</returns>
 		public bool TestOriginalFieldValueForNull(Cpxd_DangKyChungNhanSoNhaFieldIndex fieldIndex)
 		{
-			// This reads the current Fields entry, so despite the name it checks the same state
-			// that TestCurrentFieldValueForNull checks through a different call.
 			return Fields[(int)fieldIndex].IsNull;
 		}
 		/// <summary>Tests if the current field value for the field with the index passed in is null.</summary>
