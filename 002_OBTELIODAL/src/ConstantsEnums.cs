@@ -4,32 +4,12 @@ namespace OBTELIO.DAL
 	public enum BangToaDoFieldIndex
 	{
 		BangToaDoId,
-		ThuaDatId,
-		X,
-		Y,
-		D,
-		SoThuTu,
-		Uid,
-		Oid,
-		NguoiSuaId,
-		NgayChinhSua,
-		TrangThai,
-		LaToaDoMoi,
-		DonViChinhSua
+		ThuaDatId
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: BenBaoLanh.</summary>
 	public enum BenBaoLanhFieldIndex
 	{
-		BenBaoLanhId,
-		DangKyGiaoDichBaoDamGiayChungNhanId,
-		NguoiId,
-		Uid,
-		Oid,
-		NguoiSuaId,
-		NgayChinhSua,
-		TrangThai,
-		DonViChinhSua
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: BienDong.</summary>
@@ -2018,121 +1998,6 @@ namespace OBTELIO.DAL
 		NguoiId
 	}
 
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NguoiTruocBienDong.</summary>
-	public enum NguoiTruocBienDongFieldIndex
-	{
-		BienDongId,
-		NguoiId
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NguoiVungQuyHoach.</summary>
-	public enum NguoiVungQuyHoachFieldIndex
-	{
-		NguoiId,
-		VungQuyHoachId
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NguonGocGiaoDat.</summary>
-	public enum NguonGocGiaoDatFieldIndex
-	{
-		DaMucDichSuDungId,
-		LoaiNguonGocSuDungDatId,
-		ThuaDatId
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: Nha.</summary>
-	public enum NhaFieldIndex
-	{
-		NhaId,
-		ChungCuId,
-		LoaiCapNhaId,
-		LoaiCongEldaviaNhaCongTrinhId,
-		LoaiKetCauId
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NhanVanBan.</summary>
-	public enum NhanVanBanFieldIndex
-	{
-		BienDongId,
-		GiayChungNhanId,
-		HoSoGiaoDichId
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NhaPhapLy.</summary>
-	public enum NhaPhapLyFieldIndex
-	{
-		GiayChungNhanId,
-		NhaId
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NhaSauBienDong.</summary>
-	public enum NhaSauBienDongFieldIndex
-	{
-		NhaSauBienDongId,
-		BienDongId,
-		NhaId
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NhaTruocBienDong.</summary>
-	public enum NhaTruocBienDongFieldIndex
-	{
-		BienDongId,
-		NhaId
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NhomNguoiDung.</summary>
-	public enum NhomNguoiDungFieldIndex
-	{
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NoiDungThayDoi.</summary>
-	public enum NoiDungThayDoiFieldIndex
-	{
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NoNghiaVuTaiChinh.</summary>
-	public enum NoNghiaVuTaiChinhFieldIndex
-	{
-		NghiaVuTaiChinhId
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ObjectGroup.</summary>
-	public enum ObjectGroupFieldIndex
-	{
-		ObjectGroupId,
-		GraphicConfigId,
-		LineId,
-		TextId
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: PhanQuyenNguoiDungChucEldavia.</summary>
-	public enum PhanQuyenNguoiDungChucEldaviaFieldIndex
-	{
-		PhanQuyenNguoiDungChucEldaviaId,
-		ChucEldaviaId,
-		NguoiDungId
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: PhanQuyenNguoiDungTrangThai.</summary>
-	public enum PhanQuyenNguoiDungTrangThaiFieldIndex
-	{
-		NguoiDungId,
-		TrangThaiMauId
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: PhanQuyenNhomNguoiDung.</summary>
-	public enum PhanQuyenNhomNguoiDungFieldIndex
-	{
-	}
-
-	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: PhanQuyenPhongBanTrangThai.</summary>
-	public enum PhanQuyenPhongBanTrangThaiFieldIndex
-	{
-		PhanQuyenPhongBanTrangThaiId,
-		PhongId,
-		TrangThaiMauId
-	}
-
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: Phong.</summary>
 	public enum PhongFieldIndex
 	{
@@ -3337,6 +3202,419 @@ namespace OBTELIO.DAL
 		QuyTrinhId
 	}
 
+	/// <summary>Index enum to fast-access TypedView EntityFields in the IEntityFields collection for the typed view: QryTrangSoDiaChinh.</summary>
+	public enum QryTrangSoDiaChinhFieldIndex
+	{
+	}
+
+	/// <summary>Index enum to fast-access TypedView EntityFields in the IEntityFields collection for the typed view: QryTrangThaiXuLy.</summary>
+	public enum QryTrangThaiXuLyFieldIndex
+	{
+	}
+
+	/// <summary>Enum definition for all the entity types defined in this namespace. Used by the entityfields factory.</summary>
+	public enum EntityType
+	{
+		BangToaDoEntity = 0,
+		BienDongEntity = 2,
+		CauHinhEntity = 5,
+		CauHinhBienDongEntity = 6,
+		CertificateConfigEntity = 7,
+		ChiTietDanhSachCongKhaiEntity = 8,
+		ChiTietSoBienDongEntity = 10,
+		ChiTietSoCapGiayChungNhanEntity = 11,
+		ChiTietSoMucKeEntity = 12,
+		ChucEldaviaEntity = 13,
+		ChucVuEntity = 14,
+		ChungCuEntity = 15,
+		CongTrinhXayDungEntity = 16,
+		CongTrinhXayDungPhapLyEntity = 17,
+		CongTrinhXayDungSauBienDongEntity = 18,
+		CongTrinhXayDungTruocBienDongEntity = 19,
+		CongViecMauEntity = 22,
+		Cpxd_BanVeHienTrangEntity = 23,
+		Cpxd_ChungNhanSoNhaEntity = 24,
+		Cpxd_DangKyCapPhepXayDungEntity = 26,
+		Cpxd_DangKyChungNhanSoNhaEntity = 27,
+		Cpxd_GiayPhepXayDungEntity = 28,
+		Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity = 29,
+		Cpxd_LoaiCongTrinhEntity = 30,
+		Cpxd_LoaiMauVanBanPhapLyEntity = 31,
+		Cpxd_MauVanBanPhapLyEntity = 32,
+		Cpxd_PhapLyGiayPhepXayDungEntity = 33,
+		Cpxd_QuyHoachSuDungDatEntity = 34,
+		DaMucDichSuDungEntity = 35,
+		DaMucDichSuDungPhapLyEntity = 36,
+		DaMucDichSuDungSauBienDongEntity = 37,
+		DaMucDichSuDungTruocBienDongEntity = 38,
+		DangKyCongTrinhEntity = 39,
+		DangKyGiaoDichBaoDamGiayChungNhanEntity = 40,
+		DangKyHangMucCongTrinhEntity = 41,
+		DangKyHangMucNhaEntity = 42,
+		DangKyNguoiDungSoTiepNhanEntity = 43,
+		DangKyNhaEntity = 44,
+		DangKyNhomEntity = 45,
+		DangKyRungEntity = 46,
+		DangKySauBienDongEntity = 47,
+		DangKyTaiSanKhacEntity = 48,
+		DangKyThuaEntity = 49,
+		DangKyTruocBienDongEntity = 50,
+		DanhMucCoQuanCapGiayChungNhanEntity = 51,
+		DanhMucCoQuanPhatHanhGiayChungNhanEntity = 52,
+		DanhMucCoQuanSuDungGiayChungNhanEntity = 53,
+		DanhMucMaCapEntity = 56,
+		DanhMucToBanDoEntity = 57,
+		DanhSachCongKhaiEntity = 58,
+		DanhSachHoSoLuanChuyenEntity = 59,
+		DanTocEntity = 61,
+		DiaChiEntity = 62,
+		DiaDanhEntity = 63,
+		DonDangKyEntity = 64,
+		DotCapGiayEntity = 68,
+		DotDangKyEntity = 69,
+		DuongEntity = 72,
+		Gd_DgtoiThieuEntity = 73,
+		Gd_ThuaEntity = 75,
+		Gd_VungGiaEntity = 76,
+		GhiChuDaMucDichSuDungEntity = 77,
+		GhiChuGiayChungNhanEntity = 78,
+		GiaDatEntity = 79,
+		GiaHanGiayPhepXayDungEntity = 80,
+		GiaoDichBaoDamEntity = 81,
+		GiayChungNhanEntity = 82,
+		GiayChungNhanSauBienDongEntity = 83,
+		GiayChungNhanTruocBienDongEntity = 84,
+		GiayPhepDaoDuongEntity = 85,
+		GiayPhepXayDungEntity = 86,
+		GiayToMauEntity = 87,
+		GiayToPhapLyKemTheoEntity = 88,
+		GraphicConfigEntity = 89,
+		HanCheEntity = 90,
+		HangMucCongTrinhXayDungEntity = 91,
+		HangMucNhaEntity = 92,
+		HoSoGiaoDichEntity = 94,
+		HoSoGiaoDichLuuEntity = 95,
+		HuyenEntity = 97,
+		KienTrucKhuVucEntity = 98,
+		LichSuNguoiDungEntity = 99,
+		LienKetCongTrinhXayDungThuaEntity = 100,
+		LienKetDiaChiEntity = 101,
+		LienKetLoaiGiaoDichGiayToMauEntity = 102,
+		LienKetNhaThuaEntity = 103,
+		LienKetQuyTrinhLoaiGiaoDichEntity = 104,
+		LienKetQuyTrinhLoaiHoSoGiaoDichEntity = 105,
+		LienKetRungThuaEntity = 106,
+		LienKetTaiSanKhacThuaEntity = 107,
+		LienKetThuaDatThongTinChuongTrinhDatEntity = 108,
+		LienKetTrangThaiEntity = 109,
+		LienKetTrangThaiMauEntity = 110,
+		LienKetTrangThaiNghiepVuEntity = 111,
+		LineEntity = 112,
+		LoaiBienDongEntity = 113,
+		LoaiCapCongTrinhEntity = 114,
+		LoaiCapNhaEntity = 115,
+		LoaiCheDoMienGiamEntity = 116,
+		LoaiCheDoNoEntity = 117,
+		LoaiChungTuEntity = 118,
+		LoaiCongEldaviaNhaCongTrinhEntity = 119,
+		LoaiCoQuanCapEntity = 120,
+		LoaiCoQuanPheDuyetEntity = 121,
+		LoaiCoSoDinhGiaEntity = 123,
+		LoaiDanhTuChungEntity = 124,
+		LoaiDoiTuongEntity = 125,
+		LoaiDoiTuongDiaDanhEntity = 126,
+		LoaiGiaoDichEntity = 127,
+		LoaiGiayChungNhanEntity = 128,
+		LoaiGiayPhepXayDungEntity = 129,
+		LoaiGiayToEntity = 130,
+		LoaiHanCheEntity = 131,
+		LoaiHoSoGiaoDichEntity = 132,
+		LoaiKetCauEntity = 133,
+		LoaiMucDichSuDungEntity = 135,
+		LoaiMucDichSuDungRungEntity = 136,
+		LoaiNghiaVuTaiChinhEntity = 137,
+		LoaiNguonGocRungEntity = 138,
+		LoaiNguonGocSuDungDatEntity = 139,
+		LoaiQuyetDinhEntity = 140,
+		LoaiQuyTrinhEntity = 141,
+		LoaiRungEntity = 142,
+		LoaiTaiSanKhacEntity = 144,
+		LoaiVanBanPhapLyEntity = 148,
+		LockTableEntity = 149,
+		LoGiayChungNhanEntity = 150,
+		LuanChuyenHoSoEntity = 152,
+		MaTiepNhanEntity = 153,
+		MayChuEntity = 154,
+		NgayHenTraEntity = 157,
+		NghiaVuTaiChinhEntity = 159,
+		NguoiEntity = 160,
+		NguoiDonDangKyEntity = 161,
+		NguoiDungEntity = 162,
+		NguoiDuocUyQuyenEntity = 163,
+		NguoiPhapLyEntity = 164,
+		NguoiSauBienDongEntity = 165,
+		NguoiTruocBienDongEntity = 166,
+		NguoiVungQuyHoachEntity = 167,
+		NguonGocGiaoDatEntity = 168,
+		NhaEntity = 169,
+		NhanVanBanEntity = 170,
+		NhaPhapLyEntity = 171,
+		NhaSauBienDongEntity = 172,
+		NhaTruocBienDongEntity = 173,
+		NhomNguoiDungEntity = 174,
+		NoNghiaVuTaiChinhEntity = 176,
+		ObjectGroupEntity = 177,
+		PhanQuyenNguoiDungChucEldaviaEntity = 178,
+		PhanQuyenNguoiDungTrangThaiEntity = 179,
+		PhanQuyenPhongBanTrangThaiEntity = 181,
+		PhongEntity = 182,
+		PointEntity = 183,
+		Qh_ThuaEntity = 184,
+		Qh_VungEntity = 185,
+		QuanLySoPhatHanhEntity = 186,
+		QuanLySoThuaEntity = 187,
+		QuocTichEntity = 190,
+		QuyChuEntity = 191,
+		QuyetDinhEntity = 192,
+		QuyHoachSuDungDatEntity = 193,
+		QuyTrinhEntity = 194,
+		RungEntity = 195,
+		RungPhapLyEntity = 196,
+		RungSauBienDongEntity = 197,
+		RungTruocBienDongEntity = 198,
+		SaoLuuEntity = 199,
+		SaoLuuCongTrinhXayDungEntity = 200,
+		SaoLuuCongTrinhXayDungPhapLyEntity = 201,
+		SaoLuuDaMucDichSuDungEntity = 202,
+		SaoLuuDaMucDichSuDungPhapLyEntity = 203,
+		SaoLuuDangKyCongTrinhEntity = 204,
+		SaoLuuDangKyHangMucCongTrinhEntity = 205,
+		SaoLuuDangKyHangMucNhaEntity = 206,
+		SaoLuuDangKyNhaEntity = 207,
+		SaoLuuDangKyRungEntity = 208,
+		SaoLuuDangKyTaiSanKhacEntity = 209,
+		SaoLuuDangKyThuaEntity = 210,
+		SaoLuuDiaChiEntity = 211,
+		SaoLuuDonDangKyEntity = 212,
+		SaoLuuGiayChungNhanEntity = 213,
+		SaoLuuHangMucCongTrinhXayDungEntity = 214,
+		SaoLuuHangMucNhaEntity = 215,
+		SaoLuuLienKetCongTrinhXayDungThuaEntity = 216,
+		SaoLuuLienKetDiaChiEntity = 217,
+		SaoLuuLienKetNhaThuaEntity = 218,
+		SaoLuuLienKetRungThuaEntity = 219,
+		SaoLuuLienKetTaiSanKhacThuaEntity = 220,
+		SaoLuuNguoiEntity = 221,
+		SaoLuuNguoiDonDangKyEntity = 222,
+		SaoLuuNguoiPhapLyEntity = 223,
+		SaoLuuNguonGocGiaoDatEntity = 224,
+		SaoLuuNhaEntity = 225,
+		SaoLuuNhaPhapLyEntity = 226,
+		SaoLuuNoiDungThayDoiEntity = 227,
+		SaoLuuRungEntity = 228,
+		SaoLuuRungPhapLyEntity = 229,
+		SaoLuuTaiSanKhacEntity = 230,
+		SaoLuuTaiSanKhacPhapLyEntity = 231,
+		SaoLuuThongTinBoSungEntity = 232,
+		SaoLuuThuaDatEntity = 233,
+		SaoLuuTrangBoSungGiayChungNhanEntity = 234,
+		SoBienDongEntity = 235,
+		SoCapGiayChungNhanEntity = 236,
+		SoDiaChinhEntity = 237,
+		SoDoThuaDatEntity = 238,
+		SoHieuGiayChungNhanEntity = 239,
+		SoHieuGiayChungNhanHienTaiEntity = 240,
+		SoMucKeEntity = 241,
+		SoTiepNhanEntity = 242,
+		SoVaoSoGiayChungNhanEntity = 243,
+		TaiLieuDoDacEntity = 245,
+		TaiSanKhacEntity = 246,
+		TaiSanKhacPhapLyEntity = 247,
+		TaiSanKhacSauBienDongEntity = 248,
+		TaiSanKhacTruocBienDongEntity = 249,
+		TextEntity = 250,
+		ThanhPhanHoSoEntity = 251,
+		ThongTinBoSungEntity = 253,
+		ThongTinChuongTrinhDatEntity = 254,
+		ThongTinThayDoiEntity = 256,
+		ThongTinTiepNhanEntity = 257,
+		ThuaDatEntity = 259,
+		ThuaSauBienDongEntity = 260,
+		ThuaTruocBienDongEntity = 261,
+		ThucHienNghiaVuTaiChinhEntity = 262,
+		ThuLyGiayPhepXayDungEntity = 263,
+		TinhEntity = 266,
+		TinhTrangXuLyEntity = 267,
+		ToDanPhoEntity = 268,
+		TrangBoSungGiayChungNhanEntity = 269,
+		TrangSoDiaChinhEntity = 270,
+		TrangThaiEntity = 271,
+		TrangThaiMauEntity = 272,
+		TrangThaiNghiepVuEntity = 273,
+		TrichLucBanDoEntity = 274,
+		TrinhKyEntity = 275,
+		VanBanHanCheEntity = 276,
+		VanBanLuuEntity = 277,
+		VanBanPhapLyEntity = 278,
+		XaEntity = 279,
+		XaTruyCapEntity = 280,
+		XuLyVanBanHanCheEntity = 281,
+		YkienXacNhanEntity = 282,
+		MyBienDongEntity = BienDongEntity,
+		MyChiTietSoBienDongEntity = ChiTietSoBienDongEntity,
+		MyChungCuEntity = ChungCuEntity,
+		MyCongTrinhXayDungEntity = CongTrinhXayDungEntity,
+		MyDanTocEntity = DanTocEntity,
+		MyDangKyTruocBienDongEntity = DangKyTruocBienDongEntity,
+		MyDiaChiEntity = DiaChiEntity,
+		MyDotCapGiayEntity = DotCapGiayEntity,
+		MyGiayChungNhanEntity = GiayChungNhanEntity,
+		MyLienKetDiaChiEntity = LienKetDiaChiEntity,
+		MyLienKetNhaThuaEntity = LienKetNhaThuaEntity,
+		MyLienKetTrangThaiNghiepVuEntity = LienKetTrangThaiNghiepVuEntity,
+		MyLoaiChungTuEntity = LoaiChungTuEntity,
+		MyLoaiCoQuanPheDuyetEntity = LoaiCoQuanPheDuyetEntity,
+		MyLoaiDoiTuongEntity = LoaiDoiTuongEntity,
+		MyLoaiGiayChungNhanEntity = LoaiGiayChungNhanEntity,
+		MyNghiaVuTaiChinhEntity = NghiaVuTaiChinhEntity,
+		MyNguoiEntity = NguoiEntity,
+		MyNhaEntity = NhaEntity,
+		MyQuocTichEntity = QuocTichEntity,
+		MyQuyChuEntity = QuyChuEntity,
+		MyQuyetDinhEntity = QuyetDinhEntity,
+		MyRungEntity = RungEntity,
+		MyRungPhapLyEntity = RungPhapLyEntity,
+		MySaoLuuEntity = SaoLuuEntity,
+		MySaoLuuHangMucNhaEntity = SaoLuuHangMucNhaEntity,
+		MySaoLuuNhaPhapLyEntity = SaoLuuNhaPhapLyEntity,
+		MySoBienDongEntity = SoBienDongEntity,
+		MySoHieuGiayChungNhanEntity = SoHieuGiayChungNhanEntity,
+		MySoVaoSoGiayChungNhanEntity = SoVaoSoGiayChungNhanEntity,
+		MyTaiSanKhacEntity = TaiSanKhacEntity,
+		MyThuaDatEntity = ThuaDatEntity,
+		MyThucHienNghiaVuTaiChinhEntity = ThucHienNghiaVuTaiChinhEntity,
+		MyTrangThaiMauEntity = TrangThaiMauEntity,
+		MyTrangThaiNghiepVuEntity = TrangThaiNghiepVuEntity
+	}
+}
+
+namespace OBTELIO.DAL.FactoryClasses
+{
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NguoiTruocBienDong.</summary>
+	public enum NguoiTruocBienDongFieldIndex
+	{
+		BienDongId,
+		NguoiId
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NguoiVungQuyHoach.</summary>
+	public enum NguoiVungQuyHoachFieldIndex
+	{
+		NguoiId,
+		VungQuyHoachId
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NguonGocGiaoDat.</summary>
+	public enum NguonGocGiaoDatFieldIndex
+	{
+		DaMucDichSuDungId,
+		LoaiNguonGocSuDungDatId,
+		ThuaDatId
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: Nha.</summary>
+	public enum NhaFieldIndex
+	{
+		NhaId,
+		ChungCuId,
+		LoaiCapNhaId,
+		LoaiCongEldaviaNhaCongTrinhId,
+		LoaiKetCauId
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NhanVanBan.</summary>
+	public enum NhanVanBanFieldIndex
+	{
+		BienDongId,
+		GiayChungNhanId,
+		HoSoGiaoDichId
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NhaPhapLy.</summary>
+	public enum NhaPhapLyFieldIndex
+	{
+		GiayChungNhanId,
+		NhaId
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NhaSauBienDong.</summary>
+	public enum NhaSauBienDongFieldIndex
+	{
+		NhaSauBienDongId,
+		BienDongId,
+		NhaId
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NhaTruocBienDong.</summary>
+	public enum NhaTruocBienDongFieldIndex
+	{
+		BienDongId,
+		NhaId
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NhomNguoiDung.</summary>
+	public enum NhomNguoiDungFieldIndex
+	{
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NoiDungThayDoi.</summary>
+	public enum NoiDungThayDoiFieldIndex
+	{
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: NoNghiaVuTaiChinh.</summary>
+	public enum NoNghiaVuTaiChinhFieldIndex
+	{
+		NghiaVuTaiChinhId
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ObjectGroup.</summary>
+	public enum ObjectGroupFieldIndex
+	{
+		ObjectGroupId,
+		GraphicConfigId,
+		LineId,
+		TextId
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: PhanQuyenNguoiDungChucEldavia.</summary>
+	public enum PhanQuyenNguoiDungChucEldaviaFieldIndex
+	{
+		PhanQuyenNguoiDungChucEldaviaId,
+		ChucEldaviaId,
+		NguoiDungId
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: PhanQuyenNguoiDungTrangThai.</summary>
+	public enum PhanQuyenNguoiDungTrangThaiFieldIndex
+	{
+		NguoiDungId,
+		TrangThaiMauId
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: PhanQuyenNhomNguoiDung.</summary>
+	public enum PhanQuyenNhomNguoiDungFieldIndex
+	{
+	}
+
+	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: PhanQuyenPhongBanTrangThai.</summary>
+	public enum PhanQuyenPhongBanTrangThaiFieldIndex
+	{
+		PhanQuyenPhongBanTrangThaiId,
+		PhongId,
+		TrangThaiMauId
+	}
+
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: TrangThaiNghiepVu.</summary>
 	public enum TrangThaiNghiepVuFieldIndex
 	{
@@ -3576,338 +3854,5 @@ namespace OBTELIO.DAL
 	/// <summary>Index enum to fast-access TypedView EntityFields in the IEntityFields collection for the typed view: QryThuaGiayChungNhan.</summary>
 	public enum QryThuaGiayChungNhanFieldIndex
 	{
-	}
-
-	/// <summary>Index enum to fast-access TypedView EntityFields in the IEntityFields collection for the typed view: QryTrangSoDiaChinh.</summary>
-	public enum QryTrangSoDiaChinhFieldIndex
-	{
-	}
-
-	/// <summary>Index enum to fast-access TypedView EntityFields in the IEntityFields collection for the typed view: QryTrangThaiXuLy.</summary>
-	public enum QryTrangThaiXuLyFieldIndex
-	{
-	}
-
-	/// <summary>Enum definition for all the entity types defined in this namespace. Used by the entityfields factory.</summary>
-	public enum EntityType
-	{
-		BangToaDoEntity = 0,
-		BenBaoLanhEntity = 1,
-		BienDongEntity = 2,
-		BienDongBanDoEntity = 3,
-		CauGiaoThongEntity = 4,
-		CauHinhEntity = 5,
-		CauHinhBienDongEntity = 6,
-		CertificateConfigEntity = 7,
-		ChiTietDanhSachCongKhaiEntity = 8,
-		ChiTietGiaoDichBaoDamEntity = 9,
-		ChiTietSoBienDongEntity = 10,
-		ChiTietSoCapGiayChungNhanEntity = 11,
-		ChiTietSoMucKeEntity = 12,
-		ChucEldaviaEntity = 13,
-		ChucVuEntity = 14,
-		ChungCuEntity = 15,
-		CongTrinhXayDungEntity = 16,
-		CongTrinhXayDungPhapLyEntity = 17,
-		CongTrinhXayDungSauBienDongEntity = 18,
-		CongTrinhXayDungTruocBienDongEntity = 19,
-		CongTyDoDacEntity = 20,
-		CongViecEntity = 21,
-		CongViecMauEntity = 22,
-		Cpxd_BanVeHienTrangEntity = 23,
-		Cpxd_ChungNhanSoNhaEntity = 24,
-		Cpxd_CongTyThietKeXayDungEntity = 25,
-		Cpxd_DangKyCapPhepXayDungEntity = 26,
-		Cpxd_DangKyChungNhanSoNhaEntity = 27,
-		Cpxd_GiayPhepXayDungEntity = 28,
-		Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity = 29,
-		Cpxd_LoaiCongTrinhEntity = 30,
-		Cpxd_LoaiMauVanBanPhapLyEntity = 31,
-		Cpxd_MauVanBanPhapLyEntity = 32,
-		Cpxd_PhapLyGiayPhepXayDungEntity = 33,
-		Cpxd_QuyHoachSuDungDatEntity = 34,
-		DaMucDichSuDungEntity = 35,
-		DaMucDichSuDungPhapLyEntity = 36,
-		DaMucDichSuDungSauBienDongEntity = 37,
-		DaMucDichSuDungTruocBienDongEntity = 38,
-		DangKyCongTrinhEntity = 39,
-		DangKyGiaoDichBaoDamGiayChungNhanEntity = 40,
-		DangKyHangMucCongTrinhEntity = 41,
-		DangKyHangMucNhaEntity = 42,
-		DangKyNguoiDungSoTiepNhanEntity = 43,
-		DangKyNhaEntity = 44,
-		DangKyNhomEntity = 45,
-		DangKyRungEntity = 46,
-		DangKySauBienDongEntity = 47,
-		DangKyTaiSanKhacEntity = 48,
-		DangKyThuaEntity = 49,
-		DangKyTruocBienDongEntity = 50,
-		DanhMucCoQuanCapGiayChungNhanEntity = 51,
-		DanhMucCoQuanPhatHanhGiayChungNhanEntity = 52,
-		DanhMucCoQuanSuDungGiayChungNhanEntity = 53,
-		DanhMucGhiChuTrang1Entity = 54,
-		DanhMucGhiChuTrang2Entity = 55,
-		DanhMucMaCapEntity = 56,
-		DanhMucToBanDoEntity = 57,
-		DanhSachCongKhaiEntity = 58,
-		DanhSachHoSoLuanChuyenEntity = 59,
-		DanhSachHoSoQuetEntity = 60,
-		DanTocEntity = 61,
-		DiaChiEntity = 62,
-		DiaDanhEntity = 63,
-		DonDangKyEntity = 64,
-		DonDangKySauBienDongEntity = 65,
-		DonDangKyTruocBienDongEntity = 66,
-		DongSoDiaChinhEntity = 67,
-		DotCapGiayEntity = 68,
-		DotDangKyEntity = 69,
-		DuLieuNhapEntity = 70,
-		DuLieuXoaEntity = 71,
-		DuongEntity = 72,
-		Gd_DgtoiThieuEntity = 73,
-		Gd_HeSoEntity = 74,
-		Gd_ThuaEntity = 75,
-		Gd_VungGiaEntity = 76,
-		GhiChuDaMucDichSuDungEntity = 77,
-		GhiChuGiayChungNhanEntity = 78,
-		GiaDatEntity = 79,
-		GiaHanGiayPhepXayDungEntity = 80,
-		GiaoDichBaoDamEntity = 81,
-		GiayChungNhanEntity = 82,
-		GiayChungNhanSauBienDongEntity = 83,
-		GiayChungNhanTruocBienDongEntity = 84,
-		GiayPhepDaoDuongEntity = 85,
-		GiayPhepXayDungEntity = 86,
-		GiayToMauEntity = 87,
-		GiayToPhapLyKemTheoEntity = 88,
-		GraphicConfigEntity = 89,
-		HanCheEntity = 90,
-		HangMucCongTrinhXayDungEntity = 91,
-		HangMucNhaEntity = 92,
-		HoSoDongBoEntity = 93,
-		HoSoGiaoDichEntity = 94,
-		HoSoGiaoDichLuuEntity = 95,
-		HoSoQuetEntity = 96,
-		HuyenEntity = 97,
-		KienTrucKhuVucEntity = 98,
-		LichSuNguoiDungEntity = 99,
-		LienKetCongTrinhXayDungThuaEntity = 100,
-		LienKetDiaChiEntity = 101,
-		LienKetLoaiGiaoDichGiayToMauEntity = 102,
-		LienKetNhaThuaEntity = 103,
-		LienKetQuyTrinhLoaiGiaoDichEntity = 104,
-		LienKetQuyTrinhLoaiHoSoGiaoDichEntity = 105,
-		LienKetRungThuaEntity = 106,
-		LienKetTaiSanKhacThuaEntity = 107,
-		LienKetThuaDatThongTinChuongTrinhDatEntity = 108,
-		LienKetTrangThaiEntity = 109,
-		LienKetTrangThaiMauEntity = 110,
-		LienKetTrangThaiNghiepVuEntity = 111,
-		LineEntity = 112,
-		LoaiBienDongEntity = 113,
-		LoaiCapCongTrinhEntity = 114,
-		LoaiCapNhaEntity = 115,
-		LoaiCheDoMienGiamEntity = 116,
-		LoaiCheDoNoEntity = 117,
-		LoaiChungTuEntity = 118,
-		LoaiCongEldaviaNhaCongTrinhEntity = 119,
-		LoaiCoQuanCapEntity = 120,
-		LoaiCoQuanPheDuyetEntity = 121,
-		LoaiCoQuanThuLyEntity = 122,
-		LoaiCoSoDinhGiaEntity = 123,
-		LoaiDanhTuChungEntity = 124,
-		LoaiDoiTuongEntity = 125,
-		LoaiDoiTuongDiaDanhEntity = 126,
-		LoaiGiaoDichEntity = 127,
-		LoaiGiayChungNhanEntity = 128,
-		LoaiGiayPhepXayDungEntity = 129,
-		LoaiGiayToEntity = 130,
-		LoaiHanCheEntity = 131,
-		LoaiHoSoGiaoDichEntity = 132,
-		LoaiKetCauEntity = 133,
-		LoaiKetCauChiTietEntity = 134,
-		LoaiMucDichSuDungEntity = 135,
-		LoaiMucDichSuDungRungEntity = 136,
-		LoaiNghiaVuTaiChinhEntity = 137,
-		LoaiNguonGocRungEntity = 138,
-		LoaiNguonGocSuDungDatEntity = 139,
-		LoaiQuyetDinhEntity = 140,
-		LoaiQuyTrinhEntity = 141,
-		LoaiRungEntity = 142,
-		LoaiTaiLieuDoDacEntity = 143,
-		LoaiTaiSanKhacEntity = 144,
-		LoaiTrangThaiXuLyHoSoEntity = 145,
-		LoaiVanBanHanCheEntity = 146,
-		LoaiVanBanLuuEntity = 147,
-		LoaiVanBanPhapLyEntity = 148,
-		LockTableEntity = 149,
-		LoGiayChungNhanEntity = 150,
-		LopTruyCapEntity = 151,
-		LuanChuyenHoSoEntity = 152,
-		MaTiepNhanEntity = 153,
-		MayChuEntity = 154,
-		MepDuongBoEntity = 155,
-		MucLucSoDiaChinhEntity = 156,
-		NgayHenTraEntity = 157,
-		NgayNghiEntity = 158,
-		NghiaVuTaiChinhEntity = 159,
-		NguoiEntity = 160,
-		NguoiDonDangKyEntity = 161,
-		NguoiDungEntity = 162,
-		NguoiDuocUyQuyenEntity = 163,
-		NguoiPhapLyEntity = 164,
-		NguoiSauBienDongEntity = 165,
-		NguoiTruocBienDongEntity = 166,
-		NguoiVungQuyHoachEntity = 167,
-		NguonGocGiaoDatEntity = 168,
-		NhaEntity = 169,
-		NhanVanBanEntity = 170,
-		NhaPhapLyEntity = 171,
-		NhaSauBienDongEntity = 172,
-		NhaTruocBienDongEntity = 173,
-		NhomNguoiDungEntity = 174,
-		NoiDungThayDoiEntity = 175,
-		NoNghiaVuTaiChinhEntity = 176,
-		ObjectGroupEntity = 177,
-		PhanQuyenNguoiDungChucEldaviaEntity = 178,
-		PhanQuyenNguoiDungTrangThaiEntity = 179,
-		PhanQuyenNhomNguoiDungEntity = 180,
-		PhanQuyenPhongBanTrangThaiEntity = 181,
-		PhongEntity = 182,
-		PointEntity = 183,
-		Qh_ThuaEntity = 184,
-		Qh_VungEntity = 185,
-		QuanLySoPhatHanhEntity = 186,
-		QuanLySoThuaEntity = 187,
-		QuaTrinhXuLyEntity = 188,
-		QuaTrinhXuLyDongBoEntity = 189,
-		QuocTichEntity = 190,
-		QuyChuEntity = 191,
-		QuyetDinhEntity = 192,
-		QuyHoachSuDungDatEntity = 193,
-		QuyTrinhEntity = 194,
-		RungEntity = 195,
-		RungPhapLyEntity = 196,
-		RungSauBienDongEntity = 197,
-		RungTruocBienDongEntity = 198,
-		SaoLuuEntity = 199,
-		SaoLuuCongTrinhXayDungEntity = 200,
-		SaoLuuCongTrinhXayDungPhapLyEntity = 201,
-		SaoLuuDaMucDichSuDungEntity = 202,
-		SaoLuuDaMucDichSuDungPhapLyEntity = 203,
-		SaoLuuDangKyCongTrinhEntity = 204,
-		SaoLuuDangKyHangMucCongTrinhEntity = 205,
-		SaoLuuDangKyHangMucNhaEntity = 206,
-		SaoLuuDangKyNhaEntity = 207,
-		SaoLuuDangKyRungEntity = 208,
-		SaoLuuDangKyTaiSanKhacEntity = 209,
-		SaoLuuDangKyThuaEntity = 210,
-		SaoLuuDiaChiEntity = 211,
-		SaoLuuDonDangKyEntity = 212,
-		SaoLuuGiayChungNhanEntity = 213,
-		SaoLuuHangMucCongTrinhXayDungEntity = 214,
-		SaoLuuHangMucNhaEntity = 215,
-		SaoLuuLienKetCongTrinhXayDungThuaEntity = 216,
-		SaoLuuLienKetDiaChiEntity = 217,
-		SaoLuuLienKetNhaThuaEntity = 218,
-		SaoLuuLienKetRungThuaEntity = 219,
-		SaoLuuLienKetTaiSanKhacThuaEntity = 220,
-		SaoLuuNguoiEntity = 221,
-		SaoLuuNguoiDonDangKyEntity = 222,
-		SaoLuuNguoiPhapLyEntity = 223,
-		SaoLuuNguonGocGiaoDatEntity = 224,
-		SaoLuuNhaEntity = 225,
-		SaoLuuNhaPhapLyEntity = 226,
-		SaoLuuNoiDungThayDoiEntity = 227,
-		SaoLuuRungEntity = 228,
-		SaoLuuRungPhapLyEntity = 229,
-		SaoLuuTaiSanKhacEntity = 230,
-		SaoLuuTaiSanKhacPhapLyEntity = 231,
-		SaoLuuThongTinBoSungEntity = 232,
-		SaoLuuThuaDatEntity = 233,
-		SaoLuuTrangBoSungGiayChungNhanEntity = 234,
-		SoBienDongEntity = 235,
-		SoCapGiayChungNhanEntity = 236,
-		SoDiaChinhEntity = 237,
-		SoDoThuaDatEntity = 238,
-		SoHieuGiayChungNhanEntity = 239,
-		SoHieuGiayChungNhanHienTaiEntity = 240,
-		SoMucKeEntity = 241,
-		SoTiepNhanEntity = 242,
-		SoVaoSoGiayChungNhanEntity = 243,
-		TaiKhoanDangNhapEntity = 244,
-		TaiLieuDoDacEntity = 245,
-		TaiSanKhacEntity = 246,
-		TaiSanKhacPhapLyEntity = 247,
-		TaiSanKhacSauBienDongEntity = 248,
-		TaiSanKhacTruocBienDongEntity = 249,
-		TextEntity = 250,
-		ThanhPhanHoSoEntity = 251,
-		ThayDoiThongTinTheChapEntity = 252,
-		ThongTinBoSungEntity = 253,
-		ThongTinChuongTrinhDatEntity = 254,
-		ThongTinHoSoQuetEntity = 255,
-		ThongTinThayDoiEntity = 256,
-		ThongTinTiepNhanEntity = 257,
-		ThuaBienDongBanDoEntity = 258,
-		ThuaDatEntity = 259,
-		ThuaSauBienDongEntity = 260,
-		ThuaTruocBienDongEntity = 261,
-		ThucHienNghiaVuTaiChinhEntity = 262,
-		ThuLyGiayPhepXayDungEntity = 263,
-		TimDuongBoEntity = 264,
-		TimDuongSatEntity = 265,
-		TinhEntity = 266,
-		TinhTrangXuLyEntity = 267,
-		ToDanPhoEntity = 268,
-		TrangBoSungGiayChungNhanEntity = 269,
-		TrangSoDiaChinhEntity = 270,
-		TrangThaiEntity = 271,
-		TrangThaiMauEntity = 272,
-		TrangThaiNghiepVuEntity = 273,
-		TrichLucBanDoEntity = 274,
-		TrinhKyEntity = 275,
-		VanBanHanCheEntity = 276,
-		VanBanLuuEntity = 277,
-		VanBanPhapLyEntity = 278,
-		XaEntity = 279,
-		XaTruyCapEntity = 280,
-		XuLyVanBanHanCheEntity = 281,
-		YkienXacNhanEntity = 282,
-		MyBienDongEntity = BienDongEntity,
-		MyChiTietSoBienDongEntity = ChiTietSoBienDongEntity,
-		MyChungCuEntity = ChungCuEntity,
-		MyCongTrinhXayDungEntity = CongTrinhXayDungEntity,
-		MyDanTocEntity = DanTocEntity,
-		MyDangKyTruocBienDongEntity = DangKyTruocBienDongEntity,
-		MyDiaChiEntity = DiaChiEntity,
-		MyDotCapGiayEntity = DotCapGiayEntity,
-		MyGiayChungNhanEntity = GiayChungNhanEntity,
-		MyLienKetDiaChiEntity = LienKetDiaChiEntity,
-		MyLienKetNhaThuaEntity = LienKetNhaThuaEntity,
-		MyLienKetTrangThaiNghiepVuEntity = LienKetTrangThaiNghiepVuEntity,
-		MyLoaiChungTuEntity = LoaiChungTuEntity,
-		MyLoaiCoQuanPheDuyetEntity = LoaiCoQuanPheDuyetEntity,
-		MyLoaiDoiTuongEntity = LoaiDoiTuongEntity,
-		MyLoaiGiayChungNhanEntity = LoaiGiayChungNhanEntity,
-		MyNghiaVuTaiChinhEntity = NghiaVuTaiChinhEntity,
-		MyNguoiEntity = NguoiEntity,
-		MyNhaEntity = NhaEntity,
-		MyQuocTichEntity = QuocTichEntity,
-		MyQuyChuEntity = QuyChuEntity,
-		MyQuyetDinhEntity = QuyetDinhEntity,
-		MyRungEntity = RungEntity,
-		MyRungPhapLyEntity = RungPhapLyEntity,
-		MySaoLuuEntity = SaoLuuEntity,
-		MySaoLuuHangMucNhaEntity = SaoLuuHangMucNhaEntity,
-		MySaoLuuNhaPhapLyEntity = SaoLuuNhaPhapLyEntity,
-		MySoBienDongEntity = SoBienDongEntity,
-		MySoHieuGiayChungNhanEntity = SoHieuGiayChungNhanEntity,
-		MySoVaoSoGiayChungNhanEntity = SoVaoSoGiayChungNhanEntity,
-		MyTaiSanKhacEntity = TaiSanKhacEntity,
-		MyThuaDatEntity = ThuaDatEntity,
-		MyThucHienNghiaVuTaiChinhEntity = ThucHienNghiaVuTaiChinhEntity,
-		MyTrangThaiMauEntity = TrangThaiMauEntity,
-		MyTrangThaiNghiepVuEntity = TrangThaiNghiepVuEntity
 	}
 }

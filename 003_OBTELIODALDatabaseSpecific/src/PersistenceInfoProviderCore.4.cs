@@ -14,7 +14,6 @@ namespace OBTELIO.DAL.DatabaseSpecific
 		/// <summary>Method which initializes the mappings of all entity types.</summary>
 		private void Init()
 		{
-			this.InitClass(23);
 			InitCongTrinhXayDungSauBienDongEntityMappings();
 			InitCongTrinhXayDungTruocBienDongEntityMappings();
 			InitCongTyDoDacEntityMappings();
@@ -38,7 +37,6 @@ namespace OBTELIO.DAL.DatabaseSpecific
 			InitThongTinHoSoQuetEntityMappings();
 			InitThongTinThayDoiEntityMappings();
 			InitThongTinTiepNhanEntityMappings();
-			this.ConstructElementMappingStructures();
 		}
 
 		/// <summary>Inits Cpxd_GiayPhepXayDungEntity's mappings</summary>

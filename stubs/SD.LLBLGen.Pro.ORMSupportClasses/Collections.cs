@@ -10,8 +10,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	/// <summary>Non-generic access to an entity collection (used by the adapter and by related entity removal).</summary>
 	public interface IEntityCollection2 : IEnumerable
 	{
-		int Count { get; }
-		IEntityFactory2 EntityFactoryToUse { get; set; }
+		IEntityFactory2 EntityFactoryToUse { get; }
 		int Add(IEntity2 entityToAdd);
 		bool Remove(IEntity2 entityToRemove);
 		string ContainingEntityMappedField { get; }
@@ -95,7 +94,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		protected EntityCollectionBase2(SerializationInfo info, StreamingContext context)
 		{
 			EntityFactoryToUse = (IEntityFactory2)info.GetValue("_entityFactory", typeof(IEntityFactory2));
-			IsReadOnly = info.GetBoolean("_isReadOnly");
 			TEntity[] items = (TEntity[])info.GetValue("_items", typeof(TEntity[]));
 			if(items != null)
 			{
@@ -148,7 +146,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				items[i] = this[i];
 			}
 			info.AddValue("_entityFactory", EntityFactoryToUse, typeof(IEntityFactory2));
-			info.AddValue("_isReadOnly", IsReadOnly);
 			info.AddValue("_items", items, typeof(TEntity[]));
 		}
 	}

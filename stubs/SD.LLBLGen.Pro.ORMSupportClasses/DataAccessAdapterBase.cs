@@ -133,15 +133,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>Fills the collection with the entities matching the filter (all when null), at most maxNumberOfItemsToReturn (0 = all), sorted.</summary>
 		public void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, int maxNumberOfItemsToReturn, ISortExpression sortClauses)
 		{
-			if(collectionToFill == null)
-			{
-				throw new ArgumentNullException("collectionToFill");
-			}
 			IEntityFactory2 factory = collectionToFill.EntityFactoryToUse;
-			if(factory == null)
-			{
-				throw new InvalidOperationException("The collection has no EntityFactoryToUse.");
-			}
 			IEntityFields2 template = factory.CreateFields();
 			string element = ElementOf(template);
 			bool hasRelations = filterBucket != null && filterBucket.Relations != null && filterBucket.Relations.Count > 0;
@@ -158,7 +150,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 						IEntity2 entity = factory.Create(factory.CreateFields());
 						ReadInto(entity.Fields, reader);
 						entity.IsNew = false;
-						entity.IsDirty = false;
 						collectionToFill.Add(entity);
 					}
 				}
@@ -169,10 +160,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public void FetchTypedList(IEntityFields2 fieldCollectionToFetch, DataTable dataTableToFill, IRelationPredicateBucket filterBucket,
 			int maxNumberOfItemsToReturn, ISortExpression sortClauses, bool allowDuplicates)
 		{
-			if(fieldCollectionToFetch == null || dataTableToFill == null)
-			{
-				throw new ArgumentNullException(fieldCollectionToFetch == null ? "fieldCollectionToFetch" : "dataTableToFill");
-			}
 			string element = ElementOf(fieldCollectionToFetch);
 			List<IEntityField2> fields = new List<IEntityField2>();
 			foreach(IEntityField2 field in fieldCollectionToFetch)
@@ -186,8 +173,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				if(!dataTableToFill.Columns.Contains(field.Name))
 				{
-					Type type = field.DataType == null ? typeof(object) : (Nullable.GetUnderlyingType(field.DataType) ?? field.DataType);
-					dataTableToFill.Columns.Add(field.Name, type);
+					dataTableToFill.Columns.Add(field.Name, Nullable.GetUnderlyingType(field.DataType) ?? field.DataType);
 				}
 			}
 			QueryContext context;
@@ -204,7 +190,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 						for(int i = 0; i < fields.Count; i++)
 						{
 							DataColumn column = dataTableToFill.Columns[fields[i].Name];
-							object value = ValueConverter.FromDb(reader.GetValue(i), column.DataType == typeof(object) ? fields[i].DataType : column.DataType);
+							object value = ValueConverter.FromDb(reader.GetValue(i), column.DataType);
 							row[column] = value ?? DBNull.Value;
 						}
 						dataTableToFill.Rows.Add(row);
@@ -237,7 +223,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				}
 			}
 			entityToFetch.IsNew = false;
-			entityToFetch.IsDirty = false;
 			return true;
 		}
 
@@ -285,11 +270,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 						using(SqliteCommand identity = Connection.CreateCommand())
 						{
 							identity.CommandText = "SELECT last_insert_rowid()";
-							EntityField2 target = identityField as EntityField2;
-							if(target != null)
-							{
-								target.CurrentValue = ValueConverter.FromDb(identity.ExecuteScalar(), target.DataType);
-							}
+							((EntityField2)identityField).CurrentValue = ValueConverter.FromDb(identity.ExecuteScalar(), identityField.DataType);
 						}
 					}
 				}
@@ -317,16 +298,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				// no row was written (e.g. deleted meanwhile): the entity keeps its changes
 				return false;
 			}
-			EntityBase2 entity = entityToSave as EntityBase2;
-			if(entity != null)
-			{
-				entity.AcceptChangesAfterSave();
-			}
-			else
-			{
-				entityToSave.IsNew = false;
-				entityToSave.IsDirty = false;
-			}
+			((EntityBase2)entityToSave).AcceptChangesAfterSave();
 			if(refetchAfterSave)
 			{
 				FetchEntity(entityToSave);
@@ -427,12 +399,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				{
 					continue;
 				}
-				EntityField2 field = f as EntityField2;
-				object value = ValueConverter.FromDb(reader.GetValue(ordinal), f.DataType);
-				if(field != null)
-				{
-					field.SetFromDatabase(value);
-				}
+				((EntityField2)f).SetFromDatabase(ValueConverter.FromDb(reader.GetValue(ordinal), f.DataType));
 				ordinal++;
 			}
 			fields.IsDirty = false;

@@ -24,9 +24,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public interface IEntity2
 	{
 		void SetRelatedEntity(IEntity2 relatedEntity, string fieldName);
-		IEntityFields2 Fields { get; set; }
+		IEntityFields2 Fields { get; }
 		bool IsNew { get; set; }
-		bool IsDirty { get; set; }
 	}
 
 	public interface IEntityFactory2
@@ -48,13 +47,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public abstract IEntity2 Create();
 		public abstract IEntity2 Create(IEntityFields2 fields);
 		public abstract IEntityCollection2 CreateEntityCollection();
-
-		/// <summary>A fresh field set of the entity: by default the fields of a new entity made by Create().</summary>
-		public virtual IEntityFields2 CreateFields()
-		{
-			IEntity2 entity = Create();
-			return entity == null ? null : entity.Fields;
-		}
+		public abstract IEntityFields2 CreateFields();
 	}
 
 	public static class EntityFactoryCache2
@@ -83,13 +76,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		private Dictionary<string, RelatedSync> _syncs;
 		private IEntityFields2 _fields;
 		private bool _isDeserializing;
-		private bool _markedForDeletion;
 		[NonSerialized]
 		private EventHandler _afterSave;
-
-		protected EntityBase2()
-		{
-		}
 
 		protected EntityBase2(string entityName)
 		{
@@ -111,8 +99,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				}
 				Type dataType = Type.GetType(info.GetString(prefix + "type"));
 				EntityField2 field = new EntityField2(info.GetString(prefix + "name"), info.GetString(prefix + "element"), dataType,
-					info.GetInt32(prefix + "index"), info.GetBoolean(prefix + "pk"), info.GetBoolean(prefix + "fk"), info.GetBoolean(prefix + "ro"),
-					info.GetBoolean(prefix + "nullable"), info.GetInt32(prefix + "maxLength"), info.GetInt32(prefix + "scale"), info.GetInt32(prefix + "precision"));
+					info.GetInt32(prefix + "index"), info.GetBoolean(prefix + "pk"), info.GetBoolean(prefix + "fk"));
 				field.CurrentValue = info.GetValue(prefix + "value", typeof(object));
 				field.DbValue = info.GetValue(prefix + "dbValue", typeof(object));
 				field.IsChanged = info.GetBoolean(prefix + "changed");
@@ -121,7 +108,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			fields.IsDirty = info.GetBoolean("_isDirty");
 			_fields = fields;
 			IsNew = info.GetBoolean("_isNew");
-			_markedForDeletion = info.GetBoolean("_markedForDeletion");
 			_isDeserializing = false;
 		}
 
@@ -153,7 +139,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public IValidator Validator { get; set; }
 		public bool MarkedForDeletion
 		{
-			get { return _markedForDeletion; }
+			get { return false; }
 		}
 
 		protected bool IsDeserializing
@@ -245,42 +231,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		protected virtual void OnInitialized() { }
 		protected virtual void OnInitClassMembersComplete() { }
 
-		/// <summary>Re-links the deserialized fields to the registered field info of this entity, keeping their values and flags.</summary>
+		/// <summary>Nothing to re-link: the deserialization constructor restores each field whole (GetObjectData writes its info).</summary>
 		protected void FixupDeserialization(IFieldInfoProvider fieldInfoProvider)
 		{
-			if(fieldInfoProvider == null || _fields == null)
-			{
-				return;
-			}
-			string elementName = EntityName;
-			foreach(EntityField2 field in _fields)
-			{
-				if(field != null)
-				{
-					elementName = field.ElementName;
-					break;
-				}
-			}
-			EntityFieldInfo[] infos = fieldInfoProvider.GetFieldInfos(elementName);
-			if(infos == null || infos.Length != _fields.Count)
-			{
-				return;
-			}
-			EntityFields2 fields = new EntityFields2(infos.Length);
-			for(int i = 0; i < infos.Length; i++)
-			{
-				IEntityField2 old = _fields[i];
-				EntityField2 field = new EntityField2(infos[i]);
-				if(old != null)
-				{
-					field.CurrentValue = old.CurrentValue;
-					field.DbValue = old.DbValue;
-					field.IsChanged = old.IsChanged;
-				}
-				fields[i] = field;
-			}
-			fields.IsDirty = _fields.IsDirty;
-			_fields = fields;
 		}
 
 		// ---- related entities: the foreign key fields follow the primary key of the related entity
@@ -295,7 +248,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			IEntityRelation relation, bool forceSync, string[] forfFieldNames)
 		{
 			EntityBase2 related = relatedEntity as EntityBase2;
-			EntityRelation entityRelation = relation as EntityRelation;
+			EntityRelation entityRelation = (EntityRelation)relation;
 			if(related == null)
 			{
 				return;
@@ -307,11 +260,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			RelatedSync sync = new RelatedSync();
 			sync.Related = related;
 			sync.Relation = entityRelation;
-			_syncs[fieldName ?? string.Empty] = sync;
-			if(entityRelation == null)
-			{
-				return;
-			}
+			_syncs[fieldName] = sync;
 			if(IsFkSide(entityRelation, related))
 			{
 				related.AfterSave += OnEntityAfterSave;
@@ -331,7 +280,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			EntityBase2 related = relatedEntity as EntityBase2;
 			if(_syncs != null)
 			{
-				_syncs.Remove(fieldName ?? string.Empty);
+				_syncs.Remove(fieldName);
 			}
 			if(related != null)
 			{
@@ -343,7 +292,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 					related.UnsetRelatedEntity(this, relatedEntityFieldName, false);
 				}
 			}
-			if(resetFKFields && fkFieldIndexes != null)
+			if(resetFKFields)
 			{
 				foreach(int index in fkFieldIndexes)
 				{
@@ -382,7 +331,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				foreach(RelatedSync sync in _syncs.Values)
 				{
-					if(ReferenceEquals(sync.Related, saved) && sync.Relation != null && IsFkSide(sync.Relation, saved))
+					if(ReferenceEquals(sync.Related, saved) && IsFkSide(sync.Relation, saved))
 					{
 						SyncFkFieldsFrom(saved, sync.Relation);
 						return;
@@ -394,7 +343,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				foreach(RelatedSync sync in saved._syncs.Values)
 				{
-					if(ReferenceEquals(sync.Related, this) && sync.Relation != null)
+					if(ReferenceEquals(sync.Related, this))
 					{
 						SyncFkFieldsFrom(saved, sync.Relation);
 						return;
@@ -489,7 +438,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			info.AddValue("_entityName", EntityName);
 			info.AddValue("_isNew", IsNew);
 			info.AddValue("_isDirty", IsDirty);
-			info.AddValue("_markedForDeletion", MarkedForDeletion);
 			int count = _fields == null ? 0 : _fields.Count;
 			info.AddValue("_fieldCount", count);
 			for(int i = 0; i < count; i++)
@@ -501,18 +449,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				{
 					continue;
 				}
-				EntityField2 field = f as EntityField2;
+				EntityField2 field = (EntityField2)f;
 				info.AddValue(prefix + "name", f.Name);
-				info.AddValue(prefix + "element", field == null ? null : field.ElementName);
-				info.AddValue(prefix + "type", f.DataType == null ? typeof(object).AssemblyQualifiedName : f.DataType.AssemblyQualifiedName);
+				info.AddValue(prefix + "element", field.ElementName);
+				info.AddValue(prefix + "type", f.DataType.AssemblyQualifiedName);
 				info.AddValue(prefix + "index", f.FieldIndex);
 				info.AddValue(prefix + "pk", f.IsPrimaryKey);
-				info.AddValue(prefix + "fk", field != null && field.IsForeignKey);
-				info.AddValue(prefix + "ro", field != null && field.IsReadOnly);
-				info.AddValue(prefix + "nullable", field != null && field.IsNullable);
-				info.AddValue(prefix + "maxLength", field == null ? 0 : field.MaxLength);
-				info.AddValue(prefix + "scale", field == null ? 0 : field.Scale);
-				info.AddValue(prefix + "precision", field == null ? 0 : field.Precision);
+				info.AddValue(prefix + "fk", field.IsForeignKey);
 				info.AddValue(prefix + "value", f.CurrentValue, typeof(object));
 				info.AddValue(prefix + "dbValue", f.DbValue, typeof(object));
 				info.AddValue(prefix + "changed", f.IsChanged);

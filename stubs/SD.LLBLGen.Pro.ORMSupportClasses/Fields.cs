@@ -26,8 +26,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	[Serializable]
 	public sealed class EntityFieldInfo
 	{
-		public EntityFieldInfo(string name, string elementName, Type dataType, int fieldIndex, bool isPrimaryKey, bool isForeignKey,
-			bool isReadOnly, bool isNullable, int maxLength, int scale, int precision)
+		public EntityFieldInfo(string name, string elementName, Type dataType, int fieldIndex, bool isPrimaryKey, bool isForeignKey)
 		{
 			Name = name;
 			ElementName = elementName;
@@ -35,11 +34,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			FieldIndex = fieldIndex;
 			IsPrimaryKey = isPrimaryKey;
 			IsForeignKey = isForeignKey;
-			IsReadOnly = isReadOnly;
-			IsNullable = isNullable;
-			MaxLength = maxLength;
-			Scale = scale;
-			Precision = precision;
 		}
 
 		public string Name { get; private set; }
@@ -48,11 +42,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public int FieldIndex { get; private set; }
 		public bool IsPrimaryKey { get; private set; }
 		public bool IsForeignKey { get; private set; }
-		public bool IsReadOnly { get; private set; }
-		public bool IsNullable { get; private set; }
-		public int MaxLength { get; private set; }
-		public int Scale { get; private set; }
-		public int Precision { get; private set; }
 	}
 
 	[Serializable]
@@ -60,8 +49,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		private object _currentValue;
 
-		public EntityField2(string name, string elementName, Type dataType, int fieldIndex, bool isPrimaryKey, bool isForeignKey,
-			bool isReadOnly, bool isNullable, int maxLength, int scale, int precision)
+		public EntityField2(string name, string elementName, Type dataType, int fieldIndex, bool isPrimaryKey, bool isForeignKey)
 		{
 			Name = name;
 			ElementName = elementName;
@@ -69,16 +57,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			FieldIndex = fieldIndex;
 			IsPrimaryKey = isPrimaryKey;
 			IsForeignKey = isForeignKey;
-			IsReadOnly = isReadOnly;
-			IsNullable = isNullable;
-			MaxLength = maxLength;
-			Scale = scale;
-			Precision = precision;
 		}
 
 		public EntityField2(EntityFieldInfo info)
-			: this(info.Name, info.ElementName, info.DataType, info.FieldIndex, info.IsPrimaryKey, info.IsForeignKey,
-				info.IsReadOnly, info.IsNullable, info.MaxLength, info.Scale, info.Precision)
+			: this(info.Name, info.ElementName, info.DataType, info.FieldIndex, info.IsPrimaryKey, info.IsForeignKey)
 		{
 		}
 
@@ -88,11 +70,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public int FieldIndex { get; private set; }
 		public bool IsPrimaryKey { get; private set; }
 		public bool IsForeignKey { get; private set; }
-		public bool IsReadOnly { get; private set; }
-		public bool IsNullable { get; private set; }
-		public int MaxLength { get; private set; }
-		public int Scale { get; private set; }
-		public int Precision { get; private set; }
 
 		public object CurrentValue
 		{
@@ -132,7 +109,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public interface IEntityFields2 : IEnumerable
 	{
 		IEntityField2 this[int index] { get; }
-		IEntityField2 this[string name] { get; }
 		int Count { get; }
 		bool IsDirty { get; set; }
 	}
@@ -151,21 +127,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			get { return _fields[index]; }
 			set { _fields[index] = value; }
-		}
-
-		public IEntityField2 this[string name]
-		{
-			get
-			{
-				for(int i = 0; i < _fields.Length; i++)
-				{
-					if(_fields[i] != null && _fields[i].Name == name)
-					{
-						return _fields[i];
-					}
-				}
-				return null;
-			}
 		}
 
 		public int Count

@@ -25,12 +25,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		internal static string Render(IPredicate predicate, QueryContext context)
 		{
-			SqlPredicate p = predicate as SqlPredicate;
-			if(p == null)
-			{
-				throw new NotSupportedException("Predicate type not supported: " + (predicate == null ? "null" : predicate.GetType().FullName));
-			}
-			return p.ToQueryText(context);
+			return ((SqlPredicate)predicate).ToQueryText(context);
 		}
 
 		protected string Wrap(string text)
@@ -253,12 +248,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		internal override string ToQueryText(QueryContext context)
 		{
 			// A field is the one expression there is: the comparison renders field against field.
-			IEntityFieldCore otherField = _expression as IEntityFieldCore;
-			if(otherField == null)
-			{
-				throw new NotSupportedException("FieldCompareExpressionPredicate: expression type not supported.");
-			}
-			return Wrap(context.Column(Field, ObjectAlias) + (_operator == ComparisonOperator.NotEqual ? " <> " : " = ") + context.Column(otherField, null));
+			return Wrap(context.Column(Field, ObjectAlias) + (_operator == ComparisonOperator.NotEqual ? " <> " : " = ") + context.Column((IEntityFieldCore)_expression, null));
 		}
 	}
 
@@ -300,7 +290,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 	public interface ISortExpression
 	{
-		int Count { get; }
 	}
 
 	[Serializable]
@@ -356,11 +345,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			List<string> parts = new List<string>();
 			foreach(ISortClause clause in _clauses)
 			{
-				SortClause sc = clause as SortClause;
-				if(sc != null)
-				{
-					parts.Add(sc.ToQueryText(context));
-				}
+				parts.Add(((SortClause)clause).ToQueryText(context));
 			}
 			return string.Join(", ", parts);
 		}

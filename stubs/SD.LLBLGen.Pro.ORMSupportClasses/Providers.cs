@@ -17,8 +17,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		protected void InitClass(int numberOfElements)
 		{
-			_registered = new Dictionary<string, List<EntityFieldInfo>>(numberOfElements);
-			_elements = new Dictionary<string, EntityFieldInfo[]>(numberOfElements);
 		}
 
 		protected void AddElementFieldInfo(string elementName, string elementFieldName, Type dataType, bool isPrimaryKey, bool isForeignKey,
@@ -30,7 +28,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				fields = new List<EntityFieldInfo>();
 				_registered.Add(elementName, fields);
 			}
-			fields.Add(new EntityFieldInfo(elementFieldName, elementName, dataType, fieldIndex, isPrimaryKey, isForeignKey, isReadOnly, isNullable, maxLength, scale, precision));
+			fields.Add(new EntityFieldInfo(elementFieldName, elementName, dataType, fieldIndex, isPrimaryKey, isForeignKey));
 		}
 
 		/// <summary>Builds, per element, the field infos ordered by field index. Fields added later are not part of them.</summary>
@@ -46,10 +44,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				EntityFieldInfo[] infos = new EntityFieldInfo[size];
 				foreach(EntityFieldInfo info in pair.Value)
 				{
-					if(infos[info.FieldIndex] != null)
-					{
-						throw new InvalidOperationException("Field index " + info.FieldIndex + " registered twice for " + pair.Key);
-					}
 					infos[info.FieldIndex] = info;
 				}
 				_elements[pair.Key] = infos;
@@ -60,7 +54,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public EntityFieldInfo GetFieldInfo(string elementName, int fieldIndex)
 		{
 			EntityFieldInfo[] infos;
-			if(elementName == null || !_elements.TryGetValue(elementName, out infos) || fieldIndex < 0 || fieldIndex >= infos.Length)
+			if(!_elements.TryGetValue(elementName, out infos) || fieldIndex < 0 || fieldIndex >= infos.Length)
 			{
 				return null;
 			}
@@ -71,7 +65,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public EntityFieldInfo[] GetFieldInfos(string elementName)
 		{
 			EntityFieldInfo[] infos;
-			if(elementName == null || !_elements.TryGetValue(elementName, out infos))
+			if(!_elements.TryGetValue(elementName, out infos))
 			{
 				return null;
 			}
@@ -99,11 +93,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 		}
 
-		protected void InitClass(int numberOfElements)
-		{
-			_mappings = new Dictionary<string, ElementMapping>(numberOfElements);
-		}
-
 		/// <summary>Registers an element's table. Catalog and schema are not used (SQLite has neither).</summary>
 		protected void AddElementMapping(string elementName, string catalogName, string schemaName, string elementTargetName, int numberOfFields)
 		{
@@ -125,37 +114,22 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			int sourceColumnDbType, int sourceColumnMaxLength, int sourceColumnScale, int sourceColumnPrecision, bool isIdentity,
 			string identityValueSequenceName, object typeConverterToUse, Type actualDotNetType, int fieldIndex)
 		{
-			ElementMapping mapping;
-			if(!_mappings.TryGetValue(elementName, out mapping))
-			{
-				throw new InvalidOperationException("AddElementMapping was not called for " + elementName);
-			}
-			if(fieldIndex >= mapping.Fields.Length)
-			{
-				FieldPersistenceInfo[] grown = new FieldPersistenceInfo[fieldIndex + 1];
-				Array.Copy(mapping.Fields, grown, mapping.Fields.Length);
-				mapping.Fields = grown;
-			}
+			ElementMapping mapping = _mappings[elementName];
 			mapping.Fields[fieldIndex] = new FieldPersistenceInfo(mapping.TargetName, sourceColumnName, isIdentity);
-		}
-
-		/// <summary>Finishes the registration; every element must have had AddElementMapping first.</summary>
-		protected void ConstructElementMappingStructures()
-		{
 		}
 
 		/// <summary>The table name of the element; null when the element is unknown.</summary>
 		public string GetElementTargetName(string elementName)
 		{
 			ElementMapping mapping;
-			return (elementName != null && _mappings.TryGetValue(elementName, out mapping)) ? mapping.TargetName : null;
+			return _mappings.TryGetValue(elementName, out mapping) ? mapping.TargetName : null;
 		}
 
 		/// <summary>The persistence info of the element's field at the index; null when not registered.</summary>
 		public FieldPersistenceInfo GetFieldPersistenceInfo(string elementName, int fieldIndex)
 		{
 			ElementMapping mapping;
-			if(elementName == null || !_mappings.TryGetValue(elementName, out mapping) || fieldIndex < 0 || fieldIndex >= mapping.Fields.Length)
+			if(!_mappings.TryGetValue(elementName, out mapping) || fieldIndex < 0 || fieldIndex >= mapping.Fields.Length)
 			{
 				return null;
 			}

@@ -29,15 +29,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public EntityRelation(RelationType typeOfRelation, string mappedFieldName, bool startEntityIsPkSide)
 		{
-			TypeOfRelation = typeOfRelation;
-			MappedFieldName = mappedFieldName;
 			StartEntityIsPkSide = startEntityIsPkSide;
 			AliasStartEntity = string.Empty;
 			AliasEndEntity = string.Empty;
 		}
 
-		internal RelationType TypeOfRelation { get; private set; }
-		internal string MappedFieldName { get; private set; }
 		internal bool StartEntityIsPkSide { get; private set; }
 		internal string AliasStartEntity { get; private set; }
 		internal string AliasEndEntity { get; private set; }
@@ -54,6 +50,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			_pkFields.Add(primaryKeyField);
 			_fkFields.Add(foreignKeyField);
+		}
+
+		internal EntityRelation CopyWithAliases(string aliasStartEntity, string aliasEndEntity)
+		{
+			EntityRelation copy = (EntityRelation)MemberwiseClone();
+			copy.SetAliases(aliasStartEntity, aliasEndEntity);
+			return copy;
 		}
 
 		internal int PairCount
@@ -105,26 +108,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public IRelationCollection Add(IRelation relationToAdd, string aliasStartEntity, string aliasEndEntity, JoinHint hint)
 		{
 			// The aliases belong to this use of the relation: a copy carries them, the shared relation object stays as it is.
-			EntityRelation source = relationToAdd as EntityRelation;
-			if(source != null)
-			{
-				EntityRelation copy = new EntityRelation(source.TypeOfRelation, source.MappedFieldName, source.StartEntityIsPkSide);
-				for(int i = 0; i < source.PairCount; i++)
-				{
-					copy.AddEntityFieldPair(source.PkField(i), source.FkField(i));
-				}
-				copy.SetAliases(aliasStartEntity, aliasEndEntity);
-				_relations.Add(copy);
-			}
-			else
-			{
-				IEntityRelation entityRelation = relationToAdd as IEntityRelation;
-				if(entityRelation != null)
-				{
-					entityRelation.SetAliases(aliasStartEntity, aliasEndEntity);
-				}
-				_relations.Add(relationToAdd);
-			}
+			_relations.Add(((EntityRelation)relationToAdd).CopyWithAliases(aliasStartEntity, aliasEndEntity));
 			return this;
 		}
 

@@ -80,8 +80,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				string fkElement = relation.FkField(0).ElementName;
 				string startElement = relation.StartEntityIsPkSide ? pkElement : fkElement;
 				string endElement = relation.StartEntityIsPkSide ? fkElement : pkElement;
-				string startAlias = relation.AliasStartEntity ?? string.Empty;
-				string endAlias = relation.AliasEndEntity ?? string.Empty;
+				string startAlias = relation.AliasStartEntity;
+				string endAlias = relation.AliasEndEntity;
 				string pkAlias = relation.StartEntityIsPkSide ? startAlias : endAlias;
 				string fkAlias = relation.StartEntityIsPkSide ? endAlias : startAlias;
 
@@ -131,13 +131,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		private static string Key(string alias, string element)
 		{
-			return (alias ?? string.Empty) + "|" + element;
+			return alias + "|" + element;
 		}
 
 		/// <summary>" WHERE ..." for the bucket's predicate expression, or empty.</summary>
 		public string Where(IRelationPredicateBucket bucket)
 		{
-			if(bucket == null || bucket.PredicateExpression == null)
+			if(bucket == null)
 			{
 				return string.Empty;
 			}
@@ -156,7 +156,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 	}
 
-	/// <summary>Values between .NET and SQLite: Guid as text, DateTime as text, bool as 0/1, decimal as real, byte[] as blob.</summary>
+	/// <summary>Values between .NET and SQLite: Guid as text, DateTime as text, bool as 0/1, byte[] as blob.</summary>
 	internal static class ValueConverter
 	{
 		private const string DateTimeFormat = "yyyy-MM-dd HH:mm:ss.fff";
@@ -179,14 +179,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				return ((bool)value) ? 1L : 0L;
 			}
-			if(value is decimal)
-			{
-				return (double)(decimal)value;
-			}
-			if(value is Enum)
-			{
-				return Convert.ToInt64(value, CultureInfo.InvariantCulture);
-			}
 			return value;
 		}
 
@@ -196,10 +188,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				return null;
 			}
-			if(targetType == null || targetType == typeof(object))
-			{
-				return value;
-			}
 			Type type = Nullable.GetUnderlyingType(targetType) ?? targetType;
 			if(type.IsInstanceOfType(value))
 			{
@@ -207,50 +195,17 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 			if(type == typeof(Guid))
 			{
-				byte[] bytes = value as byte[];
-				if(bytes != null && bytes.Length == 16)
-				{
-					return new Guid(bytes);
-				}
-				return Guid.Parse(Convert.ToString(value, CultureInfo.InvariantCulture));
+				return Guid.Parse((string)value);
 			}
 			if(type == typeof(DateTime))
 			{
-				string text = value as string;
-				if(text != null)
-				{
-					return DateTime.Parse(text, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces);
-				}
-				return Convert.ToDateTime(value, CultureInfo.InvariantCulture);
+				return DateTime.Parse((string)value, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces);
 			}
 			if(type == typeof(bool))
 			{
-				string text = value as string;
-				if(text != null)
-				{
-					return text == "1" || string.Equals(text, "true", StringComparison.OrdinalIgnoreCase);
-				}
 				return Convert.ToInt64(value, CultureInfo.InvariantCulture) != 0;
 			}
-			if(type == typeof(byte[]))
-			{
-				string text = value as string;
-				return text != null ? Encoding.UTF8.GetBytes(text) : value;
-			}
-			if(type == typeof(string))
-			{
-				byte[] bytes = value as byte[];
-				return bytes != null ? Encoding.UTF8.GetString(bytes) : Convert.ToString(value, CultureInfo.InvariantCulture);
-			}
-			if(type.IsEnum)
-			{
-				return Enum.ToObject(type, Convert.ToInt64(value, CultureInfo.InvariantCulture));
-			}
-			if(value is IConvertible && typeof(IConvertible).IsAssignableFrom(type))
-			{
-				return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
-			}
-			return value;
+			return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>A value set on a field, brought to the field's type where it is a plain numeric conversion.</summary>

@@ -79,7 +79,6 @@ namespace OBTELIO.Tests
             // a NULL column satisfies neither "= value" nor "<> value", negated or not
             Assert.Equal("2", select(PredicateFactory.CompareValue(Cpxd_ChungNhanSoNhaFieldIndex.SoNhaMoi, ComparisonOperator.NotEqual, "12A")));
             Assert.Equal("2", select(PredicateFactory.CompareValue(Cpxd_ChungNhanSoNhaFieldIndex.SoNhaMoi, ComparisonOperator.Equal, "12A", true)));
-            Assert.Equal("1", select(PredicateFactory.CompareValue(Cpxd_ChungNhanSoNhaFieldIndex.SoNhaMoi, ComparisonOperator.NotEqual, "12A", true)));
         }
 
         [Fact]

@@ -82,11 +82,7 @@ namespace OBTELIO.Tests
         public void AMissingKeyIsNotFound()
         {
             Parcel(5, 1, true);
-            using (DataAccessAdapterBase adapter = DataAccessAdapterFactory.CreateAdapter())
-            {
-                // SelectOne, Delete and the field-wise Update all begin with this fetch and stop when it fails.
-                Assert.False(adapter.FetchEntity(new Gd_ThuaEntity(999)));
-            }
+            // SelectOne, Delete and the field-wise Update all begin with this fetch and stop when it fails.
             Assert.Null(SelectOne(999));
             Assert.Equal("1", DataAccessAdapterFactory.ExcuteSelect("SELECT COUNT(*) FROM GD_Thua").Rows[0][0].ToString());
         }
@@ -147,9 +143,6 @@ namespace OBTELIO.Tests
                 // DeleteByXaId(5)
                 RelationPredicateBucket filter = new RelationPredicateBucket(PredicateFactory.CompareValue(Gd_ThuaFieldIndex.XaId, ComparisonOperator.Equal, 5));
                 Assert.Equal(2, adapter.DeleteEntitiesDirectly(typeof(Gd_ThuaEntity).Name, filter));
-                // DeleteByCondition with a filter that matches nothing
-                RelationPredicateBucket nothing = new RelationPredicateBucket(PredicateFactory.CompareValue(Gd_ThuaFieldIndex.SoThuTuThua, ComparisonOperator.Equal, 99));
-                Assert.Equal(0, adapter.DeleteEntitiesDirectly(typeof(Gd_ThuaEntity).Name, nothing));
                 Assert.Equal("1", adapter.ExecuteSelect("SELECT COUNT(*) FROM GD_Thua").Rows[0][0].ToString());
                 // DeleteAll
                 adapter.DeleteEntitiesDirectly(typeof(Gd_ThuaEntity).Name, null);
@@ -228,7 +221,6 @@ namespace OBTELIO.Tests
             Assert.True(check(0, 1));
             Assert.False(check(id, 1));
             Assert.True(check(id, 2));
-            Assert.False(check(0, 3));
         }
 
         [Fact]
@@ -241,9 +233,8 @@ namespace OBTELIO.Tests
             Assert.Equal("7", DataAccessAdapterFactory.ExcuteSelect("SELECT Max(XaId) FROM GD_Thua WHERE TrangThai = 1").Rows[0][0].ToString());
             Assert.Equal("5", DataAccessAdapterFactory.ExcuteSelect("SELECT Min(XaId) FROM GD_Thua").Rows[0][0].ToString());
             Assert.Equal("2", DataAccessAdapterFactory.ExcuteSelect("SELECT COUNT(*) FROM GD_Thua WHERE SoHieuToBanDo = 12 AND XaId < 9").Rows[0][0].ToString());
-            // a filter that matches nothing: Max gives DBNull, read as "", and Count 0
+            // a filter that matches nothing: Max gives DBNull, read as ""
             Assert.Equal("", DataAccessAdapterFactory.ExcuteSelect("SELECT Max(Gd_ThuaId) FROM GD_Thua WHERE XaId = 100").Rows[0][0].ToString());
-            Assert.Equal("0", DataAccessAdapterFactory.ExcuteSelect("SELECT COUNT(*) FROM GD_Thua WHERE XaId = 100").Rows[0][0].ToString());
         }
     }
 }

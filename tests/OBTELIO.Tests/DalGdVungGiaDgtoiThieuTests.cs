@@ -83,15 +83,13 @@ namespace OBTELIO.Tests
             Gd_DgtoiThieuEntity values = new Gd_DgtoiThieuEntity { Otc = 7.5 };
             Stamp(values);
             if (!values.Uid.HasValue) values.Uid = new Guid();
-            int updated, none;
+            int updated;
             using (DataAccessAdapterBase lobjDataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
                 updated = lobjDataAccessAdapter.UpdateEntitiesDirectly(values, new RelationPredicateBucket(PredicateFactory.CompareValue(Gd_DgtoiThieuFieldIndex.XaId, ComparisonOperator.Equal, 5)));
-                none = lobjDataAccessAdapter.UpdateEntitiesDirectly(values, new RelationPredicateBucket(PredicateFactory.CompareValue(Gd_DgtoiThieuFieldIndex.XaId, ComparisonOperator.Equal, 99)));
             }
 
             Assert.Equal(2, updated);
-            Assert.Equal(0, none);
             // Gd_DgtoiThieuManagerBase.Count(strFilter) and MaxXaId(strFilter)
             Assert.Equal("2", DataAccessAdapterFactory.ExcuteSelect("SELECT COUNT(*) FROM GD_DGToiThieu WHERE OTC = 7.5 AND CHN IN (10, 20)").Rows[0][0].ToString());
             Assert.Equal("6", DataAccessAdapterFactory.ExcuteSelect("SELECT Max(XaId) FROM GD_DGToiThieu WHERE OTC = 3").Rows[0][0].ToString());

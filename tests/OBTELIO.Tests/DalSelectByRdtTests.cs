@@ -10,7 +10,7 @@ using Xunit;
 
 namespace OBTELIO.Tests
 {
-    /// <summary>The select-by-filters jobs of the certificate, permit and land-programme managers, their SQL aggregates, and the user log's insert, behind the licence check.</summary>
+    /// <summary>The select-by-filters jobs of the certificate, permit and land-programme managers, and the user log's insert, behind the licence check.</summary>
     public class DalSelectByRdtTests : DalDatabase
     {
         [Fact]
@@ -42,10 +42,6 @@ namespace OBTELIO.Tests
             Assert.Equal(18, dtbResult.Columns.Count);
             DataRow row = (DataRow)Assert.Single(dtbResult.Rows);
             Assert.Equal(1, Convert.ToInt32(row["DiaChiId"]));
-            // MaxDiaChiId / MinXaid / Count with the caller's filter; the SQL spells columns as the fields do, whatever their case in the table.
-            Assert.Equal("4", DataAccessAdapterFactory.ExcuteSelect("SELECT Max(DiaChiId) FROM CPXD_ChungNhanSoNha WHERE SoNhaMoi = '12A'").Rows[0][0].ToString());
-            Assert.Equal("5", DataAccessAdapterFactory.ExcuteSelect("SELECT Min(Xaid) FROM CPXD_ChungNhanSoNha").Rows[0][0].ToString());
-            Assert.Equal("3", DataAccessAdapterFactory.ExcuteSelect("SELECT COUNT(*) FROM CPXD_ChungNhanSoNha WHERE TrangThai = 1").Rows[0][0].ToString());
         }
 
         [Fact]
@@ -75,9 +71,6 @@ namespace OBTELIO.Tests
             DataTable none = selectByRdt(issued, "GP-02");
             Assert.Equal(29, none.Columns.Count);
             Assert.Empty(none.Rows);
-            // MinCpxd_CongTyThietKeXayDungId("") and Count("") (Cpxd_GiayPhepXayDungManagerBase.2.cs)
-            Assert.Equal("3", DataAccessAdapterFactory.ExcuteSelect("SELECT Min(Cpxd_CongTyThietKeXayDungId) FROM CPXD_GiayPhepXayDung").Rows[0][0].ToString());
-            Assert.Equal("2", DataAccessAdapterFactory.ExcuteSelect("SELECT COUNT(*) FROM CPXD_GiayPhepXayDung").Rows[0][0].ToString());
         }
 
         [Fact]

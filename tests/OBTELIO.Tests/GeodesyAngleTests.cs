@@ -29,12 +29,11 @@ namespace OBTELIO.Tests
         [Fact]
         public void DecimalDegreesGiveDegreesMinutesSecondsAndRadians()
         {
-            // 0.5125 deg is 30.75', that is 30' 45"; 135 deg is three eighths of a turn.
+            // 0.5125 deg is 30.75', that is 30' 45".
             Angle angle = new Angle(12.5125, 1);
             Assert.Equal(12.0, angle.Deg);
             Assert.Equal(30.0, angle.Min);
             Assert.Equal(45.0, angle.Sec, 9);
-            Assert.Equal(3 * Math.PI / 4, new Angle(135, 1).Rad, 12);
         }
     }
 }

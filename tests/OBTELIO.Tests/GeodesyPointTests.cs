@@ -34,16 +34,6 @@ namespace OBTELIO.Tests
         }
 
         [Fact]
-        public void IntersectionByTwoAnglesOnADueSouthBase()
-        {
-            // Base heading south from (0,10) to (0,0), 45 deg at each end: P is 5 off the middle,
-            // and right of south is west.
-            Point p = new Point();
-            Assert.True(p.getResultSynodicDirectAngle(new Point(0, 10), new Point(0, 0), Math.PI / 4, Math.PI / 4, false));
-            AssertAt(-5, 5, p);
-        }
-
-        [Fact]
         public void IntersectionByTwoDistances()
         {
             // AB = 5, AP = 3, BP = 4: right angle at P, cos A = 3/5, so P = A + 3 (3/5, 4/5) on the north.

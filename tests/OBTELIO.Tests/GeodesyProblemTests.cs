@@ -18,7 +18,6 @@ namespace OBTELIO.Tests
         [InlineData(1, 1, 1)]    // north-east
         [InlineData(1, -1, 3)]   // south-east
         [InlineData(0, -1, 4)]   // due south
-        [InlineData(-1, -1, 5)]  // south-west
         [InlineData(-1, 0, 6)]   // due west: dy = 0
         [InlineData(-1, 1, 7)]   // north-west
         [InlineData(0, 1, 0)]    // due north

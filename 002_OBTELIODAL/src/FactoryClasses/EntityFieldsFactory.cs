@@ -15,14 +15,8 @@ namespace OBTELIO.DAL.FactoryClasses
 			{
 				case OBTELIO.DAL.EntityType.BangToaDoEntity:
 					return CreateFields("BangToaDoEntity");
-				case OBTELIO.DAL.EntityType.BenBaoLanhEntity:
-					return CreateFields("BenBaoLanhEntity");
 				case OBTELIO.DAL.EntityType.BienDongEntity:
 					return CreateFields("BienDongEntity");
-				case OBTELIO.DAL.EntityType.BienDongBanDoEntity:
-					return CreateFields("BienDongBanDoEntity");
-				case OBTELIO.DAL.EntityType.CauGiaoThongEntity:
-					return CreateFields("CauGiaoThongEntity");
 				case OBTELIO.DAL.EntityType.CauHinhEntity:
 					return CreateFields("CauHinhEntity");
 				case OBTELIO.DAL.EntityType.CauHinhBienDongEntity:
@@ -31,8 +25,6 @@ namespace OBTELIO.DAL.FactoryClasses
 					return CreateFields("CertificateConfigEntity");
 				case OBTELIO.DAL.EntityType.ChiTietDanhSachCongKhaiEntity:
 					return CreateFields("ChiTietDanhSachCongKhaiEntity");
-				case OBTELIO.DAL.EntityType.ChiTietGiaoDichBaoDamEntity:
-					return CreateFields("ChiTietGiaoDichBaoDamEntity");
 				case OBTELIO.DAL.EntityType.ChiTietSoBienDongEntity:
 					return CreateFields("ChiTietSoBienDongEntity");
 				case OBTELIO.DAL.EntityType.ChiTietSoCapGiayChungNhanEntity:
@@ -53,18 +45,12 @@ namespace OBTELIO.DAL.FactoryClasses
 					return CreateFields("CongTrinhXayDungSauBienDongEntity");
 				case OBTELIO.DAL.EntityType.CongTrinhXayDungTruocBienDongEntity:
 					return CreateFields("CongTrinhXayDungTruocBienDongEntity");
-				case OBTELIO.DAL.EntityType.CongTyDoDacEntity:
-					return CreateFields("CongTyDoDacEntity");
-				case OBTELIO.DAL.EntityType.CongViecEntity:
-					return CreateFields("CongViecEntity");
 				case OBTELIO.DAL.EntityType.CongViecMauEntity:
 					return CreateFields("CongViecMauEntity");
 				case OBTELIO.DAL.EntityType.Cpxd_BanVeHienTrangEntity:
 					return CreateFields("Cpxd_BanVeHienTrangEntity");
 				case OBTELIO.DAL.EntityType.Cpxd_ChungNhanSoNhaEntity:
 					return CreateFields("Cpxd_ChungNhanSoNhaEntity");
-				case OBTELIO.DAL.EntityType.Cpxd_CongTyThietKeXayDungEntity:
-					return CreateFields("Cpxd_CongTyThietKeXayDungEntity");
 				case OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity:
 					return CreateFields("Cpxd_DangKyCapPhepXayDungEntity");
 				case OBTELIO.DAL.EntityType.Cpxd_DangKyChungNhanSoNhaEntity:
@@ -121,10 +107,6 @@ namespace OBTELIO.DAL.FactoryClasses
 					return CreateFields("DanhMucCoQuanPhatHanhGiayChungNhanEntity");
 				case OBTELIO.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity:
 					return CreateFields("DanhMucCoQuanSuDungGiayChungNhanEntity");
-				case OBTELIO.DAL.EntityType.DanhMucGhiChuTrang1Entity:
-					return CreateFields("DanhMucGhiChuTrang1Entity");
-				case OBTELIO.DAL.EntityType.DanhMucGhiChuTrang2Entity:
-					return CreateFields("DanhMucGhiChuTrang2Entity");
 				case OBTELIO.DAL.EntityType.DanhMucMaCapEntity:
 					return CreateFields("DanhMucMaCapEntity");
 				case OBTELIO.DAL.EntityType.DanhMucToBanDoEntity:
@@ -133,8 +115,6 @@ namespace OBTELIO.DAL.FactoryClasses
 					return CreateFields("DanhSachCongKhaiEntity");
 				case OBTELIO.DAL.EntityType.DanhSachHoSoLuanChuyenEntity:
 					return CreateFields("DanhSachHoSoLuanChuyenEntity");
-				case OBTELIO.DAL.EntityType.DanhSachHoSoQuetEntity:
-					return CreateFields("DanhSachHoSoQuetEntity");
 				case OBTELIO.DAL.EntityType.DanTocEntity:
 					return CreateFields("DanTocEntity");
 				case OBTELIO.DAL.EntityType.DiaChiEntity:
@@ -143,26 +123,14 @@ namespace OBTELIO.DAL.FactoryClasses
 					return CreateFields("DiaDanhEntity");
 				case OBTELIO.DAL.EntityType.DonDangKyEntity:
 					return CreateFields("DonDangKyEntity");
-				case OBTELIO.DAL.EntityType.DonDangKySauBienDongEntity:
-					return CreateFields("DonDangKySauBienDongEntity");
-				case OBTELIO.DAL.EntityType.DonDangKyTruocBienDongEntity:
-					return CreateFields("DonDangKyTruocBienDongEntity");
-				case OBTELIO.DAL.EntityType.DongSoDiaChinhEntity:
-					return CreateFields("DongSoDiaChinhEntity");
 				case OBTELIO.DAL.EntityType.DotCapGiayEntity:
 					return CreateFields("DotCapGiayEntity");
 				case OBTELIO.DAL.EntityType.DotDangKyEntity:
 					return CreateFields("DotDangKyEntity");
-				case OBTELIO.DAL.EntityType.DuLieuNhapEntity:
-					return CreateFields("DuLieuNhapEntity");
-				case OBTELIO.DAL.EntityType.DuLieuXoaEntity:
-					return CreateFields("DuLieuXoaEntity");
 				case OBTELIO.DAL.EntityType.DuongEntity:
 					return CreateFields("DuongEntity");
 				case OBTELIO.DAL.EntityType.Gd_DgtoiThieuEntity:
 					return CreateFields("Gd_DgtoiThieuEntity");
-				case OBTELIO.DAL.EntityType.Gd_HeSoEntity:
-					return CreateFields("Gd_HeSoEntity");
 				case OBTELIO.DAL.EntityType.Gd_ThuaEntity:
 					return CreateFields("Gd_ThuaEntity");
 				case OBTELIO.DAL.EntityType.Gd_VungGiaEntity:
@@ -199,14 +167,10 @@ namespace OBTELIO.DAL.FactoryClasses
 					return CreateFields("HangMucCongTrinhXayDungEntity");
 				case OBTELIO.DAL.EntityType.HangMucNhaEntity:
 					return CreateFields("HangMucNhaEntity");
-				case OBTELIO.DAL.EntityType.HoSoDongBoEntity:
-					return CreateFields("HoSoDongBoEntity");
 				case OBTELIO.DAL.EntityType.HoSoGiaoDichEntity:
 					return CreateFields("HoSoGiaoDichEntity");
 				case OBTELIO.DAL.EntityType.HoSoGiaoDichLuuEntity:
 					return CreateFields("HoSoGiaoDichLuuEntity");
-				case OBTELIO.DAL.EntityType.HoSoQuetEntity:
-					return CreateFields("HoSoQuetEntity");
 				case OBTELIO.DAL.EntityType.HuyenEntity:
 					return CreateFields("HuyenEntity");
 				case OBTELIO.DAL.EntityType.KienTrucKhuVucEntity:
@@ -257,8 +221,6 @@ namespace OBTELIO.DAL.FactoryClasses
 					return CreateFields("LoaiCoQuanCapEntity");
 				case OBTELIO.DAL.EntityType.LoaiCoQuanPheDuyetEntity:
 					return CreateFields("LoaiCoQuanPheDuyetEntity");
-				case OBTELIO.DAL.EntityType.LoaiCoQuanThuLyEntity:
-					return CreateFields("LoaiCoQuanThuLyEntity");
 				case OBTELIO.DAL.EntityType.LoaiCoSoDinhGiaEntity:
 					return CreateFields("LoaiCoSoDinhGiaEntity");
 				case OBTELIO.DAL.EntityType.LoaiDanhTuChungEntity:
@@ -281,8 +243,6 @@ namespace OBTELIO.DAL.FactoryClasses
 					return CreateFields("LoaiHoSoGiaoDichEntity");
 				case OBTELIO.DAL.EntityType.LoaiKetCauEntity:
 					return CreateFields("LoaiKetCauEntity");
-				case OBTELIO.DAL.EntityType.LoaiKetCauChiTietEntity:
-					return CreateFields("LoaiKetCauChiTietEntity");
 				case OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity:
 					return CreateFields("LoaiMucDichSuDungEntity");
 				case OBTELIO.DAL.EntityType.LoaiMucDichSuDungRungEntity:
@@ -299,38 +259,22 @@ namespace OBTELIO.DAL.FactoryClasses
 					return CreateFields("LoaiQuyTrinhEntity");
 				case OBTELIO.DAL.EntityType.LoaiRungEntity:
 					return CreateFields("LoaiRungEntity");
-				case OBTELIO.DAL.EntityType.LoaiTaiLieuDoDacEntity:
-					return CreateFields("LoaiTaiLieuDoDacEntity");
 				case OBTELIO.DAL.EntityType.LoaiTaiSanKhacEntity:
 					return CreateFields("LoaiTaiSanKhacEntity");
-				case OBTELIO.DAL.EntityType.LoaiTrangThaiXuLyHoSoEntity:
-					return CreateFields("LoaiTrangThaiXuLyHoSoEntity");
-				case OBTELIO.DAL.EntityType.LoaiVanBanHanCheEntity:
-					return CreateFields("LoaiVanBanHanCheEntity");
-				case OBTELIO.DAL.EntityType.LoaiVanBanLuuEntity:
-					return CreateFields("LoaiVanBanLuuEntity");
 				case OBTELIO.DAL.EntityType.LoaiVanBanPhapLyEntity:
 					return CreateFields("LoaiVanBanPhapLyEntity");
 				case OBTELIO.DAL.EntityType.LockTableEntity:
 					return CreateFields("LockTableEntity");
 				case OBTELIO.DAL.EntityType.LoGiayChungNhanEntity:
 					return CreateFields("LoGiayChungNhanEntity");
-				case OBTELIO.DAL.EntityType.LopTruyCapEntity:
-					return CreateFields("LopTruyCapEntity");
 				case OBTELIO.DAL.EntityType.LuanChuyenHoSoEntity:
 					return CreateFields("LuanChuyenHoSoEntity");
 				case OBTELIO.DAL.EntityType.MaTiepNhanEntity:
 					return CreateFields("MaTiepNhanEntity");
 				case OBTELIO.DAL.EntityType.MayChuEntity:
 					return CreateFields("MayChuEntity");
-				case OBTELIO.DAL.EntityType.MepDuongBoEntity:
-					return CreateFields("MepDuongBoEntity");
-				case OBTELIO.DAL.EntityType.MucLucSoDiaChinhEntity:
-					return CreateFields("MucLucSoDiaChinhEntity");
 				case OBTELIO.DAL.EntityType.NgayHenTraEntity:
 					return CreateFields("NgayHenTraEntity");
-				case OBTELIO.DAL.EntityType.NgayNghiEntity:
-					return CreateFields("NgayNghiEntity");
 				case OBTELIO.DAL.EntityType.NghiaVuTaiChinhEntity:
 					return CreateFields("NghiaVuTaiChinhEntity");
 				case OBTELIO.DAL.EntityType.NguoiEntity:
@@ -363,8 +307,6 @@ namespace OBTELIO.DAL.FactoryClasses
 					return CreateFields("NhaTruocBienDongEntity");
 				case OBTELIO.DAL.EntityType.NhomNguoiDungEntity:
 					return CreateFields("NhomNguoiDungEntity");
-				case OBTELIO.DAL.EntityType.NoiDungThayDoiEntity:
-					return CreateFields("NoiDungThayDoiEntity");
 				case OBTELIO.DAL.EntityType.NoNghiaVuTaiChinhEntity:
 					return CreateFields("NoNghiaVuTaiChinhEntity");
 				case OBTELIO.DAL.EntityType.ObjectGroupEntity:
@@ -373,8 +315,6 @@ namespace OBTELIO.DAL.FactoryClasses
 					return CreateFields("PhanQuyenNguoiDungChucEldaviaEntity");
 				case OBTELIO.DAL.EntityType.PhanQuyenNguoiDungTrangThaiEntity:
 					return CreateFields("PhanQuyenNguoiDungTrangThaiEntity");
-				case OBTELIO.DAL.EntityType.PhanQuyenNhomNguoiDungEntity:
-					return CreateFields("PhanQuyenNhomNguoiDungEntity");
 				case OBTELIO.DAL.EntityType.PhanQuyenPhongBanTrangThaiEntity:
 					return CreateFields("PhanQuyenPhongBanTrangThaiEntity");
 				case OBTELIO.DAL.EntityType.PhongEntity:
@@ -389,10 +329,6 @@ namespace OBTELIO.DAL.FactoryClasses
 					return CreateFields("QuanLySoPhatHanhEntity");
 				case OBTELIO.DAL.EntityType.QuanLySoThuaEntity:
 					return CreateFields("QuanLySoThuaEntity");
-				case OBTELIO.DAL.EntityType.QuaTrinhXuLyEntity:
-					return CreateFields("QuaTrinhXuLyEntity");
-				case OBTELIO.DAL.EntityType.QuaTrinhXuLyDongBoEntity:
-					return CreateFields("QuaTrinhXuLyDongBoEntity");
 				case OBTELIO.DAL.EntityType.QuocTichEntity:
 					return CreateFields("QuocTichEntity");
 				case OBTELIO.DAL.EntityType.QuyChuEntity:
@@ -501,8 +437,6 @@ namespace OBTELIO.DAL.FactoryClasses
 					return CreateFields("SoTiepNhanEntity");
 				case OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity:
 					return CreateFields("SoVaoSoGiayChungNhanEntity");
-				case OBTELIO.DAL.EntityType.TaiKhoanDangNhapEntity:
-					return CreateFields("TaiKhoanDangNhapEntity");
 				case OBTELIO.DAL.EntityType.TaiLieuDoDacEntity:
 					return CreateFields("TaiLieuDoDacEntity");
 				case OBTELIO.DAL.EntityType.TaiSanKhacEntity:
@@ -517,20 +451,14 @@ namespace OBTELIO.DAL.FactoryClasses
 					return CreateFields("TextEntity");
 				case OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity:
 					return CreateFields("ThanhPhanHoSoEntity");
-				case OBTELIO.DAL.EntityType.ThayDoiThongTinTheChapEntity:
-					return CreateFields("ThayDoiThongTinTheChapEntity");
 				case OBTELIO.DAL.EntityType.ThongTinBoSungEntity:
 					return CreateFields("ThongTinBoSungEntity");
 				case OBTELIO.DAL.EntityType.ThongTinChuongTrinhDatEntity:
 					return CreateFields("ThongTinChuongTrinhDatEntity");
-				case OBTELIO.DAL.EntityType.ThongTinHoSoQuetEntity:
-					return CreateFields("ThongTinHoSoQuetEntity");
 				case OBTELIO.DAL.EntityType.ThongTinThayDoiEntity:
 					return CreateFields("ThongTinThayDoiEntity");
 				case OBTELIO.DAL.EntityType.ThongTinTiepNhanEntity:
 					return CreateFields("ThongTinTiepNhanEntity");
-				case OBTELIO.DAL.EntityType.ThuaBienDongBanDoEntity:
-					return CreateFields("ThuaBienDongBanDoEntity");
 				case OBTELIO.DAL.EntityType.ThuaDatEntity:
 					return CreateFields("ThuaDatEntity");
 				case OBTELIO.DAL.EntityType.ThuaSauBienDongEntity:
@@ -541,10 +469,6 @@ namespace OBTELIO.DAL.FactoryClasses
 					return CreateFields("ThucHienNghiaVuTaiChinhEntity");
 				case OBTELIO.DAL.EntityType.ThuLyGiayPhepXayDungEntity:
 					return CreateFields("ThuLyGiayPhepXayDungEntity");
-				case OBTELIO.DAL.EntityType.TimDuongBoEntity:
-					return CreateFields("TimDuongBoEntity");
-				case OBTELIO.DAL.EntityType.TimDuongSatEntity:
-					return CreateFields("TimDuongSatEntity");
 				case OBTELIO.DAL.EntityType.TinhEntity:
 					return CreateFields("TinhEntity");
 				case OBTELIO.DAL.EntityType.TinhTrangXuLyEntity:
@@ -591,10 +515,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			EntityFields2 fieldsToReturn = new EntityFields2(infos == null ? 0 : infos.Length);
 			for(int i = 0; i < fieldsToReturn.Count; i++)
 			{
-				if(infos[i] != null)
-				{
-					fieldsToReturn[i] = new EntityField2(infos[i]);
-				}
+				fieldsToReturn[i] = new EntityField2(infos[i]);
 			}
 			return fieldsToReturn;
 		}

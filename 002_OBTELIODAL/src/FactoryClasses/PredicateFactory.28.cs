@@ -11,7 +11,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// table. When negate is true the filter becomes NOT LIKE, so rows whose field matches the
 		/// pattern are excluded.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NguoiTruocBienDongFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NguoiTruocBienDongFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
 			// The second constructor argument is left null in every overload in this class, so no
 			// separate persistence info is passed with the field. All LIKE builders here follow
 			// this pattern; keep it consistent when adding overloads for new entities.
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// Builds a plain LIKE filter on a NguoiVungQuyHoach field. It uses no alias and no
 		/// negation.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NguoiVungQuyHoachFieldIndex indexOfField, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NguoiVungQuyHoachFieldIndex indexOfField, string pattern) {
 			// The pattern is handed to the database unchanged, so any wildcards must already be in
 			// it. With SQL LIKE, "%" matches any run of characters and "_" matches exactly one.
 			// For example, "Ng%" matches values that start with "Ng", while "Ng" on its own
@@ -40,7 +40,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// Same as the two-argument form, but negate true turns the match into NOT LIKE. Under SQL
 		/// rules, a NULL field value satisfies neither LIKE nor NOT LIKE.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NguoiVungQuyHoachFieldIndex indexOfField, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NguoiVungQuyHoachFieldIndex indexOfField, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
@@ -48,7 +48,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// Binds the filter to the table instance named by objectAlias. The alias must match the
 		/// one used for that entity elsewhere in the same query.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NguoiVungQuyHoachFieldIndex indexOfField, string objectAlias, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NguoiVungQuyHoachFieldIndex indexOfField, string objectAlias, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
@@ -56,7 +56,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// Combines an alias with negation. This is the most general form; the shorter overloads
 		/// differ only in leaving these two options at their defaults.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NguoiVungQuyHoachFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NguoiVungQuyHoachFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		#endregion
@@ -66,7 +66,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// Plain LIKE filter on a NguonGocGiaoDat field. Wildcards must be supplied in the pattern.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NguonGocGiaoDatFieldIndex indexOfField, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NguonGocGiaoDatFieldIndex indexOfField, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 
 		}
@@ -74,21 +74,21 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// LIKE on a NguonGocGiaoDat field; negate true excludes the matching rows instead.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NguonGocGiaoDatFieldIndex indexOfField, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NguonGocGiaoDatFieldIndex indexOfField, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		/// <summary>
 		/// LIKE on a NguonGocGiaoDat field, tied to the given table alias.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NguonGocGiaoDatFieldIndex indexOfField, string objectAlias, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NguonGocGiaoDatFieldIndex indexOfField, string objectAlias, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		/// <summary>
 		/// Aliased LIKE on a NguonGocGiaoDat field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NguonGocGiaoDatFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NguonGocGiaoDatFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		#endregion
@@ -98,7 +98,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// Plain LIKE filter on a Nha field.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaFieldIndex indexOfField, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaFieldIndex indexOfField, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 
 		}
@@ -106,21 +106,21 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// LIKE on a Nha field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaFieldIndex indexOfField, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaFieldIndex indexOfField, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		/// <summary>
 		/// LIKE on a Nha field in an aliased table.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaFieldIndex indexOfField, string objectAlias, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaFieldIndex indexOfField, string objectAlias, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		/// <summary>
 		/// Aliased LIKE on a Nha field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		#endregion
@@ -130,7 +130,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// Plain LIKE filter on a NhanVanBan field.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhanVanBanFieldIndex indexOfField, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhanVanBanFieldIndex indexOfField, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 
 		}
@@ -138,21 +138,21 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// LIKE on a NhanVanBan field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhanVanBanFieldIndex indexOfField, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhanVanBanFieldIndex indexOfField, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		/// <summary>
 		/// LIKE on a NhanVanBan field in an aliased table.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhanVanBanFieldIndex indexOfField, string objectAlias, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhanVanBanFieldIndex indexOfField, string objectAlias, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		/// <summary>
 		/// Aliased LIKE on a NhanVanBan field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhanVanBanFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhanVanBanFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		#endregion
@@ -162,7 +162,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// Plain LIKE filter on a NhaPhapLy field.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaPhapLyFieldIndex indexOfField, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaPhapLyFieldIndex indexOfField, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 
 		}
@@ -170,21 +170,21 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// LIKE on a NhaPhapLy field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaPhapLyFieldIndex indexOfField, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaPhapLyFieldIndex indexOfField, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		/// <summary>
 		/// LIKE on a NhaPhapLy field in an aliased table.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaPhapLyFieldIndex indexOfField, string objectAlias, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaPhapLyFieldIndex indexOfField, string objectAlias, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		/// <summary>
 		/// Aliased LIKE on a NhaPhapLy field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaPhapLyFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaPhapLyFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		#endregion
@@ -196,7 +196,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// Plain LIKE filter on a NhaSauBienDong field. The field index enum type selects this
 		/// overload at compile time, so passing an index from another entity will not compile.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaSauBienDongFieldIndex indexOfField, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaSauBienDongFieldIndex indexOfField, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 
 		}
@@ -204,21 +204,21 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// LIKE on a NhaSauBienDong field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaSauBienDongFieldIndex indexOfField, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaSauBienDongFieldIndex indexOfField, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		/// <summary>
 		/// LIKE on a NhaSauBienDong field in an aliased table.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaSauBienDongFieldIndex indexOfField, string objectAlias, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaSauBienDongFieldIndex indexOfField, string objectAlias, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		/// <summary>
 		/// Aliased LIKE on a NhaSauBienDong field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaSauBienDongFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaSauBienDongFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		#endregion
@@ -228,7 +228,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// Plain LIKE filter on a NhaTruocBienDong field.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaTruocBienDongFieldIndex indexOfField, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaTruocBienDongFieldIndex indexOfField, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 
 		}
@@ -236,21 +236,21 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// LIKE on a NhaTruocBienDong field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaTruocBienDongFieldIndex indexOfField, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaTruocBienDongFieldIndex indexOfField, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		/// <summary>
 		/// LIKE on a NhaTruocBienDong field in an aliased table.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaTruocBienDongFieldIndex indexOfField, string objectAlias, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaTruocBienDongFieldIndex indexOfField, string objectAlias, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		/// <summary>
 		/// Aliased LIKE on a NhaTruocBienDong field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhaTruocBienDongFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhaTruocBienDongFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		#endregion
@@ -261,7 +261,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// Plain LIKE filter on a NhomNguoiDung field.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhomNguoiDungFieldIndex indexOfField, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhomNguoiDungFieldIndex indexOfField, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 
 		}
@@ -269,21 +269,21 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// LIKE on a NhomNguoiDung field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhomNguoiDungFieldIndex indexOfField, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhomNguoiDungFieldIndex indexOfField, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		/// <summary>
 		/// LIKE on a NhomNguoiDung field in an aliased table.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhomNguoiDungFieldIndex indexOfField, string objectAlias, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhomNguoiDungFieldIndex indexOfField, string objectAlias, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		/// <summary>
 		/// Aliased LIKE on a NhomNguoiDung field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NhomNguoiDungFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NhomNguoiDungFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		#endregion
@@ -293,7 +293,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// Plain LIKE filter on a NoiDungThayDoi field.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NoiDungThayDoiFieldIndex indexOfField, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NoiDungThayDoiFieldIndex indexOfField, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 
 		}
@@ -301,21 +301,21 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// LIKE on a NoiDungThayDoi field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NoiDungThayDoiFieldIndex indexOfField, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NoiDungThayDoiFieldIndex indexOfField, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		/// <summary>
 		/// LIKE on a NoiDungThayDoi field in an aliased table.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NoiDungThayDoiFieldIndex indexOfField, string objectAlias, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NoiDungThayDoiFieldIndex indexOfField, string objectAlias, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		/// <summary>
 		/// Aliased LIKE on a NoiDungThayDoi field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NoiDungThayDoiFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NoiDungThayDoiFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		#endregion
@@ -325,7 +325,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// Plain LIKE filter on a NoNghiaVuTaiChinh field.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NoNghiaVuTaiChinhFieldIndex indexOfField, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NoNghiaVuTaiChinhFieldIndex indexOfField, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 
 		}
@@ -333,21 +333,21 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// LIKE on a NoNghiaVuTaiChinh field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NoNghiaVuTaiChinhFieldIndex indexOfField, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NoNghiaVuTaiChinhFieldIndex indexOfField, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		/// <summary>
 		/// LIKE on a NoNghiaVuTaiChinh field in an aliased table.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NoNghiaVuTaiChinhFieldIndex indexOfField, string objectAlias, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NoNghiaVuTaiChinhFieldIndex indexOfField, string objectAlias, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		/// <summary>
 		/// Aliased LIKE on a NoNghiaVuTaiChinh field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.NoNghiaVuTaiChinhFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.NoNghiaVuTaiChinhFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		#endregion
@@ -357,7 +357,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// Plain LIKE filter on an ObjectGroup field.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.ObjectGroupFieldIndex indexOfField, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.ObjectGroupFieldIndex indexOfField, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 
 		}
@@ -365,21 +365,21 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// LIKE on an ObjectGroup field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.ObjectGroupFieldIndex indexOfField, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.ObjectGroupFieldIndex indexOfField, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		/// <summary>
 		/// LIKE on an ObjectGroup field in an aliased table.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.ObjectGroupFieldIndex indexOfField, string objectAlias, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.ObjectGroupFieldIndex indexOfField, string objectAlias, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		/// <summary>
 		/// Aliased LIKE on an ObjectGroup field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.ObjectGroupFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.ObjectGroupFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		#endregion
@@ -389,7 +389,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// Plain LIKE filter on a PhanQuyenNguoiDungChucEldavia field.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.PhanQuyenNguoiDungChucEldaviaFieldIndex indexOfField, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.PhanQuyenNguoiDungChucEldaviaFieldIndex indexOfField, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 
 		}
@@ -397,21 +397,21 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// LIKE on a PhanQuyenNguoiDungChucEldavia field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.PhanQuyenNguoiDungChucEldaviaFieldIndex indexOfField, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.PhanQuyenNguoiDungChucEldaviaFieldIndex indexOfField, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		/// <summary>
 		/// LIKE on a PhanQuyenNguoiDungChucEldavia field in an aliased table.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.PhanQuyenNguoiDungChucEldaviaFieldIndex indexOfField, string objectAlias, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.PhanQuyenNguoiDungChucEldaviaFieldIndex indexOfField, string objectAlias, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		/// <summary>
 		/// Aliased LIKE on a PhanQuyenNguoiDungChucEldavia field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.PhanQuyenNguoiDungChucEldaviaFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.PhanQuyenNguoiDungChucEldaviaFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		#endregion
@@ -421,7 +421,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// Plain LIKE filter on a PhanQuyenNguoiDungTrangThai field.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.PhanQuyenNguoiDungTrangThaiFieldIndex indexOfField, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.PhanQuyenNguoiDungTrangThaiFieldIndex indexOfField, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 
 		}
@@ -429,21 +429,21 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// LIKE on a PhanQuyenNguoiDungTrangThai field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.PhanQuyenNguoiDungTrangThaiFieldIndex indexOfField, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.PhanQuyenNguoiDungTrangThaiFieldIndex indexOfField, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		/// <summary>
 		/// LIKE on a PhanQuyenNguoiDungTrangThai field in an aliased table.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.PhanQuyenNguoiDungTrangThaiFieldIndex indexOfField, string objectAlias, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.PhanQuyenNguoiDungTrangThaiFieldIndex indexOfField, string objectAlias, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		/// <summary>
 		/// Aliased LIKE on a PhanQuyenNguoiDungTrangThai field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.PhanQuyenNguoiDungTrangThaiFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.PhanQuyenNguoiDungTrangThaiFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		#endregion
@@ -453,7 +453,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// Plain LIKE filter on a PhanQuyenNhomNguoiDung field.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.PhanQuyenNhomNguoiDungFieldIndex indexOfField, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.PhanQuyenNhomNguoiDungFieldIndex indexOfField, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 
 		}
@@ -461,21 +461,21 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// LIKE on a PhanQuyenNhomNguoiDung field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.PhanQuyenNhomNguoiDungFieldIndex indexOfField, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.PhanQuyenNhomNguoiDungFieldIndex indexOfField, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		/// <summary>
 		/// LIKE on a PhanQuyenNhomNguoiDung field in an aliased table.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.PhanQuyenNhomNguoiDungFieldIndex indexOfField, string objectAlias, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.PhanQuyenNhomNguoiDungFieldIndex indexOfField, string objectAlias, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		/// <summary>
 		/// Aliased LIKE on a PhanQuyenNhomNguoiDung field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.PhanQuyenNhomNguoiDungFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.PhanQuyenNhomNguoiDungFieldIndex indexOfField, string objectAlias, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		#endregion
@@ -485,7 +485,7 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// Plain LIKE filter on a PhanQuyenPhongBanTrangThai field.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.PhanQuyenPhongBanTrangThaiFieldIndex indexOfField, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.PhanQuyenPhongBanTrangThaiFieldIndex indexOfField, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 
 		}
@@ -493,14 +493,14 @@ namespace OBTELIO.DAL.FactoryClasses {
 		/// <summary>
 		/// LIKE on a PhanQuyenPhongBanTrangThai field, with optional NOT.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.PhanQuyenPhongBanTrangThaiFieldIndex indexOfField, string pattern, bool negate) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.PhanQuyenPhongBanTrangThaiFieldIndex indexOfField, string pattern, bool negate) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		/// <summary>
 		/// LIKE on a PhanQuyenPhongBanTrangThai field in an aliased table.
 		/// </summary>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.PhanQuyenPhongBanTrangThaiFieldIndex indexOfField, string objectAlias, string pattern) {
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(OBTELIO.DAL.FactoryClasses.PhanQuyenPhongBanTrangThaiFieldIndex indexOfField, string objectAlias, string pattern) {
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		#endregion

@@ -9,7 +9,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.TrangThaiNghiepVuFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.TrangThaiNghiepVuFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// Every overload in this class has the same shape: the enum value picks a field
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.TrangThaiNghiepVuFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.TrangThaiNghiepVuFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This works like the two-argument overload, but objectAlias is passed on so the sort
 			// targets one named instance of the entity. This matters when the same entity occurs
@@ -40,7 +40,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.TrichLucBanDoFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.TrichLucBanDoFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// The index is handed to EntityFieldFactory without a range check here. A cast value
@@ -54,7 +54,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.TrichLucBanDoFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.TrichLucBanDoFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for TrichLucBanDoFieldIndex. The alias string is passed
 			// through unchanged, so its spelling and case must match the alias used in the query.
@@ -64,7 +64,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.TrinhKyFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.TrinhKyFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// The operatorToUse value is passed straight to SortClause, so ascending or descending
@@ -77,7 +77,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.TrinhKyFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.TrinhKyFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for TrinhKyFieldIndex. It is a separate overload, not a
 			// default parameter, because the target runtime predates optional parameters.
@@ -87,7 +87,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.VanBanHanCheFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.VanBanHanCheFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// A new SortClause is built on each call. A clause can be added to a sort expression
@@ -100,7 +100,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.VanBanHanCheFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.VanBanHanCheFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for VanBanHanCheFieldIndex. Callers sorting on two aliased
 			// instances of this entity need one call per alias.
@@ -110,7 +110,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.VanBanLuuFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.VanBanLuuFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// Sorting on several VanBanLuu fields takes one call per field. The order in which the
@@ -123,7 +123,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.VanBanLuuFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.VanBanLuuFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for VanBanLuuFieldIndex. The only difference from the
 			// overload above is that objectAlias goes to the four-argument SortClause constructor.
@@ -133,7 +133,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.VanBanPhapLyFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.VanBanPhapLyFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// The field comes from EntityFieldFactory rather than from an entity instance, so no
@@ -146,7 +146,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.VanBanPhapLyFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.VanBanPhapLyFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for VanBanPhapLyFieldIndex. It follows the same rule on
 			// matching the alias to the query's relations.
@@ -156,7 +156,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.XaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.XaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the XaFieldIndex overload. The sort is on a single column of that entity,
@@ -169,7 +169,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.XaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.XaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for XaFieldIndex. It is needed when this entity is reached
 			// along more than one relation path in the same query.
@@ -179,7 +179,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.XaTruyCapFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.XaTruyCapFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the XaTruyCapFieldIndex overload. It is distinct from the XaFieldIndex one
@@ -193,7 +193,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.XaTruyCapFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.XaTruyCapFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for XaTruyCapFieldIndex. The alias is passed through as
 			// given.
@@ -203,7 +203,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.XuLyVanBanHanCheFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.XuLyVanBanHanCheFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the XuLyVanBanHanCheFieldIndex overload. Apart from the enum it takes, its
@@ -216,7 +216,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.XuLyVanBanHanCheFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.XuLyVanBanHanCheFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for XuLyVanBanHanCheFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -225,7 +225,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.YkienXacNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.YkienXacNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the YkienXacNhanFieldIndex overload. The IEntityFieldCore cast here has the
@@ -238,7 +238,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.YkienXacNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.YkienXacNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for YkienXacNhanFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -247,7 +247,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryChiTietSoMucKeFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryChiTietSoMucKeFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// The Qry overloads from here on follow exactly the same pattern: a field from
@@ -260,7 +260,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryChiTietSoMucKeFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryChiTietSoMucKeFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryChiTietSoMucKeFieldIndex. Its alias must match the
 			// name this element is given in the query.
@@ -270,7 +270,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDaMucDichSuDungFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDaMucDichSuDungFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryDaMucDichSuDungFieldIndex overload.
@@ -282,7 +282,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDaMucDichSuDungFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDaMucDichSuDungFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDaMucDichSuDungFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -291,7 +291,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDangKyCongTrinhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDangKyCongTrinhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryDangKyCongTrinhFieldIndex overload.
@@ -303,7 +303,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDangKyCongTrinhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDangKyCongTrinhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDangKyCongTrinhFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -312,7 +312,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDangKyNhaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDangKyNhaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryDangKyNhaFieldIndex overload.
@@ -324,7 +324,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDangKyNhaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDangKyNhaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDangKyNhaFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -333,7 +333,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDangKyRungFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDangKyRungFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryDangKyRungFieldIndex overload.
@@ -345,7 +345,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDangKyRungFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDangKyRungFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDangKyRungFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -354,7 +354,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDangKyThuaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDangKyThuaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryDangKyThuaFieldIndex overload.
@@ -366,7 +366,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDangKyThuaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDangKyThuaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDangKyThuaFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -375,7 +375,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDanhSachChungFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDanhSachChungFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryDanhSachChungFieldIndex overload.
@@ -387,7 +387,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDanhSachChungFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDanhSachChungFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDanhSachChungFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -396,7 +396,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDiaDanhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDiaDanhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryDiaDanhFieldIndex overload.
@@ -408,7 +408,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDiaDanhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDiaDanhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDiaDanhFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -417,7 +417,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDonViHanhChinhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDonViHanhChinhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryDonViHanhChinhFieldIndex overload.
@@ -429,7 +429,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryDonViHanhChinhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDonViHanhChinhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDonViHanhChinhFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -438,7 +438,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryEditThongTinQuaTrinhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryEditThongTinQuaTrinhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryEditThongTinQuaTrinhFieldIndex overload.
@@ -450,7 +450,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryEditThongTinQuaTrinhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryEditThongTinQuaTrinhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryEditThongTinQuaTrinhFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -459,7 +459,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryEditThongTinThuaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryEditThongTinThuaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryEditThongTinThuaFieldIndex overload.
@@ -471,7 +471,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryEditThongTinThuaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryEditThongTinThuaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryEditThongTinThuaFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -480,7 +480,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryHoSoGiaoDichFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryHoSoGiaoDichFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryHoSoGiaoDichFieldIndex overload.
@@ -492,7 +492,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryHoSoGiaoDichFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryHoSoGiaoDichFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryHoSoGiaoDichFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -501,7 +501,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryNguoiFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryNguoiFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryNguoiFieldIndex overload.
@@ -513,7 +513,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryNguoiFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryNguoiFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryNguoiFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -522,7 +522,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryNguoiGiayChungNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryNguoiGiayChungNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryNguoiGiayChungNhanFieldIndex overload.
@@ -534,7 +534,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryNguoiGiayChungNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryNguoiGiayChungNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryNguoiGiayChungNhanFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -543,7 +543,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryNguoiPhapLyFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryNguoiPhapLyFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryNguoiPhapLyFieldIndex overload.
@@ -555,7 +555,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryNguoiPhapLyFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryNguoiPhapLyFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryNguoiPhapLyFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -564,7 +564,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryNhaCanHoFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryNhaCanHoFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryNhaCanHoFieldIndex overload.
@@ -576,7 +576,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryNhaCanHoFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryNhaCanHoFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryNhaCanHoFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -585,7 +585,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryNhaGiayChungNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryNhaGiayChungNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryNhaGiayChungNhanFieldIndex overload.
@@ -597,7 +597,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <param name="objectAlias">The alias of the object the field belongs to.</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryNhaGiayChungNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryNhaGiayChungNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryNhaGiayChungNhanFieldIndex.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
@@ -606,7 +606,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fieldToSort">The field to sort on.</param>
 		/// <param name="operatorToUse">The operator to use for the sort</param>
 		/// <returns>An ISortClause implementation.</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.QryThuaGiayChungNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
+		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryThuaGiayChungNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
 			// This is the QryThuaGiayChungNhanFieldIndex overload. It has no aliased counterpart,

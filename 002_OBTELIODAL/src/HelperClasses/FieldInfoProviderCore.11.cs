@@ -1,4 +1,5 @@
 using SD.LLBLGen.Pro.ORMSupportClasses;
+using OBTELIO.DAL.FactoryClasses;
 
 namespace OBTELIO.DAL.HelperClasses
 {
