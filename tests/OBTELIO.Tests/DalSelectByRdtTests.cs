@@ -48,9 +48,8 @@ namespace OBTELIO.Tests
         public void ConstructionPermitsAreSelectedByDateAndAFilterThatMatchesNothingGivesAnEmptyTable()
         {
             DateTime issued = new DateTime(2023, 11, 2);
-            Save(
-                new Cpxd_GiayPhepXayDungEntity { SoGiayPhep = "GP-01", NgayGiayPhep = issued, Cpxd_CongTyThietKeXayDungId = 8, TrangThai = true },
-                new Cpxd_GiayPhepXayDungEntity { SoGiayPhep = "GP-02", NgayGiayPhep = issued.AddDays(1), Cpxd_CongTyThietKeXayDungId = 3, TrangThai = true });
+            DataAccessAdapterFactory.ExcuteSelect("INSERT INTO CPXD_GiayPhepXayDung (SoGiayPhep, NgayGiayPhep, Cpxd_CongTyThietKeXayDungId, TrangThai) VALUES "
+                + "('GP-01', '2023-11-02 00:00:00.000', 8, 1), ('GP-02', '2023-11-03 00:00:00.000', 3, 1)");
             Func<DateTime?, string, DataTable> selectByRdt = (_NgayGiayPhep, _SoGiayPhep) =>
             {
                 // Cpxd_GiayPhepXayDungManagerBase.SelectByRDT(... _SoGiayPhep, _NgayGiayPhep, ..., 0, null)
@@ -76,10 +75,8 @@ namespace OBTELIO.Tests
         [Fact]
         public void LandProgrammeRecordsAreSelectedByTheGivenFiltersSortedIntoATable()
         {
-            Save(
-                new ThongTinChuongTrinhDatEntity { SoHieuToBanDo = "12", SoThuTuThua = 40, HoTen = "Nguyễn Văn A", LoaiGiayTo = 1, XaId = 5, TrangThai = true },
-                new ThongTinChuongTrinhDatEntity { SoHieuToBanDo = "12", SoThuTuThua = 41, HoTen = "Lê Thị B", LoaiGiayTo = 2, XaId = 5, TrangThai = true },
-                new ThongTinChuongTrinhDatEntity { SoHieuToBanDo = "13", SoThuTuThua = 42, HoTen = "Trần C", LoaiGiayTo = 1, XaId = 5, TrangThai = true });
+            DataAccessAdapterFactory.ExcuteSelect("INSERT INTO ThongTinChuongTrinhDat (soHieuToBanDo, soThuTuThua, hoTen, loaiGiayTo, xaId, trangThai) VALUES "
+                + "('12', 40, 'Nguyễn Văn A', 1, 5, 1), ('12', 41, 'Lê Thị B', 2, 5, 1), ('13', 42, 'Trần C', 1, 5, 1)");
             // ThongTinChuongTrinhDatManagerBase.SelectByRDT(... _SoHieuToBanDo = "12", ... _XaId = 5, ..., iTop 0, sorter)
             string _SoHieuToBanDo = "12"; int? _XaId = 5;
             DataTable dtbResult = new DataTable();
@@ -123,9 +120,10 @@ namespace OBTELIO.Tests
                 if (adapter != null) adapter.Dispose();
             }
 
-            Assert.True(obj.LichSuNguoiDungId > 0);
+            int id = Convert.ToInt32(obj.Fields[(int)LichSuNguoiDungFieldIndex.LichSuNguoiDungId].CurrentValue);
+            Assert.True(id > 0);
             DataRow row = (DataRow)Assert.Single(DataAccessAdapterFactory.ExcuteSelect("SELECT LichSuNguoiDungId, TenMay, NguoiDungId, MoTa FROM LichSuNguoiDung").Rows);
-            Assert.Equal(obj.LichSuNguoiDungId, Convert.ToInt32(row["LichSuNguoiDungId"]));
+            Assert.Equal(id, Convert.ToInt32(row["LichSuNguoiDungId"]));
             Assert.Equal(Environment.MachineName, row["TenMay"]);
             Assert.Equal(UserId, Convert.ToInt32(row["NguoiDungId"]));
             Assert.Equal("Đăng nhập", row["MoTa"]);

@@ -147,84 +147,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "QuyetDinh":
 					SetupSyncQuyetDinh(relatedEntity);
 					break;
-				case "CauHinhBienDong":
-					this.CauHinhBienDong.Add((CauHinhBienDongEntity)relatedEntity);
-					break;
-				case "ChiTietSoBienDong":
-					this.ChiTietSoBienDong.Add((ChiTietSoBienDongEntity)relatedEntity);
-					break;
-				case "CongTrinhXayDungSauBienDong":
-					this.CongTrinhXayDungSauBienDong.Add((CongTrinhXayDungSauBienDongEntity)relatedEntity);
-					break;
-				case "CongTrinhXayDungTruocBienDong":
-					this.CongTrinhXayDungTruocBienDong.Add((CongTrinhXayDungTruocBienDongEntity)relatedEntity);
-					break;
-				case "DaMucDichSuDungSauBienDong":
-					this.DaMucDichSuDungSauBienDong.Add((DaMucDichSuDungSauBienDongEntity)relatedEntity);
-					break;
-				case "DaMucDichSuDungTruocBienDong":
-					this.DaMucDichSuDungTruocBienDong.Add((DaMucDichSuDungTruocBienDongEntity)relatedEntity);
-					break;
-				case "DangKySauBienDong":
-					this.DangKySauBienDong.Add((DangKySauBienDongEntity)relatedEntity);
-					break;
-				case "DangKyTruocBienDong":
-					this.DangKyTruocBienDong.Add((DangKyTruocBienDongEntity)relatedEntity);
-					break;
-				case "DonDangKy":
-					this.DonDangKy.Add((DonDangKyEntity)relatedEntity);
-					break;
-				case "GiaoDichBaoDam":
-					this.GiaoDichBaoDam.Add((GiaoDichBaoDamEntity)relatedEntity);
-					break;
-				case "GiayChungNhanSauBienDong":
-					this.GiayChungNhanSauBienDong.Add((GiayChungNhanSauBienDongEntity)relatedEntity);
-					break;
-				case "GiayChungNhanTruocBienDong":
-					this.GiayChungNhanTruocBienDong.Add((GiayChungNhanTruocBienDongEntity)relatedEntity);
-					break;
-				case "HanChe":
-					this.HanChe.Add((HanCheEntity)relatedEntity);
-					break;
-				case "NguoiSauBienDong":
-					this.NguoiSauBienDong.Add((NguoiSauBienDongEntity)relatedEntity);
-					break;
-				case "NguoiTruocBienDong":
-					this.NguoiTruocBienDong.Add((NguoiTruocBienDongEntity)relatedEntity);
-					break;
-				case "NhanVanBan":
-					this.NhanVanBan.Add((NhanVanBanEntity)relatedEntity);
-					break;
-				case "NhaSauBienDong":
-					this.NhaSauBienDong.Add((NhaSauBienDongEntity)relatedEntity);
-					break;
-				case "NhaTruocBienDong":
-					this.NhaTruocBienDong.Add((NhaTruocBienDongEntity)relatedEntity);
-					break;
-				case "RungSauBienDong":
-					this.RungSauBienDong.Add((RungSauBienDongEntity)relatedEntity);
-					break;
-				case "RungTruocBienDong":
-					this.RungTruocBienDong.Add((RungTruocBienDongEntity)relatedEntity);
-					break;
-				case "TaiSanKhacSauBienDong":
-					this.TaiSanKhacSauBienDong.Add((TaiSanKhacSauBienDongEntity)relatedEntity);
-					break;
-				case "TaiSanKhacTruocBienDong":
-					this.TaiSanKhacTruocBienDong.Add((TaiSanKhacTruocBienDongEntity)relatedEntity);
-					break;
-				case "ThuaSauBienDong":
-					this.ThuaSauBienDong.Add((ThuaSauBienDongEntity)relatedEntity);
-					break;
-				case "ThuaTruocBienDong":
-					this.ThuaTruocBienDong.Add((ThuaTruocBienDongEntity)relatedEntity);
-					break;
-				case "TrinhKy":
-					this.TrinhKy.Add((TrinhKyEntity)relatedEntity);
-					break;
-				case "VanBanLuu":
-					this.VanBanLuu.Add((VanBanLuuEntity)relatedEntity);
-					break;
 				default:
 					break;
 			}
@@ -251,26 +173,14 @@ namespace OBTELIO.DAL.EntityClasses
 				case "QuyetDinh":
 					DesetupSyncQuyetDinh(false, true);
 					break;
-				case "CauHinhBienDong":
-					base.PerformRelatedEntityRemoval(this.CauHinhBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "ChiTietSoBienDong":
-					base.PerformRelatedEntityRemoval(this.ChiTietSoBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "CongTrinhXayDungSauBienDong":
 					base.PerformRelatedEntityRemoval(this.CongTrinhXayDungSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "CongTrinhXayDungTruocBienDong":
 					base.PerformRelatedEntityRemoval(this.CongTrinhXayDungTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "DaMucDichSuDungSauBienDong":
-					base.PerformRelatedEntityRemoval(this.DaMucDichSuDungSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "DaMucDichSuDungTruocBienDong":
 					base.PerformRelatedEntityRemoval(this.DaMucDichSuDungTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "DangKySauBienDong":
-					base.PerformRelatedEntityRemoval(this.DangKySauBienDong, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "DangKyTruocBienDong":
 					base.PerformRelatedEntityRemoval(this.DangKyTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
@@ -278,56 +188,8 @@ namespace OBTELIO.DAL.EntityClasses
 				case "DonDangKy":
 					base.PerformRelatedEntityRemoval(this.DonDangKy, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "GiaoDichBaoDam":
-					base.PerformRelatedEntityRemoval(this.GiaoDichBaoDam, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "GiayChungNhanSauBienDong":
-					base.PerformRelatedEntityRemoval(this.GiayChungNhanSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "GiayChungNhanTruocBienDong":
-					base.PerformRelatedEntityRemoval(this.GiayChungNhanTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "HanChe":
-					base.PerformRelatedEntityRemoval(this.HanChe, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NguoiSauBienDong":
-					base.PerformRelatedEntityRemoval(this.NguoiSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NguoiTruocBienDong":
-					base.PerformRelatedEntityRemoval(this.NguoiTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NhanVanBan":
-					base.PerformRelatedEntityRemoval(this.NhanVanBan, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "NhaSauBienDong":
 					base.PerformRelatedEntityRemoval(this.NhaSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NhaTruocBienDong":
-					base.PerformRelatedEntityRemoval(this.NhaTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "RungSauBienDong":
-					base.PerformRelatedEntityRemoval(this.RungSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "RungTruocBienDong":
-					base.PerformRelatedEntityRemoval(this.RungTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TaiSanKhacSauBienDong":
-					base.PerformRelatedEntityRemoval(this.TaiSanKhacSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TaiSanKhacTruocBienDong":
-					base.PerformRelatedEntityRemoval(this.TaiSanKhacTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "ThuaSauBienDong":
-					base.PerformRelatedEntityRemoval(this.ThuaSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "ThuaTruocBienDong":
-					base.PerformRelatedEntityRemoval(this.ThuaTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TrinhKy":
-					base.PerformRelatedEntityRemoval(this.TrinhKy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "VanBanLuu":
-					base.PerformRelatedEntityRemoval(this.VanBanLuu, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

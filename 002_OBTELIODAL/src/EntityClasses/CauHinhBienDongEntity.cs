@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class CauHinhBienDongEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public CauHinhBienDongEntity():base("CauHinhBienDongEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public CauHinhBienDongEntity(IEntityFields2 fields):base("CauHinhBienDongEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.CauHinhBienDongEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

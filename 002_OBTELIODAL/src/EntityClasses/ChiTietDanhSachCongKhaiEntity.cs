@@ -78,14 +78,8 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "DanhSachCongKhai":
-					SetupSyncDanhSachCongKhai(relatedEntity);
-					break;
 				case "LoaiMucDichSuDung":
 					SetupSyncLoaiMucDichSuDung(relatedEntity);
-					break;
-				case "LoaiNguonGocSuDungDat":
-					SetupSyncLoaiNguonGocSuDungDat(relatedEntity);
 					break;
 				default:
 					break;
@@ -101,14 +95,8 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "DanhSachCongKhai":
-					DesetupSyncDanhSachCongKhai(false, true);
-					break;
 				case "LoaiMucDichSuDung":
 					DesetupSyncLoaiMucDichSuDung(false, true);
-					break;
-				case "LoaiNguonGocSuDungDat":
-					DesetupSyncLoaiNguonGocSuDungDat(false, true);
 					break;
 				default:
 					break;

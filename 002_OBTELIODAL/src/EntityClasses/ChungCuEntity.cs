@@ -90,12 +90,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiCapNha":
-					SetupSyncLoaiCapNha(relatedEntity);
-					break;
-				case "LoaiKetCau":
-					SetupSyncLoaiKetCau(relatedEntity);
-					break;
 				case "Nguoi":
 					SetupSyncNguoi(relatedEntity);
 					break;
@@ -122,12 +116,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiCapNha":
-					DesetupSyncLoaiCapNha(false, true);
-					break;
-				case "LoaiKetCau":
-					DesetupSyncLoaiKetCau(false, true);
-					break;
 				case "Nguoi":
 					DesetupSyncNguoi(false, true);
 					break;

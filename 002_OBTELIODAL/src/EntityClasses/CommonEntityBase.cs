@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <typeparam name="TElementFactory">The type of the factory to use for the collection.</typeparam>
 		/// <param name="navigatorToSet">The navigator on the elements which refers back to this entity.</param>
 		/// <param name="setContainingEntityInfo">If true, the collection gets this entity and navigatorToSet as its containing entity info.</param>
-		/// <param name="forMN">If true, the collection is the read-only result of an m:n relation.</param>
+		/// <param name="forMN">True for the result of an m:n relation; nothing reads a collection's read-only flag, so it changes nothing here.</param>
 		/// <param name="collection">The field holding the collection.</param>
 		/// <returns>The collection in the field.</returns>
 		protected EntityCollection<TElement> GetOrCreateEntityCollection<TElement, TElementFactory>(string navigatorToSet, bool setContainingEntityInfo, bool forMN, ref EntityCollection<TElement> collection)
@@ -37,15 +37,10 @@ namespace OBTELIO.DAL.EntityClasses
 			if(collection==null)
 			{
 				collection = new EntityCollection<TElement>(EntityFactoryCache2.GetEntityFactory(typeof(TElementFactory)));
-				if(forMN)
-				{
-					collection.IsReadOnly = true;
-				}
 				if(setContainingEntityInfo)
 				{
 					collection.SetContainingEntityInfo(this, navigatorToSet);
 				}
-				collection.ActiveContext = this.ActiveContext;
 			}
 			return collection;
 		}

@@ -98,9 +98,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "LoaiCongEldaviaNhaCongTrinh":
 					SetupSyncLoaiCongEldaviaNhaCongTrinh(relatedEntity);
 					break;
-				case "CongTrinhXayDungPhapLy":
-					this.CongTrinhXayDungPhapLy.Add((CongTrinhXayDungPhapLyEntity)relatedEntity);
-					break;
 				case "CongTrinhXayDungSauBienDong":
 					this.CongTrinhXayDungSauBienDong.Add((CongTrinhXayDungSauBienDongEntity)relatedEntity);
 					break;
@@ -109,12 +106,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "DangKyCongTrinh":
 					this.DangKyCongTrinh.Add((DangKyCongTrinhEntity)relatedEntity);
-					break;
-				case "HangMucCongTrinhXayDung":
-					this.HangMucCongTrinhXayDung.Add((HangMucCongTrinhXayDungEntity)relatedEntity);
-					break;
-				case "LienKetCongTrinhXayDungThua":
-					this.LienKetCongTrinhXayDungThua.Add((LienKetCongTrinhXayDungThuaEntity)relatedEntity);
 					break;
 				case "LienKetDiaChi":
 					this.LienKetDiaChi.Add((LienKetDiaChiEntity)relatedEntity);
@@ -136,9 +127,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "LoaiCongEldaviaNhaCongTrinh":
 					DesetupSyncLoaiCongEldaviaNhaCongTrinh(false, true);
 					break;
-				case "CongTrinhXayDungPhapLy":
-					base.PerformRelatedEntityRemoval(this.CongTrinhXayDungPhapLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "CongTrinhXayDungSauBienDong":
 					base.PerformRelatedEntityRemoval(this.CongTrinhXayDungSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
 					break;
@@ -147,12 +135,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "DangKyCongTrinh":
 					base.PerformRelatedEntityRemoval(this.DangKyCongTrinh, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "HangMucCongTrinhXayDung":
-					base.PerformRelatedEntityRemoval(this.HangMucCongTrinhXayDung, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "LienKetCongTrinhXayDungThua":
-					base.PerformRelatedEntityRemoval(this.LienKetCongTrinhXayDungThua, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "LienKetDiaChi":
 					base.PerformRelatedEntityRemoval(this.LienKetDiaChi, relatedEntity, signalRelatedEntityManyToOne);

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class CongViecMauEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public CongViecMauEntity():base("CongViecMauEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public CongViecMauEntity(IEntityFields2 fields):base("CongViecMauEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.CongViecMauEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -16,7 +16,7 @@ namespace OBTELIO.DAL.EntityClasses
 	/// Entity class which represents the entity 'Cpxd_ChungNhanSoNha'.<br/><br/>
 	/// </summary>
 	[Serializable]
-	public partial class Cpxd_ChungNhanSoNhaEntity : CommonEntityBase
+	public class Cpxd_ChungNhanSoNhaEntity : CommonEntityBase
 		, ISerializable
 	
 	{

@@ -87,9 +87,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "Cpxd_BanVeHienTrang":
 					SetupSyncCpxd_BanVeHienTrang(relatedEntity);
 					break;
-				case "Cpxd_LoaiCongTrinh":
-					SetupSyncCpxd_LoaiCongTrinh(relatedEntity);
-					break;
 				case "Cpxd_PhapLyGiayPhepXayDung":
 					SetupSyncCpxd_PhapLyGiayPhepXayDung(relatedEntity);
 					break;
@@ -101,12 +98,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "Xa":
 					SetupSyncXa(relatedEntity);
-					break;
-				case "Cpxd_GiayPhepXayDung":
-					this.Cpxd_GiayPhepXayDung.Add((Cpxd_GiayPhepXayDungEntity)relatedEntity);
-					break;
-				case "Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy":
-					this.Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy.Add((Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity)relatedEntity);
 					break;
 				default:
 					break;
@@ -125,9 +116,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "Cpxd_BanVeHienTrang":
 					DesetupSyncCpxd_BanVeHienTrang(false, true);
 					break;
-				case "Cpxd_LoaiCongTrinh":
-					DesetupSyncCpxd_LoaiCongTrinh(false, true);
-					break;
 				case "Cpxd_PhapLyGiayPhepXayDung":
 					DesetupSyncCpxd_PhapLyGiayPhepXayDung(false, true);
 					break;
@@ -139,12 +127,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "Xa":
 					DesetupSyncXa(false, true);
-					break;
-				case "Cpxd_GiayPhepXayDung":
-					base.PerformRelatedEntityRemoval(this.Cpxd_GiayPhepXayDung, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy":
-					base.PerformRelatedEntityRemoval(this.Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.EntityClasses
 	/// Entity class which represents the entity 'Cpxd_DangKyChungNhanSoNha'.<br/><br/>
 	/// </summary>
 	[Serializable]
-	public partial class Cpxd_DangKyChungNhanSoNhaEntity : CommonEntityBase, ISerializable
+	public class Cpxd_DangKyChungNhanSoNhaEntity : CommonEntityBase, ISerializable
 	{
 		private OBTELIO.DAL.HelperClasses.EntityCollection<Cpxd_ChungNhanSoNhaEntity> _cpxd_ChungNhanSoNha;
 		private static System.Collections.Generic.Dictionary<string, string> _customProperties;

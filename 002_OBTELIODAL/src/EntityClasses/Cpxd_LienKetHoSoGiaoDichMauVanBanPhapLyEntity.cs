@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity():base("Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity(IEntityFields2 fields):base("Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

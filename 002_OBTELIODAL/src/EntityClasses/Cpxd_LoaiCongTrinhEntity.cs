@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class Cpxd_LoaiCongTrinhEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public Cpxd_LoaiCongTrinhEntity():base("Cpxd_LoaiCongTrinhEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public Cpxd_LoaiCongTrinhEntity(IEntityFields2 fields):base("Cpxd_LoaiCongTrinhEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.Cpxd_LoaiCongTrinhEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -17,7 +17,7 @@ namespace OBTELIO.DAL.EntityClasses
 	/// 
 	/// </summary>
 	[Serializable]
-	public partial class Cpxd_MauVanBanPhapLyEntity : CommonEntityBase, ISerializable
+	public class Cpxd_MauVanBanPhapLyEntity : CommonEntityBase, ISerializable
 	{
 		private EntityCollection<Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity> _cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy;
 		private EntityCollection<Cpxd_DangKyCapPhepXayDungEntity> _cpxd_DangKyCapPhepXayDungCollectionViaCpxd_LienKetHoSoGiaoDichMauVanBanPhapLy;

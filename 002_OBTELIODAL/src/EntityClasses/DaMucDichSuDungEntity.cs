@@ -101,23 +101,11 @@ namespace OBTELIO.DAL.EntityClasses
 				case "ThuaDat":
 					SetupSyncThuaDat(relatedEntity);
 					break;
-				case "DaMucDichSuDungPhapLy":
-					this.DaMucDichSuDungPhapLy.Add((DaMucDichSuDungPhapLyEntity)relatedEntity);
-					break;
-				case "DaMucDichSuDungSauBienDong":
-					this.DaMucDichSuDungSauBienDong.Add((DaMucDichSuDungSauBienDongEntity)relatedEntity);
-					break;
 				case "DaMucDichSuDungTruocBienDong":
 					this.DaMucDichSuDungTruocBienDong.Add((DaMucDichSuDungTruocBienDongEntity)relatedEntity);
 					break;
 				case "DangKyThua":
 					this.DangKyThua.Add((DangKyThuaEntity)relatedEntity);
-					break;
-				case "GhiChuDaMucDichSuDung":
-					this.GhiChuDaMucDichSuDung.Add((GhiChuDaMucDichSuDungEntity)relatedEntity);
-					break;
-				case "NguonGocGiaoDat":
-					this.NguonGocGiaoDat.Add((NguonGocGiaoDatEntity)relatedEntity);
 					break;
 				default:
 					break;
@@ -142,23 +130,11 @@ namespace OBTELIO.DAL.EntityClasses
 				case "ThuaDat":
 					DesetupSyncThuaDat(false, true);
 					break;
-				case "DaMucDichSuDungPhapLy":
-					base.PerformRelatedEntityRemoval(this.DaMucDichSuDungPhapLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "DaMucDichSuDungSauBienDong":
-					base.PerformRelatedEntityRemoval(this.DaMucDichSuDungSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "DaMucDichSuDungTruocBienDong":
 					base.PerformRelatedEntityRemoval(this.DaMucDichSuDungTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "DangKyThua":
 					base.PerformRelatedEntityRemoval(this.DangKyThua, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "GhiChuDaMucDichSuDung":
-					base.PerformRelatedEntityRemoval(this.GhiChuDaMucDichSuDung, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NguonGocGiaoDat":
-					base.PerformRelatedEntityRemoval(this.NguonGocGiaoDat, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

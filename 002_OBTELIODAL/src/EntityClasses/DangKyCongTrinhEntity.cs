@@ -93,9 +93,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "Nguoi":
 					SetupSyncNguoi(relatedEntity);
 					break;
-				case "DangKyHangMucCongTrinh":
-					this.DangKyHangMucCongTrinh.Add((DangKyHangMucCongTrinhEntity)relatedEntity);
-					break;
 				default:
 					break;
 			}
@@ -121,9 +118,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "Nguoi":
 					DesetupSyncNguoi(false, true);
-					break;
-				case "DangKyHangMucCongTrinh":
-					base.PerformRelatedEntityRemoval(this.DangKyHangMucCongTrinh, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

@@ -93,9 +93,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "Nha":
 					SetupSyncNha(relatedEntity);
 					break;
-				case "DangKyHangMucNha":
-					this.DangKyHangMucNha.Add((DangKyHangMucNhaEntity)relatedEntity);
-					break;
 				default:
 					break;
 			}
@@ -121,9 +118,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "Nha":
 					DesetupSyncNha(false, true);
-					break;
-				case "DangKyHangMucNha":
-					base.PerformRelatedEntityRemoval(this.DangKyHangMucNha, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class DangKyNhomEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public DangKyNhomEntity():base("DangKyNhomEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public DangKyNhomEntity(IEntityFields2 fields):base("DangKyNhomEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DangKyNhomEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class DangKyRungEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public DangKyRungEntity():base("DangKyRungEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public DangKyRungEntity(IEntityFields2 fields):base("DangKyRungEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DangKyRungEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -77,9 +77,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "TaiLieuDoDac":
-					SetupSyncTaiLieuDoDac(relatedEntity);
-					break;
 				case "Xa":
 					SetupSyncXa(relatedEntity);
 					break;
@@ -97,9 +94,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "TaiLieuDoDac":
-					DesetupSyncTaiLieuDoDac(false, true);
-					break;
 				case "Xa":
 					DesetupSyncXa(false, true);
 					break;

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class DanhSachHoSoLuanChuyenEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public DanhSachHoSoLuanChuyenEntity():base("DanhSachHoSoLuanChuyenEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public DanhSachHoSoLuanChuyenEntity(IEntityFields2 fields):base("DanhSachHoSoLuanChuyenEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DanhSachHoSoLuanChuyenEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

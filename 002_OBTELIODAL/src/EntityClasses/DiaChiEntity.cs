@@ -84,12 +84,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "DiaDanh":
-					SetupSyncDiaDanh(relatedEntity);
-					break;
-				case "Duong":
-					SetupSyncDuong(relatedEntity);
-					break;
 				case "ToDanPho":
 					SetupSyncToDanPho(relatedEntity);
 					break;
@@ -110,12 +104,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "DiaDanh":
-					DesetupSyncDiaDanh(false, true);
-					break;
-				case "Duong":
-					DesetupSyncDuong(false, true);
-					break;
 				case "ToDanPho":
 					DesetupSyncToDanPho(false, true);
 					break;

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class DiaDanhEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public DiaDanhEntity():base("DiaDanhEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public DiaDanhEntity(IEntityFields2 fields):base("DiaDanhEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.DiaDanhEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

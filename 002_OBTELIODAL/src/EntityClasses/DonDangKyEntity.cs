@@ -104,9 +104,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "BienDong":
 					SetupSyncBienDong(relatedEntity);
 					break;
-				case "DotDangKy":
-					SetupSyncDotDangKy(relatedEntity);
-					break;
 				case "Qh_Vung":
 					SetupSyncQh_Vung(relatedEntity);
 					break;
@@ -116,17 +113,11 @@ namespace OBTELIO.DAL.EntityClasses
 				case "DangKyNha":
 					this.DangKyNha.Add((DangKyNhaEntity)relatedEntity);
 					break;
-				case "DangKyRung":
-					this.DangKyRung.Add((DangKyRungEntity)relatedEntity);
-					break;
 				case "DangKyTaiSanKhac":
 					this.DangKyTaiSanKhac.Add((DangKyTaiSanKhacEntity)relatedEntity);
 					break;
 				case "DangKyThua":
 					this.DangKyThua.Add((DangKyThuaEntity)relatedEntity);
-					break;
-				case "NguoiDonDangKy":
-					this.NguoiDonDangKy.Add((NguoiDonDangKyEntity)relatedEntity);
 					break;
 				default:
 					break;
@@ -145,9 +136,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "BienDong":
 					DesetupSyncBienDong(false, true);
 					break;
-				case "DotDangKy":
-					DesetupSyncDotDangKy(false, true);
-					break;
 				case "Qh_Vung":
 					DesetupSyncQh_Vung(false, true);
 					break;
@@ -157,17 +145,11 @@ namespace OBTELIO.DAL.EntityClasses
 				case "DangKyNha":
 					base.PerformRelatedEntityRemoval(this.DangKyNha, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "DangKyRung":
-					base.PerformRelatedEntityRemoval(this.DangKyRung, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "DangKyTaiSanKhac":
 					base.PerformRelatedEntityRemoval(this.DangKyTaiSanKhac, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "DangKyThua":
 					base.PerformRelatedEntityRemoval(this.DangKyThua, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NguoiDonDangKy":
-					base.PerformRelatedEntityRemoval(this.NguoiDonDangKy, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

@@ -13,7 +13,7 @@ namespace OBTELIO.DAL.EntityClasses
 {
 	/// <summary>Entity class which represents the entity 'Gd_VungGia'.<br/><br/></summary>
 	[Serializable]
-	public partial class Gd_VungGiaEntity : CommonEntityBase
+	public class Gd_VungGiaEntity : CommonEntityBase
 	{
 		private static Dictionary<string, string> _customProperties;
 		private static Dictionary<string, Dictionary<string, string>> _fieldsCustomProperties;

@@ -78,9 +78,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiCoSoDinhGia":
-					SetupSyncLoaiCoSoDinhGia(relatedEntity);
-					break;
 				case "DaMucDichSuDung":
 					this.DaMucDichSuDung.Add((DaMucDichSuDungEntity)relatedEntity);
 					break;
@@ -98,9 +95,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiCoSoDinhGia":
-					DesetupSyncLoaiCoSoDinhGia(false, true);
-					break;
 				case "DaMucDichSuDung":
 					base.PerformRelatedEntityRemoval(this.DaMucDichSuDung, relatedEntity, signalRelatedEntityManyToOne);
 					break;

@@ -49,29 +49,11 @@ namespace OBTELIO.DAL.EntityClasses
 				case "SoVaoSoGiayChungNhan":
 					SetupSyncSoVaoSoGiayChungNhan(relatedEntity);
 					break;
-				case "CertificateConfig":
-					this.CertificateConfig.Add((CertificateConfigEntity)relatedEntity);
-					break;
-				case "ChiTietSoCapGiayChungNhan":
-					this.ChiTietSoCapGiayChungNhan.Add((ChiTietSoCapGiayChungNhanEntity)relatedEntity);
-					break;
-				case "CongTrinhXayDungPhapLy":
-					this.CongTrinhXayDungPhapLy.Add((CongTrinhXayDungPhapLyEntity)relatedEntity);
-					break;
-				case "DaMucDichSuDungPhapLy":
-					this.DaMucDichSuDungPhapLy.Add((DaMucDichSuDungPhapLyEntity)relatedEntity);
-					break;
 				case "DangKyCongTrinh":
 					this.DangKyCongTrinh.Add((DangKyCongTrinhEntity)relatedEntity);
 					break;
-				case "DangKyGiaoDichBaoDamGiayChungNhan":
-					this.DangKyGiaoDichBaoDamGiayChungNhan.Add((DangKyGiaoDichBaoDamGiayChungNhanEntity)relatedEntity);
-					break;
 				case "DangKyNha":
 					this.DangKyNha.Add((DangKyNhaEntity)relatedEntity);
-					break;
-				case "DangKyRung":
-					this.DangKyRung.Add((DangKyRungEntity)relatedEntity);
 					break;
 				case "DangKyTaiSanKhac":
 					this.DangKyTaiSanKhac.Add((DangKyTaiSanKhacEntity)relatedEntity);
@@ -79,59 +61,20 @@ namespace OBTELIO.DAL.EntityClasses
 				case "DangKyThua":
 					this.DangKyThua.Add((DangKyThuaEntity)relatedEntity);
 					break;
-				case "GhiChuGiayChungNhan":
-					this.GhiChuGiayChungNhan.Add((GhiChuGiayChungNhanEntity)relatedEntity);
-					break;
-				case "GiayChungNhanSauBienDong":
-					this.GiayChungNhanSauBienDong.Add((GiayChungNhanSauBienDongEntity)relatedEntity);
-					break;
-				case "GiayChungNhanTruocBienDong":
-					this.GiayChungNhanTruocBienDong.Add((GiayChungNhanTruocBienDongEntity)relatedEntity);
-					break;
-				case "GiayToPhapLyKemTheo":
-					this.GiayToPhapLyKemTheo.Add((GiayToPhapLyKemTheoEntity)relatedEntity);
-					break;
 				case "GraphicConfig":
 					this.GraphicConfig.Add((GraphicConfigEntity)relatedEntity);
-					break;
-				case "HanChe":
-					this.HanChe.Add((HanCheEntity)relatedEntity);
 					break;
 				case "NghiaVuTaiChinh":
 					this.NghiaVuTaiChinh.Add((NghiaVuTaiChinhEntity)relatedEntity);
 					break;
-				case "NguoiPhapLy":
-					this.NguoiPhapLy.Add((NguoiPhapLyEntity)relatedEntity);
-					break;
-				case "NhaPhapLy":
-					this.NhaPhapLy.Add((NhaPhapLyEntity)relatedEntity);
-					break;
-				case "NhanVanBan":
-					this.NhanVanBan.Add((NhanVanBanEntity)relatedEntity);
-					break;
 				case "RungPhapLy":
 					this.RungPhapLy.Add((RungPhapLyEntity)relatedEntity);
-					break;
-				case "TaiSanKhacPhapLy":
-					this.TaiSanKhacPhapLy.Add((TaiSanKhacPhapLyEntity)relatedEntity);
 					break;
 				case "ThanhPhanHoSo":
 					this.ThanhPhanHoSo.Add((ThanhPhanHoSoEntity)relatedEntity);
 					break;
 				case "ThongTinThayDoi":
 					this.ThongTinThayDoi.Add((ThongTinThayDoiEntity)relatedEntity);
-					break;
-				case "TrangBoSungGiayChungNhan":
-					this.TrangBoSungGiayChungNhan.Add((TrangBoSungGiayChungNhanEntity)relatedEntity);
-					break;
-				case "TrichLucBanDo":
-					this.TrichLucBanDo.Add((TrichLucBanDoEntity)relatedEntity);
-					break;
-				case "TrinhKy":
-					this.TrinhKy.Add((TrinhKyEntity)relatedEntity);
-					break;
-				case "VanBanLuu":
-					this.VanBanLuu.Add((VanBanLuuEntity)relatedEntity);
 					break;
 				default:
 					break;
@@ -162,29 +105,11 @@ namespace OBTELIO.DAL.EntityClasses
 				case "SoVaoSoGiayChungNhan":
 					DesetupSyncSoVaoSoGiayChungNhan(false, true);
 					break;
-				case "CertificateConfig":
-					base.PerformRelatedEntityRemoval(this.CertificateConfig, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "ChiTietSoCapGiayChungNhan":
-					base.PerformRelatedEntityRemoval(this.ChiTietSoCapGiayChungNhan, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "CongTrinhXayDungPhapLy":
-					base.PerformRelatedEntityRemoval(this.CongTrinhXayDungPhapLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "DaMucDichSuDungPhapLy":
-					base.PerformRelatedEntityRemoval(this.DaMucDichSuDungPhapLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "DangKyCongTrinh":
 					base.PerformRelatedEntityRemoval(this.DangKyCongTrinh, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "DangKyGiaoDichBaoDamGiayChungNhan":
-					base.PerformRelatedEntityRemoval(this.DangKyGiaoDichBaoDamGiayChungNhan, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "DangKyNha":
 					base.PerformRelatedEntityRemoval(this.DangKyNha, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "DangKyRung":
-					base.PerformRelatedEntityRemoval(this.DangKyRung, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "DangKyTaiSanKhac":
 					base.PerformRelatedEntityRemoval(this.DangKyTaiSanKhac, relatedEntity, signalRelatedEntityManyToOne);
@@ -192,59 +117,20 @@ namespace OBTELIO.DAL.EntityClasses
 				case "DangKyThua":
 					base.PerformRelatedEntityRemoval(this.DangKyThua, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "GhiChuGiayChungNhan":
-					base.PerformRelatedEntityRemoval(this.GhiChuGiayChungNhan, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "GiayChungNhanSauBienDong":
-					base.PerformRelatedEntityRemoval(this.GiayChungNhanSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "GiayChungNhanTruocBienDong":
-					base.PerformRelatedEntityRemoval(this.GiayChungNhanTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "GiayToPhapLyKemTheo":
-					base.PerformRelatedEntityRemoval(this.GiayToPhapLyKemTheo, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "GraphicConfig":
 					base.PerformRelatedEntityRemoval(this.GraphicConfig, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "HanChe":
-					base.PerformRelatedEntityRemoval(this.HanChe, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "NghiaVuTaiChinh":
 					base.PerformRelatedEntityRemoval(this.NghiaVuTaiChinh, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "NguoiPhapLy":
-					base.PerformRelatedEntityRemoval(this.NguoiPhapLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NhaPhapLy":
-					base.PerformRelatedEntityRemoval(this.NhaPhapLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NhanVanBan":
-					base.PerformRelatedEntityRemoval(this.NhanVanBan, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "RungPhapLy":
 					base.PerformRelatedEntityRemoval(this.RungPhapLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TaiSanKhacPhapLy":
-					base.PerformRelatedEntityRemoval(this.TaiSanKhacPhapLy, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "ThanhPhanHoSo":
 					base.PerformRelatedEntityRemoval(this.ThanhPhanHoSo, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "ThongTinThayDoi":
 					base.PerformRelatedEntityRemoval(this.ThongTinThayDoi, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TrangBoSungGiayChungNhan":
-					base.PerformRelatedEntityRemoval(this.TrangBoSungGiayChungNhan, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TrichLucBanDo":
-					base.PerformRelatedEntityRemoval(this.TrichLucBanDo, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TrinhKy":
-					base.PerformRelatedEntityRemoval(this.TrinhKy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "VanBanLuu":
-					base.PerformRelatedEntityRemoval(this.VanBanLuu, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

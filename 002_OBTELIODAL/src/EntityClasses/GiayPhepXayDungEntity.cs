@@ -84,14 +84,8 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiGiayPhepXayDung":
-					SetupSyncLoaiGiayPhepXayDung(relatedEntity);
-					break;
 				case "ThanhPhanHoSo":
 					this.ThanhPhanHoSo.Add((ThanhPhanHoSoEntity)relatedEntity);
-					break;
-				case "ThuLyGiayPhepXayDung":
-					this.ThuLyGiayPhepXayDung.Add((ThuLyGiayPhepXayDungEntity)relatedEntity);
 					break;
 				default:
 					break;
@@ -107,14 +101,8 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiGiayPhepXayDung":
-					DesetupSyncLoaiGiayPhepXayDung(false, true);
-					break;
 				case "ThanhPhanHoSo":
 					base.PerformRelatedEntityRemoval(this.ThanhPhanHoSo, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "ThuLyGiayPhepXayDung":
-					base.PerformRelatedEntityRemoval(this.ThuLyGiayPhepXayDung, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

@@ -87,9 +87,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "LienKetLoaiGiaoDichGiayToMau":
 					this.LienKetLoaiGiaoDichGiayToMau.Add((LienKetLoaiGiaoDichGiayToMauEntity)relatedEntity);
 					break;
-				case "LoaiGiayTo":
-					this.LoaiGiayTo.Add((LoaiGiayToEntity)relatedEntity);
-					break;
 				case "VanBanPhapLy":
 					this.VanBanPhapLy.Add((VanBanPhapLyEntity)relatedEntity);
 					break;
@@ -112,9 +109,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "LienKetLoaiGiaoDichGiayToMau":
 					base.PerformRelatedEntityRemoval(this.LienKetLoaiGiaoDichGiayToMau, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "LoaiGiayTo":
-					base.PerformRelatedEntityRemoval(this.LoaiGiayTo, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "VanBanPhapLy":
 					base.PerformRelatedEntityRemoval(this.VanBanPhapLy, relatedEntity, signalRelatedEntityManyToOne);

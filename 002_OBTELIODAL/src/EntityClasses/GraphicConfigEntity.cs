@@ -105,12 +105,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "Point":
 					this.Point.Add((PointEntity)relatedEntity);
 					break;
-				case "SoDoThuaDat":
-					this.SoDoThuaDat.Add((SoDoThuaDatEntity)relatedEntity);
-					break;
-				case "Text":
-					this.Text.Add((TextEntity)relatedEntity);
-					break;
 				default:
 					break;
 			}
@@ -142,12 +136,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "Point":
 					base.PerformRelatedEntityRemoval(this.Point, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SoDoThuaDat":
-					base.PerformRelatedEntityRemoval(this.SoDoThuaDat, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "Text":
-					base.PerformRelatedEntityRemoval(this.Text, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

@@ -133,38 +133,11 @@ namespace OBTELIO.DAL.EntityClasses
 				case "Cpxd_DangKyCapPhepXayDung":
 					this.Cpxd_DangKyCapPhepXayDung.Add((Cpxd_DangKyCapPhepXayDungEntity)relatedEntity);
 					break;
-				case "DanhSachHoSoLuanChuyen":
-					this.DanhSachHoSoLuanChuyen.Add((DanhSachHoSoLuanChuyenEntity)relatedEntity);
-					break;
-				case "GiaoDichBaoDam":
-					this.GiaoDichBaoDam.Add((GiaoDichBaoDamEntity)relatedEntity);
-					break;
-				case "HoSoGiaoDichLuu":
-					this.HoSoGiaoDichLuu.Add((HoSoGiaoDichLuuEntity)relatedEntity);
-					break;
-				case "NgayHenTra":
-					this.NgayHenTra.Add((NgayHenTraEntity)relatedEntity);
-					break;
-				case "NhanVanBan":
-					this.NhanVanBan.Add((NhanVanBanEntity)relatedEntity);
-					break;
 				case "ThanhPhanHoSo":
 					this.ThanhPhanHoSo.Add((ThanhPhanHoSoEntity)relatedEntity);
 					break;
 				case "ThongTinTiepNhan":
 					this.ThongTinTiepNhan.Add((ThongTinTiepNhanEntity)relatedEntity);
-					break;
-				case "TinhTrangXuLy":
-					this.TinhTrangXuLy.Add((TinhTrangXuLyEntity)relatedEntity);
-					break;
-				case "TrangThai_":
-					this.TrangThai_.Add((TrangThaiEntity)relatedEntity);
-					break;
-				case "TrinhKy":
-					this.TrinhKy.Add((TrinhKyEntity)relatedEntity);
-					break;
-				case "VanBanLuu":
-					this.VanBanLuu.Add((VanBanLuuEntity)relatedEntity);
 					break;
 				case "VanBanPhapLy":
 					this.VanBanPhapLy.Add((VanBanPhapLyEntity)relatedEntity);
@@ -201,38 +174,11 @@ namespace OBTELIO.DAL.EntityClasses
 				case "Cpxd_DangKyCapPhepXayDung":
 					base.PerformRelatedEntityRemoval(this.Cpxd_DangKyCapPhepXayDung, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "DanhSachHoSoLuanChuyen":
-					base.PerformRelatedEntityRemoval(this.DanhSachHoSoLuanChuyen, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "GiaoDichBaoDam":
-					base.PerformRelatedEntityRemoval(this.GiaoDichBaoDam, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "HoSoGiaoDichLuu":
-					base.PerformRelatedEntityRemoval(this.HoSoGiaoDichLuu, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NgayHenTra":
-					base.PerformRelatedEntityRemoval(this.NgayHenTra, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NhanVanBan":
-					base.PerformRelatedEntityRemoval(this.NhanVanBan, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "ThanhPhanHoSo":
 					base.PerformRelatedEntityRemoval(this.ThanhPhanHoSo, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "ThongTinTiepNhan":
 					base.PerformRelatedEntityRemoval(this.ThongTinTiepNhan, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TinhTrangXuLy":
-					base.PerformRelatedEntityRemoval(this.TinhTrangXuLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TrangThai_":
-					base.PerformRelatedEntityRemoval(this.TrangThai_, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TrinhKy":
-					base.PerformRelatedEntityRemoval(this.TrinhKy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "VanBanLuu":
-					base.PerformRelatedEntityRemoval(this.VanBanLuu, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "VanBanPhapLy":
 					base.PerformRelatedEntityRemoval(this.VanBanPhapLy, relatedEntity, signalRelatedEntityManyToOne);

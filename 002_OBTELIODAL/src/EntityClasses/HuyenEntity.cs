@@ -88,9 +88,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "Tinh":
-					SetupSyncTinh(relatedEntity);
-					break;
 				case "GiayToMau":
 					this.GiayToMau.Add((GiayToMauEntity)relatedEntity);
 					break;
@@ -120,9 +117,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "Tinh":
-					DesetupSyncTinh(false, true);
-					break;
 				case "GiayToMau":
 					base.PerformRelatedEntityRemoval(this.GiayToMau, relatedEntity, signalRelatedEntityManyToOne);
 					break;

@@ -55,13 +55,6 @@ namespace OBTELIO.DAL.EntityClasses
 			OnInitialized();
 		}
 
-		/// <summary> The LichSuNguoiDungId property of the Entity LichSuNguoiDung<br/><br/></summary>
-		public virtual System.Int32 LichSuNguoiDungId
-		{
-			get { return (System.Int32)GetValue((int)LichSuNguoiDungFieldIndex.LichSuNguoiDungId, true); }
-			set	{ SetValue((int)LichSuNguoiDungFieldIndex.LichSuNguoiDungId, value); }
-		}
-
 		/// <summary> The NguoiDungId property of the Entity LichSuNguoiDung<br/><br/></summary>
 		public virtual Nullable<System.Int32> NguoiDungId
 		{

@@ -77,9 +77,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "ThongTinChuongTrinhDat":
-					SetupSyncThongTinChuongTrinhDat(relatedEntity);
-					break;
 				case "ThuaDat":
 					SetupSyncThuaDat(relatedEntity);
 					break;
@@ -97,9 +94,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "ThongTinChuongTrinhDat":
-					DesetupSyncThongTinChuongTrinhDat(false, true);
-					break;
 				case "ThuaDat":
 					DesetupSyncThuaDat(false, true);
 					break;

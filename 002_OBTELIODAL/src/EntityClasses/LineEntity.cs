@@ -83,9 +83,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "GraphicConfig":
 					SetupSyncGraphicConfig(relatedEntity);
 					break;
-				case "Text":
-					SetupSyncText(relatedEntity);
-					break;
 				case "ObjectGroup":
 					this.ObjectGroup.Add((ObjectGroupEntity)relatedEntity);
 					break;
@@ -105,9 +102,6 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				case "GraphicConfig":
 					DesetupSyncGraphicConfig(false, true);
-					break;
-				case "Text":
-					DesetupSyncText(false, true);
 					break;
 				case "ObjectGroup":
 					base.PerformRelatedEntityRemoval(this.ObjectGroup, relatedEntity, signalRelatedEntityManyToOne);

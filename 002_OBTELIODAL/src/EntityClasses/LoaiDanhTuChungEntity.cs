@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class LoaiDanhTuChungEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public LoaiDanhTuChungEntity():base("LoaiDanhTuChungEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public LoaiDanhTuChungEntity(IEntityFields2 fields):base("LoaiDanhTuChungEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiDanhTuChungEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

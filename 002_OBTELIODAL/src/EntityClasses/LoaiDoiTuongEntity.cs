@@ -91,14 +91,8 @@ namespace OBTELIO.DAL.EntityClasses
 				case "Nguoi":
 					this.Nguoi.Add((NguoiEntity)relatedEntity);
 					break;
-				case "SoDiaChinh":
-					this.SoDiaChinh.Add((SoDiaChinhEntity)relatedEntity);
-					break;
 				case "SoHieuGiayChungNhan":
 					this.SoHieuGiayChungNhan.Add((SoHieuGiayChungNhanEntity)relatedEntity);
-					break;
-				case "TrangSoDiaChinh":
-					this.TrangSoDiaChinh.Add((TrangSoDiaChinhEntity)relatedEntity);
 					break;
 				default:
 					break;
@@ -117,14 +111,8 @@ namespace OBTELIO.DAL.EntityClasses
 				case "Nguoi":
 					base.PerformRelatedEntityRemoval(this.Nguoi, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "SoDiaChinh":
-					base.PerformRelatedEntityRemoval(this.SoDiaChinh, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "SoHieuGiayChungNhan":
 					base.PerformRelatedEntityRemoval(this.SoHieuGiayChungNhan, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TrangSoDiaChinh":
-					base.PerformRelatedEntityRemoval(this.TrangSoDiaChinh, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

@@ -97,9 +97,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "LienKetLoaiGiaoDichGiayToMau":
 					this.LienKetLoaiGiaoDichGiayToMau.Add((LienKetLoaiGiaoDichGiayToMauEntity)relatedEntity);
 					break;
-				case "LienKetQuyTrinhLoaiGiaoDich":
-					this.LienKetQuyTrinhLoaiGiaoDich.Add((LienKetQuyTrinhLoaiGiaoDichEntity)relatedEntity);
-					break;
 				default:
 					break;
 			}
@@ -122,9 +119,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "LienKetLoaiGiaoDichGiayToMau":
 					base.PerformRelatedEntityRemoval(this.LienKetLoaiGiaoDichGiayToMau, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "LienKetQuyTrinhLoaiGiaoDich":
-					base.PerformRelatedEntityRemoval(this.LienKetQuyTrinhLoaiGiaoDich, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

@@ -85,9 +85,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "GiayChungNhan":
 					this.GiayChungNhan.Add((GiayChungNhanEntity)relatedEntity);
 					break;
-				case "SoHieuGiayChungNhanHienTai":
-					this.SoHieuGiayChungNhanHienTai.Add((SoHieuGiayChungNhanHienTaiEntity)relatedEntity);
-					break;
 				default:
 					break;
 			}
@@ -104,9 +101,6 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				case "GiayChungNhan":
 					base.PerformRelatedEntityRemoval(this.GiayChungNhan, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SoHieuGiayChungNhanHienTai":
-					base.PerformRelatedEntityRemoval(this.SoHieuGiayChungNhanHienTai, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class LoaiGiayToEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public LoaiGiayToEntity():base("LoaiGiayToEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public LoaiGiayToEntity(IEntityFields2 fields):base("LoaiGiayToEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiGiayToEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -71,39 +71,6 @@ namespace OBTELIO.DAL.EntityClasses
 			}
 		}
 
-		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
-		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
-		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
-		{
-			switch(fieldName)
-			{
-				case "HanChe":
-					this.HanChe.Add((HanCheEntity)relatedEntity);
-					break;
-				default:
-					break;
-			}
-		}
-
-		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
-		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
-		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
-		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
-		{
-			switch(fieldName)
-			{
-				case "HanChe":
-					base.PerformRelatedEntityRemoval(this.HanChe, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				default:
-					break;
-			}
-		}
-
 		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
 		protected virtual IEntityFields2 CreateFields()
 		{

@@ -85,9 +85,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "HoSoGiaoDich":
 					this.HoSoGiaoDich.Add((HoSoGiaoDichEntity)relatedEntity);
 					break;
-				case "LienKetQuyTrinhLoaiHoSoGiaoDich":
-					this.LienKetQuyTrinhLoaiHoSoGiaoDich.Add((LienKetQuyTrinhLoaiHoSoGiaoDichEntity)relatedEntity);
-					break;
 				default:
 					break;
 			}
@@ -104,9 +101,6 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				case "HoSoGiaoDich":
 					base.PerformRelatedEntityRemoval(this.HoSoGiaoDich, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "LienKetQuyTrinhLoaiHoSoGiaoDich":
-					base.PerformRelatedEntityRemoval(this.LienKetQuyTrinhLoaiHoSoGiaoDich, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

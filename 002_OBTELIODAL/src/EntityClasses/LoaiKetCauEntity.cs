@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class LoaiKetCauEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public LoaiKetCauEntity():base("LoaiKetCauEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public LoaiKetCauEntity(IEntityFields2 fields):base("LoaiKetCauEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiKetCauEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

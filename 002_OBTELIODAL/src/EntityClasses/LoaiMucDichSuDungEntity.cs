@@ -86,9 +86,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "CauHinhBienDong":
-					this.CauHinhBienDong.Add((CauHinhBienDongEntity)relatedEntity);
-					break;
 				case "ChiTietDanhSachCongKhai":
 					this.ChiTietDanhSachCongKhai.Add((ChiTietDanhSachCongKhaiEntity)relatedEntity);
 					break;
@@ -97,9 +94,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "DaMucDichSuDung":
 					this.DaMucDichSuDung.Add((DaMucDichSuDungEntity)relatedEntity);
-					break;
-				case "QuyHoachSuDungDat":
-					this.QuyHoachSuDungDat.Add((QuyHoachSuDungDatEntity)relatedEntity);
 					break;
 				default:
 					break;
@@ -115,9 +109,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "CauHinhBienDong":
-					base.PerformRelatedEntityRemoval(this.CauHinhBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "ChiTietDanhSachCongKhai":
 					base.PerformRelatedEntityRemoval(this.ChiTietDanhSachCongKhai, relatedEntity, signalRelatedEntityManyToOne);
 					break;
@@ -126,9 +117,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "DaMucDichSuDung":
 					base.PerformRelatedEntityRemoval(this.DaMucDichSuDung, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "QuyHoachSuDungDat":
-					base.PerformRelatedEntityRemoval(this.QuyHoachSuDungDat, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class LoaiMucDichSuDungRungEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public LoaiMucDichSuDungRungEntity():base("LoaiMucDichSuDungRungEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public LoaiMucDichSuDungRungEntity(IEntityFields2 fields):base("LoaiMucDichSuDungRungEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiMucDichSuDungRungEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class LoaiNguonGocSuDungDatEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public LoaiNguonGocSuDungDatEntity():base("LoaiNguonGocSuDungDatEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public LoaiNguonGocSuDungDatEntity(IEntityFields2 fields):base("LoaiNguonGocSuDungDatEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.LoaiNguonGocSuDungDatEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -81,9 +81,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "SoTiepNhan":
-					SetupSyncSoTiepNhan(relatedEntity);
-					break;
 				case "HoSoGiaoDich":
 					this.HoSoGiaoDich.Add((HoSoGiaoDichEntity)relatedEntity);
 					break;
@@ -101,9 +98,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "SoTiepNhan":
-					DesetupSyncSoTiepNhan(false, true);
-					break;
 				case "HoSoGiaoDich":
 					base.PerformRelatedEntityRemoval(this.HoSoGiaoDich, relatedEntity, signalRelatedEntityManyToOne);
 					break;

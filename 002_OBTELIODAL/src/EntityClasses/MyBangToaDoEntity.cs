@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyBangToaDoEntity : BangToaDoEntity
 	{
 		/// <summary>CTor</summary>
-		public MyBangToaDoEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyBangToaDoEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyCauHinhBienDongEntity : CauHinhBienDongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyCauHinhBienDongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyCauHinhBienDongEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyCertificateConfigEntity : CertificateConfigEntity
 	{
 		/// <summary>CTor</summary>
-		public MyCertificateConfigEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyCertificateConfigEntity(IEntityFields2 fields) : base(fields)
 		{

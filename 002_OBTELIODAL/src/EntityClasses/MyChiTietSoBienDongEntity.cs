@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyChiTietSoBienDongEntity : ChiTietSoBienDongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyChiTietSoBienDongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyChiTietSoBienDongEntity(IEntityFields2 fields) : base(fields)
 		{

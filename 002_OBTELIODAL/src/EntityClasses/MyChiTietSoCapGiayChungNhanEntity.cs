@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyChiTietSoCapGiayChungNhanEntity : ChiTietSoCapGiayChungNhanEntity
 	{
 		/// <summary>CTor</summary>
-		public MyChiTietSoCapGiayChungNhanEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyChiTietSoCapGiayChungNhanEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyChiTietSoMucKeEntity : ChiTietSoMucKeEntity
 	{
 		/// <summary>CTor</summary>
-		public MyChiTietSoMucKeEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyChiTietSoMucKeEntity(IEntityFields2 fields) : base(fields)
 		{

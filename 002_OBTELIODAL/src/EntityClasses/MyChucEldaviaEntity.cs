@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyChucEldaviaEntity : ChucEldaviaEntity
 	{
 		/// <summary>CTor</summary>
-		public MyChucEldaviaEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyChucEldaviaEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyChucVuEntity : ChucVuEntity
 	{
 		/// <summary>CTor</summary>
-		public MyChucVuEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyChucVuEntity(IEntityFields2 fields) : base(fields)
 		{

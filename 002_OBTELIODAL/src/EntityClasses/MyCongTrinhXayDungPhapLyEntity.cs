@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyCongTrinhXayDungPhapLyEntity : CongTrinhXayDungPhapLyEntity
 	{
 		/// <summary>CTor</summary>
-		public MyCongTrinhXayDungPhapLyEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyCongTrinhXayDungPhapLyEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyCongViecMauEntity : CongViecMauEntity
 	{
 		/// <summary>CTor</summary>
-		public MyCongViecMauEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyCongViecMauEntity(IEntityFields2 fields) : base(fields)
 		{

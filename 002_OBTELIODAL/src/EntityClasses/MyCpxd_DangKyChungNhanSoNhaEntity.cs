@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyCpxd_DangKyChungNhanSoNhaEntity : Cpxd_DangKyChungNhanSoNhaEntity
 	{
 		/// <summary>CTor</summary>
-		public MyCpxd_DangKyChungNhanSoNhaEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyCpxd_DangKyChungNhanSoNhaEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyCpxd_GiayPhepXayDungEntity : Cpxd_GiayPhepXayDungEntity
 	{
 		/// <summary>CTor</summary>
-		public MyCpxd_GiayPhepXayDungEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyCpxd_GiayPhepXayDungEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyCpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity : Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity
 	{
 		/// <summary>CTor</summary>
-		public MyCpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyCpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity(IEntityFields2 fields) : base(fields)
 		{

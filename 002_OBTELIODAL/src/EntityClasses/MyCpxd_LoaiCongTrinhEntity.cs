@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyCpxd_LoaiCongTrinhEntity : Cpxd_LoaiCongTrinhEntity
 	{
 		/// <summary>CTor</summary>
-		public MyCpxd_LoaiCongTrinhEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyCpxd_LoaiCongTrinhEntity(IEntityFields2 fields) : base(fields)
 		{

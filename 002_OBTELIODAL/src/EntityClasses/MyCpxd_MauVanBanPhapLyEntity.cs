@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyCpxd_MauVanBanPhapLyEntity : Cpxd_MauVanBanPhapLyEntity
 	{
 		/// <summary>CTor</summary>
-		public MyCpxd_MauVanBanPhapLyEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyCpxd_MauVanBanPhapLyEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyDaMucDichSuDungPhapLyEntity : DaMucDichSuDungPhapLyEntity
 	{
 		/// <summary>CTor</summary>
-		public MyDaMucDichSuDungPhapLyEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyDaMucDichSuDungPhapLyEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyDaMucDichSuDungSauBienDongEntity : DaMucDichSuDungSauBienDongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyDaMucDichSuDungSauBienDongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyDaMucDichSuDungSauBienDongEntity(IEntityFields2 fields) : base(fields)
 		{

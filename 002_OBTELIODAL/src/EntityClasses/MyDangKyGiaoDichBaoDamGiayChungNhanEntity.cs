@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyDangKyGiaoDichBaoDamGiayChungNhanEntity : DangKyGiaoDichBaoDamGiayChungNhanEntity
 	{
 		/// <summary>CTor</summary>
-		public MyDangKyGiaoDichBaoDamGiayChungNhanEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyDangKyGiaoDichBaoDamGiayChungNhanEntity(IEntityFields2 fields) : base(fields)
 		{

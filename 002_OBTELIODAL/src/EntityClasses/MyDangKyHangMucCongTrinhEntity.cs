@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyDangKyHangMucCongTrinhEntity : DangKyHangMucCongTrinhEntity
 	{
 		/// <summary>CTor</summary>
-		public MyDangKyHangMucCongTrinhEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyDangKyHangMucCongTrinhEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyDangKyHangMucNhaEntity : DangKyHangMucNhaEntity
 	{
 		/// <summary>CTor</summary>
-		public MyDangKyHangMucNhaEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyDangKyHangMucNhaEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyDangKyNguoiDungSoTiepNhanEntity : DangKyNguoiDungSoTiepNhanEntity
 	{
 		/// <summary>CTor</summary>
-		public MyDangKyNguoiDungSoTiepNhanEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyDangKyNguoiDungSoTiepNhanEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyDangKyNhomEntity : DangKyNhomEntity
 	{
 		/// <summary>CTor</summary>
-		public MyDangKyNhomEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyDangKyNhomEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyDangKyRungEntity : DangKyRungEntity
 	{
 		/// <summary>CTor</summary>
-		public MyDangKyRungEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyDangKyRungEntity(IEntityFields2 fields) : base(fields)
 		{

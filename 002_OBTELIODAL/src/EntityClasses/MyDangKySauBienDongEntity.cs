@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyDangKySauBienDongEntity : DangKySauBienDongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyDangKySauBienDongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyDangKySauBienDongEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyDanhSachCongKhaiEntity : DanhSachCongKhaiEntity
 	{
 		/// <summary>CTor</summary>
-		public MyDanhSachCongKhaiEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyDanhSachCongKhaiEntity(IEntityFields2 fields) : base(fields)
 		{

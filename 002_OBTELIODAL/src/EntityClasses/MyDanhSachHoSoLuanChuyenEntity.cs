@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyDanhSachHoSoLuanChuyenEntity : DanhSachHoSoLuanChuyenEntity
 	{
 		/// <summary>CTor</summary>
-		public MyDanhSachHoSoLuanChuyenEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyDanhSachHoSoLuanChuyenEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyDiaDanhEntity : DiaDanhEntity
 	{
 		/// <summary>CTor</summary>
-		public MyDiaDanhEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyDiaDanhEntity(IEntityFields2 fields) : base(fields)
 		{

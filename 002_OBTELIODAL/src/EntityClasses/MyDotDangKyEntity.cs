@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyDotDangKyEntity : DotDangKyEntity
 	{
 		/// <summary>CTor</summary>
-		public MyDotDangKyEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyDotDangKyEntity(IEntityFields2 fields) : base(fields)
 		{

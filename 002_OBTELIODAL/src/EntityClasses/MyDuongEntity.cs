@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyDuongEntity : DuongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyDuongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyDuongEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyGhiChuDaMucDichSuDungEntity : GhiChuDaMucDichSuDungEntity
 	{
 		/// <summary>CTor</summary>
-		public MyGhiChuDaMucDichSuDungEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyGhiChuDaMucDichSuDungEntity(IEntityFields2 fields) : base(fields)
 		{

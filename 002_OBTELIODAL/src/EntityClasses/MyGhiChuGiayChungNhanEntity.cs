@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyGhiChuGiayChungNhanEntity : GhiChuGiayChungNhanEntity
 	{
 		/// <summary>CTor</summary>
-		public MyGhiChuGiayChungNhanEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyGhiChuGiayChungNhanEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyGiaoDichBaoDamEntity : GiaoDichBaoDamEntity
 	{
 		/// <summary>CTor</summary>
-		public MyGiaoDichBaoDamEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyGiaoDichBaoDamEntity(IEntityFields2 fields) : base(fields)
 		{

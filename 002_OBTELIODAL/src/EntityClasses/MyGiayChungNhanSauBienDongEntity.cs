@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyGiayChungNhanSauBienDongEntity : GiayChungNhanSauBienDongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyGiayChungNhanSauBienDongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyGiayChungNhanSauBienDongEntity(IEntityFields2 fields) : base(fields)
 		{

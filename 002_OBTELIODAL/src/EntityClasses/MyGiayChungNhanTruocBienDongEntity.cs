@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyGiayChungNhanTruocBienDongEntity : GiayChungNhanTruocBienDongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyGiayChungNhanTruocBienDongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyGiayChungNhanTruocBienDongEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyGiayToPhapLyKemTheoEntity : GiayToPhapLyKemTheoEntity
 	{
 		/// <summary>CTor</summary>
-		public MyGiayToPhapLyKemTheoEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyGiayToPhapLyKemTheoEntity(IEntityFields2 fields) : base(fields)
 		{

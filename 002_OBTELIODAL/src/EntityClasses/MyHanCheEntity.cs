@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyHanCheEntity : HanCheEntity
 	{
 		/// <summary>CTor</summary>
-		public MyHanCheEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyHanCheEntity(IEntityFields2 fields) : base(fields)
 		{

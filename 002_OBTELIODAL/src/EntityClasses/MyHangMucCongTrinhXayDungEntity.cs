@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyHangMucCongTrinhXayDungEntity : HangMucCongTrinhXayDungEntity
 	{
 		/// <summary>CTor</summary>
-		public MyHangMucCongTrinhXayDungEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyHangMucCongTrinhXayDungEntity(IEntityFields2 fields) : base(fields)
 		{

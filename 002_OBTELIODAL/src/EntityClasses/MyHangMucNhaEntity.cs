@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyHangMucNhaEntity : HangMucNhaEntity
 	{
 		/// <summary>CTor</summary>
-		public MyHangMucNhaEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyHangMucNhaEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyHoSoGiaoDichLuuEntity : HoSoGiaoDichLuuEntity
 	{
 		/// <summary>CTor</summary>
-		public MyHoSoGiaoDichLuuEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyHoSoGiaoDichLuuEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLichSuNguoiDungEntity : LichSuNguoiDungEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLichSuNguoiDungEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLichSuNguoiDungEntity(IEntityFields2 fields) : base(fields)
 		{

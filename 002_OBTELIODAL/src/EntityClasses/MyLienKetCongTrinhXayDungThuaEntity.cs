@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLienKetCongTrinhXayDungThuaEntity : LienKetCongTrinhXayDungThuaEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLienKetCongTrinhXayDungThuaEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLienKetCongTrinhXayDungThuaEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLienKetQuyTrinhLoaiGiaoDichEntity : LienKetQuyTrinhLoaiGiaoDichEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLienKetQuyTrinhLoaiGiaoDichEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLienKetQuyTrinhLoaiGiaoDichEntity(IEntityFields2 fields) : base(fields)
 		{

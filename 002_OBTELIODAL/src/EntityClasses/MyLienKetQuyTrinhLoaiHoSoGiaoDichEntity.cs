@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLienKetQuyTrinhLoaiHoSoGiaoDichEntity : LienKetQuyTrinhLoaiHoSoGiaoDichEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLienKetQuyTrinhLoaiHoSoGiaoDichEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLienKetQuyTrinhLoaiHoSoGiaoDichEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLienKetRungThuaEntity : LienKetRungThuaEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLienKetRungThuaEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLienKetRungThuaEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLienKetTaiSanKhacThuaEntity : LienKetTaiSanKhacThuaEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLienKetTaiSanKhacThuaEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLienKetTaiSanKhacThuaEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLienKetTrangThaiMauEntity : LienKetTrangThaiMauEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLienKetTrangThaiMauEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLienKetTrangThaiMauEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLoaiCapNhaEntity : LoaiCapNhaEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLoaiCapNhaEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLoaiCapNhaEntity(IEntityFields2 fields) : base(fields)
 		{

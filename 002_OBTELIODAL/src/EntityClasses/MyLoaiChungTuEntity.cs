@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLoaiChungTuEntity : LoaiChungTuEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLoaiChungTuEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLoaiChungTuEntity(IEntityFields2 fields) : base(fields)
 		{

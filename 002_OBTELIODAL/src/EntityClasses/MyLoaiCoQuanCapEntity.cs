@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLoaiCoQuanCapEntity : LoaiCoQuanCapEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLoaiCoQuanCapEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLoaiCoQuanCapEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLoaiCoSoDinhGiaEntity : LoaiCoSoDinhGiaEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLoaiCoSoDinhGiaEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLoaiCoSoDinhGiaEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLoaiDanhTuChungEntity : LoaiDanhTuChungEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLoaiDanhTuChungEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLoaiDanhTuChungEntity(IEntityFields2 fields) : base(fields)
 		{

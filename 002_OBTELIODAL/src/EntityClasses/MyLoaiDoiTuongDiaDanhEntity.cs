@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLoaiDoiTuongDiaDanhEntity : LoaiDoiTuongDiaDanhEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLoaiDoiTuongDiaDanhEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLoaiDoiTuongDiaDanhEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLoaiGiayPhepXayDungEntity : LoaiGiayPhepXayDungEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLoaiGiayPhepXayDungEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLoaiGiayPhepXayDungEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLoaiGiayToEntity : LoaiGiayToEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLoaiGiayToEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLoaiGiayToEntity(IEntityFields2 fields) : base(fields)
 		{

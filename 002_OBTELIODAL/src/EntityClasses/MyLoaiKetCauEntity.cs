@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLoaiKetCauEntity : LoaiKetCauEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLoaiKetCauEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLoaiKetCauEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLoaiMucDichSuDungRungEntity : LoaiMucDichSuDungRungEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLoaiMucDichSuDungRungEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLoaiMucDichSuDungRungEntity(IEntityFields2 fields) : base(fields)
 		{

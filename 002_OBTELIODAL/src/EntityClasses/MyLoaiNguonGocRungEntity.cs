@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLoaiNguonGocRungEntity : LoaiNguonGocRungEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLoaiNguonGocRungEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLoaiNguonGocRungEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLoaiNguonGocSuDungDatEntity : LoaiNguonGocSuDungDatEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLoaiNguonGocSuDungDatEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLoaiNguonGocSuDungDatEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyLuanChuyenHoSoEntity : LuanChuyenHoSoEntity
 	{
 		/// <summary>CTor</summary>
-		public MyLuanChuyenHoSoEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyLuanChuyenHoSoEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyMayChuEntity : MayChuEntity
 	{
 		/// <summary>CTor</summary>
-		public MyMayChuEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyMayChuEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyNgayHenTraEntity : NgayHenTraEntity
 	{
 		/// <summary>CTor</summary>
-		public MyNgayHenTraEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyNgayHenTraEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyNguoiDonDangKyEntity : NguoiDonDangKyEntity
 	{
 		/// <summary>CTor</summary>
-		public MyNguoiDonDangKyEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyNguoiDonDangKyEntity(IEntityFields2 fields) : base(fields)
 		{

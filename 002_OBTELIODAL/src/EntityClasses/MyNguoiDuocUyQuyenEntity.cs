@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyNguoiDuocUyQuyenEntity : NguoiDuocUyQuyenEntity
 	{
 		/// <summary>CTor</summary>
-		public MyNguoiDuocUyQuyenEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyNguoiDuocUyQuyenEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyNguoiPhapLyEntity : NguoiPhapLyEntity
 	{
 		/// <summary>CTor</summary>
-		public MyNguoiPhapLyEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyNguoiPhapLyEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyNguoiSauBienDongEntity : NguoiSauBienDongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyNguoiSauBienDongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyNguoiSauBienDongEntity(IEntityFields2 fields) : base(fields)
 		{

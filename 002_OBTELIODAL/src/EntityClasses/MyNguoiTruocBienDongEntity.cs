@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyNguoiTruocBienDongEntity : NguoiTruocBienDongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyNguoiTruocBienDongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyNguoiTruocBienDongEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyNguoiVungQuyHoachEntity : NguoiVungQuyHoachEntity
 	{
 		/// <summary>CTor</summary>
-		public MyNguoiVungQuyHoachEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyNguoiVungQuyHoachEntity(IEntityFields2 fields) : base(fields)
 		{

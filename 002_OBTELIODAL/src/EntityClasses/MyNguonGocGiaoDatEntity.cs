@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyNguonGocGiaoDatEntity : NguonGocGiaoDatEntity
 	{
 		/// <summary>CTor</summary>
-		public MyNguonGocGiaoDatEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyNguonGocGiaoDatEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyNhaPhapLyEntity : NhaPhapLyEntity
 	{
 		/// <summary>CTor</summary>
-		public MyNhaPhapLyEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyNhaPhapLyEntity(IEntityFields2 fields) : base(fields)
 		{

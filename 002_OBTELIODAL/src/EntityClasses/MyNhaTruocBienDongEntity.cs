@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyNhaTruocBienDongEntity : NhaTruocBienDongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyNhaTruocBienDongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyNhaTruocBienDongEntity(IEntityFields2 fields) : base(fields)
 		{

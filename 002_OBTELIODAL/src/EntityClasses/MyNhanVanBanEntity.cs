@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyNhanVanBanEntity : NhanVanBanEntity
 	{
 		/// <summary>CTor</summary>
-		public MyNhanVanBanEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyNhanVanBanEntity(IEntityFields2 fields) : base(fields)
 		{

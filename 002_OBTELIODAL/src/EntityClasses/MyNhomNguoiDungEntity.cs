@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyNhomNguoiDungEntity : NhomNguoiDungEntity
 	{
 		/// <summary>CTor</summary>
-		public MyNhomNguoiDungEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyNhomNguoiDungEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyNoNghiaVuTaiChinhEntity : NoNghiaVuTaiChinhEntity
 	{
 		/// <summary>CTor</summary>
-		public MyNoNghiaVuTaiChinhEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyNoNghiaVuTaiChinhEntity(IEntityFields2 fields) : base(fields)
 		{

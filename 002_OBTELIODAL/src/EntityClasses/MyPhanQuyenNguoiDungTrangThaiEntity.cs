@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyPhanQuyenNguoiDungTrangThaiEntity : PhanQuyenNguoiDungTrangThaiEntity
 	{
 		/// <summary>CTor</summary>
-		public MyPhanQuyenNguoiDungTrangThaiEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyPhanQuyenNguoiDungTrangThaiEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyQh_ThuaEntity : Qh_ThuaEntity
 	{
 		/// <summary>CTor</summary>
-		public MyQh_ThuaEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyQh_ThuaEntity(IEntityFields2 fields) : base(fields)
 		{

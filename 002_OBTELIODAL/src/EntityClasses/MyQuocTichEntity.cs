@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyQuocTichEntity : QuocTichEntity
 	{
 		/// <summary>CTor</summary>
-		public MyQuocTichEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyQuocTichEntity(IEntityFields2 fields) : base(fields)
 		{

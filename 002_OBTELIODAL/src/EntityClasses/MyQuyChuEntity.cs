@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyQuyChuEntity : QuyChuEntity
 	{
 		/// <summary>CTor</summary>
-		public MyQuyChuEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyQuyChuEntity(IEntityFields2 fields) : base(fields)
 		{

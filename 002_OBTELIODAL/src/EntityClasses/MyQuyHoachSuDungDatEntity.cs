@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyQuyHoachSuDungDatEntity : QuyHoachSuDungDatEntity
 	{
 		/// <summary>CTor</summary>
-		public MyQuyHoachSuDungDatEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyQuyHoachSuDungDatEntity(IEntityFields2 fields) : base(fields)
 		{

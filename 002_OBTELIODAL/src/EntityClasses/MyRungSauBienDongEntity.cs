@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyRungSauBienDongEntity : RungSauBienDongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyRungSauBienDongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyRungSauBienDongEntity(IEntityFields2 fields) : base(fields)
 		{

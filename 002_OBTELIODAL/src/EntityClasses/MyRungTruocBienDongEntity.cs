@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyRungTruocBienDongEntity : RungTruocBienDongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyRungTruocBienDongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyRungTruocBienDongEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MySaoLuuCongTrinhXayDungEntity : SaoLuuCongTrinhXayDungEntity
 	{
 		/// <summary>CTor</summary>
-		public MySaoLuuCongTrinhXayDungEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MySaoLuuCongTrinhXayDungEntity(IEntityFields2 fields) : base(fields)
 		{

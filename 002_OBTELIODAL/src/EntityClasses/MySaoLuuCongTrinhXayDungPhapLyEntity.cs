@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MySaoLuuCongTrinhXayDungPhapLyEntity : SaoLuuCongTrinhXayDungPhapLyEntity
 	{
 		/// <summary>CTor</summary>
-		public MySaoLuuCongTrinhXayDungPhapLyEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MySaoLuuCongTrinhXayDungPhapLyEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MySaoLuuDangKyCongTrinhEntity : SaoLuuDangKyCongTrinhEntity
 	{
 		/// <summary>CTor</summary>
-		public MySaoLuuDangKyCongTrinhEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MySaoLuuDangKyCongTrinhEntity(IEntityFields2 fields) : base(fields)
 		{

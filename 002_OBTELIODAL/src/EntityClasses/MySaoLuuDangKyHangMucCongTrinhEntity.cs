@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MySaoLuuDangKyHangMucCongTrinhEntity : SaoLuuDangKyHangMucCongTrinhEntity
 	{
 		/// <summary>CTor</summary>
-		public MySaoLuuDangKyHangMucCongTrinhEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MySaoLuuDangKyHangMucCongTrinhEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MySaoLuuDangKyHangMucNhaEntity : SaoLuuDangKyHangMucNhaEntity
 	{
 		/// <summary>CTor</summary>
-		public MySaoLuuDangKyHangMucNhaEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MySaoLuuDangKyHangMucNhaEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MySaoLuuDangKyNhaEntity : SaoLuuDangKyNhaEntity
 	{
 		/// <summary>CTor</summary>
-		public MySaoLuuDangKyNhaEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MySaoLuuDangKyNhaEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MySaoLuuDangKyRungEntity : SaoLuuDangKyRungEntity
 	{
 		/// <summary>CTor</summary>
-		public MySaoLuuDangKyRungEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MySaoLuuDangKyRungEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MySaoLuuDangKyTaiSanKhacEntity : SaoLuuDangKyTaiSanKhacEntity
 	{
 		/// <summary>CTor</summary>
-		public MySaoLuuDangKyTaiSanKhacEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MySaoLuuDangKyTaiSanKhacEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MySaoLuuDangKyThuaEntity : SaoLuuDangKyThuaEntity
 	{
 		/// <summary>CTor</summary>
-		public MySaoLuuDangKyThuaEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MySaoLuuDangKyThuaEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MySoDiaChinhEntity : SoDiaChinhEntity
 	{
 		/// <summary>CTor</summary>
-		public MySoDiaChinhEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MySoDiaChinhEntity(IEntityFields2 fields) : base(fields)
 		{

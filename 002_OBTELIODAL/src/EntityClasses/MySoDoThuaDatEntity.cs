@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MySoDoThuaDatEntity : SoDoThuaDatEntity
 	{
 		/// <summary>CTor</summary>
-		public MySoDoThuaDatEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MySoDoThuaDatEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MySoHieuGiayChungNhanHienTaiEntity : SoHieuGiayChungNhanHienTaiEntity
 	{
 		/// <summary>CTor</summary>
-		public MySoHieuGiayChungNhanHienTaiEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MySoHieuGiayChungNhanHienTaiEntity(IEntityFields2 fields) : base(fields)
 		{

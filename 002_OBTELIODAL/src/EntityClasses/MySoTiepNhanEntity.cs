@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MySoTiepNhanEntity : SoTiepNhanEntity
 	{
 		/// <summary>CTor</summary>
-		public MySoTiepNhanEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MySoTiepNhanEntity(IEntityFields2 fields) : base(fields)
 		{

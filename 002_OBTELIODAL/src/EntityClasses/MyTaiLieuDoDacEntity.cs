@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyTaiLieuDoDacEntity : TaiLieuDoDacEntity
 	{
 		/// <summary>CTor</summary>
-		public MyTaiLieuDoDacEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyTaiLieuDoDacEntity(IEntityFields2 fields) : base(fields)
 		{

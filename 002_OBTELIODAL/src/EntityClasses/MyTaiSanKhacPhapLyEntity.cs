@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyTaiSanKhacPhapLyEntity : TaiSanKhacPhapLyEntity
 	{
 		/// <summary>CTor</summary>
-		public MyTaiSanKhacPhapLyEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyTaiSanKhacPhapLyEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyTaiSanKhacSauBienDongEntity : TaiSanKhacSauBienDongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyTaiSanKhacSauBienDongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyTaiSanKhacSauBienDongEntity(IEntityFields2 fields) : base(fields)
 		{

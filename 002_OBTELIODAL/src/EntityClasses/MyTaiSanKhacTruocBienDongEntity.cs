@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyTaiSanKhacTruocBienDongEntity : TaiSanKhacTruocBienDongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyTaiSanKhacTruocBienDongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyTaiSanKhacTruocBienDongEntity(IEntityFields2 fields) : base(fields)
 		{

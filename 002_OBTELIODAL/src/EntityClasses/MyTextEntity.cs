@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyTextEntity : TextEntity
 	{
 		/// <summary>CTor</summary>
-		public MyTextEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyTextEntity(IEntityFields2 fields) : base(fields)
 		{

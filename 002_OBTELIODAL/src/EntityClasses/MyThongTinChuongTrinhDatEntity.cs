@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyThongTinChuongTrinhDatEntity : ThongTinChuongTrinhDatEntity
 	{
 		/// <summary>CTor</summary>
-		public MyThongTinChuongTrinhDatEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyThongTinChuongTrinhDatEntity(IEntityFields2 fields) : base(fields)
 		{

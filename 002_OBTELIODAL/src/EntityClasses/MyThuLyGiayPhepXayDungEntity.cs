@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyThuLyGiayPhepXayDungEntity : ThuLyGiayPhepXayDungEntity
 	{
 		/// <summary>CTor</summary>
-		public MyThuLyGiayPhepXayDungEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyThuLyGiayPhepXayDungEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyThuaSauBienDongEntity : ThuaSauBienDongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyThuaSauBienDongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyThuaSauBienDongEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyThuaTruocBienDongEntity : ThuaTruocBienDongEntity
 	{
 		/// <summary>CTor</summary>
-		public MyThuaTruocBienDongEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyThuaTruocBienDongEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyTinhEntity : TinhEntity
 	{
 		/// <summary>CTor</summary>
-		public MyTinhEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyTinhEntity(IEntityFields2 fields) : base(fields)
 		{

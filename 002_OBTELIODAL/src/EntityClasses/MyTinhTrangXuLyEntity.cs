@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyTinhTrangXuLyEntity : TinhTrangXuLyEntity
 	{
 		/// <summary>CTor</summary>
-		public MyTinhTrangXuLyEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyTinhTrangXuLyEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyTrangBoSungGiayChungNhanEntity : TrangBoSungGiayChungNhanEntity
 	{
 		/// <summary>CTor</summary>
-		public MyTrangBoSungGiayChungNhanEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyTrangBoSungGiayChungNhanEntity(IEntityFields2 fields) : base(fields)
 		{

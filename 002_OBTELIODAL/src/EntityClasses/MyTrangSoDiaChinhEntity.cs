@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyTrangSoDiaChinhEntity : TrangSoDiaChinhEntity
 	{
 		/// <summary>CTor</summary>
-		public MyTrangSoDiaChinhEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyTrangSoDiaChinhEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyTrangThaiEntity : TrangThaiEntity
 	{
 		/// <summary>CTor</summary>
-		public MyTrangThaiEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyTrangThaiEntity(IEntityFields2 fields) : base(fields)
 		{

@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyTrichLucBanDoEntity : TrichLucBanDoEntity
 	{
 		/// <summary>CTor</summary>
-		public MyTrichLucBanDoEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyTrichLucBanDoEntity(IEntityFields2 fields) : base(fields)
 		{

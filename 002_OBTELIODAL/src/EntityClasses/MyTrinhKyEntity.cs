@@ -16,11 +16,6 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class MyTrinhKyEntity : TrinhKyEntity
 	{
 		/// <summary>CTor</summary>
-		public MyTrinhKyEntity()
-		{
-		}
-
-		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public MyTrinhKyEntity(IEntityFields2 fields) : base(fields)
 		{

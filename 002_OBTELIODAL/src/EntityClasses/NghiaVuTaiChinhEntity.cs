@@ -94,9 +94,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "LoaiNghiaVuTaiChinh":
 					SetupSyncLoaiNghiaVuTaiChinh(relatedEntity);
 					break;
-				case "NoNghiaVuTaiChinh":
-					this.NoNghiaVuTaiChinh.Add((NoNghiaVuTaiChinhEntity)relatedEntity);
-					break;
 				case "ThucHienNghiaVuTaiChinh":
 					this.ThucHienNghiaVuTaiChinh.Add((ThucHienNghiaVuTaiChinhEntity)relatedEntity);
 					break;
@@ -125,9 +122,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "LoaiNghiaVuTaiChinh":
 					DesetupSyncLoaiNghiaVuTaiChinh(false, true);
-					break;
-				case "NoNghiaVuTaiChinh":
-					base.PerformRelatedEntityRemoval(this.NoNghiaVuTaiChinh, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "ThucHienNghiaVuTaiChinh":
 					base.PerformRelatedEntityRemoval(this.ThucHienNghiaVuTaiChinh, relatedEntity, signalRelatedEntityManyToOne);

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class NguoiDonDangKyEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public NguoiDonDangKyEntity():base("NguoiDonDangKyEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public NguoiDonDangKyEntity(IEntityFields2 fields):base("NguoiDonDangKyEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.NguoiDonDangKyEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -111,36 +111,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "Phong":
 					SetupSyncPhong(relatedEntity);
 					break;
-				case "DangKyNguoiDungSoTiepNhan":
-					this.DangKyNguoiDungSoTiepNhan.Add((DangKyNguoiDungSoTiepNhanEntity)relatedEntity);
-					break;
-				case "DangKyNhom":
-					this.DangKyNhom.Add((DangKyNhomEntity)relatedEntity);
-					break;
-				case "LichSuNguoiDung":
-					this.LichSuNguoiDung.Add((LichSuNguoiDungEntity)relatedEntity);
-					break;
-				case "MayChu":
-					this.MayChu.Add((MayChuEntity)relatedEntity);
-					break;
-				case "PhanQuyenNguoiDungChucEldavia":
-					this.PhanQuyenNguoiDungChucEldavia.Add((PhanQuyenNguoiDungChucEldaviaEntity)relatedEntity);
-					break;
-				case "PhanQuyenNguoiDungTrangThai":
-					this.PhanQuyenNguoiDungTrangThai.Add((PhanQuyenNguoiDungTrangThaiEntity)relatedEntity);
-					break;
-				case "QuanLySoPhatHanh":
-					this.QuanLySoPhatHanh.Add((QuanLySoPhatHanhEntity)relatedEntity);
-					break;
-				case "SoHieuGiayChungNhanHienTai":
-					this.SoHieuGiayChungNhanHienTai.Add((SoHieuGiayChungNhanHienTaiEntity)relatedEntity);
-					break;
-				case "TrangThai_":
-					this.TrangThai_.Add((TrangThaiEntity)relatedEntity);
-					break;
-				case "XaTruyCap":
-					this.XaTruyCap.Add((XaTruyCapEntity)relatedEntity);
-					break;
 				default:
 					break;
 			}
@@ -164,32 +134,11 @@ namespace OBTELIO.DAL.EntityClasses
 				case "Phong":
 					DesetupSyncPhong(false, true);
 					break;
-				case "DangKyNguoiDungSoTiepNhan":
-					base.PerformRelatedEntityRemoval(this.DangKyNguoiDungSoTiepNhan, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "DangKyNhom":
-					base.PerformRelatedEntityRemoval(this.DangKyNhom, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "LichSuNguoiDung":
-					base.PerformRelatedEntityRemoval(this.LichSuNguoiDung, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "MayChu":
-					base.PerformRelatedEntityRemoval(this.MayChu, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "PhanQuyenNguoiDungChucEldavia":
 					base.PerformRelatedEntityRemoval(this.PhanQuyenNguoiDungChucEldavia, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "PhanQuyenNguoiDungTrangThai":
-					base.PerformRelatedEntityRemoval(this.PhanQuyenNguoiDungTrangThai, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "QuanLySoPhatHanh":
 					base.PerformRelatedEntityRemoval(this.QuanLySoPhatHanh, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SoHieuGiayChungNhanHienTai":
-					base.PerformRelatedEntityRemoval(this.SoHieuGiayChungNhanHienTai, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TrangThai_":
-					base.PerformRelatedEntityRemoval(this.TrangThai_, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "XaTruyCap":
 					base.PerformRelatedEntityRemoval(this.XaTruyCap, relatedEntity, signalRelatedEntityManyToOne);

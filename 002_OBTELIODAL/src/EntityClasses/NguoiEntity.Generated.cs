@@ -149,51 +149,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "QuyChu":
 					SetupSyncQuyChu(relatedEntity);
 					break;
-				case "ChungCu":
-					this.ChungCu.Add((ChungCuEntity)relatedEntity);
-					break;
-				case "DangKyCongTrinh":
-					this.DangKyCongTrinh.Add((DangKyCongTrinhEntity)relatedEntity);
-					break;
-				case "DangKyNha":
-					this.DangKyNha.Add((DangKyNhaEntity)relatedEntity);
-					break;
-				case "DangKyRung":
-					this.DangKyRung.Add((DangKyRungEntity)relatedEntity);
-					break;
-				case "DangKyTaiSanKhac":
-					this.DangKyTaiSanKhac.Add((DangKyTaiSanKhacEntity)relatedEntity);
-					break;
-				case "DangKyThua":
-					this.DangKyThua.Add((DangKyThuaEntity)relatedEntity);
-					break;
-				case "NguoiDonDangKy":
-					this.NguoiDonDangKy.Add((NguoiDonDangKyEntity)relatedEntity);
-					break;
-				case "NguoiDuocUyQuyen":
-					this.NguoiDuocUyQuyen.Add((NguoiDuocUyQuyenEntity)relatedEntity);
-					break;
-				case "NguoiPhapLy":
-					this.NguoiPhapLy.Add((NguoiPhapLyEntity)relatedEntity);
-					break;
-				case "NguoiSauBienDong":
-					this.NguoiSauBienDong.Add((NguoiSauBienDongEntity)relatedEntity);
-					break;
-				case "NguoiTruocBienDong":
-					this.NguoiTruocBienDong.Add((NguoiTruocBienDongEntity)relatedEntity);
-					break;
-				case "NguoiVungQuyHoach":
-					this.NguoiVungQuyHoach.Add((NguoiVungQuyHoachEntity)relatedEntity);
-					break;
-				case "ThanhPhanHoSo":
-					this.ThanhPhanHoSo.Add((ThanhPhanHoSoEntity)relatedEntity);
-					break;
-				case "ThongTinBoSung":
-					this.ThongTinBoSung.Add((ThongTinBoSungEntity)relatedEntity);
-					break;
-				case "TrangSoDiaChinh":
-					this.TrangSoDiaChinh.Add((TrangSoDiaChinhEntity)relatedEntity);
-					break;
 				default:
 					break;
 			}
@@ -238,41 +193,17 @@ namespace OBTELIO.DAL.EntityClasses
 				case "DangKyNha":
 					base.PerformRelatedEntityRemoval(this.DangKyNha, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "DangKyRung":
-					base.PerformRelatedEntityRemoval(this.DangKyRung, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "DangKyTaiSanKhac":
 					base.PerformRelatedEntityRemoval(this.DangKyTaiSanKhac, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "DangKyThua":
 					base.PerformRelatedEntityRemoval(this.DangKyThua, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "NguoiDonDangKy":
-					base.PerformRelatedEntityRemoval(this.NguoiDonDangKy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NguoiDuocUyQuyen":
-					base.PerformRelatedEntityRemoval(this.NguoiDuocUyQuyen, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NguoiPhapLy":
-					base.PerformRelatedEntityRemoval(this.NguoiPhapLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NguoiSauBienDong":
-					base.PerformRelatedEntityRemoval(this.NguoiSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NguoiTruocBienDong":
-					base.PerformRelatedEntityRemoval(this.NguoiTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NguoiVungQuyHoach":
-					base.PerformRelatedEntityRemoval(this.NguoiVungQuyHoach, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "ThanhPhanHoSo":
 					base.PerformRelatedEntityRemoval(this.ThanhPhanHoSo, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "ThongTinBoSung":
 					base.PerformRelatedEntityRemoval(this.ThongTinBoSung, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TrangSoDiaChinh":
-					base.PerformRelatedEntityRemoval(this.TrangSoDiaChinh, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

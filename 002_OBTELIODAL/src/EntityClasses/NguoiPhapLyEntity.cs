@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class NguoiPhapLyEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public NguoiPhapLyEntity():base("NguoiPhapLyEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public NguoiPhapLyEntity(IEntityFields2 fields):base("NguoiPhapLyEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.NguoiPhapLyEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class NguoiSauBienDongEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public NguoiSauBienDongEntity():base("NguoiSauBienDongEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public NguoiSauBienDongEntity(IEntityFields2 fields):base("NguoiSauBienDongEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.NguoiSauBienDongEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class NguoiTruocBienDongEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public NguoiTruocBienDongEntity():base("NguoiTruocBienDongEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public NguoiTruocBienDongEntity(IEntityFields2 fields):base("NguoiTruocBienDongEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.NguoiTruocBienDongEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

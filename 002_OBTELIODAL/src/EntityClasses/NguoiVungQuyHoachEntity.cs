@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class NguoiVungQuyHoachEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public NguoiVungQuyHoachEntity():base("NguoiVungQuyHoachEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public NguoiVungQuyHoachEntity(IEntityFields2 fields):base("NguoiVungQuyHoachEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.NguoiVungQuyHoachEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

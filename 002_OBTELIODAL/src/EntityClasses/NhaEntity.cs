@@ -105,14 +105,8 @@ namespace OBTELIO.DAL.EntityClasses
 				case "ChungCu":
 					SetupSyncChungCu(relatedEntity);
 					break;
-				case "LoaiCapNha":
-					SetupSyncLoaiCapNha(relatedEntity);
-					break;
 				case "LoaiCongEldaviaNhaCongTrinh":
 					SetupSyncLoaiCongEldaviaNhaCongTrinh(relatedEntity);
-					break;
-				case "LoaiKetCau":
-					SetupSyncLoaiKetCau(relatedEntity);
 					break;
 				case "DangKyNha":
 					this.DangKyNha.Add((DangKyNhaEntity)relatedEntity);
@@ -120,26 +114,14 @@ namespace OBTELIO.DAL.EntityClasses
 				case "GraphicConfig":
 					this.GraphicConfig.Add((GraphicConfigEntity)relatedEntity);
 					break;
-				case "HangMucNha":
-					this.HangMucNha.Add((HangMucNhaEntity)relatedEntity);
-					break;
 				case "LienKetDiaChi":
 					this.LienKetDiaChi.Add((LienKetDiaChiEntity)relatedEntity);
 					break;
 				case "LienKetNhaThua":
 					this.LienKetNhaThua.Add((LienKetNhaThuaEntity)relatedEntity);
 					break;
-				case "NhaPhapLy":
-					this.NhaPhapLy.Add((NhaPhapLyEntity)relatedEntity);
-					break;
 				case "NhaSauBienDong":
 					this.NhaSauBienDong.Add((NhaSauBienDongEntity)relatedEntity);
-					break;
-				case "NhaTruocBienDong":
-					this.NhaTruocBienDong.Add((NhaTruocBienDongEntity)relatedEntity);
-					break;
-				case "TrichLucBanDo":
-					this.TrichLucBanDo.Add((TrichLucBanDoEntity)relatedEntity);
 					break;
 				default:
 					break;
@@ -158,14 +140,8 @@ namespace OBTELIO.DAL.EntityClasses
 				case "ChungCu":
 					DesetupSyncChungCu(false, true);
 					break;
-				case "LoaiCapNha":
-					DesetupSyncLoaiCapNha(false, true);
-					break;
 				case "LoaiCongEldaviaNhaCongTrinh":
 					DesetupSyncLoaiCongEldaviaNhaCongTrinh(false, true);
-					break;
-				case "LoaiKetCau":
-					DesetupSyncLoaiKetCau(false, true);
 					break;
 				case "DangKyNha":
 					base.PerformRelatedEntityRemoval(this.DangKyNha, relatedEntity, signalRelatedEntityManyToOne);
@@ -173,26 +149,14 @@ namespace OBTELIO.DAL.EntityClasses
 				case "GraphicConfig":
 					base.PerformRelatedEntityRemoval(this.GraphicConfig, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "HangMucNha":
-					base.PerformRelatedEntityRemoval(this.HangMucNha, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "LienKetDiaChi":
 					base.PerformRelatedEntityRemoval(this.LienKetDiaChi, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "LienKetNhaThua":
 					base.PerformRelatedEntityRemoval(this.LienKetNhaThua, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "NhaPhapLy":
-					base.PerformRelatedEntityRemoval(this.NhaPhapLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "NhaSauBienDong":
 					base.PerformRelatedEntityRemoval(this.NhaSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NhaTruocBienDong":
-					base.PerformRelatedEntityRemoval(this.NhaTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TrichLucBanDo":
-					base.PerformRelatedEntityRemoval(this.TrichLucBanDo, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

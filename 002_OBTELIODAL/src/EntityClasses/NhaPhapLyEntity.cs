@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class NhaPhapLyEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public NhaPhapLyEntity():base("NhaPhapLyEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public NhaPhapLyEntity(IEntityFields2 fields):base("NhaPhapLyEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.NhaPhapLyEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class NhomNguoiDungEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public NhomNguoiDungEntity():base("NhomNguoiDungEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public NhomNguoiDungEntity(IEntityFields2 fields):base("NhomNguoiDungEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.NhomNguoiDungEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

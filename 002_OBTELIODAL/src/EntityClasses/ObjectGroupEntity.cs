@@ -84,9 +84,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "Line":
 					SetupSyncLine(relatedEntity);
 					break;
-				case "Text":
-					SetupSyncText(relatedEntity);
-					break;
 				default:
 					break;
 			}
@@ -106,9 +103,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "Line":
 					DesetupSyncLine(false, true);
-					break;
-				case "Text":
-					DesetupSyncText(false, true);
 					break;
 				default:
 					break;

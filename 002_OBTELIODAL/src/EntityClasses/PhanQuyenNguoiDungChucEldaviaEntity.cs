@@ -77,9 +77,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "ChucEldavia":
-					SetupSyncChucEldavia(relatedEntity);
-					break;
 				case "NguoiDung":
 					SetupSyncNguoiDung(relatedEntity);
 					break;
@@ -97,9 +94,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "ChucEldavia":
-					DesetupSyncChucEldavia(false, true);
-					break;
 				case "NguoiDung":
 					DesetupSyncNguoiDung(false, true);
 					break;

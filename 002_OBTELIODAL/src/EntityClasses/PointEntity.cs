@@ -80,9 +80,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "GraphicConfig":
 					SetupSyncGraphicConfig(relatedEntity);
 					break;
-				case "Text":
-					SetupSyncText(relatedEntity);
-					break;
 				default:
 					break;
 			}
@@ -99,9 +96,6 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				case "GraphicConfig":
 					DesetupSyncGraphicConfig(false, true);
-					break;
-				case "Text":
-					DesetupSyncText(false, true);
 					break;
 				default:
 					break;

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class Qh_ThuaEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public Qh_ThuaEntity():base("Qh_ThuaEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public Qh_ThuaEntity(IEntityFields2 fields):base("Qh_ThuaEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.Qh_ThuaEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

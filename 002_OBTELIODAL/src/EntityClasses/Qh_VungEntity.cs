@@ -91,12 +91,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "DonDangKy":
 					this.DonDangKy.Add((DonDangKyEntity)relatedEntity);
 					break;
-				case "NguoiVungQuyHoach":
-					this.NguoiVungQuyHoach.Add((NguoiVungQuyHoachEntity)relatedEntity);
-					break;
-				case "Qh_Thua":
-					this.Qh_Thua.Add((Qh_ThuaEntity)relatedEntity);
-					break;
 				default:
 					break;
 			}
@@ -116,12 +110,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "DonDangKy":
 					base.PerformRelatedEntityRemoval(this.DonDangKy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NguoiVungQuyHoach":
-					base.PerformRelatedEntityRemoval(this.NguoiVungQuyHoach, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "Qh_Thua":
-					base.PerformRelatedEntityRemoval(this.Qh_Thua, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

@@ -77,9 +77,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiCoQuanCap":
-					SetupSyncLoaiCoQuanCap(relatedEntity);
-					break;
 				case "Xa":
 					SetupSyncXa(relatedEntity);
 					break;
@@ -97,9 +94,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiCoQuanCap":
-					DesetupSyncLoaiCoQuanCap(false, true);
-					break;
 				case "Xa":
 					DesetupSyncXa(false, true);
 					break;

@@ -23,12 +23,6 @@ namespace OBTELIO.DAL.EntityClasses
 		#endregion
 
 		/// <summary> CTor</summary>
-		public QuocTichEntity():base("QuocTichEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public QuocTichEntity(IEntityFields2 fields):base("QuocTichEntity")
 		{
@@ -84,12 +78,6 @@ namespace OBTELIO.DAL.EntityClasses
 				default:
 					break;
 			}
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.QuocTichEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -20,12 +20,6 @@ namespace OBTELIO.DAL.EntityClasses
 		#endregion
 
 		/// <summary> CTor</summary>
-		public QuyChuEntity():base("QuyChuEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public QuyChuEntity(IEntityFields2 fields):base("QuyChuEntity")
 		{
@@ -63,12 +57,6 @@ namespace OBTELIO.DAL.EntityClasses
 				default:
 					break;
 			}
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.QuyChuEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -96,12 +96,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "HoSoGiaoDich":
 					this.HoSoGiaoDich.Add((HoSoGiaoDichEntity)relatedEntity);
 					break;
-				case "LienKetQuyTrinhLoaiGiaoDich":
-					this.LienKetQuyTrinhLoaiGiaoDich.Add((LienKetQuyTrinhLoaiGiaoDichEntity)relatedEntity);
-					break;
-				case "LienKetQuyTrinhLoaiHoSoGiaoDich":
-					this.LienKetQuyTrinhLoaiHoSoGiaoDich.Add((LienKetQuyTrinhLoaiHoSoGiaoDichEntity)relatedEntity);
-					break;
 				case "TrangThaiMau":
 					this.TrangThaiMau.Add((TrangThaiMauEntity)relatedEntity);
 					break;
@@ -127,12 +121,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "HoSoGiaoDich":
 					base.PerformRelatedEntityRemoval(this.HoSoGiaoDich, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "LienKetQuyTrinhLoaiGiaoDich":
-					base.PerformRelatedEntityRemoval(this.LienKetQuyTrinhLoaiGiaoDich, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "LienKetQuyTrinhLoaiHoSoGiaoDich":
-					base.PerformRelatedEntityRemoval(this.LienKetQuyTrinhLoaiHoSoGiaoDich, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "TrangThaiMau":
 					base.PerformRelatedEntityRemoval(this.TrangThaiMau, relatedEntity, signalRelatedEntityManyToOne);

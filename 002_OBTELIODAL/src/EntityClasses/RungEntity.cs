@@ -95,32 +95,14 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiMucDichSuDungRung":
-					SetupSyncLoaiMucDichSuDungRung(relatedEntity);
-					break;
-				case "LoaiNguonGocRung":
-					SetupSyncLoaiNguonGocRung(relatedEntity);
-					break;
 				case "LoaiRung":
 					SetupSyncLoaiRung(relatedEntity);
-					break;
-				case "DangKyRung":
-					this.DangKyRung.Add((DangKyRungEntity)relatedEntity);
 					break;
 				case "LienKetDiaChi":
 					this.LienKetDiaChi.Add((LienKetDiaChiEntity)relatedEntity);
 					break;
-				case "LienKetRungThua":
-					this.LienKetRungThua.Add((LienKetRungThuaEntity)relatedEntity);
-					break;
 				case "RungPhapLy":
 					this.RungPhapLy.Add((RungPhapLyEntity)relatedEntity);
-					break;
-				case "RungSauBienDong":
-					this.RungSauBienDong.Add((RungSauBienDongEntity)relatedEntity);
-					break;
-				case "RungTruocBienDong":
-					this.RungTruocBienDong.Add((RungTruocBienDongEntity)relatedEntity);
 					break;
 				default:
 					break;
@@ -136,32 +118,14 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiMucDichSuDungRung":
-					DesetupSyncLoaiMucDichSuDungRung(false, true);
-					break;
-				case "LoaiNguonGocRung":
-					DesetupSyncLoaiNguonGocRung(false, true);
-					break;
 				case "LoaiRung":
 					DesetupSyncLoaiRung(false, true);
-					break;
-				case "DangKyRung":
-					base.PerformRelatedEntityRemoval(this.DangKyRung, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "LienKetDiaChi":
 					base.PerformRelatedEntityRemoval(this.LienKetDiaChi, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "LienKetRungThua":
-					base.PerformRelatedEntityRemoval(this.LienKetRungThua, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "RungPhapLy":
 					base.PerformRelatedEntityRemoval(this.RungPhapLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "RungSauBienDong":
-					base.PerformRelatedEntityRemoval(this.RungSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "RungTruocBienDong":
-					base.PerformRelatedEntityRemoval(this.RungTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class RungTruocBienDongEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public RungTruocBienDongEntity():base("RungTruocBienDongEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public RungTruocBienDongEntity(IEntityFields2 fields):base("RungTruocBienDongEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.RungTruocBienDongEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class SaoLuuDangKyRungEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public SaoLuuDangKyRungEntity():base("SaoLuuDangKyRungEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public SaoLuuDangKyRungEntity(IEntityFields2 fields):base("SaoLuuDangKyRungEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.SaoLuuDangKyRungEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -62,124 +62,6 @@ namespace OBTELIO.DAL.EntityClasses
 			}
 		}
 
-		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
-		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
-		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
-		{
-			switch(fieldName)
-			{
-				case "SaoLuuCongTrinhXayDung":
-					this.SaoLuuCongTrinhXayDung.Add((SaoLuuCongTrinhXayDungEntity)relatedEntity);
-					break;
-				case "SaoLuuCongTrinhXayDungPhapLy":
-					this.SaoLuuCongTrinhXayDungPhapLy.Add((SaoLuuCongTrinhXayDungPhapLyEntity)relatedEntity);
-					break;
-				case "SaoLuuDaMucDichSuDung":
-					this.SaoLuuDaMucDichSuDung.Add((SaoLuuDaMucDichSuDungEntity)relatedEntity);
-					break;
-				case "SaoLuuDaMucDichSuDungPhapLy":
-					this.SaoLuuDaMucDichSuDungPhapLy.Add((SaoLuuDaMucDichSuDungPhapLyEntity)relatedEntity);
-					break;
-				case "SaoLuuDangKyCongTrinh":
-					this.SaoLuuDangKyCongTrinh.Add((SaoLuuDangKyCongTrinhEntity)relatedEntity);
-					break;
-				case "SaoLuuDangKyHangMucCongTrinh":
-					this.SaoLuuDangKyHangMucCongTrinh.Add((SaoLuuDangKyHangMucCongTrinhEntity)relatedEntity);
-					break;
-				case "SaoLuuDangKyHangMucNha":
-					this.SaoLuuDangKyHangMucNha.Add((SaoLuuDangKyHangMucNhaEntity)relatedEntity);
-					break;
-				case "SaoLuuDangKyNha":
-					this.SaoLuuDangKyNha.Add((SaoLuuDangKyNhaEntity)relatedEntity);
-					break;
-				case "SaoLuuDangKyRung":
-					this.SaoLuuDangKyRung.Add((SaoLuuDangKyRungEntity)relatedEntity);
-					break;
-				case "SaoLuuDangKyTaiSanKhac":
-					this.SaoLuuDangKyTaiSanKhac.Add((SaoLuuDangKyTaiSanKhacEntity)relatedEntity);
-					break;
-				case "SaoLuuDangKyThua":
-					this.SaoLuuDangKyThua.Add((SaoLuuDangKyThuaEntity)relatedEntity);
-					break;
-				case "SaoLuuDiaChi":
-					this.SaoLuuDiaChi.Add((SaoLuuDiaChiEntity)relatedEntity);
-					break;
-				case "SaoLuuDonDangKy":
-					this.SaoLuuDonDangKy.Add((SaoLuuDonDangKyEntity)relatedEntity);
-					break;
-				case "SaoLuuGiayChungNhan":
-					this.SaoLuuGiayChungNhan.Add((SaoLuuGiayChungNhanEntity)relatedEntity);
-					break;
-				case "SaoLuuHangMucCongTrinhXayDung":
-					this.SaoLuuHangMucCongTrinhXayDung.Add((SaoLuuHangMucCongTrinhXayDungEntity)relatedEntity);
-					break;
-				case "SaoLuuHangMucNha":
-					this.SaoLuuHangMucNha.Add((SaoLuuHangMucNhaEntity)relatedEntity);
-					break;
-				case "SaoLuuLienKetCongTrinhXayDungThua":
-					this.SaoLuuLienKetCongTrinhXayDungThua.Add((SaoLuuLienKetCongTrinhXayDungThuaEntity)relatedEntity);
-					break;
-				case "SaoLuuLienKetDiaChi":
-					this.SaoLuuLienKetDiaChi.Add((SaoLuuLienKetDiaChiEntity)relatedEntity);
-					break;
-				case "SaoLuuLienKetNhaThua":
-					this.SaoLuuLienKetNhaThua.Add((SaoLuuLienKetNhaThuaEntity)relatedEntity);
-					break;
-				case "SaoLuuLienKetRungThua":
-					this.SaoLuuLienKetRungThua.Add((SaoLuuLienKetRungThuaEntity)relatedEntity);
-					break;
-				case "SaoLuuLienKetTaiSanKhacThua":
-					this.SaoLuuLienKetTaiSanKhacThua.Add((SaoLuuLienKetTaiSanKhacThuaEntity)relatedEntity);
-					break;
-				case "SaoLuuNguoi":
-					this.SaoLuuNguoi.Add((SaoLuuNguoiEntity)relatedEntity);
-					break;
-				case "SaoLuuNguoiDonDangKy":
-					this.SaoLuuNguoiDonDangKy.Add((SaoLuuNguoiDonDangKyEntity)relatedEntity);
-					break;
-				case "SaoLuuNguoiPhapLy":
-					this.SaoLuuNguoiPhapLy.Add((SaoLuuNguoiPhapLyEntity)relatedEntity);
-					break;
-				case "SaoLuuNguonGocGiaoDat":
-					this.SaoLuuNguonGocGiaoDat.Add((SaoLuuNguonGocGiaoDatEntity)relatedEntity);
-					break;
-				case "SaoLuuNha":
-					this.SaoLuuNha.Add((SaoLuuNhaEntity)relatedEntity);
-					break;
-				case "SaoLuuNhaPhapLy":
-					this.SaoLuuNhaPhapLy.Add((SaoLuuNhaPhapLyEntity)relatedEntity);
-					break;
-				case "SaoLuuNoiDungThayDoi":
-					this.SaoLuuNoiDungThayDoi.Add((SaoLuuNoiDungThayDoiEntity)relatedEntity);
-					break;
-				case "SaoLuuRung":
-					this.SaoLuuRung.Add((SaoLuuRungEntity)relatedEntity);
-					break;
-				case "SaoLuuRungPhapLy":
-					this.SaoLuuRungPhapLy.Add((SaoLuuRungPhapLyEntity)relatedEntity);
-					break;
-				case "SaoLuuTaiSanKhac":
-					this.SaoLuuTaiSanKhac.Add((SaoLuuTaiSanKhacEntity)relatedEntity);
-					break;
-				case "SaoLuuTaiSanKhacPhapLy":
-					this.SaoLuuTaiSanKhacPhapLy.Add((SaoLuuTaiSanKhacPhapLyEntity)relatedEntity);
-					break;
-				case "SaoLuuThongTinBoSung":
-					this.SaoLuuThongTinBoSung.Add((SaoLuuThongTinBoSungEntity)relatedEntity);
-					break;
-				case "SaoLuuThuaDat":
-					this.SaoLuuThuaDat.Add((SaoLuuThuaDatEntity)relatedEntity);
-					break;
-				case "SaoLuuTrangBoSungGiayChungNhan":
-					this.SaoLuuTrangBoSungGiayChungNhan.Add((SaoLuuTrangBoSungGiayChungNhanEntity)relatedEntity);
-					break;
-				default:
-					break;
-			}
-		}
-
 		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
 		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
 		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
@@ -189,41 +71,11 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "SaoLuuCongTrinhXayDung":
-					base.PerformRelatedEntityRemoval(this.SaoLuuCongTrinhXayDung, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuCongTrinhXayDungPhapLy":
-					base.PerformRelatedEntityRemoval(this.SaoLuuCongTrinhXayDungPhapLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "SaoLuuDaMucDichSuDung":
 					base.PerformRelatedEntityRemoval(this.SaoLuuDaMucDichSuDung, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "SaoLuuDaMucDichSuDungPhapLy":
 					base.PerformRelatedEntityRemoval(this.SaoLuuDaMucDichSuDungPhapLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuDangKyCongTrinh":
-					base.PerformRelatedEntityRemoval(this.SaoLuuDangKyCongTrinh, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuDangKyHangMucCongTrinh":
-					base.PerformRelatedEntityRemoval(this.SaoLuuDangKyHangMucCongTrinh, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuDangKyHangMucNha":
-					base.PerformRelatedEntityRemoval(this.SaoLuuDangKyHangMucNha, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuDangKyNha":
-					base.PerformRelatedEntityRemoval(this.SaoLuuDangKyNha, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuDangKyRung":
-					base.PerformRelatedEntityRemoval(this.SaoLuuDangKyRung, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuDangKyTaiSanKhac":
-					base.PerformRelatedEntityRemoval(this.SaoLuuDangKyTaiSanKhac, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuDangKyThua":
-					base.PerformRelatedEntityRemoval(this.SaoLuuDangKyThua, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuDiaChi":
-					base.PerformRelatedEntityRemoval(this.SaoLuuDiaChi, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "SaoLuuDonDangKy":
 					base.PerformRelatedEntityRemoval(this.SaoLuuDonDangKy, relatedEntity, signalRelatedEntityManyToOne);
@@ -231,41 +83,14 @@ namespace OBTELIO.DAL.EntityClasses
 				case "SaoLuuGiayChungNhan":
 					base.PerformRelatedEntityRemoval(this.SaoLuuGiayChungNhan, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "SaoLuuHangMucCongTrinhXayDung":
-					base.PerformRelatedEntityRemoval(this.SaoLuuHangMucCongTrinhXayDung, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "SaoLuuHangMucNha":
 					base.PerformRelatedEntityRemoval(this.SaoLuuHangMucNha, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "SaoLuuLienKetCongTrinhXayDungThua":
 					base.PerformRelatedEntityRemoval(this.SaoLuuLienKetCongTrinhXayDungThua, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "SaoLuuLienKetDiaChi":
-					base.PerformRelatedEntityRemoval(this.SaoLuuLienKetDiaChi, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuLienKetNhaThua":
-					base.PerformRelatedEntityRemoval(this.SaoLuuLienKetNhaThua, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuLienKetRungThua":
-					base.PerformRelatedEntityRemoval(this.SaoLuuLienKetRungThua, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuLienKetTaiSanKhacThua":
-					base.PerformRelatedEntityRemoval(this.SaoLuuLienKetTaiSanKhacThua, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "SaoLuuNguoi":
 					base.PerformRelatedEntityRemoval(this.SaoLuuNguoi, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuNguoiDonDangKy":
-					base.PerformRelatedEntityRemoval(this.SaoLuuNguoiDonDangKy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuNguoiPhapLy":
-					base.PerformRelatedEntityRemoval(this.SaoLuuNguoiPhapLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuNguonGocGiaoDat":
-					base.PerformRelatedEntityRemoval(this.SaoLuuNguonGocGiaoDat, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuNha":
-					base.PerformRelatedEntityRemoval(this.SaoLuuNha, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "SaoLuuNhaPhapLy":
 					base.PerformRelatedEntityRemoval(this.SaoLuuNhaPhapLy, relatedEntity, signalRelatedEntityManyToOne);
@@ -273,26 +98,11 @@ namespace OBTELIO.DAL.EntityClasses
 				case "SaoLuuNoiDungThayDoi":
 					base.PerformRelatedEntityRemoval(this.SaoLuuNoiDungThayDoi, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "SaoLuuRung":
-					base.PerformRelatedEntityRemoval(this.SaoLuuRung, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuRungPhapLy":
-					base.PerformRelatedEntityRemoval(this.SaoLuuRungPhapLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuTaiSanKhac":
-					base.PerformRelatedEntityRemoval(this.SaoLuuTaiSanKhac, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "SaoLuuTaiSanKhacPhapLy":
 					base.PerformRelatedEntityRemoval(this.SaoLuuTaiSanKhacPhapLy, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "SaoLuuThongTinBoSung":
 					base.PerformRelatedEntityRemoval(this.SaoLuuThongTinBoSung, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuThuaDat":
-					base.PerformRelatedEntityRemoval(this.SaoLuuThuaDat, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "SaoLuuTrangBoSungGiayChungNhan":
-					base.PerformRelatedEntityRemoval(this.SaoLuuTrangBoSungGiayChungNhan, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

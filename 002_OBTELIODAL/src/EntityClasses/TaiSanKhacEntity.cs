@@ -102,18 +102,6 @@ namespace OBTELIO.DAL.EntityClasses
 				case "LienKetDiaChi":
 					this.LienKetDiaChi.Add((LienKetDiaChiEntity)relatedEntity);
 					break;
-				case "LienKetTaiSanKhacThua":
-					this.LienKetTaiSanKhacThua.Add((LienKetTaiSanKhacThuaEntity)relatedEntity);
-					break;
-				case "TaiSanKhacPhapLy":
-					this.TaiSanKhacPhapLy.Add((TaiSanKhacPhapLyEntity)relatedEntity);
-					break;
-				case "TaiSanKhacSauBienDong":
-					this.TaiSanKhacSauBienDong.Add((TaiSanKhacSauBienDongEntity)relatedEntity);
-					break;
-				case "TaiSanKhacTruocBienDong":
-					this.TaiSanKhacTruocBienDong.Add((TaiSanKhacTruocBienDongEntity)relatedEntity);
-					break;
 				default:
 					break;
 			}
@@ -136,18 +124,6 @@ namespace OBTELIO.DAL.EntityClasses
 					break;
 				case "LienKetDiaChi":
 					base.PerformRelatedEntityRemoval(this.LienKetDiaChi, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "LienKetTaiSanKhacThua":
-					base.PerformRelatedEntityRemoval(this.LienKetTaiSanKhacThua, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TaiSanKhacPhapLy":
-					base.PerformRelatedEntityRemoval(this.TaiSanKhacPhapLy, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TaiSanKhacSauBienDong":
-					base.PerformRelatedEntityRemoval(this.TaiSanKhacSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TaiSanKhacTruocBienDong":
-					base.PerformRelatedEntityRemoval(this.TaiSanKhacTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class TextEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public TextEntity():base("TextEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public TextEntity(IEntityFields2 fields):base("TextEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.TextEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -92,17 +92,8 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "TaiLieuDoDac":
-					SetupSyncTaiLieuDoDac(relatedEntity);
-					break;
 				case "Xa":
 					SetupSyncXa(relatedEntity);
-					break;
-				case "BangToaDo":
-					this.BangToaDo.Add((BangToaDoEntity)relatedEntity);
-					break;
-				case "ChiTietSoMucKe":
-					this.ChiTietSoMucKe.Add((ChiTietSoMucKeEntity)relatedEntity);
 					break;
 				case "DaMucDichSuDung":
 					this.DaMucDichSuDung.Add((DaMucDichSuDungEntity)relatedEntity);
@@ -110,38 +101,14 @@ namespace OBTELIO.DAL.EntityClasses
 				case "GraphicConfig":
 					this.GraphicConfig.Add((GraphicConfigEntity)relatedEntity);
 					break;
-				case "LienKetCongTrinhXayDungThua":
-					this.LienKetCongTrinhXayDungThua.Add((LienKetCongTrinhXayDungThuaEntity)relatedEntity);
-					break;
 				case "LienKetDiaChi":
 					this.LienKetDiaChi.Add((LienKetDiaChiEntity)relatedEntity);
 					break;
 				case "LienKetNhaThua":
 					this.LienKetNhaThua.Add((LienKetNhaThuaEntity)relatedEntity);
 					break;
-				case "LienKetRungThua":
-					this.LienKetRungThua.Add((LienKetRungThuaEntity)relatedEntity);
-					break;
-				case "LienKetTaiSanKhacThua":
-					this.LienKetTaiSanKhacThua.Add((LienKetTaiSanKhacThuaEntity)relatedEntity);
-					break;
 				case "LienKetThuaDatThongTinChuongTrinhDat":
 					this.LienKetThuaDatThongTinChuongTrinhDat.Add((LienKetThuaDatThongTinChuongTrinhDatEntity)relatedEntity);
-					break;
-				case "NguonGocGiaoDat":
-					this.NguonGocGiaoDat.Add((NguonGocGiaoDatEntity)relatedEntity);
-					break;
-				case "ThongTinChuongTrinhDat":
-					this.ThongTinChuongTrinhDat.Add((ThongTinChuongTrinhDatEntity)relatedEntity);
-					break;
-				case "ThuaSauBienDong":
-					this.ThuaSauBienDong.Add((ThuaSauBienDongEntity)relatedEntity);
-					break;
-				case "ThuaTruocBienDong":
-					this.ThuaTruocBienDong.Add((ThuaTruocBienDongEntity)relatedEntity);
-					break;
-				case "TrichLucBanDo":
-					this.TrichLucBanDo.Add((TrichLucBanDoEntity)relatedEntity);
 					break;
 				default:
 					break;
@@ -157,17 +124,8 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "TaiLieuDoDac":
-					DesetupSyncTaiLieuDoDac(false, true);
-					break;
 				case "Xa":
 					DesetupSyncXa(false, true);
-					break;
-				case "BangToaDo":
-					base.PerformRelatedEntityRemoval(this.BangToaDo, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "ChiTietSoMucKe":
-					base.PerformRelatedEntityRemoval(this.ChiTietSoMucKe, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "DaMucDichSuDung":
 					base.PerformRelatedEntityRemoval(this.DaMucDichSuDung, relatedEntity, signalRelatedEntityManyToOne);
@@ -175,38 +133,14 @@ namespace OBTELIO.DAL.EntityClasses
 				case "GraphicConfig":
 					base.PerformRelatedEntityRemoval(this.GraphicConfig, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "LienKetCongTrinhXayDungThua":
-					base.PerformRelatedEntityRemoval(this.LienKetCongTrinhXayDungThua, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "LienKetDiaChi":
 					base.PerformRelatedEntityRemoval(this.LienKetDiaChi, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "LienKetNhaThua":
 					base.PerformRelatedEntityRemoval(this.LienKetNhaThua, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "LienKetRungThua":
-					base.PerformRelatedEntityRemoval(this.LienKetRungThua, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "LienKetTaiSanKhacThua":
-					base.PerformRelatedEntityRemoval(this.LienKetTaiSanKhacThua, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "LienKetThuaDatThongTinChuongTrinhDat":
 					base.PerformRelatedEntityRemoval(this.LienKetThuaDatThongTinChuongTrinhDat, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "NguonGocGiaoDat":
-					base.PerformRelatedEntityRemoval(this.NguonGocGiaoDat, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "ThongTinChuongTrinhDat":
-					base.PerformRelatedEntityRemoval(this.ThongTinChuongTrinhDat, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "ThuaSauBienDong":
-					base.PerformRelatedEntityRemoval(this.ThuaSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "ThuaTruocBienDong":
-					base.PerformRelatedEntityRemoval(this.ThuaTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TrichLucBanDo":
-					base.PerformRelatedEntityRemoval(this.TrichLucBanDo, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

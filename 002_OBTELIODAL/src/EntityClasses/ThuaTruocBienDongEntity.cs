@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class ThuaTruocBienDongEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public ThuaTruocBienDongEntity():base("ThuaTruocBienDongEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public ThuaTruocBienDongEntity(IEntityFields2 fields):base("ThuaTruocBienDongEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ThuaTruocBienDongEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

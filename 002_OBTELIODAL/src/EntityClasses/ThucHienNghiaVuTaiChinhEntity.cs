@@ -77,9 +77,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiChungTu":
-					SetupSyncLoaiChungTu(relatedEntity);
-					break;
 				case "NghiaVuTaiChinh":
 					SetupSyncNghiaVuTaiChinh(relatedEntity);
 					break;
@@ -97,9 +94,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiChungTu":
-					DesetupSyncLoaiChungTu(false, true);
-					break;
 				case "NghiaVuTaiChinh":
 					DesetupSyncNghiaVuTaiChinh(false, true);
 					break;

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class TinhEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public TinhEntity():base("TinhEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public TinhEntity(IEntityFields2 fields):base("TinhEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.TinhEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

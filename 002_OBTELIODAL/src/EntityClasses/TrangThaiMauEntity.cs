@@ -91,23 +91,11 @@ namespace OBTELIO.DAL.EntityClasses
 				case "QuyTrinh":
 					SetupSyncQuyTrinh(relatedEntity);
 					break;
-				case "CongViecMau":
-					this.CongViecMau.Add((CongViecMauEntity)relatedEntity);
-					break;
-				case "LienKetTrangThaiMau":
-					this.LienKetTrangThaiMau.Add((LienKetTrangThaiMauEntity)relatedEntity);
-					break;
 				case "LienKetTrangThaiNghiepVu":
 					this.LienKetTrangThaiNghiepVu.Add((LienKetTrangThaiNghiepVuEntity)relatedEntity);
 					break;
-				case "PhanQuyenNguoiDungTrangThai":
-					this.PhanQuyenNguoiDungTrangThai.Add((PhanQuyenNguoiDungTrangThaiEntity)relatedEntity);
-					break;
 				case "PhanQuyenPhongBanTrangThai":
 					this.PhanQuyenPhongBanTrangThai.Add((PhanQuyenPhongBanTrangThaiEntity)relatedEntity);
-					break;
-				case "TrangThai_":
-					this.TrangThai_.Add((TrangThaiEntity)relatedEntity);
 					break;
 				default:
 					break;
@@ -126,23 +114,11 @@ namespace OBTELIO.DAL.EntityClasses
 				case "QuyTrinh":
 					DesetupSyncQuyTrinh(false, true);
 					break;
-				case "CongViecMau":
-					base.PerformRelatedEntityRemoval(this.CongViecMau, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "LienKetTrangThaiMau":
-					base.PerformRelatedEntityRemoval(this.LienKetTrangThaiMau, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "LienKetTrangThaiNghiepVu":
 					base.PerformRelatedEntityRemoval(this.LienKetTrangThaiNghiepVu, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "PhanQuyenNguoiDungTrangThai":
-					base.PerformRelatedEntityRemoval(this.PhanQuyenNguoiDungTrangThai, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "PhanQuyenPhongBanTrangThai":
 					base.PerformRelatedEntityRemoval(this.PhanQuyenPhongBanTrangThai, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "TrangThai_":
-					base.PerformRelatedEntityRemoval(this.TrangThai_, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;

@@ -16,22 +16,10 @@ namespace OBTELIO.DAL.EntityClasses
 	public partial class TrichLucBanDoEntity : CommonEntityBase
 	{
 		/// <summary> CTor</summary>
-		public TrichLucBanDoEntity():base("TrichLucBanDoEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public TrichLucBanDoEntity(IEntityFields2 fields):base("TrichLucBanDoEntity")
 		{
 			InitClassEmpty(null, fields);
-		}
-
-		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
-		protected virtual IEntityFields2 CreateFields()
-		{
-			return EntityFieldsFactory.CreateEntityFieldsObject(EntityType.TrichLucBanDoEntity);
 		}
 
 		/// <summary>Initializes the class members</summary>

@@ -80,9 +80,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "HanChe":
-					this.HanChe.Add((HanCheEntity)relatedEntity);
-					break;
 				case "XuLyVanBanHanChe":
 					this.XuLyVanBanHanChe.Add((XuLyVanBanHanCheEntity)relatedEntity);
 					break;
@@ -100,9 +97,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "HanChe":
-					base.PerformRelatedEntityRemoval(this.HanChe, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "XuLyVanBanHanChe":
 					base.PerformRelatedEntityRemoval(this.XuLyVanBanHanChe, relatedEntity, signalRelatedEntityManyToOne);
 					break;

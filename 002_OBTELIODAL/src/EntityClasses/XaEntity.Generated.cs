@@ -106,29 +106,17 @@ namespace OBTELIO.DAL.EntityClasses
 				case "Huyen":
 					SetupSyncHuyen(relatedEntity);
 					break;
-				case "CauHinhBienDong":
-					this.CauHinhBienDong.Add((CauHinhBienDongEntity)relatedEntity);
-					break;
 				case "Cpxd_DangKyCapPhepXayDung":
 					this.Cpxd_DangKyCapPhepXayDung.Add((Cpxd_DangKyCapPhepXayDungEntity)relatedEntity);
 					break;
 				case "DanhMucToBanDo":
 					this.DanhMucToBanDo.Add((DanhMucToBanDoEntity)relatedEntity);
 					break;
-				case "DiaDanh":
-					this.DiaDanh.Add((DiaDanhEntity)relatedEntity);
-					break;
 				case "QuanLySoThua":
 					this.QuanLySoThua.Add((QuanLySoThuaEntity)relatedEntity);
 					break;
-				case "QuyHoachSuDungDat":
-					this.QuyHoachSuDungDat.Add((QuyHoachSuDungDatEntity)relatedEntity);
-					break;
 				case "SoVaoSoGiayChungNhan":
 					this.SoVaoSoGiayChungNhan.Add((SoVaoSoGiayChungNhanEntity)relatedEntity);
-					break;
-				case "ThongTinChuongTrinhDat":
-					this.ThongTinChuongTrinhDat.Add((ThongTinChuongTrinhDatEntity)relatedEntity);
 					break;
 				case "ThuaDat":
 					this.ThuaDat.Add((ThuaDatEntity)relatedEntity);
@@ -156,29 +144,17 @@ namespace OBTELIO.DAL.EntityClasses
 				case "Huyen":
 					DesetupSyncHuyen(false, true);
 					break;
-				case "CauHinhBienDong":
-					base.PerformRelatedEntityRemoval(this.CauHinhBienDong, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "Cpxd_DangKyCapPhepXayDung":
 					base.PerformRelatedEntityRemoval(this.Cpxd_DangKyCapPhepXayDung, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "DanhMucToBanDo":
 					base.PerformRelatedEntityRemoval(this.DanhMucToBanDo, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "DiaDanh":
-					base.PerformRelatedEntityRemoval(this.DiaDanh, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "QuanLySoThua":
 					base.PerformRelatedEntityRemoval(this.QuanLySoThua, relatedEntity, signalRelatedEntityManyToOne);
 					break;
-				case "QuyHoachSuDungDat":
-					base.PerformRelatedEntityRemoval(this.QuyHoachSuDungDat, relatedEntity, signalRelatedEntityManyToOne);
-					break;
 				case "SoVaoSoGiayChungNhan":
 					base.PerformRelatedEntityRemoval(this.SoVaoSoGiayChungNhan, relatedEntity, signalRelatedEntityManyToOne);
-					break;
-				case "ThongTinChuongTrinhDat":
-					base.PerformRelatedEntityRemoval(this.ThongTinChuongTrinhDat, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				case "ThuaDat":
 					base.PerformRelatedEntityRemoval(this.ThuaDat, relatedEntity, signalRelatedEntityManyToOne);

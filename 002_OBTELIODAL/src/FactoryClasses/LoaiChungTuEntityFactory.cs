@@ -16,8 +16,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty entity</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 entityToReturn=new OBTELIO.DAL.EntityClasses.LoaiChungTuEntity();
-			return entityToReturn;
+			return Create(CreateFields());
 		}
 		/// <summary>Creates a new entity using the fieldcollection passed in.</summary>
 		/// <returns>A new entity</returns>

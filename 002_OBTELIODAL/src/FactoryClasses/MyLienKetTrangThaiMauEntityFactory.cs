@@ -10,8 +10,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLienKetTrangThaiMauEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyLienKetTrangThaiMauEntity();
-			return toReturn;
+			return Create(CreateFields());
 		}
 		
 		/// <summary>Creates a new 'LienKetTrangThaiMauEntity' instance.</summary>

@@ -10,8 +10,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLoaiGiayToEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyLoaiGiayToEntity();
-			return toReturn;
+			return Create(CreateFields());
 		}
 		
 		/// <summary>Creates a new 'LoaiGiayToEntity' instance.</summary>

@@ -10,8 +10,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyNhomNguoiDungEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyNhomNguoiDungEntity();
-			return toReturn;
+			return Create(CreateFields());
 		}
 		
 		/// <summary>Creates a new 'NhomNguoiDungEntity' instance.</summary>

@@ -10,8 +10,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyPhanQuyenNguoiDungTrangThaiEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyPhanQuyenNguoiDungTrangThaiEntity();
-			return toReturn;
+			return Create(CreateFields());
 		}
 		
 		/// <summary>Creates a new 'PhanQuyenNguoiDungTrangThaiEntity' instance.</summary>

@@ -10,8 +10,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyRungTruocBienDongEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyRungTruocBienDongEntity();
-			return toReturn;
+			return Create(CreateFields());
 		}
 		
 		/// <summary>Creates a new 'RungTruocBienDongEntity' instance.</summary>
