@@ -132,7 +132,7 @@ namespace OBTELIO.BLL
 						_GD_DGToiThieuEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 
 				if(!_GD_DGToiThieuEntity.Uid.HasValue)
-					_GD_DGToiThieuEntity.Uid=new Guid();
+					_GD_DGToiThieuEntity.Uid=Guid.NewGuid();
 
 				lobjDataAccessAdapter.UpdateEntitiesDirectly(_GD_DGToiThieuEntity, PredicateForUpdate);			
 				Result = true;
@@ -160,7 +160,7 @@ namespace OBTELIO.BLL
 						_GD_DGToiThieuEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 
 				if(!_GD_DGToiThieuEntity.Uid.HasValue)
-					_GD_DGToiThieuEntity.Uid=new Guid();
+					_GD_DGToiThieuEntity.Uid=Guid.NewGuid();
 
 				lobjDataAccessAdapter.UpdateEntitiesDirectly(_GD_DGToiThieuEntity,filter);			
 				Result = true;
@@ -191,7 +191,7 @@ namespace OBTELIO.BLL
 						_GD_DGToiThieuEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 
 					if(!_GD_DGToiThieuEntity.Uid.HasValue)
-						_GD_DGToiThieuEntity.Uid=new Guid();
+						_GD_DGToiThieuEntity.Uid=Guid.NewGuid();
 
 
 					lobjDataAccessAdapter.SaveEntity(_GD_DGToiThieuEntity, true); 

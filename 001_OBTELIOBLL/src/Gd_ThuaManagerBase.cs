@@ -138,7 +138,7 @@ namespace OBTELIO.BLL
 				if(GlobalVariables.Main.User != null)
 				_GD_ThuaEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 				
-				if(!_GD_ThuaEntity.Uid.HasValue) _GD_ThuaEntity.Uid = default(System.Guid);
+				if(!_GD_ThuaEntity.Uid.HasValue) _GD_ThuaEntity.Uid = System.Guid.NewGuid();
 				
 				adapter.UpdateEntitiesDirectly(_GD_ThuaEntity, condition);
 				_result = true;
@@ -165,7 +165,7 @@ namespace OBTELIO.BLL
 				if(GlobalVariables.Main.User != null)
 				_GD_ThuaEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 				
-				if(!_GD_ThuaEntity.Uid.HasValue) _GD_ThuaEntity.Uid = default(System.Guid);
+				if(!_GD_ThuaEntity.Uid.HasValue) _GD_ThuaEntity.Uid = System.Guid.NewGuid();
 				
 				adapter.UpdateEntitiesDirectly(_GD_ThuaEntity, filter);
 				_result = true;
@@ -210,7 +210,7 @@ namespace OBTELIO.BLL
 					if(GlobalVariables.Main.User != null)
 					_GD_Thua.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
 					
-					if(!_GD_Thua.Uid.HasValue) _GD_Thua.Uid = default(System.Guid);
+					if(!_GD_Thua.Uid.HasValue) _GD_Thua.Uid = System.Guid.NewGuid();
 					adapter.SaveEntity(_GD_Thua, true);
 					_result = true;
 				}

@@ -157,7 +157,7 @@ namespace OBTELIO.BLL
 					_GD_VungGiaEntity.NguoiSuaId = OBTELIO.GlobalVariables.Main.User.NguoiDungId;
 
 				if (!_GD_VungGiaEntity.Uid.HasValue)
-					_GD_VungGiaEntity.Uid = new System.Guid();
+					_GD_VungGiaEntity.Uid = System.Guid.NewGuid();
 
 				adapter.UpdateEntitiesDirectly(_GD_VungGiaEntity, filter);
 				result = true;
@@ -189,7 +189,7 @@ namespace OBTELIO.BLL
 					_GD_VungGiaEntity.NguoiSuaId = OBTELIO.GlobalVariables.Main.User.NguoiDungId;
 
 				if (!_GD_VungGiaEntity.Uid.HasValue)
-					_GD_VungGiaEntity.Uid = new System.Guid();
+					_GD_VungGiaEntity.Uid = System.Guid.NewGuid();
 
 				adapter.UpdateEntitiesDirectly(_GD_VungGiaEntity, filter);
 				result = true;
@@ -242,7 +242,7 @@ namespace OBTELIO.BLL
 						_GD_VungGiaEntity.NguoiSuaId = OBTELIO.GlobalVariables.Main.User.NguoiDungId;
 
 					if (!_GD_VungGiaEntity.Uid.HasValue)
-						_GD_VungGiaEntity.Uid = new System.Guid();
+						_GD_VungGiaEntity.Uid = System.Guid.NewGuid();
 
 					adapter.SaveEntity(_GD_VungGiaEntity, true);
 					result = true;

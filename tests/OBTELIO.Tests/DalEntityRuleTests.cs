@@ -193,7 +193,7 @@ namespace OBTELIO.Tests
                 _GD_ThuaEntity.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (GlobalVariables.Main.User != null)
                     _GD_ThuaEntity.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
-                if (!_GD_ThuaEntity.Uid.HasValue) _GD_ThuaEntity.Uid = default(Guid);
+                if (!_GD_ThuaEntity.Uid.HasValue) _GD_ThuaEntity.Uid = Guid.NewGuid();
                 Assert.Equal(1, adapter.UpdateEntitiesDirectly(_GD_ThuaEntity, condition));
             }
             finally

@@ -104,7 +104,7 @@ namespace OBTELIO.Tests
                 _GD_Thua.DonViChinhSua = GlobalVariables.Main.LoaiTacNhanThayDoiCSDL;
                 if (GlobalVariables.Main.User != null)
                     _GD_Thua.NguoiSuaId = GlobalVariables.Main.User.NguoiDungId;
-                if (!_GD_Thua.Uid.HasValue) _GD_Thua.Uid = default(Guid);
+                if (!_GD_Thua.Uid.HasValue) _GD_Thua.Uid = Guid.NewGuid();
                 Assert.True(adapter.SaveEntity(_GD_Thua, true));
             }
 
@@ -112,7 +112,7 @@ namespace OBTELIO.Tests
             Assert.Equal(77, updated.SoThuTuThua);
             Assert.False(updated.TrangThai);
             Assert.Equal(4, updated.DonViChinhSua);
-            Assert.Equal(Guid.Empty, updated.Uid);
+            Assert.NotEqual(Guid.Empty, updated.Uid);
             Assert.Equal(2, SelectOne(id + 1).SoThuTuThua);
         }
 

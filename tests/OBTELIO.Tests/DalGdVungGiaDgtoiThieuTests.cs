@@ -82,7 +82,7 @@ namespace OBTELIO.Tests
                 new Gd_DgtoiThieuEntity { XaId = 6, Otc = 3.0, Chn = 30.0, TrangThai = true });
             Gd_DgtoiThieuEntity values = new Gd_DgtoiThieuEntity { Otc = 7.5 };
             Stamp(values);
-            if (!values.Uid.HasValue) values.Uid = new Guid();
+            if (!values.Uid.HasValue) values.Uid = Guid.NewGuid();
             int updated;
             using (DataAccessAdapterBase lobjDataAccessAdapter = DataAccessAdapterFactory.CreateAdapter())
             {
