@@ -114,12 +114,12 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				// A OneToOne path that fetches the BienDong row referenced by BienDongId. It uses
+				// A ManyToOne path that fetches the BienDong row referenced by BienDongId. It uses
 				// the custom factory so the cast in the BienDong property below succeeds for
 				// prefetched data.
 				IEntityRelation relation = CongTrinhXayDungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId;
 									return new PrefetchPathElement2( new EntityCollection(new MyBienDongEntityFactory()),
-										relation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungTruocBienDongEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+										relation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungTruocBienDongEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -139,11 +139,11 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				// A OneToOne path that fetches the CongTrinhXayDung row referenced by
+				// A ManyToOne path that fetches the CongTrinhXayDung row referenced by
 				// CongTrinhXayDungId, built by the custom factory for the same cast reason.
 				IEntityRelation relation = CongTrinhXayDungTruocBienDongEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId;
 									return new PrefetchPathElement2( new EntityCollection(new MyCongTrinhXayDungEntityFactory()),
-										relation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungTruocBienDongEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, null, null, "CongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+										relation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungTruocBienDongEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, null, null, "CongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

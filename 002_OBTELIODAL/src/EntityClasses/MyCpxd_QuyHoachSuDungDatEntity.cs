@@ -185,11 +185,11 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				// A single-hop path to the land-use purpose, declared one-to-one. The derived
+				// A single-hop path to the land-use purpose, declared many-to-one. The derived
 				// factory yields the custom purpose subtype, which the cast in the
 				// LoaiMucDichSuDung getter depends on.
 				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new global::OBTELIO.DAL.FactoryClasses.MyLoaiMucDichSuDungEntityFactory())),
-					Cpxd_QuyHoachSuDungDatEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId, (int)DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, (int)DAL.EntityType.LoaiMucDichSuDungEntity, 0, null, null, null, null, "LoaiMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+					Cpxd_QuyHoachSuDungDatEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId, (int)DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, (int)DAL.EntityType.LoaiMucDichSuDungEntity, 0, null, null, null, null, "LoaiMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

@@ -500,7 +500,7 @@ namespace OBTELIO.DAL.EntityClasses
         }
 
         /// <summary>
-        /// Single-entity prefetch paths use RelationType.OneToOne, with the parent holding the
+        /// Single-entity prefetch paths use RelationType.ManyToOne, with the parent holding the
         /// foreign key. The fetched entity is assigned to GiaDat, and that is why the typed getter
         /// can cast it.
         /// </summary>
@@ -508,7 +508,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGiaDatEntityFactory()), (IEntityRelation)DaMucDichSuDungEntity.Relations.GiaDatEntityUsingGiaDatId,35, 79, 0, null, null, null, null, "GiaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGiaDatEntityFactory()), (IEntityRelation)DaMucDichSuDungEntity.Relations.GiaDatEntityUsingGiaDatId,35, 79, 0, null, null, null, null, "GiaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
         }
 
@@ -516,7 +516,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiMucDichSuDungEntityFactory()), (IEntityRelation)DaMucDichSuDungEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId,35, 135, 0, null, null, null, null, "LoaiMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiMucDichSuDungEntityFactory()), (IEntityRelation)DaMucDichSuDungEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId,35, 135, 0, null, null, null, null, "LoaiMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
         }
 
@@ -526,7 +526,7 @@ namespace OBTELIO.DAL.EntityClasses
             {
                 // ThuaDat uses the same single-entity pattern. Its type id 259 must stay in step
                 // with MyThuaDatEntityFactory.
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyThuaDatEntityFactory()), (IEntityRelation)DaMucDichSuDungEntity.Relations.ThuaDatEntityUsingThuaDatId,35, 259, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyThuaDatEntityFactory()), (IEntityRelation)DaMucDichSuDungEntity.Relations.ThuaDatEntityUsingThuaDatId,35, 259, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
         }
 

@@ -184,23 +184,23 @@ namespace OBTELIO.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathDiaDanh
 		{
 			// Place name is a single related entity reached by its own foreign key, so this
-			// element is one-to-one with no relation collection. The factory gives MyDiaDanhEntity
+			// element is many-to-one with no relation collection. The factory gives MyDiaDanhEntity
 			// instances, which the DiaDanh property below casts to.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyDiaDanhEntityFactory()), (IEntityRelation)DiaChiEntity.Relations.DiaDanhEntityUsingDiaDanhId, 62, 63, 0, null, null, null, null, "DiaDanh", RelationType.OneToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyDiaDanhEntityFactory()), (IEntityRelation)DiaChiEntity.Relations.DiaDanhEntityUsingDiaDanhId, 62, 63, 0, null, null, null, null, "DiaDanh", RelationType.ManyToOne);}
 		}
 
 		/// <summary> Retrieves an IPrefetchPathElement2 instance that allow prefetching of the related Entities of Duong</summary>
 		/// <returns>Preconfigured IPrefetchPathElement2 object, implementing a strategy for retrieve the related entities as defined by this property.</returns>
 		public static IPrefetchPathElement2 PrefetchPathDuong
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyDuongEntityFactory()), (IEntityRelation)DiaChiEntity.Relations.DuongEntityUsingDuongId, 62, 72, 0, null, null, null, null, "Duong", RelationType.OneToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyDuongEntityFactory()), (IEntityRelation)DiaChiEntity.Relations.DuongEntityUsingDuongId, 62, 72, 0, null, null, null, null, "Duong", RelationType.ManyToOne);}
 		}
 
 		/// <summary> Retrieves an IPrefetchPathElement2 instance that allow prefetching of the related Entities of ToDanPho</summary>
 		/// <returns>Preconfigured IPrefetchPathElement2 object, implementing a strategy for retrieve the related entities as defined by this property.</returns>
 		public static IPrefetchPathElement2 PrefetchPathToDanPho
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyToDanPhoEntityFactory()), (IEntityRelation)DiaChiEntity.Relations.ToDanPhoEntityUsingToDanPhoId, 62, 268, 0, null, null, null, null, "ToDanPho", RelationType.OneToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyToDanPhoEntityFactory()), (IEntityRelation)DiaChiEntity.Relations.ToDanPhoEntityUsingToDanPhoId, 62, 268, 0, null, null, null, null, "ToDanPho", RelationType.ManyToOne);}
 		}
 
 		/// <summary> Gets / sets related entity of type 'MyLienKetDiaChiEntity'</summary>

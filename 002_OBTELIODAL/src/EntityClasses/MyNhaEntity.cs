@@ -463,7 +463,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// This element loads a single related ChungCu. Its factory makes that record a
 				// MyChungCuEntity, which the ChungCu property below relies on when it casts.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyChungCuEntityFactory()), (IEntityRelation)NhaEntity.Relations.ChungCuEntityUsingChungCuId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);  //1 - 1
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyChungCuEntityFactory()), (IEntityRelation)NhaEntity.Relations.ChungCuEntityUsingChungCuId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
 			}
 		}
 
@@ -474,7 +474,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The factory makes the loaded record a MyLoaiCapNhaEntity, which the cast in the
 				// LoaiCapNha property expects.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiCapNhaEntityFactory()), (IEntityRelation)NhaEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiCapNhaEntity, 0, null, null, null, null, "LoaiCapNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);  //1 - 1
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiCapNhaEntityFactory()), (IEntityRelation)NhaEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiCapNhaEntity, 0, null, null, null, null, "LoaiCapNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
 			}
 		}
 
@@ -485,7 +485,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The factory makes the loaded record a MyLoaiCongEldaviaNhaCongTrinhEntity, which
 				// the cast in the LoaiCongEldaviaNhaCongTrinh property expects.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiCongEldaviaNhaCongTrinhEntityFactory()), (IEntityRelation)NhaEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiCongEldaviaNhaCongTrinhEntity, 0, null, null, null, null, "LoaiCongEldaviaNhaCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);  //1 - 1
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiCongEldaviaNhaCongTrinhEntityFactory()), (IEntityRelation)NhaEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiCongEldaviaNhaCongTrinhEntity, 0, null, null, null, null, "LoaiCongEldaviaNhaCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
 			}
 		}
 
@@ -496,7 +496,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The factory makes the loaded record a MyLoaiKetCauEntity, which the cast in the
 				// LoaiKetCau property expects.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiKetCauEntityFactory()), (IEntityRelation)NhaEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiKetCauEntity, 0, null, null, null, null, "LoaiKetCau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);  //1 - 1
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiKetCauEntityFactory()), (IEntityRelation)NhaEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiKetCauEntity, 0, null, null, null, null, "LoaiKetCau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
 			}
 		}
 

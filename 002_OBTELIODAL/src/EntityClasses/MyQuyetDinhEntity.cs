@@ -234,12 +234,12 @@ namespace OBTELIO.DAL.EntityClasses
 			}
 		}
 		
-		/// <summary>Returns prefetch path element which will retrieve an instance of a 'LoaiQuyetDinh' using a relation of type '1:1'</summary>
+		/// <summary>Returns prefetch path element which will retrieve an instance of a 'LoaiQuyetDinh' using a relation of type 'm:1'</summary>
 		public static IPrefetchPathElement2 PrefetchPathLoaiQuyetDinh
 		{
-			// This path is typed one-to-one and loads a single LoaiQuyetDinh through this entity's
+			// This path is typed many-to-one and loads a single LoaiQuyetDinh through this entity's
 			// LoaiQuyetDinhId. The My factory makes it a MyLoaiQuyetDinhEntity.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiQuyetDinhEntityFactory())), (IEntityRelation)QuyetDinhEntity.Relations.LoaiQuyetDinhEntityUsingLoaiQuyetDinhId, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.LoaiQuyetDinhEntity, 0, null, null, null, null, "LoaiQuyetDinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiQuyetDinhEntityFactory())), (IEntityRelation)QuyetDinhEntity.Relations.LoaiQuyetDinhEntityUsingLoaiQuyetDinhId, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.LoaiQuyetDinhEntity, 0, null, null, null, null, "LoaiQuyetDinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		#endregion
 
@@ -275,7 +275,7 @@ namespace OBTELIO.DAL.EntityClasses
 			}
 		}
 		
-		/// <summary>Gets / sets related entity of type 'MyLoaiQuyetDinhEntity'. The entity is related by its property 'LoaiQuyetDinh', which represents a relation of type '1:1'.<br/>
+		/// <summary>Gets / sets related entity of type 'MyLoaiQuyetDinhEntity'. The entity is related by its property 'LoaiQuyetDinh', which represents a relation of type 'm:1'.<br/>
 		/// <br/>Remark: You have to set this property to a non-null value before save, if no related entity is set, the value of the entity property is set to the default value of the foreign key field which is related to the primary key of the related entity. To remove an existing relation, set the property to null, then save the entity.<br/>
 		/// <br/>Remark 2: The returned entity should be casted to the concrete type.</summary>
         [System.ComponentModel.Browsable(false)]

@@ -119,7 +119,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// that. A new element is built on each get, so changing one returned path does not
 				// affect other callers.
 				return new PrefetchPathElement2(new EntityCollection(new MySaoLuuEntityFactory()), SaoLuuGiayChungNhanEntity.Relations.SaoLuuEntityUsingSaoLuuId, 
-					(int)OBTELIO.DAL.EntityType.SaoLuuGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.SaoLuuEntity, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); }
+					(int)OBTELIO.DAL.EntityType.SaoLuuGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.SaoLuuEntity, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Gets / sets related entity of type 'MySaoLuuEntity'.</summary>

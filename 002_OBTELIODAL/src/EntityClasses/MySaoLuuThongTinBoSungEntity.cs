@@ -85,9 +85,9 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				// This relation is one-to-one, so the path fills at most one SaoLuu per entity. It
+				// This relation is many-to-one, so the path fills at most one SaoLuu per entity. It
 				// is built with the My factory, so that entity is a MySaoLuuEntity.
-				return new PrefetchPathElement2(new EntityCollection(new MySaoLuuEntityFactory()), (IEntityRelation)SaoLuuThongTinBoSungEntity.Relations.SaoLuuEntityUsingSaoLuuId, 232, 199, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MySaoLuuEntityFactory()), (IEntityRelation)SaoLuuThongTinBoSungEntity.Relations.SaoLuuEntityUsingSaoLuuId, 232, 199, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

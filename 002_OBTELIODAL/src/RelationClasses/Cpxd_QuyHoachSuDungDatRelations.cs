@@ -21,12 +21,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between Cpxd_QuyHoachSuDungDatEntity and LoaiMucDichSuDungEntity over the 1:1 relation they have, using the relation between the fields: LoaiMucDichSuDung.LoaiMucDichSuDungId - Cpxd_QuyHoachSuDungDat.LoaiMucDichSuDungId</summary>
+		/// <summary>Returns a new IEntityRelation object, between Cpxd_QuyHoachSuDungDatEntity and LoaiMucDichSuDungEntity over the m:1 relation they have, using the relation between the fields: LoaiMucDichSuDung.LoaiMucDichSuDungId - Cpxd_QuyHoachSuDungDat.LoaiMucDichSuDungId</summary>
 		public virtual IEntityRelation LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "LoaiMucDichSuDung", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiMucDichSuDung", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiMucDichSuDungFieldIndex.LoaiMucDichSuDungId), Cpxd_QuyHoachSuDungDatFields.LoaiMucDichSuDungId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiMucDichSuDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("Cpxd_QuyHoachSuDungDatEntity", false);

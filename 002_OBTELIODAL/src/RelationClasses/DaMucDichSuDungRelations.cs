@@ -73,12 +73,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between DaMucDichSuDungEntity and GiaDatEntity over the 1:1 relation they have, using the relation between the fields: GiaDat.GiaDatId - DaMucDichSuDung.GiaDatId</summary>
+		/// <summary>Returns a new IEntityRelation object, between DaMucDichSuDungEntity and GiaDatEntity over the m:1 relation they have, using the relation between the fields: GiaDat.GiaDatId - DaMucDichSuDung.GiaDatId</summary>
 		public virtual IEntityRelation GiaDatEntityUsingGiaDatId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "GiaDat", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "GiaDat", false);
 				toReturn.AddEntityFieldPair(GiaDatFields.GiaDatId, DaMucDichSuDungFields.GiaDatId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiaDatEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", false);
@@ -86,12 +86,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between DaMucDichSuDungEntity and LoaiMucDichSuDungEntity over the 1:1 relation they have, using the relation between the fields: LoaiMucDichSuDung.LoaiMucDichSuDungId - DaMucDichSuDung.LoaiMucDichSuDungId</summary>
+		/// <summary>Returns a new IEntityRelation object, between DaMucDichSuDungEntity and LoaiMucDichSuDungEntity over the m:1 relation they have, using the relation between the fields: LoaiMucDichSuDung.LoaiMucDichSuDungId - DaMucDichSuDung.LoaiMucDichSuDungId</summary>
 		public virtual IEntityRelation LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "LoaiMucDichSuDung", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiMucDichSuDung", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiMucDichSuDungFieldIndex.LoaiMucDichSuDungId), DaMucDichSuDungFields.LoaiMucDichSuDungId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiMucDichSuDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", false);
@@ -112,12 +112,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between DaMucDichSuDungEntity and ThuaDatEntity over the 1:1 relation they have, using the relation between the fields: ThuaDat.ThuaDatId - DaMucDichSuDung.ThuaDatId</summary>
+		/// <summary>Returns a new IEntityRelation object, between DaMucDichSuDungEntity and ThuaDatEntity over the m:1 relation they have, using the relation between the fields: ThuaDat.ThuaDatId - DaMucDichSuDung.ThuaDatId</summary>
 		public virtual IEntityRelation ThuaDatEntityUsingThuaDatId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "ThuaDat", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "ThuaDat", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ThuaDatFieldIndex.ThuaDatId), DaMucDichSuDungFields.ThuaDatId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThuaDatEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", false);

@@ -21,12 +21,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between DangKyNhaEntity and DonDangKyEntity over the 1:1 relation they have, using the relation between the fields: DonDangKy.DonDangKyId - DangKyNha.DonDangKyId</summary>
+		/// <summary>Returns a new IEntityRelation object, between DangKyNhaEntity and DonDangKyEntity over the m:1 relation they have, using the relation between the fields: DonDangKy.DonDangKyId - DangKyNha.DonDangKyId</summary>
 		public virtual IEntityRelation DonDangKyEntityUsingDonDangKyId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "DonDangKy", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "DonDangKy", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DonDangKyFieldIndex.DonDangKyId), (EntityField2)EntityFieldFactory.Create(DangKyNhaFieldIndex.DonDangKyId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DonDangKyEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyNhaEntity", false);
@@ -34,12 +34,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between DangKyNhaEntity and GiayChungNhanEntity over the 1:1 relation they have, using the relation between the fields: GiayChungNhan.GiayChungNhanId - DangKyNha.GiayChungNhanId</summary>
+		/// <summary>Returns a new IEntityRelation object, between DangKyNhaEntity and GiayChungNhanEntity over the m:1 relation they have, using the relation between the fields: GiayChungNhan.GiayChungNhanId - DangKyNha.GiayChungNhanId</summary>
 		public virtual IEntityRelation GiayChungNhanEntityUsingGiayChungNhanId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "GiayChungNhan", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "GiayChungNhan", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GiayChungNhanFieldIndex.GiayChungNhanId), (EntityField2)EntityFieldFactory.Create(DangKyNhaFieldIndex.GiayChungNhanId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyNhaEntity", false);
@@ -47,12 +47,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between DangKyNhaEntity and NguoiEntity over the 1:1 relation they have, using the relation between the fields: Nguoi.NguoiId - DangKyNha.NguoiId</summary>
+		/// <summary>Returns a new IEntityRelation object, between DangKyNhaEntity and NguoiEntity over the m:1 relation they have, using the relation between the fields: Nguoi.NguoiId - DangKyNha.NguoiId</summary>
 		public virtual IEntityRelation NguoiEntityUsingNguoiId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "Nguoi", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Nguoi", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiFieldIndex.NguoiId), (EntityField2)EntityFieldFactory.Create(DangKyNhaFieldIndex.NguoiId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyNhaEntity", false);
@@ -60,12 +60,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between DangKyNhaEntity and NhaEntity over the 1:1 relation they have, using the relation between the fields: Nha.NhaId - DangKyNha.NhaId</summary>
+		/// <summary>Returns a new IEntityRelation object, between DangKyNhaEntity and NhaEntity over the m:1 relation they have, using the relation between the fields: Nha.NhaId - DangKyNha.NhaId</summary>
 		public virtual IEntityRelation NhaEntityUsingNhaId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "Nha", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Nha", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NhaFieldIndex.NhaId), (EntityField2)EntityFieldFactory.Create(DangKyNhaFieldIndex.NhaId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhaEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyNhaEntity", false);

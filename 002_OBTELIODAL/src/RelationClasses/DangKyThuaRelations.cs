@@ -8,12 +8,12 @@ namespace OBTELIO.DAL.RelationClasses
 	/// <summary>Implements the relations factory for the entity: DangKyThua. </summary>
 	public class DangKyThuaRelations
 	{
-		/// <summary>Returns a new IEntityRelation object, between DangKyThuaEntity and DaMucDichSuDungEntity over the 1:1 relation they have, using the relation between the fields: DaMucDichSuDung.DaMucDichSuDungId - DangKyThua.DaMucDichSuDungId</summary>
+		/// <summary>Returns a new IEntityRelation object, between DangKyThuaEntity and DaMucDichSuDungEntity over the m:1 relation they have, using the relation between the fields: DaMucDichSuDung.DaMucDichSuDungId - DangKyThua.DaMucDichSuDungId</summary>
 		public virtual IEntityRelation DaMucDichSuDungEntityUsingDaMucDichSuDungId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "DaMucDichSuDung", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "DaMucDichSuDung", false);
 				toReturn.AddEntityFieldPair(DaMucDichSuDungFields.DaMucDichSuDungId, (EntityField2)EntityFieldFactory.Create(DangKyThuaFieldIndex.DaMucDichSuDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyThuaEntity", false);
@@ -21,12 +21,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between DangKyThuaEntity and DanhMucMaCapEntity over the 1:1 relation they have, using the relation between the fields: DanhMucMaCap.DanhMucMaCapId - DangKyThua.DanhMucMaCapId</summary>
+		/// <summary>Returns a new IEntityRelation object, between DangKyThuaEntity and DanhMucMaCapEntity over the m:1 relation they have, using the relation between the fields: DanhMucMaCap.DanhMucMaCapId - DangKyThua.DanhMucMaCapId</summary>
 		public virtual IEntityRelation DanhMucMaCapEntityUsingDanhMucMaCapId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "DanhMucMaCap", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "DanhMucMaCap", false);
 				toReturn.AddEntityFieldPair(DanhMucMaCapFields.DanhMucMaCapId, DangKyThuaFields.DanhMucMaCapId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DanhMucMaCapEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyThuaEntity", false);
@@ -34,12 +34,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between DangKyThuaEntity and DonDangKyEntity over the 1:1 relation they have, using the relation between the fields: DonDangKy.DonDangKyId - DangKyThua.DonDangKyId</summary>
+		/// <summary>Returns a new IEntityRelation object, between DangKyThuaEntity and DonDangKyEntity over the m:1 relation they have, using the relation between the fields: DonDangKy.DonDangKyId - DangKyThua.DonDangKyId</summary>
 		public virtual IEntityRelation DonDangKyEntityUsingDonDangKyId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "DonDangKy", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "DonDangKy", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DonDangKyFieldIndex.DonDangKyId), (EntityField2)EntityFieldFactory.Create(DangKyThuaFieldIndex.DonDangKyId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DonDangKyEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyThuaEntity", false);
@@ -47,12 +47,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between DangKyThuaEntity and GiayChungNhanEntity over the 1:1 relation they have, using the relation between the fields: GiayChungNhan.GiayChungNhanId - DangKyThua.GiayChungNhanId</summary>
+		/// <summary>Returns a new IEntityRelation object, between DangKyThuaEntity and GiayChungNhanEntity over the m:1 relation they have, using the relation between the fields: GiayChungNhan.GiayChungNhanId - DangKyThua.GiayChungNhanId</summary>
 		public virtual IEntityRelation GiayChungNhanEntityUsingGiayChungNhanId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "GiayChungNhan", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "GiayChungNhan", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GiayChungNhanFieldIndex.GiayChungNhanId), (EntityField2)EntityFieldFactory.Create(DangKyThuaFieldIndex.GiayChungNhanId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyThuaEntity", false);
@@ -60,12 +60,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between DangKyThuaEntity and NguoiEntity over the 1:1 relation they have, using the relation between the fields: Nguoi.NguoiId - DangKyThua.NguoiId</summary>
+		/// <summary>Returns a new IEntityRelation object, between DangKyThuaEntity and NguoiEntity over the m:1 relation they have, using the relation between the fields: Nguoi.NguoiId - DangKyThua.NguoiId</summary>
 		public virtual IEntityRelation NguoiEntityUsingNguoiId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "Nguoi", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Nguoi", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiFieldIndex.NguoiId), (EntityField2)EntityFieldFactory.Create(DangKyThuaFieldIndex.NguoiId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyThuaEntity", false);

@@ -8,24 +8,24 @@ namespace OBTELIO.DAL.RelationClasses
 	/// <summary>Implements the relations factory for the entity: DiaChi. </summary>
 	public class DiaChiRelations
 	{
-		/// <summary>Returns a new IEntityRelation object, between DiaChiEntity and DiaDanhEntity over the 1:1 relation they have. No field pair: the primary key of DiaDanhEntity is not known.</summary>
+		/// <summary>Returns a new IEntityRelation object, between DiaChiEntity and DiaDanhEntity over the m:1 relation they have. No field pair: the primary key of DiaDanhEntity is not known.</summary>
 		public virtual IEntityRelation DiaDanhEntityUsingDiaDanhId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "DiaDanh", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "DiaDanh", false);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DiaDanhEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DiaChiEntity", false);
 				return toReturn;
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between DiaChiEntity and DuongEntity over the 1:1 relation they have, using the relation between the fields: Duong.DuongId - DiaChi.DuongId</summary>
+		/// <summary>Returns a new IEntityRelation object, between DiaChiEntity and DuongEntity over the m:1 relation they have, using the relation between the fields: Duong.DuongId - DiaChi.DuongId</summary>
 		public virtual IEntityRelation DuongEntityUsingDuongId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "Duong", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Duong", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DuongFieldIndex.DuongId), (EntityField2)EntityFieldFactory.Create(DiaChiFieldIndex.DuongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DuongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DiaChiEntity", false);
@@ -46,12 +46,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between DiaChiEntity and ToDanPhoEntity over the 1:1 relation they have, using the relation between the fields: ToDanPho.ToDanPhoId - DiaChi.ToDanPhoId</summary>
+		/// <summary>Returns a new IEntityRelation object, between DiaChiEntity and ToDanPhoEntity over the m:1 relation they have, using the relation between the fields: ToDanPho.ToDanPhoId - DiaChi.ToDanPhoId</summary>
 		public virtual IEntityRelation ToDanPhoEntityUsingToDanPhoId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "ToDanPho", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "ToDanPho", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ToDanPhoFieldIndex.ToDanPhoId), (EntityField2)EntityFieldFactory.Create(DiaChiFieldIndex.ToDanPhoId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ToDanPhoEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DiaChiEntity", false);

@@ -8,12 +8,12 @@ namespace OBTELIO.DAL.RelationClasses
 	/// <summary>Implements the relations factory for the entity: Nha. </summary>
 	public class NhaRelations
 	{
-		/// <summary>Returns a new IEntityRelation object, between NhaEntity and ChungCuEntity over the 1:1 relation they have, using the relation between the fields: ChungCu.ChungCuId - Nha.ChungCuId</summary>
+		/// <summary>Returns a new IEntityRelation object, between NhaEntity and ChungCuEntity over the m:1 relation they have, using the relation between the fields: ChungCu.ChungCuId - Nha.ChungCuId</summary>
 		public virtual IEntityRelation ChungCuEntityUsingChungCuId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "ChungCu", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "ChungCu", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ChungCuFieldIndex.ChungCuId), (EntityField2)EntityFieldFactory.Create(NhaFieldIndex.ChungCuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ChungCuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhaEntity", false);
@@ -86,24 +86,24 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between NhaEntity and LoaiCapNhaEntity over the 1:1 relation they have. No field pair: the primary key of LoaiCapNhaEntity is not known.</summary>
+		/// <summary>Returns a new IEntityRelation object, between NhaEntity and LoaiCapNhaEntity over the m:1 relation they have. No field pair: the primary key of LoaiCapNhaEntity is not known.</summary>
 		public virtual IEntityRelation LoaiCapNhaEntityUsingLoaiCapNhaId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "LoaiCapNha", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiCapNha", false);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiCapNhaEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhaEntity", false);
 				return toReturn;
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between NhaEntity and LoaiCongEldaviaNhaCongTrinhEntity over the 1:1 relation they have, using the relation between the fields: LoaiCongEldaviaNhaCongTrinh.LoaiCongEldaviaNhaCongTrinhId - Nha.LoaiCongEldaviaNhaCongTrinhId</summary>
+		/// <summary>Returns a new IEntityRelation object, between NhaEntity and LoaiCongEldaviaNhaCongTrinhEntity over the m:1 relation they have, using the relation between the fields: LoaiCongEldaviaNhaCongTrinh.LoaiCongEldaviaNhaCongTrinhId - Nha.LoaiCongEldaviaNhaCongTrinhId</summary>
 		public virtual IEntityRelation LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "LoaiCongEldaviaNhaCongTrinh", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiCongEldaviaNhaCongTrinh", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiCongEldaviaNhaCongTrinhFieldIndex.LoaiCongEldaviaNhaCongTrinhId), (EntityField2)EntityFieldFactory.Create(NhaFieldIndex.LoaiCongEldaviaNhaCongTrinhId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiCongEldaviaNhaCongTrinhEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhaEntity", false);
@@ -111,12 +111,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between NhaEntity and LoaiKetCauEntity over the 1:1 relation they have. No field pair: the primary key of LoaiKetCauEntity is not known.</summary>
+		/// <summary>Returns a new IEntityRelation object, between NhaEntity and LoaiKetCauEntity over the m:1 relation they have. No field pair: the primary key of LoaiKetCauEntity is not known.</summary>
 		public virtual IEntityRelation LoaiKetCauEntityUsingLoaiKetCauId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "LoaiKetCau", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiKetCau", false);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiKetCauEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhaEntity", false);
 				return toReturn;

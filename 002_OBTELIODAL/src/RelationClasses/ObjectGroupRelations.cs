@@ -8,12 +8,12 @@ namespace OBTELIO.DAL.RelationClasses
 	/// <summary>Implements the relations factory for the entity: ObjectGroup. </summary>
 	public class ObjectGroupRelations
 	{
-		/// <summary>Returns a new IEntityRelation object, between ObjectGroupEntity and GraphicConfigEntity over the 1:1 relation they have, using the relation between the fields: GraphicConfig.GraphicConfigId - ObjectGroup.GraphicConfigId</summary>
+		/// <summary>Returns a new IEntityRelation object, between ObjectGroupEntity and GraphicConfigEntity over the m:1 relation they have, using the relation between the fields: GraphicConfig.GraphicConfigId - ObjectGroup.GraphicConfigId</summary>
 		public virtual IEntityRelation GraphicConfigEntityUsingGraphicConfigId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "GraphicConfig", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "GraphicConfig", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), (EntityField2)EntityFieldFactory.Create(ObjectGroupFieldIndex.GraphicConfigId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ObjectGroupEntity", false);
@@ -21,12 +21,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between ObjectGroupEntity and LineEntity over the 1:1 relation they have, using the relation between the fields: Line.LineId - ObjectGroup.LineId</summary>
+		/// <summary>Returns a new IEntityRelation object, between ObjectGroupEntity and LineEntity over the m:1 relation they have, using the relation between the fields: Line.LineId - ObjectGroup.LineId</summary>
 		public virtual IEntityRelation LineEntityUsingLineId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "Line", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Line", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LineFieldIndex.LineId), (EntityField2)EntityFieldFactory.Create(ObjectGroupFieldIndex.LineId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LineEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ObjectGroupEntity", false);

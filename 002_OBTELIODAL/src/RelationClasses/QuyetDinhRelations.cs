@@ -34,12 +34,12 @@ namespace OBTELIO.DAL.RelationClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityRelation object, between QuyetDinhEntity and LoaiQuyetDinhEntity over the 1:1 relation they have, using the relation between the fields: LoaiQuyetDinh.LoaiQuyetDinhId - QuyetDinh.LoaiQuyetDinhId</summary>
+		/// <summary>Returns a new IEntityRelation object, between QuyetDinhEntity and LoaiQuyetDinhEntity over the m:1 relation they have, using the relation between the fields: LoaiQuyetDinh.LoaiQuyetDinhId - QuyetDinh.LoaiQuyetDinhId</summary>
 		public virtual IEntityRelation LoaiQuyetDinhEntityUsingLoaiQuyetDinhId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "LoaiQuyetDinh", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiQuyetDinh", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiQuyetDinhFieldIndex.LoaiQuyetDinhId), (EntityField2)EntityFieldFactory.Create(QuyetDinhFieldIndex.LoaiQuyetDinhId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiQuyetDinhEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyetDinhEntity", false);

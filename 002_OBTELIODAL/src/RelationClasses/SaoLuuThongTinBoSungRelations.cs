@@ -8,12 +8,12 @@ namespace OBTELIO.DAL.RelationClasses
 	/// <summary>Implements the relations factory for the entity: SaoLuuThongTinBoSung. </summary>
 	public class SaoLuuThongTinBoSungRelations
 	{
-		/// <summary>Returns a new IEntityRelation object, between SaoLuuThongTinBoSungEntity and SaoLuuEntity over the 1:1 relation they have, using the relation between the fields: SaoLuu.SaoLuuId - SaoLuuThongTinBoSung.SaoLuuId</summary>
+		/// <summary>Returns a new IEntityRelation object, between SaoLuuThongTinBoSungEntity and SaoLuuEntity over the m:1 relation they have, using the relation between the fields: SaoLuu.SaoLuuId - SaoLuuThongTinBoSung.SaoLuuId</summary>
 		public virtual IEntityRelation SaoLuuEntityUsingSaoLuuId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "SaoLuu", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "SaoLuu", false);
 				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuThongTinBoSungFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuThongTinBoSungEntity", false);
