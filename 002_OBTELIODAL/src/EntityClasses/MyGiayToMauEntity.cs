@@ -172,7 +172,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				IEntityFactory2 entityFactoryToUse = new MyHuyenEntityFactory();
 				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(entityFactoryToUse)),
-					GiayToMauEntity.Relations.HuyenEntityUsingHuyenId, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, null, null, "Huyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+					GiayToMauEntity.Relations.HuyenEntityUsingHuyenId, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, null, null, "Huyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

@@ -8,12 +8,12 @@ namespace OBTELIO.DAL.RelationClasses
 	/// <summary>Implements the relations factory for the entity: GiayToMau. </summary>
 	public class GiayToMauRelations
 	{
-		/// <summary>Returns a new IEntityRelation object, between GiayToMauEntity and HuyenEntity over the 1:1 relation they have, using the relation between the fields: Huyen.HuyenId - GiayToMau.HuyenId</summary>
+		/// <summary>Returns a new IEntityRelation object, between GiayToMauEntity and HuyenEntity over the m:1 relation they have, using the relation between the fields: Huyen.HuyenId - GiayToMau.HuyenId</summary>
 		public virtual IEntityRelation HuyenEntityUsingHuyenId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "Huyen", false);
+				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Huyen", false);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(HuyenFieldIndex.HuyenId), (EntityField2)EntityFieldFactory.Create(GiayToMauFieldIndex.HuyenId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HuyenEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayToMauEntity", false);
