@@ -8,12 +8,12 @@ namespace OBTELIO.DAL.RelationClasses
 	/// <summary>Implements the relations factory for the entity: SoVaoSoGiayChungNhan. </summary>
 	public class SoVaoSoGiayChungNhanRelations
 	{
-		/// <summary>Returns a new IEntityRelation object, between SoVaoSoGiayChungNhanEntity and GiayChungNhanEntity over the 1:1 relation they have, using the relation between the fields: SoVaoSoGiayChungNhan.SoVaoSoGiayChungNhanId - GiayChungNhan.SoVaoSoGiayChungNhanId</summary>
+		/// <summary>Returns a new IEntityRelation object, between SoVaoSoGiayChungNhanEntity and GiayChungNhanEntity over the 1:n relation they have, using the relation between the fields: SoVaoSoGiayChungNhan.SoVaoSoGiayChungNhanId - GiayChungNhan.SoVaoSoGiayChungNhanId</summary>
 		public virtual IEntityRelation GiayChungNhanEntityUsingSoVaoSoGiayChungNhanId
 		{
 			get
 			{
-				IEntityRelation toReturn = new EntityRelation(RelationType.OneToOne, "GiayChungNhan", true);
+				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "GiayChungNhan", true);
 				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(SoVaoSoGiayChungNhanFieldIndex.SoVaoSoGiayChungNhanId), (EntityField2)EntityFieldFactory.Create(GiayChungNhanFieldIndex.SoVaoSoGiayChungNhanId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SoVaoSoGiayChungNhanEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanEntity", false);
