@@ -136,6 +136,14 @@ namespace OBTELIO.Tests
             Assert.False(new Point().getResultFromLine(new Point(1, 1), new Point(3, 3), new Point(0, 0), Math.Sqrt(2), 1, 3));
         }
 
+        [Fact]
+        public void OffsetFromAVerticalLineIsRefusedAndTheCoordinatesStay()
+        {
+            Point p = new Point(7, 8);
+            Assert.False(p.getResultFromLine(new Point(2, 0), new Point(2, 5), new Point(0, 0), 1, 3, 1));
+            AssertAt(7, 8, p);
+        }
+
         // p1(1,1) to p2(4,5) is a 3-4-5 step: 10 from p1 lands at (7,9), -5 from p2 back at p1.
         [Theory]
         [InlineData(true, 10, 7, 9)]

@@ -216,7 +216,9 @@ namespace OBTELIO.Geodesy.Shape
         /// <returns>Thnah cong hay khong</returns>
         public bool getResultFromLine(Point p1, Point p2, Point p3, double d1, double d2, int pos)
         {
-            // k is the slope, so a vertical p1-p2 gives an infinite value here.
+            // k is the slope, so a vertical p1-p2, which has none, is rejected here.
+            if (p2.X == p1.X)
+                return false;
             double k = (p2.Y - p1.Y) / (p2.X - p1.X);//gia tri k
             double b = k * p1.X - p1.Y;
             // h and g are the offsets of the two lines parallel to p1-p2 at distance d1. pos 1-2
