@@ -34,6 +34,19 @@ namespace OBTELIO.Tests
             Assert.Equal(Math.Atan2(3, 4), t.Angles["B"].Rad, 9);
         }
 
+        // A = 30 between AB = 4 and CA = 10 leaves B obtuse, near 133 degrees.
+        [Fact]
+        public void OneAngleAndItsTwoEdgesKeepAnObtuseAngle()
+        {
+            Triangle t = new Triangle("A", "B", "C");
+            t.Angles["A"].DecimalDeg = 30;
+            t.Edges["AB"] = 4;
+            t.Edges["CA"] = 10;
+            Assert.True(t.Slove());
+            Assert.True(t.Angles["B"].DecimalDeg > 90);
+            Assert.Equal(180.0, t.Angles["A"].DecimalDeg + t.Angles["B"].DecimalDeg + t.Angles["C"].DecimalDeg, 9);
+        }
+
         // A = 30, B = 60, so C = 90 and the legs are AB sin 30 and AB sin 60.
         [Fact]
         public void TwoAnglesAndOneEdgeGiveTheRest()

@@ -66,7 +66,7 @@ namespace OBTELIO.Geodesy.Shape
       
 
             // One angle plus its two adjacent edges: the law of cosines gives the opposite edge,
-            // then the law of sines gives the other two angles.
+            // then the law of cosines again gives the other two angles.
             if (indexListAngleIsSpecified.Count == 1)
             {                
                 int i, j, k;
@@ -81,10 +81,9 @@ namespace OBTELIO.Geodesy.Shape
                     edge2 = _Edges[_Vertices[i] + _Vertices[k]];
                     edge3 = _Edges[_Vertices[i] + _Vertices[j]];
                     edge1 = Math.Sqrt(edge2 * edge2 + edge3 * edge3 - 2 * edge2 * edge3 * Math.Cos(A));
-                    // Asin only returns values up to pi/2, so an obtuse angle at j or k comes out
-                    // as its supplement.
-                    B1 = Math.Asin(edge2 / edge1 * Math.Sin(A));
-                    B2 = Math.Asin(edge3 / edge1 * Math.Sin(A));
+                    // Acos covers 0 to pi, so an obtuse angle at j or k comes out as is.
+                    B1 = Math.Acos((edge1 * edge1 + edge3 * edge3 - edge2 * edge2) / (2 * edge1 * edge3));
+                    B2 = Math.Acos((edge1 * edge1 + edge2 * edge2 - edge3 * edge3) / (2 * edge1 * edge2));
 
                     _Angles[_Vertices[j]].Rad = B1;
                     _Angles[_Vertices[k]].Rad = B2;
