@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "CauHinhBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(CauHinhBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(CauHinhBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CauHinhBienDongEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "ChiTietSoBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(ChiTietSoBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(ChiTietSoBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ChiTietSoBienDongEntity", false);
 				return toReturn;
@@ -40,7 +40,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "CongTrinhXayDungSauBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(CongTrinhXayDungSauBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(CongTrinhXayDungSauBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CongTrinhXayDungSauBienDongEntity", false);
 				return toReturn;
@@ -53,7 +53,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "CongTrinhXayDungTruocBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(CongTrinhXayDungTruocBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(CongTrinhXayDungTruocBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CongTrinhXayDungTruocBienDongEntity", false);
 				return toReturn;
@@ -66,7 +66,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DaMucDichSuDungSauBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), DaMucDichSuDungSauBienDongFields.BienDongId);
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), DaMucDichSuDungSauBienDongFields.BienDongId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungSauBienDongEntity", false);
 				return toReturn;
@@ -79,7 +79,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DaMucDichSuDungTruocBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), DaMucDichSuDungTruocBienDongFields.BienDongId);
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), DaMucDichSuDungTruocBienDongFields.BienDongId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungTruocBienDongEntity", false);
 				return toReturn;
@@ -92,7 +92,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DangKySauBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(DangKySauBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(DangKySauBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKySauBienDongEntity", false);
 				return toReturn;
@@ -105,7 +105,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DangKyTruocBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(DangKyTruocBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(DangKyTruocBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyTruocBienDongEntity", false);
 				return toReturn;
@@ -118,7 +118,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DonDangKy", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(DonDangKyFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(DonDangKyFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DonDangKyEntity", false);
 				return toReturn;
@@ -131,7 +131,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "GiaoDichBaoDam", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), GiaoDichBaoDamFields.BienDongId);
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), GiaoDichBaoDamFields.BienDongId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiaoDichBaoDamEntity", false);
 				return toReturn;
@@ -144,7 +144,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "GiayChungNhanSauBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(GiayChungNhanSauBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(GiayChungNhanSauBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanSauBienDongEntity", false);
 				return toReturn;
@@ -157,7 +157,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "GiayChungNhanTruocBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(GiayChungNhanTruocBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(GiayChungNhanTruocBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanTruocBienDongEntity", false);
 				return toReturn;
@@ -170,7 +170,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "HanChe", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(HanCheFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(HanCheFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HanCheEntity", false);
 				return toReturn;
@@ -183,7 +183,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiBienDong", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiBienDongFieldIndex.LoaiBienDongId), (EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.LoaiBienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiBienDongFieldIndex.LoaiBienDongId), EntityFieldFactory.Create(BienDongFieldIndex.LoaiBienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiBienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", false);
 				return toReturn;
@@ -196,7 +196,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiGiaoDich", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiGiaoDichFieldIndex.LoaiGiaoDichId), (EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.LoaiGiaoDichId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiGiaoDichFieldIndex.LoaiGiaoDichId), EntityFieldFactory.Create(BienDongFieldIndex.LoaiGiaoDichId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiGiaoDichEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", false);
 				return toReturn;
@@ -209,7 +209,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "NguoiSauBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(NguoiSauBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(NguoiSauBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiSauBienDongEntity", false);
 				return toReturn;
@@ -222,7 +222,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "NguoiTruocBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(NguoiTruocBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(NguoiTruocBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiTruocBienDongEntity", false);
 				return toReturn;
@@ -235,7 +235,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "NhaSauBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(NhaSauBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(NhaSauBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhaSauBienDongEntity", false);
 				return toReturn;
@@ -248,7 +248,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "NhaTruocBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(NhaTruocBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(NhaTruocBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhaTruocBienDongEntity", false);
 				return toReturn;
@@ -261,7 +261,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "NhanVanBan", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(NhanVanBanFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(NhanVanBanFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhanVanBanEntity", false);
 				return toReturn;
@@ -274,7 +274,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Qh_Vung", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(Qh_VungFieldIndex.Qh_VungId), (EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.Qh_VungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(Qh_VungFieldIndex.Qh_VungId), EntityFieldFactory.Create(BienDongFieldIndex.Qh_VungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("Qh_VungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", false);
 				return toReturn;
@@ -287,7 +287,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "QuyetDinh", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(QuyetDinhFieldIndex.QuyetDinhId), (EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.QuyetDinhId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(QuyetDinhFieldIndex.QuyetDinhId), EntityFieldFactory.Create(BienDongFieldIndex.QuyetDinhId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyetDinhEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", false);
 				return toReturn;
@@ -300,7 +300,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "RungSauBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), RungSauBienDongFields.BienDongId);
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), RungSauBienDongFields.BienDongId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungSauBienDongEntity", false);
 				return toReturn;
@@ -313,7 +313,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "RungTruocBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), RungTruocBienDongFields.BienDongId);
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), RungTruocBienDongFields.BienDongId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungTruocBienDongEntity", false);
 				return toReturn;
@@ -326,7 +326,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "TaiSanKhacSauBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(TaiSanKhacSauBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(TaiSanKhacSauBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TaiSanKhacSauBienDongEntity", false);
 				return toReturn;
@@ -339,7 +339,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "TaiSanKhacTruocBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(TaiSanKhacTruocBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(TaiSanKhacTruocBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TaiSanKhacTruocBienDongEntity", false);
 				return toReturn;
@@ -352,7 +352,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "ThuaSauBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(ThuaSauBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(ThuaSauBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThuaSauBienDongEntity", false);
 				return toReturn;
@@ -365,7 +365,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "ThuaTruocBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(ThuaTruocBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(ThuaTruocBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThuaTruocBienDongEntity", false);
 				return toReturn;
@@ -378,7 +378,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "TrinhKy", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(TrinhKyFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(TrinhKyFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrinhKyEntity", false);
 				return toReturn;
@@ -391,7 +391,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "VanBanLuu", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), VanBanLuuFields.BienDongId);
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), VanBanLuuFields.BienDongId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("VanBanLuuEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "BienDong", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(CauHinhBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(CauHinhBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CauHinhBienDongEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiMucDichSuDung", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiMucDichSuDungFieldIndex.LoaiMucDichSuDungId), (EntityField2)EntityFieldFactory.Create(CauHinhBienDongFieldIndex.LoaiMucDichSuDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiMucDichSuDungFieldIndex.LoaiMucDichSuDungId), EntityFieldFactory.Create(CauHinhBienDongFieldIndex.LoaiMucDichSuDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiMucDichSuDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CauHinhBienDongEntity", false);
 				return toReturn;
@@ -40,7 +40,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Xa", false);
-				toReturn.AddEntityFieldPair(XaFields.XaId, (EntityField2)EntityFieldFactory.Create(CauHinhBienDongFieldIndex.XaId));
+				toReturn.AddEntityFieldPair(XaFields.XaId, EntityFieldFactory.Create(CauHinhBienDongFieldIndex.XaId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CauHinhBienDongEntity", false);
 				return toReturn;

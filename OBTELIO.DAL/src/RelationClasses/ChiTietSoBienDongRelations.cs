@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "BienDong", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), (EntityField2)EntityFieldFactory.Create(ChiTietSoBienDongFieldIndex.BienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(BienDongFieldIndex.BienDongId), EntityFieldFactory.Create(ChiTietSoBienDongFieldIndex.BienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ChiTietSoBienDongEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "SoBienDong", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(SoBienDongFieldIndex.SoBienDongId), (EntityField2)EntityFieldFactory.Create(ChiTietSoBienDongFieldIndex.SoBienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(SoBienDongFieldIndex.SoBienDongId), EntityFieldFactory.Create(ChiTietSoBienDongFieldIndex.SoBienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SoBienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ChiTietSoBienDongEntity", false);
 				return toReturn;

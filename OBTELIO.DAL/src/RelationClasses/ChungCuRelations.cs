@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LienKetDiaChi", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ChungCuFieldIndex.ChungCuId), (EntityField2)EntityFieldFactory.Create(LienKetDiaChiFieldIndex.ChungCuId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(ChungCuFieldIndex.ChungCuId), EntityFieldFactory.Create(LienKetDiaChiFieldIndex.ChungCuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ChungCuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetDiaChiEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LienKetNhaThua", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ChungCuFieldIndex.ChungCuId), (EntityField2)EntityFieldFactory.Create(LienKetNhaThuaFieldIndex.ChungCuId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(ChungCuFieldIndex.ChungCuId), EntityFieldFactory.Create(LienKetNhaThuaFieldIndex.ChungCuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ChungCuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetNhaThuaEntity", false);
 				return toReturn;
@@ -64,7 +64,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Nguoi", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiFieldIndex.NguoiId), (EntityField2)EntityFieldFactory.Create(ChungCuFieldIndex.ChuDauTuId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(NguoiFieldIndex.NguoiId), EntityFieldFactory.Create(ChungCuFieldIndex.ChuDauTuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ChungCuEntity", false);
 				return toReturn;
@@ -77,7 +77,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "Nha", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ChungCuFieldIndex.ChungCuId), (EntityField2)EntityFieldFactory.Create(NhaFieldIndex.ChungCuId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(ChungCuFieldIndex.ChungCuId), EntityFieldFactory.Create(NhaFieldIndex.ChungCuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ChungCuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhaEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "CongTrinhXayDungPhapLy", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.CongTrinhXayDungId), (EntityField2)EntityFieldFactory.Create(CongTrinhXayDungPhapLyFieldIndex.CongTrinhXayDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.CongTrinhXayDungId), EntityFieldFactory.Create(CongTrinhXayDungPhapLyFieldIndex.CongTrinhXayDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CongTrinhXayDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CongTrinhXayDungPhapLyEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "CongTrinhXayDungSauBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.CongTrinhXayDungId), (EntityField2)EntityFieldFactory.Create(CongTrinhXayDungSauBienDongFieldIndex.CongTrinhXayDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.CongTrinhXayDungId), EntityFieldFactory.Create(CongTrinhXayDungSauBienDongFieldIndex.CongTrinhXayDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CongTrinhXayDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CongTrinhXayDungSauBienDongEntity", false);
 				return toReturn;
@@ -40,7 +40,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "CongTrinhXayDungTruocBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.CongTrinhXayDungId), (EntityField2)EntityFieldFactory.Create(CongTrinhXayDungTruocBienDongFieldIndex.CongTrinhXayDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.CongTrinhXayDungId), EntityFieldFactory.Create(CongTrinhXayDungTruocBienDongFieldIndex.CongTrinhXayDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CongTrinhXayDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CongTrinhXayDungTruocBienDongEntity", false);
 				return toReturn;
@@ -53,7 +53,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DangKyCongTrinh", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.CongTrinhXayDungId), DangKyCongTrinhFields.CongTrinhXayDungId);
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.CongTrinhXayDungId), DangKyCongTrinhFields.CongTrinhXayDungId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CongTrinhXayDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyCongTrinhEntity", false);
 				return toReturn;
@@ -66,7 +66,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "HangMucCongTrinhXayDung", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.CongTrinhXayDungId), HangMucCongTrinhXayDungFields.CongTrinhXayDungId);
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.CongTrinhXayDungId), HangMucCongTrinhXayDungFields.CongTrinhXayDungId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CongTrinhXayDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HangMucCongTrinhXayDungEntity", false);
 				return toReturn;
@@ -79,7 +79,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LienKetCongTrinhXayDungThua", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.CongTrinhXayDungId), (EntityField2)EntityFieldFactory.Create(LienKetCongTrinhXayDungThuaFieldIndex.CongTrinhXayDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.CongTrinhXayDungId), EntityFieldFactory.Create(LienKetCongTrinhXayDungThuaFieldIndex.CongTrinhXayDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CongTrinhXayDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetCongTrinhXayDungThuaEntity", false);
 				return toReturn;
@@ -92,7 +92,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LienKetDiaChi", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.CongTrinhXayDungId), (EntityField2)EntityFieldFactory.Create(LienKetDiaChiFieldIndex.CongTrinhXayDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.CongTrinhXayDungId), EntityFieldFactory.Create(LienKetDiaChiFieldIndex.CongTrinhXayDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CongTrinhXayDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetDiaChiEntity", false);
 				return toReturn;
@@ -105,7 +105,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiCongEldaviaNhaCongTrinh", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiCongEldaviaNhaCongTrinhFieldIndex.LoaiCongEldaviaNhaCongTrinhId), (EntityField2)EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.LoaiCongEldaviaNhaCongTrinhId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiCongEldaviaNhaCongTrinhFieldIndex.LoaiCongEldaviaNhaCongTrinhId), EntityFieldFactory.Create(CongTrinhXayDungFieldIndex.LoaiCongEldaviaNhaCongTrinhId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiCongEldaviaNhaCongTrinhEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CongTrinhXayDungEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "Cpxd_DangKyCapPhepXayDung", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(Cpxd_BanVeHienTrangFieldIndex.Cpxd_BanVeHienTrangId), Cpxd_DangKyCapPhepXayDungFields.Cpxd_BanVeHienTrangId);
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(Cpxd_BanVeHienTrangFieldIndex.Cpxd_BanVeHienTrangId), Cpxd_DangKyCapPhepXayDungFields.Cpxd_BanVeHienTrangId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("Cpxd_BanVeHienTrangEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("Cpxd_DangKyCapPhepXayDungEntity", false);
 				return toReturn;

@@ -24,7 +24,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(Cpxd_MauVanBanPhapLyFieldIndex.Cpxd_MauVanBanPhapLyId), (EntityField2)EntityFieldFactory.Create(Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyFieldIndex.Cpxd_MauVanBanPhapLyId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(Cpxd_MauVanBanPhapLyFieldIndex.Cpxd_MauVanBanPhapLyId), EntityFieldFactory.Create(Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyFieldIndex.Cpxd_MauVanBanPhapLyId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("Cpxd_MauVanBanPhapLyEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity", false);
 				return toReturn;
@@ -37,7 +37,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Cpxd_LoaiMauVanBanPhapLy", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(Cpxd_LoaiMauVanBanPhapLyFieldIndex.Cpxd_LoaiMauVanBanPhapLyId), (EntityField2)EntityFieldFactory.Create(Cpxd_MauVanBanPhapLyFieldIndex.Cpxd_LoaiMauVanBanPhapLyId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(Cpxd_LoaiMauVanBanPhapLyFieldIndex.Cpxd_LoaiMauVanBanPhapLyId), EntityFieldFactory.Create(Cpxd_MauVanBanPhapLyFieldIndex.Cpxd_LoaiMauVanBanPhapLyId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("Cpxd_LoaiMauVanBanPhapLyEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("Cpxd_MauVanBanPhapLyEntity", false);
 				return toReturn;

@@ -53,7 +53,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DangKyThua", true);
-				toReturn.AddEntityFieldPair(DaMucDichSuDungFields.DaMucDichSuDungId, (EntityField2)EntityFieldFactory.Create(DangKyThuaFieldIndex.DaMucDichSuDungId));
+				toReturn.AddEntityFieldPair(DaMucDichSuDungFields.DaMucDichSuDungId, EntityFieldFactory.Create(DangKyThuaFieldIndex.DaMucDichSuDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyThuaEntity", false);
 				return toReturn;
@@ -92,7 +92,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiMucDichSuDung", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiMucDichSuDungFieldIndex.LoaiMucDichSuDungId), DaMucDichSuDungFields.LoaiMucDichSuDungId);
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiMucDichSuDungFieldIndex.LoaiMucDichSuDungId), DaMucDichSuDungFields.LoaiMucDichSuDungId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiMucDichSuDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", false);
 				return toReturn;
@@ -105,7 +105,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "NguonGocGiaoDat", true);
-				toReturn.AddEntityFieldPair(DaMucDichSuDungFields.DaMucDichSuDungId, (EntityField2)EntityFieldFactory.Create(NguonGocGiaoDatFieldIndex.DaMucDichSuDungId));
+				toReturn.AddEntityFieldPair(DaMucDichSuDungFields.DaMucDichSuDungId, EntityFieldFactory.Create(NguonGocGiaoDatFieldIndex.DaMucDichSuDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguonGocGiaoDatEntity", false);
 				return toReturn;
@@ -118,7 +118,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "ThuaDat", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ThuaDatFieldIndex.ThuaDatId), DaMucDichSuDungFields.ThuaDatId);
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(ThuaDatFieldIndex.ThuaDatId), DaMucDichSuDungFields.ThuaDatId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThuaDatEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DaMucDichSuDungEntity", false);
 				return toReturn;

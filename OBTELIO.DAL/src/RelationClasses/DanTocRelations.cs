@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "Nguoi", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DanTocFieldIndex.DanTocId), (EntityField2)EntityFieldFactory.Create(NguoiFieldIndex.DanTocId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(DanTocFieldIndex.DanTocId), EntityFieldFactory.Create(NguoiFieldIndex.DanTocId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DanTocEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "HangMucNha", false);
-				toReturn.AddEntityFieldPair(HangMucNhaFields.HangMucNhaId, (EntityField2)EntityFieldFactory.Create(DangKyHangMucNhaFieldIndex.HangMucNhaId));
+				toReturn.AddEntityFieldPair(HangMucNhaFields.HangMucNhaId, EntityFieldFactory.Create(DangKyHangMucNhaFieldIndex.HangMucNhaId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HangMucNhaEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyHangMucNhaEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "QuanLySoPhatHanh", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DanhMucCoQuanCapGiayChungNhanFieldIndex.DanhMucCoQuanCapGiayChungNhanId), (EntityField2)EntityFieldFactory.Create(QuanLySoPhatHanhFieldIndex.DonViCapPhatId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(DanhMucCoQuanCapGiayChungNhanFieldIndex.DanhMucCoQuanCapGiayChungNhanId), EntityFieldFactory.Create(QuanLySoPhatHanhFieldIndex.DonViCapPhatId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DanhMucCoQuanCapGiayChungNhanEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuanLySoPhatHanhEntity", false);
 				return toReturn;

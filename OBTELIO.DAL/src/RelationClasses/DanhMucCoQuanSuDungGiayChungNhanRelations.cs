@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "QuanLySoPhatHanh", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DanhMucCoQuanSuDungGiayChungNhanFieldIndex.DanhMucCoQuanSuDungGiayChungNhanId), (EntityField2)EntityFieldFactory.Create(QuanLySoPhatHanhFieldIndex.DonViTiepNhanId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(DanhMucCoQuanSuDungGiayChungNhanFieldIndex.DanhMucCoQuanSuDungGiayChungNhanId), EntityFieldFactory.Create(QuanLySoPhatHanhFieldIndex.DonViTiepNhanId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DanhMucCoQuanSuDungGiayChungNhanEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuanLySoPhatHanhEntity", false);
 				return toReturn;

@@ -26,7 +26,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Xa", false);
-				toReturn.AddEntityFieldPair(XaFields.XaId, (EntityField2)EntityFieldFactory.Create(DanhMucToBanDoFieldIndex.XaId));
+				toReturn.AddEntityFieldPair(XaFields.XaId, EntityFieldFactory.Create(DanhMucToBanDoFieldIndex.XaId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DanhMucToBanDoEntity", false);
 				return toReturn;

@@ -26,7 +26,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Duong", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DuongFieldIndex.DuongId), (EntityField2)EntityFieldFactory.Create(DiaChiFieldIndex.DuongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(DuongFieldIndex.DuongId), EntityFieldFactory.Create(DiaChiFieldIndex.DuongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DuongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DiaChiEntity", false);
 				return toReturn;
@@ -39,7 +39,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LienKetDiaChi", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DiaChiFieldIndex.DiaChiId), (EntityField2)EntityFieldFactory.Create(LienKetDiaChiFieldIndex.DiaChiId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(DiaChiFieldIndex.DiaChiId), EntityFieldFactory.Create(LienKetDiaChiFieldIndex.DiaChiId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DiaChiEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetDiaChiEntity", false);
 				return toReturn;
@@ -52,7 +52,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "ToDanPho", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ToDanPhoFieldIndex.ToDanPhoId), (EntityField2)EntityFieldFactory.Create(DiaChiFieldIndex.ToDanPhoId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(ToDanPhoFieldIndex.ToDanPhoId), EntityFieldFactory.Create(DiaChiFieldIndex.ToDanPhoId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ToDanPhoEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DiaChiEntity", false);
 				return toReturn;

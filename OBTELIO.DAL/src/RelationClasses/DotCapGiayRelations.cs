@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "GiayChungNhan", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DotCapGiayFieldIndex.DotCapGiayId), (EntityField2)EntityFieldFactory.Create(GiayChungNhanFieldIndex.DotCapGiayId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(DotCapGiayFieldIndex.DotCapGiayId), EntityFieldFactory.Create(GiayChungNhanFieldIndex.DotCapGiayId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DotCapGiayEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanEntity", false);
 				return toReturn;

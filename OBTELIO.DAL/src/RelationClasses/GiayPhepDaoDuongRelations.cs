@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "ThanhPhanHoSo", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GiayPhepDaoDuongFieldIndex.GiayPhepDaoDuongId), (EntityField2)EntityFieldFactory.Create(ThanhPhanHoSoFieldIndex.GiayPhepDaoDuongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(GiayPhepDaoDuongFieldIndex.GiayPhepDaoDuongId), EntityFieldFactory.Create(ThanhPhanHoSoFieldIndex.GiayPhepDaoDuongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayPhepDaoDuongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThanhPhanHoSoEntity", false);
 				return toReturn;

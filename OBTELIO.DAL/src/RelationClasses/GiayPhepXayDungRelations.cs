@@ -26,7 +26,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "ThanhPhanHoSo", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GiayPhepXayDungFieldIndex.GiayPhepXayDungId), (EntityField2)EntityFieldFactory.Create(ThanhPhanHoSoFieldIndex.GiayPhepXayDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(GiayPhepXayDungFieldIndex.GiayPhepXayDungId), EntityFieldFactory.Create(ThanhPhanHoSoFieldIndex.GiayPhepXayDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayPhepXayDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThanhPhanHoSoEntity", false);
 				return toReturn;
@@ -39,7 +39,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "ThuLyGiayPhepXayDung", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GiayPhepXayDungFieldIndex.GiayPhepXayDungId), (EntityField2)EntityFieldFactory.Create(ThuLyGiayPhepXayDungFieldIndex.GiayPhepXayDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(GiayPhepXayDungFieldIndex.GiayPhepXayDungId), EntityFieldFactory.Create(ThuLyGiayPhepXayDungFieldIndex.GiayPhepXayDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayPhepXayDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThuLyGiayPhepXayDungEntity", false);
 				return toReturn;

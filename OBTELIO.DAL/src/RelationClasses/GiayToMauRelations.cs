@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Huyen", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(HuyenFieldIndex.HuyenId), (EntityField2)EntityFieldFactory.Create(GiayToMauFieldIndex.HuyenId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(HuyenFieldIndex.HuyenId), EntityFieldFactory.Create(GiayToMauFieldIndex.HuyenId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HuyenEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayToMauEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LienKetLoaiGiaoDichGiayToMau", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GiayToMauFieldIndex.GiayToMauId), (EntityField2)EntityFieldFactory.Create(LienKetLoaiGiaoDichGiayToMauFieldIndex.GiayToMauId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(GiayToMauFieldIndex.GiayToMauId), EntityFieldFactory.Create(LienKetLoaiGiaoDichGiayToMauFieldIndex.GiayToMauId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayToMauEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetLoaiGiaoDichGiayToMauEntity", false);
 				return toReturn;
@@ -40,7 +40,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LoaiGiayTo", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GiayToMauFieldIndex.GiayToMauId), (EntityField2)EntityFieldFactory.Create(LoaiGiayToFieldIndex.GiayToMauId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(GiayToMauFieldIndex.GiayToMauId), EntityFieldFactory.Create(LoaiGiayToFieldIndex.GiayToMauId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayToMauEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiGiayToEntity", false);
 				return toReturn;
@@ -53,7 +53,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "VanBanPhapLy", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GiayToMauFieldIndex.GiayToMauId), VanBanPhapLyFields.GiayToMauId);
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(GiayToMauFieldIndex.GiayToMauId), VanBanPhapLyFields.GiayToMauId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayToMauEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("VanBanPhapLyEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "GiayChungNhan", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GiayChungNhanFieldIndex.GiayChungNhanId), (EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.GiayChungNhanId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(GiayChungNhanFieldIndex.GiayChungNhanId), EntityFieldFactory.Create(GraphicConfigFieldIndex.GiayChungNhanId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "Line", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), (EntityField2)EntityFieldFactory.Create(LineFieldIndex.GraphicConfigId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), EntityFieldFactory.Create(LineFieldIndex.GraphicConfigId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LineEntity", false);
 				return toReturn;
@@ -40,7 +40,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Nha", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NhaFieldIndex.NhaId), (EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.NhaId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(NhaFieldIndex.NhaId), EntityFieldFactory.Create(GraphicConfigFieldIndex.NhaId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NhaEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", false);
 				return toReturn;
@@ -53,7 +53,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "ObjectGroup", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), (EntityField2)EntityFieldFactory.Create(ObjectGroupFieldIndex.GraphicConfigId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), EntityFieldFactory.Create(ObjectGroupFieldIndex.GraphicConfigId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ObjectGroupEntity", false);
 				return toReturn;
@@ -66,7 +66,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "Point", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), (EntityField2)EntityFieldFactory.Create(PointFieldIndex.GraphicConfigId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), EntityFieldFactory.Create(PointFieldIndex.GraphicConfigId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PointEntity", false);
 				return toReturn;
@@ -79,7 +79,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SoDoThuaDat", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), (EntityField2)EntityFieldFactory.Create(SoDoThuaDatFieldIndex.GraphisConfigId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), EntityFieldFactory.Create(SoDoThuaDatFieldIndex.GraphisConfigId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SoDoThuaDatEntity", false);
 				return toReturn;
@@ -92,7 +92,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "Text", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), (EntityField2)EntityFieldFactory.Create(TextFieldIndex.GraphicConfigId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), EntityFieldFactory.Create(TextFieldIndex.GraphicConfigId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TextEntity", false);
 				return toReturn;
@@ -105,7 +105,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "ThuaDat", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ThuaDatFieldIndex.ThuaDatId), (EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.ThuaDatId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(ThuaDatFieldIndex.ThuaDatId), EntityFieldFactory.Create(GraphicConfigFieldIndex.ThuaDatId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThuaDatEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "ThuLyGiayPhepXayDung", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(KienTrucKhuVucFieldIndex.KienTrucKhuVucId), (EntityField2)EntityFieldFactory.Create(ThuLyGiayPhepXayDungFieldIndex.KienTrucKhuVucId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(KienTrucKhuVucFieldIndex.KienTrucKhuVucId), EntityFieldFactory.Create(ThuLyGiayPhepXayDungFieldIndex.KienTrucKhuVucId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("KienTrucKhuVucEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThuLyGiayPhepXayDungEntity", false);
 				return toReturn;

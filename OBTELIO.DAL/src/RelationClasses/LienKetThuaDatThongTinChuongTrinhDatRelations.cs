@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "ThongTinChuongTrinhDat", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ThongTinChuongTrinhDatFieldIndex.ThongTinChuongTrinhDatId), (EntityField2)EntityFieldFactory.Create(LienKetThuaDatThongTinChuongTrinhDatFieldIndex.ThongTinChuongTrinhDatId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(ThongTinChuongTrinhDatFieldIndex.ThongTinChuongTrinhDatId), EntityFieldFactory.Create(LienKetThuaDatThongTinChuongTrinhDatFieldIndex.ThongTinChuongTrinhDatId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThongTinChuongTrinhDatEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetThuaDatThongTinChuongTrinhDatEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "ThuaDat", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(ThuaDatFieldIndex.ThuaDatId), (EntityField2)EntityFieldFactory.Create(LienKetThuaDatThongTinChuongTrinhDatFieldIndex.ThuaDatId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(ThuaDatFieldIndex.ThuaDatId), EntityFieldFactory.Create(LienKetThuaDatThongTinChuongTrinhDatFieldIndex.ThuaDatId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ThuaDatEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetThuaDatThongTinChuongTrinhDatEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "TrangThaiMau", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TrangThaiMauFieldIndex.TrangThaiMauId), (EntityField2)EntityFieldFactory.Create(LienKetTrangThaiNghiepVuFieldIndex.TrangThaiMauId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(TrangThaiMauFieldIndex.TrangThaiMauId), EntityFieldFactory.Create(LienKetTrangThaiNghiepVuFieldIndex.TrangThaiMauId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiMauEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetTrangThaiNghiepVuEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "TrangThaiNghiepVu", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TrangThaiNghiepVuFieldIndex.TrangThaiNghiepVuId), (EntityField2)EntityFieldFactory.Create(LienKetTrangThaiNghiepVuFieldIndex.TrangThaiNghiepVuId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(TrangThaiNghiepVuFieldIndex.TrangThaiNghiepVuId), EntityFieldFactory.Create(LienKetTrangThaiNghiepVuFieldIndex.TrangThaiNghiepVuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiNghiepVuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetTrangThaiNghiepVuEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "DanhMucCoQuanPhatHanhGiayChungNhan", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(DanhMucCoQuanPhatHanhGiayChungNhanFieldIndex.DanhMucCoQuanPhatHanhGiayChungNhanId), (EntityField2)EntityFieldFactory.Create(LoGiayChungNhanFieldIndex.DanhMucCoquanPhatHanhGiayChungNhanId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(DanhMucCoQuanPhatHanhGiayChungNhanFieldIndex.DanhMucCoQuanPhatHanhGiayChungNhanId), EntityFieldFactory.Create(LoGiayChungNhanFieldIndex.DanhMucCoquanPhatHanhGiayChungNhanId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DanhMucCoQuanPhatHanhGiayChungNhanEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoGiayChungNhanEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "QuanLySoPhatHanh", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoGiayChungNhanFieldIndex.LoGiayChungNhanId), (EntityField2)EntityFieldFactory.Create(QuanLySoPhatHanhFieldIndex.LoGiayChungNhanId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoGiayChungNhanFieldIndex.LoGiayChungNhanId), EntityFieldFactory.Create(QuanLySoPhatHanhFieldIndex.LoGiayChungNhanId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoGiayChungNhanEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuanLySoPhatHanhEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "BienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiBienDongFieldIndex.LoaiBienDongId), (EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.LoaiBienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiBienDongFieldIndex.LoaiBienDongId), EntityFieldFactory.Create(BienDongFieldIndex.LoaiBienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiBienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", false);
 				return toReturn;

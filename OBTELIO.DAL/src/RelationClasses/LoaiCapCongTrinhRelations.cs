@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "HangMucCongTrinhXayDung", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiCapCongTrinhFieldIndex.LoaiCapCongTrinhId), HangMucCongTrinhXayDungFields.LoaiCapCongTrinhId);
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiCapCongTrinhFieldIndex.LoaiCapCongTrinhId), HangMucCongTrinhXayDungFields.LoaiCapCongTrinhId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiCapCongTrinhEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HangMucCongTrinhXayDungEntity", false);
 				return toReturn;

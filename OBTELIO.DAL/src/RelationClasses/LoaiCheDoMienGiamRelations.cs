@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "NghiaVuTaiChinh", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiCheDoMienGiamFieldIndex.LoaiCheDoMienGiamId), (EntityField2)EntityFieldFactory.Create(NghiaVuTaiChinhFieldIndex.LoaiCheDoMienGiamd));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiCheDoMienGiamFieldIndex.LoaiCheDoMienGiamId), EntityFieldFactory.Create(NghiaVuTaiChinhFieldIndex.LoaiCheDoMienGiamd));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiCheDoMienGiamEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NghiaVuTaiChinhEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "NghiaVuTaiChinh", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiCheDoNoFieldIndex.LoaiCheDoNoId), (EntityField2)EntityFieldFactory.Create(NghiaVuTaiChinhFieldIndex.LoaiCheDoNoId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiCheDoNoFieldIndex.LoaiCheDoNoId), EntityFieldFactory.Create(NghiaVuTaiChinhFieldIndex.LoaiCheDoNoId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiCheDoNoEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NghiaVuTaiChinhEntity", false);
 				return toReturn;

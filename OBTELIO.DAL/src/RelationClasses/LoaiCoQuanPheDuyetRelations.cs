@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SoHieuGiayChungNhan", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiCoQuanPheDuyetFieldIndex.LoaiCoQuanPheDuyetId), (EntityField2)EntityFieldFactory.Create(SoHieuGiayChungNhanFieldIndex.LoaiCoQuanPheDuyetId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiCoQuanPheDuyetFieldIndex.LoaiCoQuanPheDuyetId), EntityFieldFactory.Create(SoHieuGiayChungNhanFieldIndex.LoaiCoQuanPheDuyetId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiCoQuanPheDuyetEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SoHieuGiayChungNhanEntity", false);
 				return toReturn;

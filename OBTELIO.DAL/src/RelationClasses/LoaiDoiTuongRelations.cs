@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "Nguoi", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiDoiTuongFieldIndex.LoaiDoiTuongId), (EntityField2)EntityFieldFactory.Create(NguoiFieldIndex.LoaiDoiTuongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiDoiTuongFieldIndex.LoaiDoiTuongId), EntityFieldFactory.Create(NguoiFieldIndex.LoaiDoiTuongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiDoiTuongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SoDiaChinh", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiDoiTuongFieldIndex.LoaiDoiTuongId), (EntityField2)EntityFieldFactory.Create(SoDiaChinhFieldIndex.LoaiDoiTuongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiDoiTuongFieldIndex.LoaiDoiTuongId), EntityFieldFactory.Create(SoDiaChinhFieldIndex.LoaiDoiTuongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiDoiTuongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SoDiaChinhEntity", false);
 				return toReturn;
@@ -40,7 +40,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SoHieuGiayChungNhan", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiDoiTuongFieldIndex.LoaiDoiTuongId), (EntityField2)EntityFieldFactory.Create(SoHieuGiayChungNhanFieldIndex.LoaiDoiTuongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiDoiTuongFieldIndex.LoaiDoiTuongId), EntityFieldFactory.Create(SoHieuGiayChungNhanFieldIndex.LoaiDoiTuongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiDoiTuongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SoHieuGiayChungNhanEntity", false);
 				return toReturn;
@@ -53,7 +53,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "TrangSoDiaChinh", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiDoiTuongFieldIndex.LoaiDoiTuongId), (EntityField2)EntityFieldFactory.Create(TrangSoDiaChinhFieldIndex.LoaiDoiTuongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiDoiTuongFieldIndex.LoaiDoiTuongId), EntityFieldFactory.Create(TrangSoDiaChinhFieldIndex.LoaiDoiTuongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiDoiTuongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangSoDiaChinhEntity", false);
 				return toReturn;

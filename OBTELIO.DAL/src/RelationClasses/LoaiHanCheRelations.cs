@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "HanChe", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiHanCheFieldIndex.LoaiHanCheId), (EntityField2)EntityFieldFactory.Create(HanCheFieldIndex.LoaiHanCheId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiHanCheFieldIndex.LoaiHanCheId), EntityFieldFactory.Create(HanCheFieldIndex.LoaiHanCheId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiHanCheEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HanCheEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "NghiaVuTaiChinh", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiNghiaVuTaiChinhFieldIndex.LoaiNghiaVuTaiChinhId), (EntityField2)EntityFieldFactory.Create(NghiaVuTaiChinhFieldIndex.LoaiNghiaVuTaiChinhId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiNghiaVuTaiChinhFieldIndex.LoaiNghiaVuTaiChinhId), EntityFieldFactory.Create(NghiaVuTaiChinhFieldIndex.LoaiNghiaVuTaiChinhId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiNghiaVuTaiChinhEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NghiaVuTaiChinhEntity", false);
 				return toReturn;

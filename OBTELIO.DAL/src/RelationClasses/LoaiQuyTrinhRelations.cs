@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "QuyTrinh", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiQuyTrinhFieldIndex.LoaiQuyTrinhId), (EntityField2)EntityFieldFactory.Create(QuyTrinhFieldIndex.LoaiQuyTrinhId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiQuyTrinhFieldIndex.LoaiQuyTrinhId), EntityFieldFactory.Create(QuyTrinhFieldIndex.LoaiQuyTrinhId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiQuyTrinhEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyTrinhEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "QuyetDinh", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiQuyetDinhFieldIndex.LoaiQuyetDinhId), (EntityField2)EntityFieldFactory.Create(QuyetDinhFieldIndex.LoaiQuyetDinhId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiQuyetDinhFieldIndex.LoaiQuyetDinhId), EntityFieldFactory.Create(QuyetDinhFieldIndex.LoaiQuyetDinhId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiQuyetDinhEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyetDinhEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "Rung", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiRungFieldIndex.LoaiRungId), (EntityField2)EntityFieldFactory.Create(RungFieldIndex.LoaiRungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiRungFieldIndex.LoaiRungId), EntityFieldFactory.Create(RungFieldIndex.LoaiRungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiRungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("RungEntity", false);
 				return toReturn;

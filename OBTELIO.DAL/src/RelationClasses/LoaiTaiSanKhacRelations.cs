@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "TaiSanKhac", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiTaiSanKhacFieldIndex.LoaiTaiSanKhacId), (EntityField2)EntityFieldFactory.Create(TaiSanKhacFieldIndex.LoaiTaiSanKhacId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiTaiSanKhacFieldIndex.LoaiTaiSanKhacId), EntityFieldFactory.Create(TaiSanKhacFieldIndex.LoaiTaiSanKhacId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiTaiSanKhacEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TaiSanKhacEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "HoSoGiaoDich", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(MaTiepNhanFieldIndex.MaTiepNhanId), (EntityField2)EntityFieldFactory.Create(HoSoGiaoDichFieldIndex.MaTiepNhanId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(MaTiepNhanFieldIndex.MaTiepNhanId), EntityFieldFactory.Create(HoSoGiaoDichFieldIndex.MaTiepNhanId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("MaTiepNhanEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HoSoGiaoDichEntity", false);
 				return toReturn;

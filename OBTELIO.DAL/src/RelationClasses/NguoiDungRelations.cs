@@ -26,7 +26,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DangKyNguoiDungSoTiepNhan", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), (EntityField2)EntityFieldFactory.Create(DangKyNguoiDungSoTiepNhanFieldIndex.NguoiDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), EntityFieldFactory.Create(DangKyNguoiDungSoTiepNhanFieldIndex.NguoiDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyNguoiDungSoTiepNhanEntity", false);
 				return toReturn;
@@ -39,7 +39,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "DangKyNhom", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), (EntityField2)EntityFieldFactory.Create(DangKyNhomFieldIndex.NguoiDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), EntityFieldFactory.Create(DangKyNhomFieldIndex.NguoiDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("DangKyNhomEntity", false);
 				return toReturn;
@@ -52,7 +52,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LichSuNguoiDung", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), (EntityField2)EntityFieldFactory.Create(LichSuNguoiDungFieldIndex.NguoiDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), EntityFieldFactory.Create(LichSuNguoiDungFieldIndex.NguoiDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LichSuNguoiDungEntity", false);
 				return toReturn;
@@ -77,7 +77,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "MayChu", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), (EntityField2)EntityFieldFactory.Create(MayChuFieldIndex.NguoiDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), EntityFieldFactory.Create(MayChuFieldIndex.NguoiDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("MayChuEntity", false);
 				return toReturn;
@@ -90,7 +90,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "PhanQuyenNguoiDungChucEldavia", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), (EntityField2)EntityFieldFactory.Create(PhanQuyenNguoiDungChucEldaviaFieldIndex.NguoiDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), EntityFieldFactory.Create(PhanQuyenNguoiDungChucEldaviaFieldIndex.NguoiDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PhanQuyenNguoiDungChucEldaviaEntity", false);
 				return toReturn;
@@ -103,7 +103,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "PhanQuyenNguoiDungTrangThai", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), (EntityField2)EntityFieldFactory.Create(PhanQuyenNguoiDungTrangThaiFieldIndex.NguoiDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), EntityFieldFactory.Create(PhanQuyenNguoiDungTrangThaiFieldIndex.NguoiDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PhanQuyenNguoiDungTrangThaiEntity", false);
 				return toReturn;
@@ -116,7 +116,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Phong", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(PhongFieldIndex.PhongId), (EntityField2)EntityFieldFactory.Create(NguoiDungFieldIndex.PhongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(PhongFieldIndex.PhongId), EntityFieldFactory.Create(NguoiDungFieldIndex.PhongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PhongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDungEntity", false);
 				return toReturn;
@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "QuanLySoPhatHanh", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), (EntityField2)EntityFieldFactory.Create(QuanLySoPhatHanhFieldIndex.NguoiDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), EntityFieldFactory.Create(QuanLySoPhatHanhFieldIndex.NguoiDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuanLySoPhatHanhEntity", false);
 				return toReturn;
@@ -142,7 +142,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SoHieuGiayChungNhanHienTai", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), (EntityField2)EntityFieldFactory.Create(SoHieuGiayChungNhanHienTaiFieldIndex.NguoiDungId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), EntityFieldFactory.Create(SoHieuGiayChungNhanHienTaiFieldIndex.NguoiDungId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SoHieuGiayChungNhanHienTaiEntity", false);
 				return toReturn;
@@ -155,7 +155,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "TrangThai_", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), (EntityField2)EntityFieldFactory.Create(TrangThaiFieldIndex.NguoiPhuTrachId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), EntityFieldFactory.Create(TrangThaiFieldIndex.NguoiPhuTrachId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiEntity", false);
 				return toReturn;
@@ -168,7 +168,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "XaTruyCap", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), XaTruyCapFields.NguoiDungId);
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(NguoiDungFieldIndex.NguoiDungId), XaTruyCapFields.NguoiDungId);
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDungEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XaTruyCapEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "GraphicConfig", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), (EntityField2)EntityFieldFactory.Create(ObjectGroupFieldIndex.GraphicConfigId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(GraphicConfigFieldIndex.GraphicConfigId), EntityFieldFactory.Create(ObjectGroupFieldIndex.GraphicConfigId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GraphicConfigEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ObjectGroupEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Line", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LineFieldIndex.LineId), (EntityField2)EntityFieldFactory.Create(ObjectGroupFieldIndex.LineId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LineFieldIndex.LineId), EntityFieldFactory.Create(ObjectGroupFieldIndex.LineId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LineEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ObjectGroupEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Phong", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(PhongFieldIndex.PhongId), (EntityField2)EntityFieldFactory.Create(PhanQuyenPhongBanTrangThaiFieldIndex.PhongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(PhongFieldIndex.PhongId), EntityFieldFactory.Create(PhanQuyenPhongBanTrangThaiFieldIndex.PhongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PhongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PhanQuyenPhongBanTrangThaiEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "TrangThaiMau", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TrangThaiMauFieldIndex.TrangThaiMauId), (EntityField2)EntityFieldFactory.Create(PhanQuyenPhongBanTrangThaiFieldIndex.TrangThaiMauId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(TrangThaiMauFieldIndex.TrangThaiMauId), EntityFieldFactory.Create(PhanQuyenPhongBanTrangThaiFieldIndex.TrangThaiMauId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiMauEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PhanQuyenPhongBanTrangThaiEntity", false);
 				return toReturn;

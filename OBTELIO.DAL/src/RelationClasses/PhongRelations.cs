@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "NguoiDung", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(PhongFieldIndex.PhongId), (EntityField2)EntityFieldFactory.Create(NguoiDungFieldIndex.PhongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(PhongFieldIndex.PhongId), EntityFieldFactory.Create(NguoiDungFieldIndex.PhongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PhongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("NguoiDungEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "PhanQuyenPhongBanTrangThai", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(PhongFieldIndex.PhongId), (EntityField2)EntityFieldFactory.Create(PhanQuyenPhongBanTrangThaiFieldIndex.PhongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(PhongFieldIndex.PhongId), EntityFieldFactory.Create(PhanQuyenPhongBanTrangThaiFieldIndex.PhongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PhongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PhanQuyenPhongBanTrangThaiEntity", false);
 				return toReturn;

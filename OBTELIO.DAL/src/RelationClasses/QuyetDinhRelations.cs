@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "BienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(QuyetDinhFieldIndex.QuyetDinhId), (EntityField2)EntityFieldFactory.Create(BienDongFieldIndex.QuyetDinhId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(QuyetDinhFieldIndex.QuyetDinhId), EntityFieldFactory.Create(BienDongFieldIndex.QuyetDinhId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyetDinhEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("BienDongEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "GiayChungNhan", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(QuyetDinhFieldIndex.QuyetDinhId), (EntityField2)EntityFieldFactory.Create(GiayChungNhanFieldIndex.QuyetDinhId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(QuyetDinhFieldIndex.QuyetDinhId), EntityFieldFactory.Create(GiayChungNhanFieldIndex.QuyetDinhId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyetDinhEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("GiayChungNhanEntity", false);
 				return toReturn;
@@ -40,7 +40,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "LoaiQuyetDinh", false);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(LoaiQuyetDinhFieldIndex.LoaiQuyetDinhId), (EntityField2)EntityFieldFactory.Create(QuyetDinhFieldIndex.LoaiQuyetDinhId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(LoaiQuyetDinhFieldIndex.LoaiQuyetDinhId), EntityFieldFactory.Create(QuyetDinhFieldIndex.LoaiQuyetDinhId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LoaiQuyetDinhEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("QuyetDinhEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "SaoLuu", false);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuGiayChungNhanFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuGiayChungNhanFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuGiayChungNhanEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "SaoLuu", false);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuNhaPhapLyFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuNhaPhapLyFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuNhaPhapLyEntity", false);
 				return toReturn;

@@ -40,7 +40,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuDaMucDichSuDung", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuDaMucDichSuDungFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuDaMucDichSuDungFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuDaMucDichSuDungEntity", false);
 				return toReturn;
@@ -53,7 +53,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuDaMucDichSuDungPhapLy", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuDaMucDichSuDungPhapLyFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuDaMucDichSuDungPhapLyFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuDaMucDichSuDungPhapLyEntity", false);
 				return toReturn;
@@ -66,7 +66,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuDangKyCongTrinh", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuDangKyCongTrinhFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuDangKyCongTrinhFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuDangKyCongTrinhEntity", false);
 				return toReturn;
@@ -79,7 +79,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuDangKyHangMucCongTrinh", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuDangKyHangMucCongTrinhFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuDangKyHangMucCongTrinhFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuDangKyHangMucCongTrinhEntity", false);
 				return toReturn;
@@ -92,7 +92,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuDangKyHangMucNha", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuDangKyHangMucNhaFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuDangKyHangMucNhaFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuDangKyHangMucNhaEntity", false);
 				return toReturn;
@@ -105,7 +105,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuDangKyNha", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuDangKyNhaFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuDangKyNhaFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuDangKyNhaEntity", false);
 				return toReturn;
@@ -118,7 +118,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuDangKyRung", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuDangKyRungFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuDangKyRungFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuDangKyRungEntity", false);
 				return toReturn;
@@ -183,7 +183,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuGiayChungNhan", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuGiayChungNhanFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuGiayChungNhanFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuGiayChungNhanEntity", false);
 				return toReturn;
@@ -196,7 +196,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuHangMucCongTrinhXayDung", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuHangMucCongTrinhXayDungFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuHangMucCongTrinhXayDungFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuHangMucCongTrinhXayDungEntity", false);
 				return toReturn;
@@ -209,7 +209,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuHangMucNha", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuHangMucNhaFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuHangMucNhaFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuHangMucNhaEntity", false);
 				return toReturn;
@@ -222,7 +222,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuLienKetCongTrinhXayDungThua", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuLienKetCongTrinhXayDungThuaFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuLienKetCongTrinhXayDungThuaFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuLienKetCongTrinhXayDungThuaEntity", false);
 				return toReturn;
@@ -235,7 +235,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuLienKetDiaChi", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuLienKetDiaChiFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuLienKetDiaChiFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuLienKetDiaChiEntity", false);
 				return toReturn;
@@ -248,7 +248,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuLienKetNhaThua", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuLienKetNhaThuaFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuLienKetNhaThuaFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuLienKetNhaThuaEntity", false);
 				return toReturn;
@@ -261,7 +261,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuLienKetRungThua", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuLienKetRungThuaFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuLienKetRungThuaFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuLienKetRungThuaEntity", false);
 				return toReturn;
@@ -274,7 +274,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuLienKetTaiSanKhacThua", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuLienKetTaiSanKhacThuaFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuLienKetTaiSanKhacThuaFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuLienKetTaiSanKhacThuaEntity", false);
 				return toReturn;
@@ -287,7 +287,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuNguoiDonDangKy", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuNguoiDonDangKyFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuNguoiDonDangKyFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuNguoiDonDangKyEntity", false);
 				return toReturn;
@@ -300,7 +300,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuNguoi", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuNguoiFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuNguoiFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuNguoiEntity", false);
 				return toReturn;
@@ -313,7 +313,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuNguoiPhapLy", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuNguoiPhapLyFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuNguoiPhapLyFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuNguoiPhapLyEntity", false);
 				return toReturn;
@@ -326,7 +326,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuNguonGocGiaoDat", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuNguonGocGiaoDatFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuNguonGocGiaoDatFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuNguonGocGiaoDatEntity", false);
 				return toReturn;
@@ -339,7 +339,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuNha", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuNhaFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuNhaFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuNhaEntity", false);
 				return toReturn;
@@ -352,7 +352,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuNhaPhapLy", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuNhaPhapLyFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuNhaPhapLyFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuNhaPhapLyEntity", false);
 				return toReturn;
@@ -365,7 +365,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuNoiDungThayDoi", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuNoiDungThayDoiFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuNoiDungThayDoiFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuNoiDungThayDoiEntity", false);
 				return toReturn;
@@ -378,7 +378,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuRung", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuRungFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuRungFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuRungEntity", false);
 				return toReturn;
@@ -391,7 +391,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuRungPhapLy", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuRungPhapLyFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuRungPhapLyFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuRungPhapLyEntity", false);
 				return toReturn;
@@ -404,7 +404,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuTaiSanKhac", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuTaiSanKhacFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuTaiSanKhacFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuTaiSanKhacEntity", false);
 				return toReturn;
@@ -417,7 +417,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuTaiSanKhacPhapLy", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuTaiSanKhacPhapLyFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuTaiSanKhacPhapLyFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuTaiSanKhacPhapLyEntity", false);
 				return toReturn;
@@ -430,7 +430,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuThongTinBoSung", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuThongTinBoSungFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuThongTinBoSungFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuThongTinBoSungEntity", false);
 				return toReturn;
@@ -443,7 +443,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuThuaDat", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuThuaDatFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuThuaDatFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuThuaDatEntity", false);
 				return toReturn;
@@ -456,7 +456,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "SaoLuuTrangBoSungGiayChungNhan", true);
-				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, (EntityField2)EntityFieldFactory.Create(SaoLuuTrangBoSungGiayChungNhanFieldIndex.SaoLuuId));
+				toReturn.AddEntityFieldPair(SaoLuuFields.SaoLuuId, EntityFieldFactory.Create(SaoLuuTrangBoSungGiayChungNhanFieldIndex.SaoLuuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SaoLuuTrangBoSungGiayChungNhanEntity", false);
 				return toReturn;

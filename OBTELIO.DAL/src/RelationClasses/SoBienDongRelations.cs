@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "ChiTietSoBienDong", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(SoBienDongFieldIndex.SoBienDongId), (EntityField2)EntityFieldFactory.Create(ChiTietSoBienDongFieldIndex.SoBienDongId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(SoBienDongFieldIndex.SoBienDongId), EntityFieldFactory.Create(ChiTietSoBienDongFieldIndex.SoBienDongId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SoBienDongEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ChiTietSoBienDongEntity", false);
 				return toReturn;

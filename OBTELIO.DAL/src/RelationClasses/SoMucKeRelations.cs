@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "ChiTietSoMucKe", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(SoMucKeFieldIndex.SoMucKeId), (EntityField2)EntityFieldFactory.Create(ChiTietSoMucKeFieldIndex.SoMucKeId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(SoMucKeFieldIndex.SoMucKeId), EntityFieldFactory.Create(ChiTietSoMucKeFieldIndex.SoMucKeId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("SoMucKeEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ChiTietSoMucKeEntity", false);
 				return toReturn;

@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "LienKetTrangThaiNghiepVu", true);
-				toReturn.AddEntityFieldPair((EntityField2)EntityFieldFactory.Create(TrangThaiNghiepVuFieldIndex.TrangThaiNghiepVuId), (EntityField2)EntityFieldFactory.Create(LienKetTrangThaiNghiepVuFieldIndex.TrangThaiNghiepVuId));
+				toReturn.AddEntityFieldPair(EntityFieldFactory.Create(TrangThaiNghiepVuFieldIndex.TrangThaiNghiepVuId), EntityFieldFactory.Create(LienKetTrangThaiNghiepVuFieldIndex.TrangThaiNghiepVuId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("TrangThaiNghiepVuEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LienKetTrangThaiNghiepVuEntity", false);
 				return toReturn;

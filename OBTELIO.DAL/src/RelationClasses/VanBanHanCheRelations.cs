@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "HanChe", true);
-				toReturn.AddEntityFieldPair(VanBanHanCheFields.VanBanHanCheId, (EntityField2)EntityFieldFactory.Create(HanCheFieldIndex.VanBanHanCheId));
+				toReturn.AddEntityFieldPair(VanBanHanCheFields.VanBanHanCheId, EntityFieldFactory.Create(HanCheFieldIndex.VanBanHanCheId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("VanBanHanCheEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("HanCheEntity", false);
 				return toReturn;
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.OneToMany, "XuLyVanBanHanChe", true);
-				toReturn.AddEntityFieldPair(VanBanHanCheFields.VanBanHanCheId, (EntityField2)EntityFieldFactory.Create(XuLyVanBanHanCheFieldIndex.VanBanHanCheId));
+				toReturn.AddEntityFieldPair(VanBanHanCheFields.VanBanHanCheId, EntityFieldFactory.Create(XuLyVanBanHanCheFieldIndex.VanBanHanCheId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("VanBanHanCheEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XuLyVanBanHanCheEntity", false);
 				return toReturn;

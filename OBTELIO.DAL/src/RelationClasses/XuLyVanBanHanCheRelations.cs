@@ -14,7 +14,7 @@ namespace OBTELIO.DAL.RelationClasses
 			get
 			{
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "VanBanHanChe", false);
-				toReturn.AddEntityFieldPair(VanBanHanCheFields.VanBanHanCheId, (EntityField2)EntityFieldFactory.Create(XuLyVanBanHanCheFieldIndex.VanBanHanCheId));
+				toReturn.AddEntityFieldPair(VanBanHanCheFields.VanBanHanCheId, EntityFieldFactory.Create(XuLyVanBanHanCheFieldIndex.VanBanHanCheId));
 				toReturn.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("VanBanHanCheEntity", true);
 				toReturn.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("XuLyVanBanHanCheEntity", false);
 				return toReturn;
