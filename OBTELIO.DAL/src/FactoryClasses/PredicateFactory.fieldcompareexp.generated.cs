@@ -18,10 +18,9 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareExpressionPredicate CompareExpression(ThuaDatFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
 			// The field comes from EntityFieldFactory.Create on every call instead of from a
-			// shared instance kept here, so each returned predicate gets its own field object. The
-			// cast to IEntityFieldCore fixes the constructor parameter type the field binds to.
+			// shared instance kept here, so each returned predicate gets its own field object.
 			// Null fills the second constructor argument in every shortcut in this class.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -34,7 +33,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// A call with a literal null as the fourth argument binds to this overload, not the
 			// negate one, because bool cannot take null. The alias then reaches the predicate as
 			// null, and no negate value is passed.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -49,7 +48,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Alias comes before negate, matching the constructor argument order. For example,
 			// CompareExpression(index, ComparisonOperator.Equal, expr, "A", true) names the field
 			// through alias "A" and asks for the equality to be wrapped in Not().
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -61,7 +60,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Only the type of indexOfField decides which overload runs, and so which entity's
 			// field is built. An integer cast to the wrong FieldIndex enum still compiles and
 			// quietly picks another entity's field with the same numeric index.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -74,7 +73,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This differs from the three-argument shortcut above only in the negate flag. The
 			// field and the null second argument are built the same way.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -87,7 +86,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The alias only changes how the field name is qualified in the query. It must match
 			// an alias used for this entity elsewhere in the same query for the comparison to
 			// refer to that instance.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -102,7 +101,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// This is the most complete shortcut for this entity. It combines an aliased field
 			// name with negation, and the arguments go to the constructor in the order the method
 			// receives them.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -113,7 +112,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The expression is passed through unchanged. Any fields it contains keep their own
 			// entity and alias, independent of the field built here.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -126,7 +125,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// negate is handed to the predicate as given. This method does not check whether the
 			// destination database supports Not().
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -138,7 +137,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias is forwarded as the caller's string without a check here. Whether an
 			// unknown alias is rejected is decided when the query is built, not by this shortcut.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -152,7 +151,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The field built here carries no alias of its own. The alias reaches the predicate
 			// only through the objectAlias argument.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -163,7 +162,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A new predicate is returned on every call. Two calls with equal arguments give
 			// separate objects, so changing one does not change the other.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -176,7 +175,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negation applies to the whole comparison of field and expression, not to the field
 			// or the expression alone.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -188,7 +187,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A null expressionToCompareWith is forwarded as is. Any rejection of it happens in
 			// the predicate or at query build, not here.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -202,7 +201,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The entity comes from ThucHienNghiaVuTaiChinhFieldIndex only. The alias string does
 			// not change which entity's field is created.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -213,7 +212,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload passes neither alias nor negate, so the field name is used unqualified
 			// by an alias and the comparison is not negated.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -225,7 +224,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareExpressionPredicate CompareExpression(ThuLyGiayPhepXayDungFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
 			// Passing negate as false here adds nothing beyond the three-argument shortcut above.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -237,7 +236,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A mistyped alias still compiles and builds a predicate. The mismatch shows only when
 			// the query runs.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -251,7 +250,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Alias and negate are independent. Either can be used without the other through the
 			// neighbouring overloads for this entity.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -262,7 +261,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// As elsewhere in this class, the operator is forwarded unchanged. Which operators
 			// suit the field's type is not checked here.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -275,7 +274,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negation is fixed when the predicate is built from this flag. Changing it afterwards
 			// means building a new predicate or changing the returned one.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -287,7 +286,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// In self-joins of this entity, the alias is what tells the two instances of the same
 			// field apart.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -301,7 +300,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The arguments keep the same order as the other five-argument shortcuts, so a call
 			// can be moved between entities by changing only the index type.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -312,7 +311,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The field is created from TimDuongSatFieldIndex, so the predicate can only target
 			// that entity's fields.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -325,7 +324,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// negate reaches the predicate unchanged. Whether it takes effect depends on the
 			// database, as the summary notes.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -337,7 +336,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias is passed as given. Leaving it out falls back to the three-argument
 			// overload with no alias.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -351,7 +350,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Aliasing qualifies only the field side. The expression keeps whatever aliases its
 			// own fields carry.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -362,7 +361,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The type of TinhFieldIndex selects this overload at compile time. No runtime check
 			// compares the index to the entity.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -375,7 +374,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Only the negate flag is added to the three-argument shortcut above. The field and
 			// operator are handled the same way.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -387,7 +386,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias names the entity instance whose field is compared. It has no effect on the
 			// expression argument.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -401,7 +400,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// With negate true, a Not() around an equality is meant to select rows where the field
 			// and expression differ.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -412,7 +411,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Each call creates a fresh field from the index, so callers may change the returned
 			// predicate without affecting other predicates.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -425,7 +424,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// negate is forwarded without checking the operator. Negating an operator that already
 			// expresses inequality is allowed here.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -437,7 +436,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A null alias passed explicitly as a string variable lands here and is forwarded as
 			// null.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -451,7 +450,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload forwards all six values in the constructor's order. Swapping alias and
 			// negate at the call site would not compile, since their types differ.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -462,7 +461,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The field comes from ToDanPhoFieldIndex, so only this entity's fields can be
 			// compared through this overload.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -474,7 +473,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareExpressionPredicate CompareExpression(ToDanPhoFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
 			// negate reaches the predicate unchanged. This overload sets no alias.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -486,7 +485,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias qualifies the field of this entity. It must match the alias given to the
 			// same entity elsewhere in the query.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -500,7 +499,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Alias and negate are both applied to the single predicate returned. No wrapping
 			// predicate is created here.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -511,7 +510,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The type of TrangBoSungGiayChungNhanFieldIndex selects this overload, and therefore
 			// which entity's field is built.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -524,7 +523,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negation is set on the predicate itself rather than by wrapping it in another
 			// predicate.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Static Shortcut method which creates a new FieldCompareExpressionPredicate instance using the two inputted parameters.</summary>
@@ -535,7 +534,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareExpressionPredicate CompareExpression(TrangBoSungGiayChungNhanFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
 			// The alias is forwarded unchanged and no negate value is passed.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 	}
 }
