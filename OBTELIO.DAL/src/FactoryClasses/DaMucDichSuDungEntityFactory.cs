@@ -16,16 +16,14 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty entity</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 entityToReturn=new OBTELIO.DAL.EntityClasses.DaMucDichSuDungEntity();
-			return entityToReturn;
+			return new OBTELIO.DAL.EntityClasses.DaMucDichSuDungEntity();
 		}
 		/// <summary>Creates a new entity using the fieldcollection passed in.</summary>
 		/// <returns>A new entity</returns>
 		/// <param name="fields">A filled list of fields to create the entity with.</param>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 entityToReturn=new OBTELIO.DAL.EntityClasses.DaMucDichSuDungEntity(fields);
-			return entityToReturn;
+			return new OBTELIO.DAL.EntityClasses.DaMucDichSuDungEntity(fields);
 		}
 		/// <summary>Creates a new, empty EntityCollection.</summary>
 		/// <returns>A new, empty EntityCollection</returns>

@@ -13,8 +13,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Returns the derived MySaoLuuDiaChiEntity instead of the base entity, so any code
 			// that creates entities through this factory gets the subclass and its added members.
 			// The declared return type stays IEntity2, so callers must cast to reach the subclass.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuDiaChiEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuDiaChiEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuDiaChiEntity' instance.</summary>
@@ -26,8 +25,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// any check here. What happens with null or with fields of another entity type depends
 			// on that constructor. This overload has to return the same type as Create() so that
 			// entities built from fetched fields match newly created ones.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuDiaChiEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuDiaChiEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuDiaChi'.</summary>
@@ -55,8 +53,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// CreateEntityCollection in this class have to agree on MySaoLuuDonDangKyEntity; if
 			// one is changed alone, new and fetched entities of the same kind come out as
 			// different types.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuDonDangKyEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuDonDangKyEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuDonDangKyEntity' instance.</summary>
@@ -67,8 +64,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Builds the entity around the given fields. This is the path that populates an entity
 			// from existing field values instead of starting empty, so it has to produce the same
 			// derived type as the parameterless overload.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuDonDangKyEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuDonDangKyEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuDonDangKy'.</summary>
@@ -92,8 +88,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Returns the derived certificate backup entity so that code creating entities through
 			// this factory sees the subclass.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuGiayChungNhanEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuGiayChungNhanEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuGiayChungNhanEntity' instance.</summary>
@@ -103,8 +98,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Wraps the supplied fields in the derived type and keeps it in step with the
 			// parameterless overload.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuGiayChungNhanEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuGiayChungNhanEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuGiayChungNhan'.</summary>
@@ -126,8 +120,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived building item backup entity instead of the base one.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuHangMucCongTrinhXayDungEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuHangMucCongTrinhXayDungEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuHangMucCongTrinhXayDungEntity' instance.</summary>
@@ -137,8 +130,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The fields-based overload returns the same derived type, so entities built from
 			// existing field values match newly created ones.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuHangMucCongTrinhXayDungEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuHangMucCongTrinhXayDungEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuHangMucCongTrinhXayDung'.</summary>
@@ -160,8 +152,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived house item backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuHangMucNhaEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuHangMucNhaEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuHangMucNhaEntity' instance.</summary>
@@ -170,8 +161,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// The supplied fields go to the subclass constructor unchanged.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuHangMucNhaEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuHangMucNhaEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuHangMucNha'.</summary>
@@ -194,8 +184,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Returns MySaoLuuLienKetCongTrinhXayDungThuaEntity so that entities created through
 			// this factory share the subclass behaviour.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetCongTrinhXayDungThuaEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetCongTrinhXayDungThuaEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuLienKetCongTrinhXayDungThuaEntity' instance.</summary>
@@ -204,8 +193,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Same derived type as the parameterless overload, built from existing fields.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetCongTrinhXayDungThuaEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetCongTrinhXayDungThuaEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuLienKetCongTrinhXayDungThua'.</summary>
@@ -227,8 +215,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived address link backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetDiaChiEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetDiaChiEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuLienKetDiaChiEntity' instance.</summary>
@@ -237,8 +224,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Builds the derived address link entity from the given fields.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetDiaChiEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetDiaChiEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuLienKetDiaChi'.</summary>
@@ -260,8 +246,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived house-to-parcel link backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetNhaThuaEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetNhaThuaEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuLienKetNhaThuaEntity' instance.</summary>
@@ -270,8 +255,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Keeps the fields-based overload in line with the parameterless one.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetNhaThuaEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetNhaThuaEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuLienKetNhaThua'.</summary>
@@ -293,8 +277,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived forest-to-parcel link backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetRungThuaEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetRungThuaEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuLienKetRungThuaEntity' instance.</summary>
@@ -303,8 +286,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Wraps the given fields in the derived forest link entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetRungThuaEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetRungThuaEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuLienKetRungThua'.</summary>
@@ -326,8 +308,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived link entity between other assets and a parcel.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetTaiSanKhacThuaEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetTaiSanKhacThuaEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuLienKetTaiSanKhacThuaEntity' instance.</summary>
@@ -336,8 +317,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// The fields-based path returns the same derived type.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetTaiSanKhacThuaEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuLienKetTaiSanKhacThuaEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuLienKetTaiSanKhacThua'.</summary>
@@ -359,8 +339,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived person backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuNguoiEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuNguoiEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuNguoiEntity' instance.</summary>
@@ -369,8 +348,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Builds the derived person entity from the given fields.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuNguoiEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuNguoiEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuNguoi'.</summary>
@@ -392,8 +370,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived entity that links a person to an application.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuNguoiDonDangKyEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuNguoiDonDangKyEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuNguoiDonDangKyEntity' instance.</summary>
@@ -402,8 +379,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Same derived type as Create(), built from existing fields.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuNguoiDonDangKyEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuNguoiDonDangKyEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuNguoiDonDangKy'.</summary>
@@ -425,8 +401,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived person legal record backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuNguoiPhapLyEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuNguoiPhapLyEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuNguoiPhapLyEntity' instance.</summary>
@@ -435,8 +410,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Wraps the supplied fields in the derived legal record type.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuNguoiPhapLyEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuNguoiPhapLyEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuNguoiPhapLy'.</summary>
@@ -458,8 +432,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived land origin backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuNguonGocGiaoDatEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuNguonGocGiaoDatEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuNguonGocGiaoDatEntity' instance.</summary>
@@ -468,8 +441,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Builds the derived land origin entity from existing fields.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuNguonGocGiaoDatEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuNguonGocGiaoDatEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuNguonGocGiaoDat'.</summary>
@@ -491,8 +463,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived house backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuNhaEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuNhaEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuNhaEntity' instance.</summary>
@@ -501,8 +472,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// The fields-based overload stays in step with Create().
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuNhaEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuNhaEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuNha'.</summary>
@@ -524,8 +494,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived house legal record backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuNhaPhapLyEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuNhaPhapLyEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuNhaPhapLyEntity' instance.</summary>
@@ -534,8 +503,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Wraps the given fields in the derived type.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuNhaPhapLyEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuNhaPhapLyEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuNhaPhapLy'.</summary>
@@ -556,8 +524,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived change content backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuNoiDungThayDoiEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuNoiDungThayDoiEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuNoiDungThayDoiEntity' instance.</summary>
@@ -566,8 +533,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Builds the derived change content entity from existing fields.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuNoiDungThayDoiEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuNoiDungThayDoiEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuNoiDungThayDoi'.</summary>
@@ -589,8 +555,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived forest backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuRungEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuRungEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuRungEntity' instance.</summary>
@@ -599,8 +564,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Same derived type as the parameterless overload.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuRungEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuRungEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuRung'.</summary>
@@ -621,8 +585,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived forest legal record backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuRungPhapLyEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuRungPhapLyEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuRungPhapLyEntity' instance.</summary>
@@ -631,8 +594,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Wraps the given fields in the derived forest legal type.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuRungPhapLyEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuRungPhapLyEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuRungPhapLy'.</summary>
@@ -654,8 +616,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived other asset backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuTaiSanKhacEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuTaiSanKhacEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuTaiSanKhacEntity' instance.</summary>
@@ -664,8 +625,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Builds the derived other asset entity from existing fields.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuTaiSanKhacEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuTaiSanKhacEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuTaiSanKhac'.</summary>
@@ -687,8 +647,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived legal record entity for other assets.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuTaiSanKhacPhapLyEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuTaiSanKhacPhapLyEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuTaiSanKhacPhapLyEntity' instance.</summary>
@@ -697,8 +656,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Keeps the fields-based path on the same derived type.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuTaiSanKhacPhapLyEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuTaiSanKhacPhapLyEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuTaiSanKhacPhapLy'.</summary>
@@ -720,8 +678,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived supplementary information backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuThongTinBoSungEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuThongTinBoSungEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuThongTinBoSungEntity' instance.</summary>
@@ -730,8 +687,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Wraps the given fields in the derived supplementary type.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuThongTinBoSungEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuThongTinBoSungEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuThongTinBoSung'.</summary>
@@ -753,8 +709,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived parcel backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuThuaDatEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuThuaDatEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuThuaDatEntity' instance.</summary>
@@ -763,8 +718,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Builds the derived parcel entity from existing fields.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuThuaDatEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuThuaDatEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuThuaDat'.</summary>
@@ -786,8 +740,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived certificate supplementary page backup entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuTrangBoSungGiayChungNhanEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuTrangBoSungGiayChungNhanEntity();
 		}
 		
 		/// <summary>Creates a new 'SaoLuuTrangBoSungGiayChungNhanEntity' instance.</summary>
@@ -796,8 +749,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Same derived type as Create(), built from the given fields.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySaoLuuTrangBoSungGiayChungNhanEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySaoLuuTrangBoSungGiayChungNhanEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SaoLuuTrangBoSungGiayChungNhan'.</summary>
@@ -820,8 +772,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Returns the derived change register entity. Unlike the classes above, this is not
 			// one of the backup entity types.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySoBienDongEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySoBienDongEntity();
 		}
 		
 		/// <summary>Creates a new 'SoBienDongEntity' instance.</summary>
@@ -830,8 +781,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
 			// Wraps the supplied fields in the derived change register type.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySoBienDongEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySoBienDongEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SoBienDong'.</summary>
@@ -853,8 +803,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
 			// Returns the derived certificate issue register entity.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySoCapGiayChungNhanEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySoCapGiayChungNhanEntity();
 		}
 		
 		/// <summary>Creates a new 'SoCapGiayChungNhanEntity' instance.</summary>
@@ -864,8 +813,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Builds the derived register entity from existing fields, matching the parameterless
 			// overload.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MySoCapGiayChungNhanEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MySoCapGiayChungNhanEntity(fields);
 		}
 		
 				/// <summary>Creates a new typed entity collection, for the Entity with type: 'SoCapGiayChungNhan'.</summary>

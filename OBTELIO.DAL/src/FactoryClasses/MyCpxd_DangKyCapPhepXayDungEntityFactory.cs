@@ -10,8 +10,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyCpxd_DangKyCapPhepXayDungEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyCpxd_DangKyCapPhepXayDungEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyCpxd_DangKyCapPhepXayDungEntity();
 		}
 		
 		/// <summary>Creates a new 'Cpxd_DangKyCapPhepXayDungEntity' instance.</summary>
@@ -19,8 +18,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyCpxd_DangKyCapPhepXayDungEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyCpxd_DangKyCapPhepXayDungEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyCpxd_DangKyCapPhepXayDungEntity(fields);
 		}
 		
 		/// <summary>Creates a new typed entity collection, for the Entity with type: 'Cpxd_DangKyCapPhepXayDung'.</summary>

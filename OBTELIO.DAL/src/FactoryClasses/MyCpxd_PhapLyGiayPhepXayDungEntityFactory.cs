@@ -10,8 +10,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyCpxd_PhapLyGiayPhepXayDungEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyCpxd_PhapLyGiayPhepXayDungEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyCpxd_PhapLyGiayPhepXayDungEntity();
 		}
 		
 		/// <summary>Creates a new 'Cpxd_PhapLyGiayPhepXayDungEntity' instance.</summary>
@@ -19,8 +18,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyCpxd_PhapLyGiayPhepXayDungEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyCpxd_PhapLyGiayPhepXayDungEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyCpxd_PhapLyGiayPhepXayDungEntity(fields);
 		}
 		
 		/// <summary>Creates a new typed entity collection, for the Entity with type: 'Cpxd_PhapLyGiayPhepXayDung'.</summary>

@@ -10,8 +10,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyDanhMucCoQuanCapGiayChungNhanEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyDanhMucCoQuanCapGiayChungNhanEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyDanhMucCoQuanCapGiayChungNhanEntity();
 		}
 		
 		/// <summary>Creates a new 'DanhMucCoQuanCapGiayChungNhanEntity' instance.</summary>
@@ -19,8 +18,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyDanhMucCoQuanCapGiayChungNhanEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyDanhMucCoQuanCapGiayChungNhanEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyDanhMucCoQuanCapGiayChungNhanEntity(fields);
 		}
 		
 		/// <summary>Creates a new typed entity collection, for the Entity with type: 'DanhMucCoQuanCapGiayChungNhan'.</summary>

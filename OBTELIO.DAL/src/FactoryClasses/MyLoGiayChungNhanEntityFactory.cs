@@ -10,8 +10,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLoGiayChungNhanEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyLoGiayChungNhanEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyLoGiayChungNhanEntity();
 		}
 		
 		/// <summary>Creates a new 'LoGiayChungNhanEntity' instance.</summary>
@@ -19,8 +18,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLoGiayChungNhanEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyLoGiayChungNhanEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyLoGiayChungNhanEntity(fields);
 		}
 		
 		/// <summary>Creates a new typed entity collection, for the Entity with type: 'LoGiayChungNhan'.</summary>

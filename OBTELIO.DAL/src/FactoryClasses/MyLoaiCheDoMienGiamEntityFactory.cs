@@ -10,8 +10,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLoaiCheDoMienGiamEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyLoaiCheDoMienGiamEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyLoaiCheDoMienGiamEntity();
 		}
 		
 		/// <summary>Creates a new 'LoaiCheDoMienGiamEntity' instance.</summary>
@@ -19,8 +18,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLoaiCheDoMienGiamEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyLoaiCheDoMienGiamEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyLoaiCheDoMienGiamEntity(fields);
 		}
 		
 		/// <summary>Creates a new typed entity collection, for the Entity with type: 'LoaiCheDoMienGiam'.</summary>

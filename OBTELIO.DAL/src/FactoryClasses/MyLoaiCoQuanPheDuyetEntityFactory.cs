@@ -10,8 +10,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLoaiCoQuanPheDuyetEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyLoaiCoQuanPheDuyetEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyLoaiCoQuanPheDuyetEntity();
 		}
 		
 		/// <summary>Creates a new 'LoaiCoQuanPheDuyetEntity' instance.</summary>
@@ -19,8 +18,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLoaiCoQuanPheDuyetEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyLoaiCoQuanPheDuyetEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyLoaiCoQuanPheDuyetEntity(fields);
 		}
 		
 		/// <summary>Creates a new typed entity collection, for the Entity with type: 'LoaiCoQuanPheDuyet'.</summary>

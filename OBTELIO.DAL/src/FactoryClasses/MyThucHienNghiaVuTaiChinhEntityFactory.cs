@@ -10,8 +10,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyThucHienNghiaVuTaiChinhEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyThucHienNghiaVuTaiChinhEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyThucHienNghiaVuTaiChinhEntity();
 		}
 		
 		/// <summary>Creates a new 'ThucHienNghiaVuTaiChinhEntity' instance.</summary>
@@ -19,8 +18,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyThucHienNghiaVuTaiChinhEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyThucHienNghiaVuTaiChinhEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyThucHienNghiaVuTaiChinhEntity(fields);
 		}
 		
 		/// <summary>Creates a new typed entity collection, for the Entity with type: 'ThucHienNghiaVuTaiChinh'.</summary>

@@ -10,8 +10,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyXuLyVanBanHanCheEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyXuLyVanBanHanCheEntity();
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyXuLyVanBanHanCheEntity();
 		}
 		
 		/// <summary>Creates a new 'XuLyVanBanHanCheEntity' instance.</summary>
@@ -19,8 +18,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyXuLyVanBanHanCheEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 toReturn = new OBTELIO.DAL.EntityClasses.MyXuLyVanBanHanCheEntity(fields);
-			return toReturn;
+			return new OBTELIO.DAL.EntityClasses.MyXuLyVanBanHanCheEntity(fields);
 		}
 		
 		/// <summary>Creates a new typed entity collection, for the Entity with type: 'XuLyVanBanHanChe'.</summary>

@@ -23,8 +23,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <param name="fields">A filled list of fields to create the entity with.</param>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
 		{
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 entityToReturn=new OBTELIO.DAL.EntityClasses.QuocTichEntity(fields);
-			return entityToReturn;
+			return new OBTELIO.DAL.EntityClasses.QuocTichEntity(fields);
 		}
 		/// <summary>Creates a new, empty EntityCollection.</summary>
 		/// <returns>A new, empty EntityCollection</returns>

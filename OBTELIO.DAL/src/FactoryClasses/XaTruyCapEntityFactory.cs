@@ -18,8 +18,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Each call returns a separate instance, so callers never share state between entities
 			// created through this factory.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 entityToReturn=new OBTELIO.DAL.EntityClasses.XaTruyCapEntity();
-			return entityToReturn;
+			return new OBTELIO.DAL.EntityClasses.XaTruyCapEntity();
 		}
 		/// <summary>Creates a new entity using the fieldcollection passed in.</summary>
 		/// <returns>A new entity</returns>
@@ -28,8 +27,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The fields collection goes straight to the entity constructor, so the caller must
 			// pass fields built for XaTruyCapEntity; no check is made here.
-			SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 entityToReturn=new OBTELIO.DAL.EntityClasses.XaTruyCapEntity(fields);
-			return entityToReturn;
+			return new OBTELIO.DAL.EntityClasses.XaTruyCapEntity(fields);
 		}
 		/// <summary>Creates a new, empty EntityCollection.</summary>
 		/// <returns>A new, empty EntityCollection</returns>

@@ -18,8 +18,7 @@ namespace OBTELIO.DAL.RelationClasses
 		{
 			// Gd_HeSo has no relations to other entities, so this list is always empty; callers
 			// that walk relations will find nothing to join on.
-			List<IEntityRelation> toReturn = new List<IEntityRelation>();
-			return toReturn;
+			return new List<IEntityRelation>();
 		}
 		
 		/// <summary>Gets a relation by the subtype which is related to the relation. This method is used by the GetSubTypeRelation()</summary>

@@ -12,8 +12,7 @@ namespace OBTELIO.DAL.RelationClasses
 		/// <returns>A List&lt;IEntityRelation&gt; containing all IEntityRelation objects which form the relationships of this entity.</returns>
 		public virtual List<IEntityRelation> GetAllRelations()
 		{
-			List<IEntityRelation> toReturn = new List<IEntityRelation>();
-			return toReturn;
+			return new List<IEntityRelation>();
 		}
 	}
 }
