@@ -102,7 +102,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public IRelationCollection Add(IEntityRelation relationToAdd, string aliasStartEntity, string aliasEndEntity)
 		{
-			return Add((IRelation)relationToAdd, aliasStartEntity, aliasEndEntity, JoinHint.None);
+			return Add(relationToAdd, aliasStartEntity, aliasEndEntity, JoinHint.None);
 		}
 
 		public IRelationCollection Add(IRelation relationToAdd, string aliasStartEntity, string aliasEndEntity, JoinHint hint)
