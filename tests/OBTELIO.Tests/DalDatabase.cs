@@ -15,7 +15,7 @@ namespace OBTELIO.Tests
     }
 
     /// <summary>
-    /// A fresh SQLite file made from the schema shipped with 003, in a temporary folder, for each test;
+    /// A fresh SQLite file made from the schema shipped with OBTELIO.DAL.DatabaseSpecific, in a temporary folder, for each test;
     /// the connection setting points at it, and the managers' stamps (agent kind, user) have known values.
     /// </summary>
     [Collection("Database")]
