@@ -176,7 +176,7 @@ namespace OBTELIO.Geodesy.Shape
         /// </summary>
         private ArrayList getedgeValues()
         {
-            ArrayList indexListAngleIsSpecified = new ArrayList();
+            ArrayList indexListEdgeIsSpecified = new ArrayList();
             for (int i = 0; i < 3; i++)
             {
                 int index1, index2;
@@ -185,18 +185,18 @@ namespace OBTELIO.Geodesy.Shape
                 if (_Edges[_Vertices[index1] + _Vertices[index2]] > 0)
                 {
                     _Edges[_Vertices[index2] + _Vertices[index1]] = _Edges[_Vertices[index1] + _Vertices[index2]];
-                    indexListAngleIsSpecified.Add(i);
+                    indexListEdgeIsSpecified.Add(i);
                 }
                 else
                     
                     if (_Edges[_Vertices[index2] + _Vertices[index1]] > 0)
                         {
                             _Edges[_Vertices[index1] + _Vertices[index2]] = _Edges[_Vertices[index2] + _Vertices[index1]];
-                            indexListAngleIsSpecified.Add(i);
+                            indexListEdgeIsSpecified.Add(i);
                         }
                     
             }
-            return indexListAngleIsSpecified;
+            return indexListEdgeIsSpecified;
         }
 
         
