@@ -65,12 +65,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Max(Cpxd_ChungNhanSoNhaId) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -88,12 +88,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Min(Cpxd_ChungNhanSoNhaId) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -111,12 +111,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Max(Cpxd_DangKyChungNhanSoNhaId) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -134,12 +134,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Min(Cpxd_DangKyChungNhanSoNhaId) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -157,12 +157,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Max(Xaid) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -180,12 +180,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Min(Xaid) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -203,12 +203,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Max(NhanVienThuLyId) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -226,12 +226,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Min(NhanVienThuLyId) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -249,12 +249,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Max(CanBoKiemTraId) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -272,12 +272,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Min(CanBoKiemTraId) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -295,12 +295,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Max(Oid) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -318,12 +318,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Min(Oid) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -341,12 +341,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Max(NguoiSuaId) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -364,12 +364,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Min(NguoiSuaId) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -387,12 +387,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Max(DonViChinhSua) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -410,12 +410,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Min(DonViChinhSua) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -433,12 +433,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Max(DiaChiId) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -456,12 +456,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Min(DiaChiId) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -479,12 +479,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Max(NguoiKyChungNhanId) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -502,12 +502,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Min(NguoiKyChungNhanId) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -525,12 +525,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Max(ChucVuNguoiUqid) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
@@ -548,12 +548,12 @@ namespace OBTELIO.BLL
 			String strSql = "SELECT Min(ChucVuNguoiUqid) FROM CPXD_ChungNhanSoNha";
 			if (!strFilter.Equals(""))
 				strSql += " WHERE " + strFilter;
-			DataTable count = DataAccessAdapterFactory.ExcuteSelect(strSql);
-			if (count != null)
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(strSql);
+			if (dtResult != null)
 			{
-				if (count.Rows.Count > 0)
+				if (dtResult.Rows.Count > 0)
 				{
-					return count.Rows[0][0].ToString() +"";
+					return dtResult.Rows[0][0].ToString() +"";
 				}
 			}
 			return "";
