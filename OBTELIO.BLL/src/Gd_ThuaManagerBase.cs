@@ -2315,10 +2315,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Max(Gd_ThuaId) FROM GD_Thua";
+			string sqlCommand = "SELECT Max(Gd_ThuaId) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2339,10 +2339,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Min(Gd_ThuaId) FROM GD_Thua";
+			string sqlCommand = "SELECT Min(Gd_ThuaId) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2363,10 +2363,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Max(XaId) FROM GD_Thua";
+			string sqlCommand = "SELECT Max(XaId) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2387,10 +2387,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Min(XaId) FROM GD_Thua";
+			string sqlCommand = "SELECT Min(XaId) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2411,10 +2411,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Max(SoHieuToBanDo) FROM GD_Thua";
+			string sqlCommand = "SELECT Max(SoHieuToBanDo) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2435,10 +2435,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Min(SoHieuToBanDo) FROM GD_Thua";
+			string sqlCommand = "SELECT Min(SoHieuToBanDo) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2459,10 +2459,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Max(SoThuTuThua) FROM GD_Thua";
+			string sqlCommand = "SELECT Max(SoThuTuThua) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2483,10 +2483,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Min(SoThuTuThua) FROM GD_Thua";
+			string sqlCommand = "SELECT Min(SoThuTuThua) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2507,10 +2507,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Max(Gd_VungGiaId) FROM GD_Thua";
+			string sqlCommand = "SELECT Max(Gd_VungGiaId) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2531,10 +2531,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Min(Gd_VungGiaId) FROM GD_Thua";
+			string sqlCommand = "SELECT Min(Gd_VungGiaId) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2555,10 +2555,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Max(ViTri) FROM GD_Thua";
+			string sqlCommand = "SELECT Max(ViTri) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2579,10 +2579,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Min(ViTri) FROM GD_Thua";
+			string sqlCommand = "SELECT Min(ViTri) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2603,10 +2603,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Max(LoaiMucDichSuDungId) FROM GD_Thua";
+			string sqlCommand = "SELECT Max(LoaiMucDichSuDungId) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2627,10 +2627,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Min(LoaiMucDichSuDungId) FROM GD_Thua";
+			string sqlCommand = "SELECT Min(LoaiMucDichSuDungId) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2651,10 +2651,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Max(NguoiId) FROM GD_Thua";
+			string sqlCommand = "SELECT Max(NguoiId) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2675,10 +2675,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Min(NguoiId) FROM GD_Thua";
+			string sqlCommand = "SELECT Min(NguoiId) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2699,10 +2699,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Max(Oid) FROM GD_Thua";
+			string sqlCommand = "SELECT Max(Oid) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2723,10 +2723,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Min(Oid) FROM GD_Thua";
+			string sqlCommand = "SELECT Min(Oid) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2747,10 +2747,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Max(NguoiSuaId) FROM GD_Thua";
+			string sqlCommand = "SELECT Max(NguoiSuaId) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2771,10 +2771,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Min(NguoiSuaId) FROM GD_Thua";
+			string sqlCommand = "SELECT Min(NguoiSuaId) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2795,10 +2795,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Max(DonViChinhSua) FROM GD_Thua";
+			string sqlCommand = "SELECT Max(DonViChinhSua) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
@@ -2819,10 +2819,10 @@ namespace OBTELIO.BLL
 			if (!OBTELIO.License.Main.CheckLicense())
 				return "";
 			
-			string sqlCount = "SELECT Min(DonViChinhSua) FROM GD_Thua";
+			string sqlCommand = "SELECT Min(DonViChinhSua) FROM GD_Thua";
 			if(!strFilter.Equals(""))
-				sqlCount = sqlCount + " WHERE " + strFilter;
-			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCount);
+				sqlCommand = sqlCommand + " WHERE " + strFilter;
+			DataTable dtResult = DataAccessAdapterFactory.ExcuteSelect(sqlCommand);
 			if(dtResult != null)
 				if(dtResult.Rows.Count > 0)
 				{
