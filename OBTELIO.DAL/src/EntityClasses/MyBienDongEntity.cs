@@ -89,7 +89,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// prefetched children come back as My* instances. The same pattern repeats in
 				// every one-to-many path below.
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCauHinhBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.CauHinhBienDongEntityUsingBienDongId, 2, 6, 0, null, null, null, null, "CauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCauHinhBienDongEntityFactory()), BienDongEntity.Relations.CauHinhBienDongEntityUsingBienDongId, 2, 6, 0, null, null, null, null, "CauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -98,7 +98,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyChiTietSoBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.ChiTietSoBienDongEntityUsingBienDongId, 2, 10, 0, null, null, null, null, "ChiTietSoBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyChiTietSoBienDongEntityFactory()), BienDongEntity.Relations.ChiTietSoBienDongEntityUsingBienDongId, 2, 10, 0, null, null, null, null, "ChiTietSoBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -107,7 +107,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCongTrinhXayDungSauBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.CongTrinhXayDungSauBienDongEntityUsingBienDongId, 2, 18, 0, null, null, null, null, "CongTrinhXayDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCongTrinhXayDungSauBienDongEntityFactory()), BienDongEntity.Relations.CongTrinhXayDungSauBienDongEntityUsingBienDongId, 2, 18, 0, null, null, null, null, "CongTrinhXayDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -116,7 +116,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCongTrinhXayDungTruocBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.CongTrinhXayDungTruocBienDongEntityUsingBienDongId, 2, 19, 0, null, null, null, null, "CongTrinhXayDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCongTrinhXayDungTruocBienDongEntityFactory()), BienDongEntity.Relations.CongTrinhXayDungTruocBienDongEntityUsingBienDongId, 2, 19, 0, null, null, null, null, "CongTrinhXayDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -125,7 +125,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDaMucDichSuDungSauBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.DaMucDichSuDungSauBienDongEntityUsingBienDongId, 2, 37, 0, null, null, null, null, "DaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDaMucDichSuDungSauBienDongEntityFactory()), BienDongEntity.Relations.DaMucDichSuDungSauBienDongEntityUsingBienDongId, 2, 37, 0, null, null, null, null, "DaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -134,7 +134,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDaMucDichSuDungTruocBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingBienDongId, 2, 38, 0, null, null, null, null, "DaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDaMucDichSuDungTruocBienDongEntityFactory()), BienDongEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingBienDongId, 2, 38, 0, null, null, null, null, "DaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -143,7 +143,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDangKySauBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.DangKySauBienDongEntityUsingBienDongId, 2, 47, 0, null, null, null, null, "DangKySauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDangKySauBienDongEntityFactory()), BienDongEntity.Relations.DangKySauBienDongEntityUsingBienDongId, 2, 47, 0, null, null, null, null, "DangKySauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -152,7 +152,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDangKyTruocBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.DangKyTruocBienDongEntityUsingBienDongId, 2, 50, 0, null, null, null, null, "DangKyTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDangKyTruocBienDongEntityFactory()), BienDongEntity.Relations.DangKyTruocBienDongEntityUsingBienDongId, 2, 50, 0, null, null, null, null, "DangKyTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -161,7 +161,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDonDangKyEntityFactory()), (IEntityRelation)BienDongEntity.Relations.DonDangKyEntityUsingBienDongId, 2, 64, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDonDangKyEntityFactory()), BienDongEntity.Relations.DonDangKyEntityUsingBienDongId, 2, 64, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -170,7 +170,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiaoDichBaoDamEntityFactory()), (IEntityRelation)BienDongEntity.Relations.GiaoDichBaoDamEntityUsingBienDongId, 2, 81, 0, null, null, null, null, "GiaoDichBaoDam", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiaoDichBaoDamEntityFactory()), BienDongEntity.Relations.GiaoDichBaoDamEntityUsingBienDongId, 2, 81, 0, null, null, null, null, "GiaoDichBaoDam", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -179,7 +179,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanSauBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.GiayChungNhanSauBienDongEntityUsingBienDongId, 2, 83, 0, null, null, null, null, "GiayChungNhanSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanSauBienDongEntityFactory()), BienDongEntity.Relations.GiayChungNhanSauBienDongEntityUsingBienDongId, 2, 83, 0, null, null, null, null, "GiayChungNhanSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -188,7 +188,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanTruocBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.GiayChungNhanTruocBienDongEntityUsingBienDongId, 2, 84, 0, null, null, null, null, "GiayChungNhanTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanTruocBienDongEntityFactory()), BienDongEntity.Relations.GiayChungNhanTruocBienDongEntityUsingBienDongId, 2, 84, 0, null, null, null, null, "GiayChungNhanTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -197,7 +197,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHanCheEntityFactory()), (IEntityRelation)BienDongEntity.Relations.HanCheEntityUsingBienDongId, 2, 90, 0, null, null, null, null, "HanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHanCheEntityFactory()), BienDongEntity.Relations.HanCheEntityUsingBienDongId, 2, 90, 0, null, null, null, null, "HanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -206,7 +206,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNguoiSauBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.NguoiSauBienDongEntityUsingBienDongId, 2, 165, 0, null, null, null, null, "NguoiSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNguoiSauBienDongEntityFactory()), BienDongEntity.Relations.NguoiSauBienDongEntityUsingBienDongId, 2, 165, 0, null, null, null, null, "NguoiSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -215,7 +215,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNguoiTruocBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.NguoiTruocBienDongEntityUsingBienDongId, 2, 166, 0, null, null, null, null, "NguoiTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNguoiTruocBienDongEntityFactory()), BienDongEntity.Relations.NguoiTruocBienDongEntityUsingBienDongId, 2, 166, 0, null, null, null, null, "NguoiTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -224,7 +224,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhanVanBanEntityFactory()), (IEntityRelation)BienDongEntity.Relations.NhanVanBanEntityUsingBienDongId, 2, 170, 0, null, null, null, null, "NhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhanVanBanEntityFactory()), BienDongEntity.Relations.NhanVanBanEntityUsingBienDongId, 2, 170, 0, null, null, null, null, "NhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -233,7 +233,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhaSauBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.NhaSauBienDongEntityUsingBienDongId, 2, 172, 0, null, null, null, null, "NhaSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhaSauBienDongEntityFactory()), BienDongEntity.Relations.NhaSauBienDongEntityUsingBienDongId, 2, 172, 0, null, null, null, null, "NhaSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -242,7 +242,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhaTruocBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.NhaTruocBienDongEntityUsingBienDongId, 2, 173, 0, null, null, null, null, "NhaTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhaTruocBienDongEntityFactory()), BienDongEntity.Relations.NhaTruocBienDongEntityUsingBienDongId, 2, 173, 0, null, null, null, null, "NhaTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -251,7 +251,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyRungSauBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.RungSauBienDongEntityUsingBienDongId, 2, 197, 0, null, null, null, null, "RungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyRungSauBienDongEntityFactory()), BienDongEntity.Relations.RungSauBienDongEntityUsingBienDongId, 2, 197, 0, null, null, null, null, "RungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -260,7 +260,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyRungTruocBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.RungTruocBienDongEntityUsingBienDongId, 2, 198, 0, null, null, null, null, "RungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyRungTruocBienDongEntityFactory()), BienDongEntity.Relations.RungTruocBienDongEntityUsingBienDongId, 2, 198, 0, null, null, null, null, "RungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -269,7 +269,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTaiSanKhacSauBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.TaiSanKhacSauBienDongEntityUsingBienDongId, 2, 248, 0, null, null, null, null, "TaiSanKhacSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTaiSanKhacSauBienDongEntityFactory()), BienDongEntity.Relations.TaiSanKhacSauBienDongEntityUsingBienDongId, 2, 248, 0, null, null, null, null, "TaiSanKhacSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -278,7 +278,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTaiSanKhacTruocBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.TaiSanKhacTruocBienDongEntityUsingBienDongId, 2, 249, 0, null, null, null, null, "TaiSanKhacTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTaiSanKhacTruocBienDongEntityFactory()), BienDongEntity.Relations.TaiSanKhacTruocBienDongEntityUsingBienDongId, 2, 249, 0, null, null, null, null, "TaiSanKhacTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -287,7 +287,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyThuaSauBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.ThuaSauBienDongEntityUsingBienDongId, 2, 260, 0, null, null, null, null, "ThuaSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyThuaSauBienDongEntityFactory()), BienDongEntity.Relations.ThuaSauBienDongEntityUsingBienDongId, 2, 260, 0, null, null, null, null, "ThuaSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -296,7 +296,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyThuaTruocBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.ThuaTruocBienDongEntityUsingBienDongId, 2, 261, 0, null, null, null, null, "ThuaTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyThuaTruocBienDongEntityFactory()), BienDongEntity.Relations.ThuaTruocBienDongEntityUsingBienDongId, 2, 261, 0, null, null, null, null, "ThuaTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -305,7 +305,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTrinhKyEntityFactory()), (IEntityRelation)BienDongEntity.Relations.TrinhKyEntityUsingBienDongId, 2, 275, 0, null, null, null, null, "TrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTrinhKyEntityFactory()), BienDongEntity.Relations.TrinhKyEntityUsingBienDongId, 2, 275, 0, null, null, null, null, "TrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -314,7 +314,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyVanBanLuuEntityFactory()), (IEntityRelation)BienDongEntity.Relations.VanBanLuuEntityUsingBienDongId, 2, 277, 0, null, null, null, null, "VanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyVanBanLuuEntityFactory()), BienDongEntity.Relations.VanBanLuuEntityUsingBienDongId, 2, 277, 0, null, null, null, null, "VanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -740,7 +740,7 @@ namespace OBTELIO.DAL.EntityClasses
             get
             {
                 return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiBienDongEntityFactory()), (IEntityRelation)BienDongEntity.Relations.LoaiBienDongEntityUsingLoaiBienDongId, 2, 113, 0, null, null, null, null, "LoaiBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiBienDongEntityFactory()), BienDongEntity.Relations.LoaiBienDongEntityUsingLoaiBienDongId, 2, 113, 0, null, null, null, null, "LoaiBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
 		}
 
@@ -749,7 +749,7 @@ namespace OBTELIO.DAL.EntityClasses
             get
             {
                 return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiGiaoDichEntityFactory()), (IEntityRelation)BienDongEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, 2, 127, 0, null, null, null, null, "LoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiGiaoDichEntityFactory()), BienDongEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, 2, 127, 0, null, null, null, null, "LoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
 		}
 
@@ -763,7 +763,7 @@ namespace OBTELIO.DAL.EntityClasses
             get
             {
                 return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQh_VungEntityFactory()), (IEntityRelation)BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, 2, 185, 0, null, null, null, null, "Qh_Vung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQh_VungEntityFactory()), BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, 2, 185, 0, null, null, null, null, "Qh_Vung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
 		}
 
@@ -772,7 +772,7 @@ namespace OBTELIO.DAL.EntityClasses
             get
             {
                 return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((IEntityCollection2)
-				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyetDinhEntityFactory()), (IEntityRelation)BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, 2, 192, 0, null, null, null, null, "QuyetDinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyetDinhEntityFactory()), BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, 2, 192, 0, null, null, null, null, "QuyetDinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
 		}
 

@@ -56,7 +56,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// The My factory makes prefetched list headers MyDanhSachCongKhaiEntity instances,
 			// which is what the cast in the DanhSachCongKhai getter relies on.
-			get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDanhSachCongKhaiEntityFactory()), (IEntityRelation)ChiTietDanhSachCongKhaiEntity.Relations.DanhSachCongKhaiEntityUsingDanhSachCongKhaiId, (int)DAL.EntityType.ChiTietDanhSachCongKhaiEntity, (int)OBTELIO.DAL.EntityType.DanhSachCongKhaiEntity, 0, null, null, null, null, "DanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDanhSachCongKhaiEntityFactory()), ChiTietDanhSachCongKhaiEntity.Relations.DanhSachCongKhaiEntityUsingDanhSachCongKhaiId, (int)DAL.EntityType.ChiTietDanhSachCongKhaiEntity, (int)OBTELIO.DAL.EntityType.DanhSachCongKhaiEntity, 0, null, null, null, null, "DanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>The prefetch path element for the relation between the MyChiTietDanhSachCongKhaiEntity and the MyLoaiMucDichSuDungEntity over the m:1 relation they have, using the relation between the fields: ChiTietDanhSachCongKhai.MucDichSuDung - LoaiMucDichSuDung.LoaiMucDichSuDungId</summary>
@@ -64,7 +64,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// Uses the relation on MucDichSuDung; the My factory lets the LoaiMucDichSuDung getter
 			// cast the fetched entity.
-			get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiMucDichSuDungEntityFactory()), (IEntityRelation)ChiTietDanhSachCongKhaiEntity.Relations.LoaiMucDichSuDungEntityUsingMucDichSuDungId, (int)DAL.EntityType.ChiTietDanhSachCongKhaiEntity, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, 0, null, null, null, null, "LoaiMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiMucDichSuDungEntityFactory()), ChiTietDanhSachCongKhaiEntity.Relations.LoaiMucDichSuDungEntityUsingMucDichSuDungId, (int)DAL.EntityType.ChiTietDanhSachCongKhaiEntity, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, 0, null, null, null, null, "LoaiMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>The prefetch path element for the relation between the MyChiTietDanhSachCongKhaiEntity and the MyLoaiNguonGocSuDungDatEntity over the m:1 relation they have, using the relation between the fields: ChiTietDanhSachCongKhai.NguonGocSuDung - LoaiNguonGocSuDungDat.LoaiNguonGocSuDungDatId</summary>
@@ -72,7 +72,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// Uses the relation on NguonGocSuDung; the My factory lets the LoaiNguonGocSuDungDat
 			// getter cast the fetched entity.
-			get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiNguonGocSuDungDatEntityFactory()), (IEntityRelation)ChiTietDanhSachCongKhaiEntity.Relations.LoaiNguonGocSuDungDatEntityUsingNguonGocSuDungId, (int)DAL.EntityType.ChiTietDanhSachCongKhaiEntity, (int)OBTELIO.DAL.EntityType.LoaiNguonGocSuDungDatEntity, 0, null, null, null, null, "LoaiNguonGocSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiNguonGocSuDungDatEntityFactory()), ChiTietDanhSachCongKhaiEntity.Relations.LoaiNguonGocSuDungDatEntityUsingNguonGocSuDungId, (int)DAL.EntityType.ChiTietDanhSachCongKhaiEntity, (int)OBTELIO.DAL.EntityType.LoaiNguonGocSuDungDatEntity, 0, null, null, null, null, "LoaiNguonGocSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 

@@ -113,7 +113,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// LienKetDiaChi rows. The 0 passed as the item limit means no limit on how many
 			// related rows are fetched. The extended factory makes the fetched rows
 			// MyLienKetDiaChiEntity instances.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyLienKetDiaChiEntityFactory()), (IEntityRelation)ChungCuEntity.Relations.LienKetDiaChiEntityUsingChungCuId, (int)EntityType.ChungCuEntity, (int)EntityType.LienKetDiaChiEntity, 0, null, null, null, null, "LienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyLienKetDiaChiEntityFactory()), ChungCuEntity.Relations.LienKetDiaChiEntityUsingChungCuId, (int)EntityType.ChungCuEntity, (int)EntityType.LienKetDiaChiEntity, 0, null, null, null, null, "LienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Creates a new IPrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'MyLienKetNhaThuaEntity' for this entity.</summary>
@@ -123,7 +123,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// Same shape as the LienKetDiaChi path. Rows are joined over the
 			// LienKetNhaThua-to-ChungCu relation and merged into the LienKetNhaThua collection by
 			// the name "LienKetNhaThua".
-			get { return new PrefetchPathElement2(new EntityCollection(new MyLienKetNhaThuaEntityFactory()), (IEntityRelation)ChungCuEntity.Relations.LienKetNhaThuaEntityUsingChungCuId, (int)EntityType.ChungCuEntity, (int)EntityType.LienKetNhaThuaEntity, 0, null, null, null, null, "LienKetNhaThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyLienKetNhaThuaEntityFactory()), ChungCuEntity.Relations.LienKetNhaThuaEntityUsingChungCuId, (int)EntityType.ChungCuEntity, (int)EntityType.LienKetNhaThuaEntity, 0, null, null, null, null, "LienKetNhaThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Creates a new IPrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'MyNhaEntity' for this entity.</summary>
@@ -133,7 +133,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// Nha rows are the houses that point at this building through ChungCuId. The name
 			// "Nha" ties them to the Nha collection, and MyNhaEntityFactory makes them the
 			// extended type.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), (IEntityRelation)ChungCuEntity.Relations.NhaEntityUsingChungCuId, (int)EntityType.ChungCuEntity, (int)EntityType.NhaEntity, 0, null, null, null, null, "Nha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), ChungCuEntity.Relations.NhaEntityUsingChungCuId, (int)EntityType.ChungCuEntity, (int)EntityType.NhaEntity, 0, null, null, null, null, "Nha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Creates a new IPrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'MyCongTrinhXayDungEntity' over the m:n relation this entity has. This is a pre-defined path.</summary>
@@ -319,7 +319,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// ManyToOne means at most one LoaiCapNha is fetched per building, via this entity's
 			// LoaiCapNhaId. The name "LoaiCapNha" binds the result to the single-entity property
 			// of that name.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyLoaiCapNhaEntityFactory()), (IEntityRelation)ChungCuEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, (int)EntityType.ChungCuEntity, (int)EntityType.LoaiCapNhaEntity, 0, null, null, null, null, "LoaiCapNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyLoaiCapNhaEntityFactory()), ChungCuEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, (int)EntityType.ChungCuEntity, (int)EntityType.LoaiCapNhaEntity, 0, null, null, null, null, "LoaiCapNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Creates a new IPrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'MyLoaiKetCauEntity' for this entity.</summary>
@@ -328,7 +328,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a ManyToOne fetch of the single LoaiKetCau referenced by this entity's
 			// LoaiKetCauId.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyLoaiKetCauEntityFactory()), (IEntityRelation)ChungCuEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, (int)EntityType.ChungCuEntity, (int)EntityType.LoaiKetCauEntity, 0, null, null, null, null, "LoaiKetCau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyLoaiKetCauEntityFactory()), ChungCuEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, (int)EntityType.ChungCuEntity, (int)EntityType.LoaiKetCauEntity, 0, null, null, null, null, "LoaiKetCau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Creates a new IPrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'MyNguoiEntity' for this entity.</summary>
@@ -338,7 +338,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// The owner-investor is stored as a Nguoi reached through ChuDauTuId, so the path and
 			// property are named Nguoi rather than after the field. The name "Nguoi" must match
 			// that property.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), (IEntityRelation)ChungCuEntity.Relations.NguoiEntityUsingChuDauTuId, (int)EntityType.ChungCuEntity, (int)EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), ChungCuEntity.Relations.NguoiEntityUsingChuDauTuId, (int)EntityType.ChungCuEntity, (int)EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		#endregion

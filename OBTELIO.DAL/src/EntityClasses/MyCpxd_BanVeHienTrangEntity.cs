@@ -105,7 +105,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// This is a direct one-to-many path from the drawing to its applications, so no
 			// intermediate relation collection is needed. The numeric arguments are passed through
 			// to PrefetchPathElement2 unchanged and are shared by the sibling paths.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyCpxd_DangKyCapPhepXayDungEntityFactory()), (IEntityRelation)Cpxd_BanVeHienTrangEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_BanVeHienTrangId, 23, 26, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyCpxd_DangKyCapPhepXayDungEntityFactory()), Cpxd_BanVeHienTrangEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_BanVeHienTrangId, 23, 26, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 

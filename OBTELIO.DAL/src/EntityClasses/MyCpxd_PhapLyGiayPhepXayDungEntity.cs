@@ -57,7 +57,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// Built on each read, so callers can attach filters or sorters to their own copy
 			// without touching other callers. The collection uses the My factory, so prefetched
 			// child rows come back as MyCpxd_DangKyCapPhepXayDungEntity instead of the base type.
-			get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCpxd_DangKyCapPhepXayDungEntityFactory()), (IEntityRelation)Cpxd_PhapLyGiayPhepXayDungEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId, (int)DAL.EntityType.Cpxd_PhapLyGiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCpxd_DangKyCapPhepXayDungEntityFactory()), Cpxd_PhapLyGiayPhepXayDungEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId, (int)DAL.EntityType.Cpxd_PhapLyGiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>The prefetch path element for the Cpxd_BanVeHienTrang entities related over the m:n relation via Cpxd_DangKyCapPhepXayDung.</summary>
@@ -73,7 +73,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// alias must equal the alias used on the intermediate table below, or the prefetch
 				// cannot tie the fetched rows back to this entity.
 				IEntityRelation relationToTraverse = 	Cpxd_PhapLyGiayPhepXayDungEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId; 
-				((IEntityRelation)relationToTraverse).SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_");			
+				relationToTraverse.SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_");			
                 // The first hop joins this entity, under its own alias, to the intermediate
                 // Cpxd_DangKyCapPhepXayDung alias. It must come before the second hop, which
                 // starts from that alias.
@@ -97,7 +97,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Same layout as the Cpxd_BanVeHienTrang path, with the intermediate alias shared
 				// by the traversed relation and both joins.
 				IEntityRelation relationToTraverse = 	Cpxd_PhapLyGiayPhepXayDungEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId; 
-				((IEntityRelation)relationToTraverse).SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_");			
+				relationToTraverse.SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_");			
                 relations.Add(Cpxd_PhapLyGiayPhepXayDungEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId, "Cpxd_PhapLyGiayPhepXayDungEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
                 // The second hop runs from the intermediate alias to Cpxd_LoaiCongTrinh through
                 // Cpxd_LoaiCongTrinhId.
@@ -116,7 +116,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Same layout; the alias passed to SetAliases must stay identical to the one in
 				// both Add calls.
 				IEntityRelation relationToTraverse = 	Cpxd_PhapLyGiayPhepXayDungEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId; 
-				((IEntityRelation)relationToTraverse).SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_");			
+				relationToTraverse.SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_");			
                 relations.Add(Cpxd_PhapLyGiayPhepXayDungEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId, "Cpxd_PhapLyGiayPhepXayDungEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
                 // The second hop runs from the intermediate alias to Cpxd_QuyHoachSuDungDat
                 // through Cpxd_QuyHoachSuDungDatId.
@@ -135,7 +135,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Same layout; the alias passed to SetAliases must stay identical to the one in
 				// both Add calls.
 				IEntityRelation relationToTraverse = 	Cpxd_PhapLyGiayPhepXayDungEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId; 
-				((IEntityRelation)relationToTraverse).SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_");			
+				relationToTraverse.SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_");			
                 relations.Add(Cpxd_PhapLyGiayPhepXayDungEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId, "Cpxd_PhapLyGiayPhepXayDungEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
                 // The second hop runs from the intermediate alias to HoSoGiaoDich through
                 // HoSoGiaoDichId.
@@ -154,7 +154,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Same layout; the alias passed to SetAliases must stay identical to the one in
 				// both Add calls.
 				IEntityRelation relationToTraverse = 	Cpxd_PhapLyGiayPhepXayDungEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId; 
-				((IEntityRelation)relationToTraverse).SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_");			
+				relationToTraverse.SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_");			
                 relations.Add(Cpxd_PhapLyGiayPhepXayDungEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId, "Cpxd_PhapLyGiayPhepXayDungEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
                 // The second hop runs from the intermediate alias to Xa through XaId.
                 relations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.XaEntityUsingXaId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);

@@ -327,7 +327,7 @@ namespace OBTELIO.DAL.EntityClasses
                 // the maximum number of rows, where 0 means no limit. The parent id 35 is the same
                 // in every path here. The related id must match the entity type made by the
                 // factory in the first argument.
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDaMucDichSuDungPhapLyEntityFactory()), (IEntityRelation)DaMucDichSuDungEntity.Relations.DaMucDichSuDungPhapLyEntityUsingDaMucDichSuDungId,35, 36, 0, null, null, null, null, "DaMucDichSuDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDaMucDichSuDungPhapLyEntityFactory()), DaMucDichSuDungEntity.Relations.DaMucDichSuDungPhapLyEntityUsingDaMucDichSuDungId,35, 36, 0, null, null, null, null, "DaMucDichSuDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -335,7 +335,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDaMucDichSuDungSauBienDongEntityFactory()), (IEntityRelation)DaMucDichSuDungEntity.Relations.DaMucDichSuDungSauBienDongEntityUsingDaMucDichSuDungId,35, 37, 0, null, null, null, null, "DaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDaMucDichSuDungSauBienDongEntityFactory()), DaMucDichSuDungEntity.Relations.DaMucDichSuDungSauBienDongEntityUsingDaMucDichSuDungId,35, 37, 0, null, null, null, null, "DaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -343,7 +343,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDaMucDichSuDungTruocBienDongEntityFactory()), (IEntityRelation)DaMucDichSuDungEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingDaMucDichSuDungId,35, 38, 0, null, null, null, null, "DaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDaMucDichSuDungTruocBienDongEntityFactory()), DaMucDichSuDungEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingDaMucDichSuDungId,35, 38, 0, null, null, null, null, "DaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -351,7 +351,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDangKyThuaEntityFactory()), (IEntityRelation)DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId,35, 49, 0, null, null, null, null, "DangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDangKyThuaEntityFactory()), DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId,35, 49, 0, null, null, null, null, "DangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -359,7 +359,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGhiChuDaMucDichSuDungEntityFactory()), (IEntityRelation)DaMucDichSuDungEntity.Relations.GhiChuDaMucDichSuDungEntityUsingDaMucDichSuDungId,35, 77, 0, null, null, null, null, "GhiChuDaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGhiChuDaMucDichSuDungEntityFactory()), DaMucDichSuDungEntity.Relations.GhiChuDaMucDichSuDungEntityUsingDaMucDichSuDungId,35, 77, 0, null, null, null, null, "GhiChuDaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -367,7 +367,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguonGocGiaoDatEntityFactory()), (IEntityRelation)DaMucDichSuDungEntity.Relations.NguonGocGiaoDatEntityUsingDaMucDichSuDungId,35, 168, 0, null, null, null, null, "NguonGocGiaoDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguonGocGiaoDatEntityFactory()), DaMucDichSuDungEntity.Relations.NguonGocGiaoDatEntityUsingDaMucDichSuDungId,35, 168, 0, null, null, null, null, "NguonGocGiaoDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -508,7 +508,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGiaDatEntityFactory()), (IEntityRelation)DaMucDichSuDungEntity.Relations.GiaDatEntityUsingGiaDatId,35, 79, 0, null, null, null, null, "GiaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGiaDatEntityFactory()), DaMucDichSuDungEntity.Relations.GiaDatEntityUsingGiaDatId,35, 79, 0, null, null, null, null, "GiaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
         }
 
@@ -516,7 +516,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiMucDichSuDungEntityFactory()), (IEntityRelation)DaMucDichSuDungEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId,35, 135, 0, null, null, null, null, "LoaiMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiMucDichSuDungEntityFactory()), DaMucDichSuDungEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId,35, 135, 0, null, null, null, null, "LoaiMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
         }
 
@@ -526,7 +526,7 @@ namespace OBTELIO.DAL.EntityClasses
             {
                 // ThuaDat uses the same single-entity pattern. Its type id 259 must stay in step
                 // with MyThuaDatEntityFactory.
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyThuaDatEntityFactory()), (IEntityRelation)DaMucDichSuDungEntity.Relations.ThuaDatEntityUsingThuaDatId,35, 259, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyThuaDatEntityFactory()), DaMucDichSuDungEntity.Relations.ThuaDatEntityUsingThuaDatId,35, 259, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
         }
 

@@ -77,7 +77,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <summary> Gets a PrefetchPathElement which will prefetch the related entity in a certain way. These methods are generated to avoid the use of magic values, type-safe</summary>
 		public static IPrefetchPathElement2 PrefetchPathNguoi
 		{
-			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNguoiEntityFactory()), (IEntityRelation)DanTocEntity.Relations.NguoiEntityUsingDanTocId, (int)OBTELIO.DAL.EntityType.MyDanTocEntity, (int)OBTELIO.DAL.EntityType.MyNguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNguoiEntityFactory()), DanTocEntity.Relations.NguoiEntityUsingDanTocId, (int)OBTELIO.DAL.EntityType.MyDanTocEntity, (int)OBTELIO.DAL.EntityType.MyNguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
 		}
 
 		/// <summary> Gets a PrefetchPathElement which will prefetch the related entity collection type in a certain way. These methods are generated to avoid the use of magic values, type-safe</summary>

@@ -97,7 +97,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// built by its derived factory, which lets the typed TaiLieuDoDac property cast it
 			// without failing.
 			get { return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTaiLieuDoDacEntityFactory())
-				, (IEntityRelation)DanhMucToBanDoEntity.Relations.TaiLieuDoDacEntityUsingTaiLieuDoDacId, (int)OBTELIO.DAL.EntityType.DanhMucToBanDoEntity
+				, DanhMucToBanDoEntity.Relations.TaiLieuDoDacEntityUsingTaiLieuDoDacId, (int)OBTELIO.DAL.EntityType.DanhMucToBanDoEntity
 				, (int)OBTELIO.DAL.EntityType.TaiLieuDoDacEntity, 0, null, null, null, null, "TaiLieuDoDac", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) 2);}
 		}
 
@@ -109,7 +109,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// Relation type 2 is used again here. MyXaEntityFactory makes sure the prefetched Xa
 			// is a MyXaEntity, which the cast in the Xa property needs.
 			get { return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyXaEntityFactory())
-				, (IEntityRelation)DanhMucToBanDoEntity.Relations.XaEntityUsingXaId, (int)OBTELIO.DAL.EntityType.DanhMucToBanDoEntity
+				, DanhMucToBanDoEntity.Relations.XaEntityUsingXaId, (int)OBTELIO.DAL.EntityType.DanhMucToBanDoEntity
 				, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, null, null, "Xa", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) 2);}
 		}
 		#endregion

@@ -80,7 +80,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// Direct one-to-many prefetch of the link rows themselves, so no extra relations are
 			// needed. The factory makes each link row load as MyLienKetDiaChiEntity.
-			get	{ return new PrefetchPathElement2(new EntityCollection(new MyLienKetDiaChiEntityFactory()), (IEntityRelation)DiaChiEntity.Relations.LienKetDiaChiEntityUsingDiaChiId, 62, 101, 0, null, null, null, null, "LienKetDiaChi", RelationType.OneToMany);}
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyLienKetDiaChiEntityFactory()), DiaChiEntity.Relations.LienKetDiaChiEntityUsingDiaChiId, 62, 101, 0, null, null, null, null, "LienKetDiaChi", RelationType.OneToMany);}
 		}
 
 		/// <summary> Retrieves an IPrefetchPathElement2 instance that allow prefetching of the related collection referenced by LienKetDiaChi</summary>
@@ -186,21 +186,21 @@ namespace OBTELIO.DAL.EntityClasses
 			// Place name is a single related entity reached by its own foreign key, so this
 			// element is many-to-one with no relation collection. The factory gives MyDiaDanhEntity
 			// instances, which the DiaDanh property below casts to.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyDiaDanhEntityFactory()), (IEntityRelation)DiaChiEntity.Relations.DiaDanhEntityUsingDiaDanhId, 62, 63, 0, null, null, null, null, "DiaDanh", RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyDiaDanhEntityFactory()), DiaChiEntity.Relations.DiaDanhEntityUsingDiaDanhId, 62, 63, 0, null, null, null, null, "DiaDanh", RelationType.ManyToOne);}
 		}
 
 		/// <summary> Retrieves an IPrefetchPathElement2 instance that allow prefetching of the related Entities of Duong</summary>
 		/// <returns>Preconfigured IPrefetchPathElement2 object, implementing a strategy for retrieve the related entities as defined by this property.</returns>
 		public static IPrefetchPathElement2 PrefetchPathDuong
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyDuongEntityFactory()), (IEntityRelation)DiaChiEntity.Relations.DuongEntityUsingDuongId, 62, 72, 0, null, null, null, null, "Duong", RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyDuongEntityFactory()), DiaChiEntity.Relations.DuongEntityUsingDuongId, 62, 72, 0, null, null, null, null, "Duong", RelationType.ManyToOne);}
 		}
 
 		/// <summary> Retrieves an IPrefetchPathElement2 instance that allow prefetching of the related Entities of ToDanPho</summary>
 		/// <returns>Preconfigured IPrefetchPathElement2 object, implementing a strategy for retrieve the related entities as defined by this property.</returns>
 		public static IPrefetchPathElement2 PrefetchPathToDanPho
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyToDanPhoEntityFactory()), (IEntityRelation)DiaChiEntity.Relations.ToDanPhoEntityUsingToDanPhoId, 62, 268, 0, null, null, null, null, "ToDanPho", RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyToDanPhoEntityFactory()), DiaChiEntity.Relations.ToDanPhoEntityUsingToDanPhoId, 62, 268, 0, null, null, null, null, "ToDanPho", RelationType.ManyToOne);}
 		}
 
 		/// <summary> Gets / sets related entity of type 'MyLienKetDiaChiEntity'</summary>

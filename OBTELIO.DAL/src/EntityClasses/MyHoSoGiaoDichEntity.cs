@@ -94,7 +94,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// Each access returns a new element. Callers can attach subpaths or filters to it
 			// without affecting other callers. The My factory makes the prefetched rows
 			// MyCpxd_DangKyCapPhepXayDungEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyCpxd_DangKyCapPhepXayDungEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyCpxd_DangKyCapPhepXayDungEntityFactory())), HoSoGiaoDichEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The DanhSachHoSoLuanChuyenEntity object to which the related entities of this collection should be prefetched</summary>
@@ -102,7 +102,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as the My type,
 			// and the name matches the collection property.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDanhSachHoSoLuanChuyenEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.DanhSachHoSoLuanChuyenEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.DanhSachHoSoLuanChuyenEntity, 0, null, null, null, null, "DanhSachHoSoLuanChuyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDanhSachHoSoLuanChuyenEntityFactory())), HoSoGiaoDichEntity.Relations.DanhSachHoSoLuanChuyenEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.DanhSachHoSoLuanChuyenEntity, 0, null, null, null, null, "DanhSachHoSoLuanChuyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The GiaoDichBaoDamEntity object to which the related entities of this collection should be prefetched</summary>
@@ -110,7 +110,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyGiaoDichBaoDamEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiaoDichBaoDamEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.GiaoDichBaoDamEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiaoDichBaoDamEntity, 0, null, null, null, null, "GiaoDichBaoDam", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiaoDichBaoDamEntityFactory())), HoSoGiaoDichEntity.Relations.GiaoDichBaoDamEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiaoDichBaoDamEntity, 0, null, null, null, null, "GiaoDichBaoDam", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The HoSoGiaoDichLuuEntity object to which the related entities of this collection should be prefetched</summary>
@@ -118,7 +118,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyHoSoGiaoDichLuuEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyHoSoGiaoDichLuuEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.HoSoGiaoDichLuuEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichLuuEntity, 0, null, null, null, null, "HoSoGiaoDichLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyHoSoGiaoDichLuuEntityFactory())), HoSoGiaoDichEntity.Relations.HoSoGiaoDichLuuEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichLuuEntity, 0, null, null, null, null, "HoSoGiaoDichLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The NgayHenTraEntity object to which the related entities of this collection should be prefetched</summary>
@@ -126,7 +126,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyNgayHenTraEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNgayHenTraEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.NgayHenTraEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NgayHenTraEntity, 0, null, null, null, null, "NgayHenTra", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNgayHenTraEntityFactory())), HoSoGiaoDichEntity.Relations.NgayHenTraEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NgayHenTraEntity, 0, null, null, null, null, "NgayHenTra", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The NhanVanBanEntity object to which the related entities of this collection should be prefetched</summary>
@@ -134,7 +134,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyNhanVanBanEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNhanVanBanEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.NhanVanBanEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NhanVanBanEntity, 0, null, null, null, null, "NhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNhanVanBanEntityFactory())), HoSoGiaoDichEntity.Relations.NhanVanBanEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NhanVanBanEntity, 0, null, null, null, null, "NhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The ThanhPhanHoSoEntity object to which the related entities of this collection should be prefetched</summary>
@@ -142,7 +142,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyThanhPhanHoSoEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyThanhPhanHoSoEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.ThanhPhanHoSoEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, 0, null, null, null, null, "ThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyThanhPhanHoSoEntityFactory())), HoSoGiaoDichEntity.Relations.ThanhPhanHoSoEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, 0, null, null, null, null, "ThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The ThongTinTiepNhanEntity object to which the related entities of this collection should be prefetched</summary>
@@ -150,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyThongTinTiepNhanEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyThongTinTiepNhanEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.ThongTinTiepNhanEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.ThongTinTiepNhanEntity, 0, null, null, null, null, "ThongTinTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyThongTinTiepNhanEntityFactory())), HoSoGiaoDichEntity.Relations.ThongTinTiepNhanEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.ThongTinTiepNhanEntity, 0, null, null, null, null, "ThongTinTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The TinhTrangXuLyEntity object to which the related entities of this collection should be prefetched</summary>
@@ -158,7 +158,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyTinhTrangXuLyEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyTinhTrangXuLyEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.TinhTrangXuLyEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TinhTrangXuLyEntity, 0, null, null, null, null, "TinhTrangXuLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyTinhTrangXuLyEntityFactory())), HoSoGiaoDichEntity.Relations.TinhTrangXuLyEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TinhTrangXuLyEntity, 0, null, null, null, null, "TinhTrangXuLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The TrangThaiEntity object to which the related entities of this collection should be prefetched</summary>
@@ -166,7 +166,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// The path name "TrangThai_", with its trailing underscore, must match the TrangThai_
 			// collection property that receives the rows.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyTrangThaiEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.TrangThaiEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TrangThaiEntity, 0, null, null, null, null, "TrangThai_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyTrangThaiEntityFactory())), HoSoGiaoDichEntity.Relations.TrangThaiEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TrangThaiEntity, 0, null, null, null, null, "TrangThai_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The TrinhKyEntity object to which the related entities of this collection should be prefetched</summary>
@@ -174,7 +174,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyTrinhKyEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyTrinhKyEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.TrinhKyEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TrinhKyEntity, 0, null, null, null, null, "TrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyTrinhKyEntityFactory())), HoSoGiaoDichEntity.Relations.TrinhKyEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TrinhKyEntity, 0, null, null, null, null, "TrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The VanBanLuuEntity object to which the related entities of this collection should be prefetched</summary>
@@ -182,7 +182,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyVanBanLuuEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyVanBanLuuEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.VanBanLuuEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.VanBanLuuEntity, 0, null, null, null, null, "VanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyVanBanLuuEntityFactory())), HoSoGiaoDichEntity.Relations.VanBanLuuEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.VanBanLuuEntity, 0, null, null, null, null, "VanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The VanBanPhapLyEntity object to which the related entities of this collection should be prefetched</summary>
@@ -190,7 +190,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyVanBanPhapLyEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyVanBanPhapLyEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.VanBanPhapLyEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.VanBanPhapLyEntity, 0, null, null, null, null, "VanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyVanBanPhapLyEntityFactory())), HoSoGiaoDichEntity.Relations.VanBanPhapLyEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.VanBanPhapLyEntity, 0, null, null, null, null, "VanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The BienDongEntity object to which the related entities of this collection should be prefetched.
@@ -612,7 +612,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a many-to-one path over HuyenId. Using the My factory here is what lets the
 			// Huyen property cast its value to MyHuyenEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyHuyenEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.HuyenEntityUsingHuyenId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, null, null, "Huyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyHuyenEntityFactory())), HoSoGiaoDichEntity.Relations.HuyenEntityUsingHuyenId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, null, null, "Huyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> The LoaiGiaoDichEntity object to which the related entity of this entity should be prefetched</summary>
@@ -620,7 +620,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a many-to-one path. The My factory is needed for the cast in the
 			// LoaiGiaoDich property.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyLoaiGiaoDichEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, null, null, "LoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyLoaiGiaoDichEntityFactory())), HoSoGiaoDichEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, null, null, "LoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> The LoaiHoSoGiaoDichEntity object to which the related entity of this entity should be prefetched</summary>
@@ -628,7 +628,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a many-to-one path. The My factory is needed for the cast in the
 			// LoaiHoSoGiaoDich property.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyLoaiHoSoGiaoDichEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.LoaiHoSoGiaoDichEntityUsingLoaiHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiHoSoGiaoDichEntity, 0, null, null, null, null, "LoaiHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyLoaiHoSoGiaoDichEntityFactory())), HoSoGiaoDichEntity.Relations.LoaiHoSoGiaoDichEntityUsingLoaiHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiHoSoGiaoDichEntity, 0, null, null, null, null, "LoaiHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> The MaTiepNhanEntity object to which the related entity of this entity should be prefetched</summary>
@@ -636,7 +636,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a many-to-one path. The My factory is needed for the cast in the MaTiepNhan
 			// property.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyMaTiepNhanEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.MaTiepNhanEntityUsingMaTiepNhanId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.MaTiepNhanEntity, 0, null, null, null, null, "MaTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyMaTiepNhanEntityFactory())), HoSoGiaoDichEntity.Relations.MaTiepNhanEntityUsingMaTiepNhanId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.MaTiepNhanEntity, 0, null, null, null, null, "MaTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> The QuyTrinhEntity object to which the related entity of this entity should be prefetched</summary>
@@ -644,7 +644,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a many-to-one path. The My factory is needed for the cast in the QuyTrinh
 			// property.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyQuyTrinhEntityFactory())), (IEntityRelation)HoSoGiaoDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, null, null, "QuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyQuyTrinhEntityFactory())), HoSoGiaoDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, null, null, "QuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> The Huyen property of this entity. If the field containing the name of the related entity is empty, a new entity will be created and returned but not saved.

@@ -88,7 +88,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// objects MyChungCuEntity instances, which is what the typed ChungCu property below
 			// needs for its cast. The 0 means no limit on how many entities are fetched. "ChungCu"
 			// must match the property name, or the fetched entities are not attached.
-			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyChungCuEntityFactory()), (IEntityRelation)LienKetNhaThuaEntity.Relations.ChungCuEntityUsingChungCuId, (int)OBTELIO.DAL.EntityType.MyLienKetNhaThuaEntity, (int)OBTELIO.DAL.EntityType.MyChungCuEntity, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyChungCuEntityFactory()), LienKetNhaThuaEntity.Relations.ChungCuEntityUsingChungCuId, (int)OBTELIO.DAL.EntityType.MyLienKetNhaThuaEntity, (int)OBTELIO.DAL.EntityType.MyChungCuEntity, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 		/// <summary> Gets a PrefetchPathElement which will prefetch the related entity in a certain way. These methods are generated to avoid the use of magic values, type-safe</summary>
@@ -96,7 +96,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// Follows the same pattern as PrefetchPathChungCu, for Nha. The factory and the "Nha"
 			// name must match the Nha property for the cast and the assignment to work.
-			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhaEntityFactory()), (IEntityRelation)LienKetNhaThuaEntity.Relations.NhaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.MyLienKetNhaThuaEntity, (int)OBTELIO.DAL.EntityType.MyNhaEntity, 0, null, null, null, null, "Nha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhaEntityFactory()), LienKetNhaThuaEntity.Relations.NhaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.MyLienKetNhaThuaEntity, (int)OBTELIO.DAL.EntityType.MyNhaEntity, 0, null, null, null, null, "Nha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 		/// <summary> Gets a PrefetchPathElement which will prefetch the related entity in a certain way. These methods are generated to avoid the use of magic values, type-safe</summary>
@@ -104,7 +104,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// Follows the same pattern as PrefetchPathChungCu, for ThuaDat. The factory and the
 			// "ThuaDat" name must match the ThuaDat property.
-			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyThuaDatEntityFactory()), (IEntityRelation)LienKetNhaThuaEntity.Relations.ThuaDatEntityUsingThuaDatId, (int)OBTELIO.DAL.EntityType.MyLienKetNhaThuaEntity, (int)OBTELIO.DAL.EntityType.MyThuaDatEntity, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyThuaDatEntityFactory()), LienKetNhaThuaEntity.Relations.ThuaDatEntityUsingThuaDatId, (int)OBTELIO.DAL.EntityType.MyLienKetNhaThuaEntity, (int)OBTELIO.DAL.EntityType.MyThuaDatEntity, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 		/// <summary> The related entity of type 'MyChungCuEntity', using the relation 'ChungCuEntityUsingChungCuId'</summary>

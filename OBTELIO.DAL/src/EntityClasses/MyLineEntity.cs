@@ -41,7 +41,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathObjectGroup
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyObjectGroupEntityFactory()), (IEntityRelation)LineEntity.Relations.ObjectGroupEntityUsingLineId, (int)OBTELIO.DAL.EntityType.LineEntity, (int)OBTELIO.DAL.EntityType.ObjectGroupEntity, 0, null, null, null, null, "ObjectGroup", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyObjectGroupEntityFactory()), LineEntity.Relations.ObjectGroupEntityUsingLineId, (int)OBTELIO.DAL.EntityType.LineEntity, (int)OBTELIO.DAL.EntityType.ObjectGroupEntity, 0, null, null, null, null, "ObjectGroup", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 	
 		/// <summary>
@@ -61,7 +61,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The second hop starts from the "ObjectGroup_" alias and leaves the far end
 				// unaliased, matching the empty start alias given to relation0.
 				relations.Add(ObjectGroupEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, "ObjectGroup_", string.Empty, global::SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyGraphicConfigEntityFactory()), (IEntityRelation)relation0, (int)OBTELIO.DAL.EntityType.LineEntity, (int)OBTELIO.DAL.EntityType.GraphicConfigEntity, 0, null, null, relations, null, "GraphicConfigCollectionViaObjectGroup", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2(new EntityCollection(new MyGraphicConfigEntityFactory()), relation0, (int)OBTELIO.DAL.EntityType.LineEntity, (int)OBTELIO.DAL.EntityType.GraphicConfigEntity, 0, null, null, relations, null, "GraphicConfigCollectionViaObjectGroup", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 	
@@ -77,7 +77,7 @@ namespace OBTELIO.DAL.EntityClasses
 				IEntityRelation relation0 = LineEntity.Relations.ObjectGroupEntityUsingLineId; relation0.SetAliases(string.Empty, "ObjectGroup_");
 				relations.Add(LineEntity.Relations.ObjectGroupEntityUsingLineId, "LineEntity__", "ObjectGroup_", global::SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(ObjectGroupEntity.Relations.TextEntityUsingTextId, "ObjectGroup_", string.Empty, global::SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyTextEntityFactory()), (IEntityRelation)relation0, (int)OBTELIO.DAL.EntityType.LineEntity, (int)OBTELIO.DAL.EntityType.TextEntity, 0, null, null, relations, null, "TextCollectionViaObjectGroup", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2(new EntityCollection(new MyTextEntityFactory()), relation0, (int)OBTELIO.DAL.EntityType.LineEntity, (int)OBTELIO.DAL.EntityType.TextEntity, 0, null, null, relations, null, "TextCollectionViaObjectGroup", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathGraphicConfig
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyGraphicConfigEntityFactory()), (IEntityRelation)LineEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, (int)OBTELIO.DAL.EntityType.LineEntity, (int)OBTELIO.DAL.EntityType.GraphicConfigEntity, 0, null, null, null, null, "GraphicConfig", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyGraphicConfigEntityFactory()), LineEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, (int)OBTELIO.DAL.EntityType.LineEntity, (int)OBTELIO.DAL.EntityType.GraphicConfigEntity, 0, null, null, null, null, "GraphicConfig", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 	
 		/// <summary>
@@ -98,7 +98,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathText
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyTextEntityFactory()), (IEntityRelation)LineEntity.Relations.TextEntityUsingTextId, (int)OBTELIO.DAL.EntityType.LineEntity, (int)OBTELIO.DAL.EntityType.TextEntity, 0, null, null, null, null, "Text", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyTextEntityFactory()), LineEntity.Relations.TextEntityUsingTextId, (int)OBTELIO.DAL.EntityType.LineEntity, (int)OBTELIO.DAL.EntityType.TextEntity, 0, null, null, null, null, "Text", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>

@@ -99,7 +99,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The extended factory makes the fetched children MyQuanLySoPhatHanhEntity. The
 				// name must match the collection property.
 				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQuanLySoPhatHanhEntityFactory()),
-				(IEntityRelation)LoGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingLoGiayChungNhanId, 150, 186, 0, null, null, null, null, "QuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				LoGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingLoGiayChungNhanId, 150, 186, 0, null, null, null, null, "QuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -181,7 +181,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// DanhMucCoQuanPhatHanhGiayChungNhan property below will succeed for entities
 				// fetched through this path.
 				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory()),
-				(IEntityRelation)LoGiayChungNhanEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingDanhMucCoquanPhatHanhGiayChungNhanId, 150, 52, 0, null, null, null, null, "DanhMucCoQuanPhatHanhGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				LoGiayChungNhanEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingDanhMucCoquanPhatHanhGiayChungNhanId, 150, 52, 0, null, null, null, null, "DanhMucCoQuanPhatHanhGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 		#endregion

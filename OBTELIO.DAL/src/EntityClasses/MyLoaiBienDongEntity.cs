@@ -78,7 +78,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// OneToMany fills BienDong as a collection under each LoaiBienDong, and the items
 				// are created by MyBienDongEntityFactory.
 				IPrefetchPathElement2 toReturn = new PrefetchPathElement2((IEntityCollection2)new EntityCollection(
-					new MyBienDongEntityFactory()), (IEntityRelation)LoaiBienDongEntity.Relations.BienDongEntityUsingLoaiBienDongId, 113, 2, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new MyBienDongEntityFactory()), LoaiBienDongEntity.Relations.BienDongEntityUsingLoaiBienDongId, 113, 2, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 				return toReturn;
 			}
 		}

@@ -75,7 +75,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
             // Built fresh on each access, so callers can add sorting or filters to the returned
             // element without affecting other queries.
-            get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection((IEntityFactory2) new OBTELIO.DAL.FactoryClasses.MyNghiaVuTaiChinhEntityFactory())), (IEntityRelation)LoaiCheDoNoEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiCheDoNoId, (int)OBTELIO.DAL.EntityType.LoaiCheDoNoEntity, (int)OBTELIO.DAL.EntityType.NghiaVuTaiChinhEntity, 0, null, null, null, null, "NghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+            get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection((IEntityFactory2) new OBTELIO.DAL.FactoryClasses.MyNghiaVuTaiChinhEntityFactory())), LoaiCheDoNoEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiCheDoNoId, (int)OBTELIO.DAL.EntityType.LoaiCheDoNoEntity, (int)OBTELIO.DAL.EntityType.NghiaVuTaiChinhEntity, 0, null, null, null, null, "NghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
         /// <summary> Represents the prefetch path for the 'MyGiayChungNhanEntity' entities, which are related to the 'MyLoaiCheDoNoEntity' entity via the 'MyNghiaVuTaiChinhEntities'. Filters can be applied on the related entities via 'LoaiCheDoNoId'.</summary>

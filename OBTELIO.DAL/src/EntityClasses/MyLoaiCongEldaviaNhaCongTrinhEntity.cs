@@ -88,7 +88,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The collection is built with the My factory, so CongTrinhXayDung rows fetched
 				// through this path are created as MyCongTrinhXayDungEntity. The numeric arguments
 				// are passed through unchanged.
-				return new PrefetchPathElement2(new EntityCollection(new MyCongTrinhXayDungEntityFactory()), (IEntityRelation)LoaiCongEldaviaNhaCongTrinhEntity.Relations.CongTrinhXayDungEntityUsingLoaiCongEldaviaNhaCongTrinhId, 119, 16, 0, null, null, null, null, "CongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyCongTrinhXayDungEntityFactory()), LoaiCongEldaviaNhaCongTrinhEntity.Relations.CongTrinhXayDungEntityUsingLoaiCongEldaviaNhaCongTrinhId, 119, 16, 0, null, null, null, null, "CongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -99,7 +99,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Same pattern as PrefetchPathCongTrinhXayDung: Nha rows loaded through this path
 				// are created as MyNhaEntity.
-				return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), (IEntityRelation)LoaiCongEldaviaNhaCongTrinhEntity.Relations.NhaEntityUsingLoaiCongEldaviaNhaCongTrinhId, 119, 169, 0, null, null, null, null, "Nha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), LoaiCongEldaviaNhaCongTrinhEntity.Relations.NhaEntityUsingLoaiCongEldaviaNhaCongTrinhId, 119, 169, 0, null, null, null, null, "Nha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 

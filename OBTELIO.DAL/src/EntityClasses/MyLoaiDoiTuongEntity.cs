@@ -91,25 +91,25 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <summary>Gets a PrefetchPathElement Instance containing info about how to prefetch related Entity objects</summary>
 		public static IPrefetchPathElement2 PrefetchPathNguoi
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguoiEntityFactory()), (IEntityRelation)LoaiDoiTuongEntity.Relations.NguoiEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguoiEntityFactory()), LoaiDoiTuongEntity.Relations.NguoiEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", RelationType.OneToMany); }
 		}
 
 		/// <summary>Gets a PrefetchPathElement Instance containing info about how to prefetch related Entity objects</summary>
 		public static IPrefetchPathElement2 PrefetchPathSoDiaChinh
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MySoDiaChinhEntityFactory()), (IEntityRelation)LoaiDoiTuongEntity.Relations.SoDiaChinhEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.SoDiaChinhEntity, 0, null, null, null, null, "SoDiaChinh", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MySoDiaChinhEntityFactory()), LoaiDoiTuongEntity.Relations.SoDiaChinhEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.SoDiaChinhEntity, 0, null, null, null, null, "SoDiaChinh", RelationType.OneToMany); }
 		}
 
 		/// <summary>Gets a PrefetchPathElement Instance containing info about how to prefetch related Entity objects</summary>
 		public static IPrefetchPathElement2 PrefetchPathSoHieuGiayChungNhan
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MySoHieuGiayChungNhanEntityFactory()), (IEntityRelation)LoaiDoiTuongEntity.Relations.SoHieuGiayChungNhanEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.SoHieuGiayChungNhanEntity, 0, null, null, null, null, "SoHieuGiayChungNhan", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MySoHieuGiayChungNhanEntityFactory()), LoaiDoiTuongEntity.Relations.SoHieuGiayChungNhanEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.SoHieuGiayChungNhanEntity, 0, null, null, null, null, "SoHieuGiayChungNhan", RelationType.OneToMany); }
 		}
 
 		/// <summary>Gets a PrefetchPathElement Instance containing info about how to prefetch related Entity objects</summary>
 		public static IPrefetchPathElement2 PrefetchPathTrangSoDiaChinh
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyTrangSoDiaChinhEntityFactory()), (IEntityRelation)LoaiDoiTuongEntity.Relations.TrangSoDiaChinhEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.TrangSoDiaChinhEntity, 0, null, null, null, null, "TrangSoDiaChinh", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyTrangSoDiaChinhEntityFactory()), LoaiDoiTuongEntity.Relations.TrangSoDiaChinhEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.TrangSoDiaChinhEntity, 0, null, null, null, null, "TrangSoDiaChinh", RelationType.OneToMany); }
 		}
 
 		/// <summary>Gets a PrefetchPathElement Instance containing info how to prefetch a collection of DanTocEntity objects related to this entity via its relations</summary>

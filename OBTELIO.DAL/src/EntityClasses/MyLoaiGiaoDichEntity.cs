@@ -96,7 +96,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The 0 places no limit on the number of rows, and the nulls leave out filters,
 				// sorting and extra relations. The name "BienDong" must match the property that
 				// receives the results.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyBienDongEntityFactory())), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyBienDongEntityFactory())), LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This follows the same pattern as the BienDong path, but through
 				// HoSoGiaoDichEntityUsingLoaiGiaoDichId. The results go into the HoSoGiaoDich
 				// property and are built by the My factory.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory())), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, null, null, "HoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory())), LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, null, null, "HoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This is a one-to-many path to the link rows between transaction types and
 				// GiayToMau. The name must stay "LienKetLoaiGiaoDichGiayToMau" to match its
 				// property.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLienKetLoaiGiaoDichGiayToMauEntityFactory())), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)LoaiGiaoDichEntity.Relations.LienKetLoaiGiaoDichGiayToMauEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LienKetLoaiGiaoDichGiayToMauEntity, 0, null, null, null, null, "LienKetLoaiGiaoDichGiayToMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLienKetLoaiGiaoDichGiayToMauEntityFactory())), LoaiGiaoDichEntity.Relations.LienKetLoaiGiaoDichGiayToMauEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LienKetLoaiGiaoDichGiayToMauEntity, 0, null, null, null, null, "LienKetLoaiGiaoDichGiayToMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -131,7 +131,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// This is a one-to-many path to the link rows between transaction types and
 				// QuyTrinh. The results are built as MyLienKetQuyTrinhLoaiGiaoDichEntity.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLienKetQuyTrinhLoaiGiaoDichEntityFactory())), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)LoaiGiaoDichEntity.Relations.LienKetQuyTrinhLoaiGiaoDichEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LienKetQuyTrinhLoaiGiaoDichEntity, 0, null, null, null, null, "LienKetQuyTrinhLoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLienKetQuyTrinhLoaiGiaoDichEntityFactory())), LoaiGiaoDichEntity.Relations.LienKetQuyTrinhLoaiGiaoDichEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LienKetQuyTrinhLoaiGiaoDichEntity, 0, null, null, null, null, "LienKetQuyTrinhLoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -158,7 +158,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// through the link table. The name string must match the
 				// GiayToMauCollectionViaLienKetLoaiGiaoDichGiayToMau property.
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayToMauEntityFactory())),
-					(SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, 0, null, null, relations, null, "GiayToMauCollectionViaLienKetLoaiGiaoDichGiayToMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, 0, null, null, relations, null, "GiayToMauCollectionViaLienKetLoaiGiaoDichGiayToMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -179,7 +179,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(HoSoGiaoDichEntity.Relations.HuyenEntityUsingHuyenId, "HoSoGiaoDich_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHuyenEntityFactory())),
-					(SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, relations, null, "HuyenCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, relations, null, "HuyenCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -198,7 +198,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(BienDongEntity.Relations.LoaiBienDongEntityUsingLoaiBienDongId, "BienDong_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiBienDongEntityFactory())),
-					(SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, 0, null, null, relations, null, "LoaiBienDongCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, 0, null, null, relations, null, "LoaiBienDongCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -216,7 +216,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(HoSoGiaoDichEntity.Relations.LoaiHoSoGiaoDichEntityUsingLoaiHoSoGiaoDichId, "HoSoGiaoDich_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiHoSoGiaoDichEntityFactory())),
-					(SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiHoSoGiaoDichEntity, 0, null, null, relations, null, "LoaiHoSoGiaoDichCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiHoSoGiaoDichEntity, 0, null, null, relations, null, "LoaiHoSoGiaoDichCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -234,7 +234,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(HoSoGiaoDichEntity.Relations.MaTiepNhanEntityUsingMaTiepNhanId, "HoSoGiaoDich_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyMaTiepNhanEntityFactory())),
-					(SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.MaTiepNhanEntity, 0, null, null, relations, null, "MaTiepNhanCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.MaTiepNhanEntity, 0, null, null, relations, null, "MaTiepNhanCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -252,7 +252,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, "BienDong_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQh_VungEntityFactory())),
-					(SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, 0, null, null, relations, null, "Qh_VungCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, 0, null, null, relations, null, "Qh_VungCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -269,7 +269,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, "BienDong_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyetDinhEntityFactory())),
-					(SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, 0, null, null, relations, null, "QuyetDinhCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, 0, null, null, relations, null, "QuyetDinhCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -288,7 +288,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(LienKetQuyTrinhLoaiGiaoDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, "LienKetQuyTrinhLoaiGiaoDich_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyTrinhEntityFactory())),
-					(SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, relations, null, "QuyTrinhCollectionViaLienKetQuyTrinhLoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, relations, null, "QuyTrinhCollectionViaLienKetQuyTrinhLoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -307,7 +307,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(HoSoGiaoDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, "HoSoGiaoDich_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyTrinhEntityFactory())),
-					(SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, relations, null, "QuyTrinhCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, relations, null, "QuyTrinhCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		#endregion

@@ -108,7 +108,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// unchanged, and the name must match the related property for the fetched rows to
 				// land there.
 				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNghiaVuTaiChinhEntityFactory()),
-				(IEntityRelation)LoaiNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, 137, 159, 0, null, null, null, null, "NghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				LoaiNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, 137, 159, 0, null, null, null, null, "NghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 

@@ -109,7 +109,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is the direct one-to-many path to the HoSoGiaoDich case records. The four
 			// many-to-many paths below all pass through the same HoSoGiaoDich table.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyHoSoGiaoDichEntityFactory())), (IEntityRelation)MaTiepNhanEntity.Relations.HoSoGiaoDichEntityUsingMaTiepNhanId, (int)EntityType.MaTiepNhanEntity, (int)EntityType.HoSoGiaoDichEntity, 0, null, null, null, null, "HoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
+			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyHoSoGiaoDichEntityFactory())), MaTiepNhanEntity.Relations.HoSoGiaoDichEntityUsingMaTiepNhanId, (int)EntityType.MaTiepNhanEntity, (int)EntityType.HoSoGiaoDichEntity, 0, null, null, null, null, "HoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
 		}
 		
 		/// <summary>
@@ -211,7 +211,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a many-to-one path, so at most one SoTiepNhan is fetched per intake code.
 			// The derived factory makes the cast in the SoTiepNhan getter succeed.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MySoTiepNhanEntityFactory())), (IEntityRelation)MaTiepNhanEntity.Relations.SoTiepNhanEntityUsingSoTiepNhanId, (int)EntityType.MaTiepNhanEntity, (int)EntityType.SoTiepNhanEntity, 0, null, null, null, null, "SoTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MySoTiepNhanEntityFactory())), MaTiepNhanEntity.Relations.SoTiepNhanEntityUsingSoTiepNhanId, (int)EntityType.MaTiepNhanEntity, (int)EntityType.SoTiepNhanEntity, 0, null, null, null, null, "SoTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 

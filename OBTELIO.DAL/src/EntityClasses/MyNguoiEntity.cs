@@ -37,7 +37,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// limit on how many related rows are fetched. The string "ChungCu" must match the name
 			// of the collection property on the entity, because the prefetched rows are stored
 			// through that name.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyChungCuEntityFactory())), (IEntityRelation)NguoiEntity.Relations.ChungCuEntityUsingChuDauTuId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyChungCuEntityFactory())), NguoiEntity.Relations.ChungCuEntityUsingChuDauTuId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'DangKyCongTrinh' for this entity.</summary>
@@ -50,7 +50,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// MyDangKyCongTrinhEntity, which matches the TypeContained attribute on the
 			// DangKyCongTrinh collection below. A 0 limit fetches every related row. The property
 			// name string must stay in step with the collection property name.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDangKyCongTrinhEntityFactory())), (IEntityRelation)NguoiEntity.Relations.DangKyCongTrinhEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyCongTrinhEntity, 0, null, null, null, null, "DangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDangKyCongTrinhEntityFactory())), NguoiEntity.Relations.DangKyCongTrinhEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyCongTrinhEntity, 0, null, null, null, null, "DangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'DangKyNha' for this entity.</summary>
@@ -62,7 +62,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// One-to-many path over the NguoiId key. Rows are built by MyDangKyNhaEntityFactory,
 			// so they match the DangKyNha collection override. The property name string must match
 			// that collection.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDangKyNhaEntityFactory())), (IEntityRelation)NguoiEntity.Relations.DangKyNhaEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, 0, null, null, null, null, "DangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDangKyNhaEntityFactory())), NguoiEntity.Relations.DangKyNhaEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, 0, null, null, null, null, "DangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'DangKyRung' for this entity.</summary>
@@ -74,7 +74,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// One-to-many path over the NguoiId key. Rows are built by MyDangKyRungEntityFactory.
 			// "DangKyRung" must match the collection property name, or the fetched rows will not
 			// be attached.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDangKyRungEntityFactory())), (IEntityRelation)NguoiEntity.Relations.DangKyRungEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyRungEntity, 0, null, null, null, null, "DangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDangKyRungEntityFactory())), NguoiEntity.Relations.DangKyRungEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyRungEntity, 0, null, null, null, null, "DangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'DangKyTaiSanKhac' for this entity.</summary>
@@ -86,7 +86,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// One-to-many path over the NguoiId key. Rows are built by
 			// MyDangKyTaiSanKhacEntityFactory. The property name string binds the result to the
 			// DangKyTaiSanKhac collection.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDangKyTaiSanKhacEntityFactory())), (IEntityRelation)NguoiEntity.Relations.DangKyTaiSanKhacEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyTaiSanKhacEntity, 0, null, null, null, null, "DangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDangKyTaiSanKhacEntityFactory())), NguoiEntity.Relations.DangKyTaiSanKhacEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyTaiSanKhacEntity, 0, null, null, null, null, "DangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'DangKyThua' for this entity.</summary>
@@ -97,7 +97,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path over the NguoiId key. Rows are built by MyDangKyThuaEntityFactory.
 			// "DangKyThua" must match the collection property.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDangKyThuaEntityFactory())), (IEntityRelation)NguoiEntity.Relations.DangKyThuaEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, 0, null, null, null, null, "DangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDangKyThuaEntityFactory())), NguoiEntity.Relations.DangKyThuaEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, 0, null, null, null, null, "DangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'NguoiDonDangKy' for this entity.</summary>
@@ -108,7 +108,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path over the NguoiId key into NguoiDonDangKy. Rows are built by the My
 			// factory. The property name string must match the NguoiDonDangKy collection.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiDonDangKyEntityFactory())), (IEntityRelation)NguoiEntity.Relations.NguoiDonDangKyEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiDonDangKyEntity, 0, null, null, null, null, "NguoiDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiDonDangKyEntityFactory())), NguoiEntity.Relations.NguoiDonDangKyEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiDonDangKyEntity, 0, null, null, null, null, "NguoiDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'NguoiDuocUyQuyen' for this entity.</summary>
@@ -120,7 +120,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// This relation is keyed on KhoaChaId, unlike its neighbours which use NguoiId.
 			// Renaming or swapping it for a NguoiId relation would join on a different column.
 			// Rows are built by MyNguoiDuocUyQuyenEntityFactory.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiDuocUyQuyenEntityFactory())), (IEntityRelation)NguoiEntity.Relations.NguoiDuocUyQuyenEntityUsingKhoaChaId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiDuocUyQuyenEntity, 0, null, null, null, null, "NguoiDuocUyQuyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiDuocUyQuyenEntityFactory())), NguoiEntity.Relations.NguoiDuocUyQuyenEntityUsingKhoaChaId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiDuocUyQuyenEntity, 0, null, null, null, null, "NguoiDuocUyQuyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'NguoiPhapLy' for this entity.</summary>
@@ -131,7 +131,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path over the NguoiId key into NguoiPhapLy. Rows are built by the My
 			// factory. The property name string must match the collection property.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiPhapLyEntityFactory())), (IEntityRelation)NguoiEntity.Relations.NguoiPhapLyEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiPhapLyEntity, 0, null, null, null, null, "NguoiPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiPhapLyEntityFactory())), NguoiEntity.Relations.NguoiPhapLyEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiPhapLyEntity, 0, null, null, null, null, "NguoiPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'NguoiSauBienDong' for this entity.</summary>
@@ -142,7 +142,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path into NguoiSauBienDong. The many-to-many BienDong path below also
 			// runs through this same relation.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiSauBienDongEntityFactory())), (IEntityRelation)NguoiEntity.Relations.NguoiSauBienDongEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiSauBienDongEntity, 0, null, null, null, null, "NguoiSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiSauBienDongEntityFactory())), NguoiEntity.Relations.NguoiSauBienDongEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiSauBienDongEntity, 0, null, null, null, null, "NguoiSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'NguoiTruocBienDong' for this entity.</summary>
@@ -153,7 +153,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path into NguoiTruocBienDong. The second BienDong many-to-many path
 			// below runs through this relation.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiTruocBienDongEntityFactory())), (IEntityRelation)NguoiEntity.Relations.NguoiTruocBienDongEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiTruocBienDongEntity, 0, null, null, null, null, "NguoiTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiTruocBienDongEntityFactory())), NguoiEntity.Relations.NguoiTruocBienDongEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiTruocBienDongEntity, 0, null, null, null, null, "NguoiTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'NguoiVungQuyHoach' for this entity.</summary>
@@ -164,7 +164,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path into NguoiVungQuyHoach. The Qh_Vung many-to-many path below is
 			// built on this relation.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiVungQuyHoachEntityFactory())), (IEntityRelation)NguoiEntity.Relations.NguoiVungQuyHoachEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiVungQuyHoachEntity, 0, null, null, null, null, "NguoiVungQuyHoach", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiVungQuyHoachEntityFactory())), NguoiEntity.Relations.NguoiVungQuyHoachEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiVungQuyHoachEntity, 0, null, null, null, null, "NguoiVungQuyHoach", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'ThanhPhanHoSo' for this entity.</summary>
@@ -175,7 +175,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path into ThanhPhanHoSo. Five many-to-many paths below run through this
 			// relation, each to a different target.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyThanhPhanHoSoEntityFactory())), (IEntityRelation)NguoiEntity.Relations.ThanhPhanHoSoEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, 0, null, null, null, null, "ThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyThanhPhanHoSoEntityFactory())), NguoiEntity.Relations.ThanhPhanHoSoEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, 0, null, null, null, null, "ThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'ThongTinBoSung' for this entity.</summary>
@@ -186,7 +186,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path over the NguoiId key into ThongTinBoSung. Rows are built by the My
 			// factory. No many-to-many path runs through this relation.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyThongTinBoSungEntityFactory())), (IEntityRelation)NguoiEntity.Relations.ThongTinBoSungEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.ThongTinBoSungEntity, 0, null, null, null, null, "ThongTinBoSung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyThongTinBoSungEntityFactory())), NguoiEntity.Relations.ThongTinBoSungEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.ThongTinBoSungEntity, 0, null, null, null, null, "ThongTinBoSung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'TrangSoDiaChinh' for this entity.</summary>
@@ -197,7 +197,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path into TrangSoDiaChinh. The LoaiDoiTuong and SoDiaChinh many-to-many
 			// paths below use this relation as their intermediate hop.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyTrangSoDiaChinhEntityFactory())), (IEntityRelation)NguoiEntity.Relations.TrangSoDiaChinhEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.TrangSoDiaChinhEntity, 0, null, null, null, null, "TrangSoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyTrangSoDiaChinhEntityFactory())), NguoiEntity.Relations.TrangSoDiaChinhEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.TrangSoDiaChinhEntity, 0, null, null, null, null, "TrangSoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'BienDong' using the relations specified in the parameter.</summary>
@@ -779,7 +779,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// Many-to-one path: at most one DanToc row per person, found through the person's
 			// DanTocId. The property name string must match the DanToc navigation property.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDanTocEntityFactory())), (IEntityRelation)NguoiEntity.Relations.DanTocEntityUsingDanTocId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DanTocEntity, 0, null, null, null, null, "DanToc", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDanTocEntityFactory())), NguoiEntity.Relations.DanTocEntityUsingDanTocId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DanTocEntity, 0, null, null, null, null, "DanToc", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'LoaiDoiTuong' for this entity.</summary>
@@ -789,7 +789,7 @@ namespace OBTELIO.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathLoaiDoiTuong
 		{
 			// Many-to-one path over the person's own LoaiDoiTuongId.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory())), (IEntityRelation)NguoiEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, 0, null, null, null, null, "LoaiDoiTuong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory())), NguoiEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, 0, null, null, null, null, "LoaiDoiTuong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'QuocTich' for this entity.</summary>
@@ -801,7 +801,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// There are four QuocTich paths, each on a different relation (suffixes 21, 22, 11,
 			// 12). The underscore count in the name string selects which navigation property
 			// receives the row, so the string and the relation must not be mixed up between them.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory())), (IEntityRelation)NguoiEntity.Relations.QuocTichEntityUsingQuocTichId21, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory())), NguoiEntity.Relations.QuocTichEntityUsingQuocTichId21, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'QuocTich' for this entity.</summary>
@@ -812,7 +812,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This path uses the relation with suffix 22 and fills QuocTich___ (three
 			// underscores).
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory())), (IEntityRelation)NguoiEntity.Relations.QuocTichEntityUsingQuocTichId22, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory())), NguoiEntity.Relations.QuocTichEntityUsingQuocTichId22, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'QuocTich' for this entity.</summary>
@@ -822,7 +822,7 @@ namespace OBTELIO.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathQuocTich
 		{
 			// This path uses the relation with suffix 11 and fills QuocTich (no underscore).
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory())), (IEntityRelation)NguoiEntity.Relations.QuocTichEntityUsingQuocTichId11, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory())), NguoiEntity.Relations.QuocTichEntityUsingQuocTichId11, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'QuocTich' for this entity.</summary>
@@ -832,7 +832,7 @@ namespace OBTELIO.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathQuocTich_
 		{
 			// This path uses the relation with suffix 12 and fills QuocTich_ (one underscore).
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory())), (IEntityRelation)NguoiEntity.Relations.QuocTichEntityUsingQuocTichId12, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory())), NguoiEntity.Relations.QuocTichEntityUsingQuocTichId12, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'QuyChu' for this entity.</summary>
@@ -842,7 +842,7 @@ namespace OBTELIO.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathQuyChu
 		{
 			// Many-to-one path over QuyChuId.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQuyChuEntityFactory())), (IEntityRelation)NguoiEntity.Relations.QuyChuEntityUsingQuyChuId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuyChuEntity, 0, null, null, null, null, "QuyChu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQuyChuEntityFactory())), NguoiEntity.Relations.QuyChuEntityUsingQuyChuId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuyChuEntity, 0, null, null, null, null, "QuyChu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		#endregion

@@ -89,7 +89,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// prefetch loads, so they come back as MyDangKyNhaEntity instead of the base type.
 				// Each get builds a new element, so a caller can change the returned element
 				// without affecting other callers.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDangKyNhaEntityFactory()), (IEntityRelation)NhaEntity.Relations.DangKyNhaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, 0, null, null, null, null, "DangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDangKyNhaEntityFactory()), NhaEntity.Relations.DangKyNhaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, 0, null, null, null, null, "DangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using MyGraphicConfigEntityFactory makes the prefetched rows
 				// MyGraphicConfigEntity instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGraphicConfigEntityFactory()), (IEntityRelation)NhaEntity.Relations.GraphicConfigEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.GraphicConfigEntity, 0, null, null, null, null, "GraphicConfig", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGraphicConfigEntityFactory()), NhaEntity.Relations.GraphicConfigEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.GraphicConfigEntity, 0, null, null, null, null, "GraphicConfig", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -111,7 +111,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using the customised factory makes the prefetched rows MyHangMucNhaEntity
 				// instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyHangMucNhaEntityFactory()), (IEntityRelation)NhaEntity.Relations.HangMucNhaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.HangMucNhaEntity, 0, null, null, null, null, "HangMucNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyHangMucNhaEntityFactory()), NhaEntity.Relations.HangMucNhaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.HangMucNhaEntity, 0, null, null, null, null, "HangMucNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using the customised factory makes the prefetched rows MyLienKetDiaChiEntity
 				// instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLienKetDiaChiEntityFactory()), (IEntityRelation)NhaEntity.Relations.LienKetDiaChiEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LienKetDiaChiEntity, 0, null, null, null, null, "LienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLienKetDiaChiEntityFactory()), NhaEntity.Relations.LienKetDiaChiEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LienKetDiaChiEntity, 0, null, null, null, null, "LienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -133,7 +133,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using the customised factory makes the prefetched rows MyLienKetNhaThuaEntity
 				// instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLienKetNhaThuaEntityFactory()), (IEntityRelation)NhaEntity.Relations.LienKetNhaThuaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LienKetNhaThuaEntity, 0, null, null, null, null, "LienKetNhaThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLienKetNhaThuaEntityFactory()), NhaEntity.Relations.LienKetNhaThuaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LienKetNhaThuaEntity, 0, null, null, null, null, "LienKetNhaThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using the customised factory makes the prefetched rows MyNhaPhapLyEntity
 				// instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNhaPhapLyEntityFactory()), (IEntityRelation)NhaEntity.Relations.NhaPhapLyEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.NhaPhapLyEntity, 0, null, null, null, null, "NhaPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNhaPhapLyEntityFactory()), NhaEntity.Relations.NhaPhapLyEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.NhaPhapLyEntity, 0, null, null, null, null, "NhaPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -155,7 +155,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using the customised factory makes the prefetched rows MyNhaSauBienDongEntity
 				// instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNhaSauBienDongEntityFactory()), (IEntityRelation)NhaEntity.Relations.NhaSauBienDongEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.NhaSauBienDongEntity, 0, null, null, null, null, "NhaSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNhaSauBienDongEntityFactory()), NhaEntity.Relations.NhaSauBienDongEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.NhaSauBienDongEntity, 0, null, null, null, null, "NhaSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using the customised factory makes the prefetched rows MyNhaTruocBienDongEntity
 				// instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNhaTruocBienDongEntityFactory()), (IEntityRelation)NhaEntity.Relations.NhaTruocBienDongEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.NhaTruocBienDongEntity, 0, null, null, null, null, "NhaTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNhaTruocBienDongEntityFactory()), NhaEntity.Relations.NhaTruocBienDongEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.NhaTruocBienDongEntity, 0, null, null, null, null, "NhaTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -177,7 +177,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using the customised factory makes the prefetched rows MyTrichLucBanDoEntity
 				// instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyTrichLucBanDoEntityFactory()), (IEntityRelation)NhaEntity.Relations.TrichLucBanDoEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.TrichLucBanDoEntity, 0, null, null, null, null, "TrichLucBanDo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyTrichLucBanDoEntityFactory()), NhaEntity.Relations.TrichLucBanDoEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.TrichLucBanDoEntity, 0, null, null, null, null, "TrichLucBanDo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -463,7 +463,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// This element loads a single related ChungCu. Its factory makes that record a
 				// MyChungCuEntity, which the ChungCu property below relies on when it casts.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyChungCuEntityFactory()), (IEntityRelation)NhaEntity.Relations.ChungCuEntityUsingChungCuId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyChungCuEntityFactory()), NhaEntity.Relations.ChungCuEntityUsingChungCuId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
 			}
 		}
 
@@ -474,7 +474,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The factory makes the loaded record a MyLoaiCapNhaEntity, which the cast in the
 				// LoaiCapNha property expects.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiCapNhaEntityFactory()), (IEntityRelation)NhaEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiCapNhaEntity, 0, null, null, null, null, "LoaiCapNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiCapNhaEntityFactory()), NhaEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiCapNhaEntity, 0, null, null, null, null, "LoaiCapNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
 			}
 		}
 
@@ -485,7 +485,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The factory makes the loaded record a MyLoaiCongEldaviaNhaCongTrinhEntity, which
 				// the cast in the LoaiCongEldaviaNhaCongTrinh property expects.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiCongEldaviaNhaCongTrinhEntityFactory()), (IEntityRelation)NhaEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiCongEldaviaNhaCongTrinhEntity, 0, null, null, null, null, "LoaiCongEldaviaNhaCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiCongEldaviaNhaCongTrinhEntityFactory()), NhaEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiCongEldaviaNhaCongTrinhEntity, 0, null, null, null, null, "LoaiCongEldaviaNhaCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
 			}
 		}
 
@@ -496,7 +496,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The factory makes the loaded record a MyLoaiKetCauEntity, which the cast in the
 				// LoaiKetCau property expects.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiKetCauEntityFactory()), (IEntityRelation)NhaEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiKetCauEntity, 0, null, null, null, null, "LoaiKetCau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
+				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiKetCauEntityFactory()), NhaEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiKetCauEntity, 0, null, null, null, null, "LoaiKetCau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
 			}
 		}
 

@@ -25,14 +25,14 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// OneToMany from the department to its users, matched on PhongId. Prefetched users are
 			// created as MyNguoiDungEntity.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNguoiDungEntityFactory())), (IEntityRelation)PhongEntity.Relations.NguoiDungEntityUsingPhongId, (int)OBTELIO.DAL.EntityType.PhongEntity, (int)OBTELIO.DAL.EntityType.NguoiDungEntity, 0, null, null, null, null, "NguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNguoiDungEntityFactory())), PhongEntity.Relations.NguoiDungEntityUsingPhongId, (int)OBTELIO.DAL.EntityType.PhongEntity, (int)OBTELIO.DAL.EntityType.NguoiDungEntity, 0, null, null, null, null, "NguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Prefetch path for related entities of type PhanQuyenPhongBanTrangThai</summary>
 		public static IPrefetchPathElement2 PrefetchPathPhanQuyenPhongBanTrangThai
 		{
 			// OneToMany to the status permission rows for this department, matched on PhongId.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyPhanQuyenPhongBanTrangThaiEntityFactory())), (IEntityRelation)PhongEntity.Relations.PhanQuyenPhongBanTrangThaiEntityUsingPhongId, (int)OBTELIO.DAL.EntityType.PhongEntity, (int)OBTELIO.DAL.EntityType.PhanQuyenPhongBanTrangThaiEntity, 0, null, null, null, null, "PhanQuyenPhongBanTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyPhanQuyenPhongBanTrangThaiEntityFactory())), PhongEntity.Relations.PhanQuyenPhongBanTrangThaiEntityUsingPhongId, (int)OBTELIO.DAL.EntityType.PhongEntity, (int)OBTELIO.DAL.EntityType.PhanQuyenPhongBanTrangThaiEntity, 0, null, null, null, null, "PhanQuyenPhongBanTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		
 		/// <summary>Prefetch path for related entities of type ChucVu via NguoiDung</summary>

@@ -94,13 +94,13 @@ namespace OBTELIO.DAL.EntityClasses
 			// The collection is built with MyBienDongEntityFactory, so prefetched rows come back
 			// as MyBienDongEntity instances. The final argument marks the relation as one-to-many
 			// from this entity.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyBienDongEntityFactory())), (IEntityRelation)QuyetDinhEntity.Relations.BienDongEntityUsingQuyetDinhId, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyBienDongEntityFactory())), QuyetDinhEntity.Relations.BienDongEntityUsingQuyetDinhId, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		
 		/// <summary>Returns prefetch path element which will retrieve a collection of 'GiayChungNhan' using a relation of type '1:n'</summary>
 		public static IPrefetchPathElement2 PrefetchPathGiayChungNhan
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory())), (IEntityRelation)QuyetDinhEntity.Relations.GiayChungNhanEntityUsingQuyetDinhId, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory())), QuyetDinhEntity.Relations.GiayChungNhanEntityUsingQuyetDinhId, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		
 		/// <summary>Returns prefetch path element which will retrieve a collection of 'DotCapGiay' using a relation of type 'm:n'</summary>
@@ -120,10 +120,10 @@ namespace OBTELIO.DAL.EntityClasses
 				reltmp.SetAliases(string.Empty, "GiayChungNhan_"); 
 				// "QuyetDinhEntity__" is the alias for this entity's side. The start entity keeps
 				// the same alias in every many-to-many path in this class.
-				relations.Add((IEntityRelation)QuyetDinhEntity.Relations.GiayChungNhanEntityUsingQuyetDinhId, "QuyetDinhEntity__", "GiayChungNhan_", JoinHint.None);
+				relations.Add(QuyetDinhEntity.Relations.GiayChungNhanEntityUsingQuyetDinhId, "QuyetDinhEntity__", "GiayChungNhan_", JoinHint.None);
 				// The target side is left without an alias, so DotCapGiay is joined under its own
 				// name.
-				relations.Add((IEntityRelation)GiayChungNhanEntity.Relations.DotCapGiayEntityUsingDotCapGiayId, "GiayChungNhan_", string.Empty, JoinHint.None);
+				relations.Add(GiayChungNhanEntity.Relations.DotCapGiayEntityUsingDotCapGiayId, "GiayChungNhan_", string.Empty, JoinHint.None);
 				// The element gets both reltmp and the two-join collection. The target collection
 				// uses the My factory, so fetched DotCapGiay rows are MyDotCapGiayEntity.
 				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDotCapGiayEntityFactory())), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.DotCapGiayEntity, 0, null, null, relations, null, "DotCapGiayCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
@@ -141,10 +141,10 @@ namespace OBTELIO.DAL.EntityClasses
 				// The same intermediate alias pattern is used as for the GiayChungNhan paths, with
 				// "BienDong_" as the alias. It must agree with the two Add calls below.
 				reltmp.SetAliases(string.Empty, "BienDong_"); 
-				relations.Add((IEntityRelation)QuyetDinhEntity.Relations.BienDongEntityUsingQuyetDinhId, "QuyetDinhEntity__", "BienDong_", JoinHint.None);
+				relations.Add(QuyetDinhEntity.Relations.BienDongEntityUsingQuyetDinhId, "QuyetDinhEntity__", "BienDong_", JoinHint.None);
 				// This second hop, from BienDong to LoaiBienDong, is what makes the path end at
 				// the change type rather than at the change itself.
-				relations.Add((IEntityRelation)BienDongEntity.Relations.LoaiBienDongEntityUsingLoaiBienDongId, "BienDong_", string.Empty, JoinHint.None);
+				relations.Add(BienDongEntity.Relations.LoaiBienDongEntityUsingLoaiBienDongId, "BienDong_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiBienDongEntityFactory())), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, 0, null, null, relations, null, "LoaiBienDongCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -160,8 +160,8 @@ namespace OBTELIO.DAL.EntityClasses
 				// The "BienDong_" alias must stay identical here and in both joins below, or the
 				// path from this entity to LoaiGiaoDich breaks.
 				reltmp.SetAliases(string.Empty, "BienDong_"); 
-				relations.Add((IEntityRelation)QuyetDinhEntity.Relations.BienDongEntityUsingQuyetDinhId, "QuyetDinhEntity__", "BienDong_", JoinHint.None);
-				relations.Add((IEntityRelation)BienDongEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, "BienDong_", string.Empty, JoinHint.None);
+				relations.Add(QuyetDinhEntity.Relations.BienDongEntityUsingQuyetDinhId, "QuyetDinhEntity__", "BienDong_", JoinHint.None);
+				relations.Add(BienDongEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, "BienDong_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiGiaoDichEntityFactory())), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, relations, null, "LoaiGiaoDichCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -177,8 +177,8 @@ namespace OBTELIO.DAL.EntityClasses
 				// "GiayChungNhan_" must match across SetAliases and both Add calls for the join to
 				// LoaiGiayChungNhan to resolve.
 				reltmp.SetAliases(string.Empty, "GiayChungNhan_"); 
-				relations.Add((IEntityRelation)QuyetDinhEntity.Relations.GiayChungNhanEntityUsingQuyetDinhId, "QuyetDinhEntity__", "GiayChungNhan_", JoinHint.None);
-				relations.Add((IEntityRelation)GiayChungNhanEntity.Relations.LoaiGiayChungNhanEntityUsingLoaiGiayChungNhanId, "GiayChungNhan_", string.Empty, JoinHint.None);
+				relations.Add(QuyetDinhEntity.Relations.GiayChungNhanEntityUsingQuyetDinhId, "QuyetDinhEntity__", "GiayChungNhan_", JoinHint.None);
+				relations.Add(GiayChungNhanEntity.Relations.LoaiGiayChungNhanEntityUsingLoaiGiayChungNhanId, "GiayChungNhan_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiGiayChungNhanEntityFactory())), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, 0, null, null, relations, null, "LoaiGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -194,8 +194,8 @@ namespace OBTELIO.DAL.EntityClasses
 				// The alias must be kept in step with the two joins below. Qh_Vung is reached only
 				// through BienDong.
 				reltmp.SetAliases(string.Empty, "BienDong_"); 
-				relations.Add((IEntityRelation)QuyetDinhEntity.Relations.BienDongEntityUsingQuyetDinhId, "QuyetDinhEntity__", "BienDong_", JoinHint.None);
-				relations.Add((IEntityRelation)BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, "BienDong_", string.Empty, JoinHint.None);
+				relations.Add(QuyetDinhEntity.Relations.BienDongEntityUsingQuyetDinhId, "QuyetDinhEntity__", "BienDong_", JoinHint.None);
+				relations.Add(BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, "BienDong_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQh_VungEntityFactory())), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, 0, null, null, relations, null, "Qh_VungCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -211,8 +211,8 @@ namespace OBTELIO.DAL.EntityClasses
 				// "GiayChungNhan_" must be the same here and in both Add calls.
 				// SoHieuGiayChungNhan is reached only through the certificate rows.
 				reltmp.SetAliases(string.Empty, "GiayChungNhan_"); 
-				relations.Add((IEntityRelation)QuyetDinhEntity.Relations.GiayChungNhanEntityUsingQuyetDinhId, "QuyetDinhEntity__", "GiayChungNhan_", JoinHint.None);
-				relations.Add((IEntityRelation)GiayChungNhanEntity.Relations.SoHieuGiayChungNhanEntityUsingSoHieuGiayChungNhanId, "GiayChungNhan_", string.Empty, JoinHint.None);
+				relations.Add(QuyetDinhEntity.Relations.GiayChungNhanEntityUsingQuyetDinhId, "QuyetDinhEntity__", "GiayChungNhan_", JoinHint.None);
+				relations.Add(GiayChungNhanEntity.Relations.SoHieuGiayChungNhanEntityUsingSoHieuGiayChungNhanId, "GiayChungNhan_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoHieuGiayChungNhanEntityFactory())), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.SoHieuGiayChungNhanEntity, 0, null, null, relations, null, "SoHieuGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -228,8 +228,8 @@ namespace OBTELIO.DAL.EntityClasses
 				// "GiayChungNhan_" must be the same here and in both Add calls.
 				// SoVaoSoGiayChungNhan is reached only through the certificate rows.
 				reltmp.SetAliases(string.Empty, "GiayChungNhan_"); 
-				relations.Add((IEntityRelation)QuyetDinhEntity.Relations.GiayChungNhanEntityUsingQuyetDinhId, "QuyetDinhEntity__", "GiayChungNhan_", JoinHint.None);
-				relations.Add((IEntityRelation)GiayChungNhanEntity.Relations.SoVaoSoGiayChungNhanEntityUsingSoVaoSoGiayChungNhanId, "GiayChungNhan_", string.Empty, JoinHint.None);
+				relations.Add(QuyetDinhEntity.Relations.GiayChungNhanEntityUsingQuyetDinhId, "QuyetDinhEntity__", "GiayChungNhan_", JoinHint.None);
+				relations.Add(GiayChungNhanEntity.Relations.SoVaoSoGiayChungNhanEntityUsingSoVaoSoGiayChungNhanId, "GiayChungNhan_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoVaoSoGiayChungNhanEntityFactory())), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity, 0, null, null, relations, null, "SoVaoSoGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -239,7 +239,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This path is typed many-to-one and loads a single LoaiQuyetDinh through this entity's
 			// LoaiQuyetDinhId. The My factory makes it a MyLoaiQuyetDinhEntity.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiQuyetDinhEntityFactory())), (IEntityRelation)QuyetDinhEntity.Relations.LoaiQuyetDinhEntityUsingLoaiQuyetDinhId, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.LoaiQuyetDinhEntity, 0, null, null, null, null, "LoaiQuyetDinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiQuyetDinhEntityFactory())), QuyetDinhEntity.Relations.LoaiQuyetDinhEntityUsingLoaiQuyetDinhId, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.LoaiQuyetDinhEntity, 0, null, null, null, null, "LoaiQuyetDinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		#endregion
 

@@ -22,7 +22,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathChiTietSoMucKe
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyChiTietSoMucKeEntityFactory()), (IEntityRelation)SoMucKeEntity.Relations.ChiTietSoMucKeEntityUsingSoMucKeId, (int)OBTELIO.DAL.EntityType.SoMucKeEntity, (int)OBTELIO.DAL.EntityType.ChiTietSoMucKeEntity, 0, null, null, null, null, "ChiTietSoMucKe", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyChiTietSoMucKeEntityFactory()), SoMucKeEntity.Relations.ChiTietSoMucKeEntityUsingSoMucKeId, (int)OBTELIO.DAL.EntityType.SoMucKeEntity, (int)OBTELIO.DAL.EntityType.ChiTietSoMucKeEntity, 0, null, null, null, null, "ChiTietSoMucKe", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		[global::SD.LLBLGen.Pro.ORMSupportClasses.TypeContainedAttribute(typeof(MyChiTietSoMucKeEntity))]

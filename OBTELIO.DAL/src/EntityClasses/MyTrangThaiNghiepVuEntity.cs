@@ -100,7 +100,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// MyLienKetTrangThaiNghiepVuEntityFactory, so it is a derived entity and not a plain
 			// LienKetTrangThaiNghiepVuEntity.
 			get { return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLienKetTrangThaiNghiepVuEntityFactory())
-				, (IEntityRelation)TrangThaiNghiepVuEntity.Relations.LienKetTrangThaiNghiepVuEntityUsingTrangThaiNghiepVuId, (int)OBTELIO.DAL.EntityType.TrangThaiNghiepVuEntity
+				, TrangThaiNghiepVuEntity.Relations.LienKetTrangThaiNghiepVuEntityUsingTrangThaiNghiepVuId, (int)OBTELIO.DAL.EntityType.TrangThaiNghiepVuEntity
 				, (int)OBTELIO.DAL.EntityType.LienKetTrangThaiNghiepVuEntity, 0, null, null, null, null, "LienKetTrangThaiNghiepVu", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) 0);}
 		}
 

@@ -86,7 +86,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Each read returns a new path element, so a caller can add sub-paths or filters
 				// to it without affecting other callers. The collection's factory decides the type
 				// of the fetched children, so they come back as MyCauHinhBienDongEntity.
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCauHinhBienDongEntityFactory())), (IEntityRelation)XaEntity.Relations.CauHinhBienDongEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.CauHinhBienDongEntity, 0, null, null, null, null, "CauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCauHinhBienDongEntityFactory())), XaEntity.Relations.CauHinhBienDongEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.CauHinhBienDongEntity, 0, null, null, null, null, "CauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -98,7 +98,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// A one-to-many path follows the XaId foreign key on the child table. The name
 				// string must match the collection property that the prefetch fills.
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_DangKyCapPhepXayDungEntityFactory())), (IEntityRelation)XaEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_DangKyCapPhepXayDungEntityFactory())), XaEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -108,7 +108,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDanhMucToBanDoEntityFactory())), (IEntityRelation)XaEntity.Relations.DanhMucToBanDoEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.DanhMucToBanDoEntity, 0, null, null, null, null, "DanhMucToBanDo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDanhMucToBanDoEntityFactory())), XaEntity.Relations.DanhMucToBanDoEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.DanhMucToBanDoEntity, 0, null, null, null, null, "DanhMucToBanDo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -118,7 +118,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDiaDanhEntityFactory())), (IEntityRelation)XaEntity.Relations.DiaDanhEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.DiaDanhEntity, 0, null, null, null, null, "DiaDanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDiaDanhEntityFactory())), XaEntity.Relations.DiaDanhEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.DiaDanhEntity, 0, null, null, null, null, "DiaDanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -128,7 +128,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQuanLySoThuaEntityFactory())), (IEntityRelation)XaEntity.Relations.QuanLySoThuaEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.QuanLySoThuaEntity, 0, null, null, null, null, "QuanLySoThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQuanLySoThuaEntityFactory())), XaEntity.Relations.QuanLySoThuaEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.QuanLySoThuaEntity, 0, null, null, null, null, "QuanLySoThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -138,7 +138,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQuyHoachSuDungDatEntityFactory())), (IEntityRelation)XaEntity.Relations.QuyHoachSuDungDatEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.QuyHoachSuDungDatEntity, 0, null, null, null, null, "QuyHoachSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQuyHoachSuDungDatEntityFactory())), XaEntity.Relations.QuyHoachSuDungDatEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.QuyHoachSuDungDatEntity, 0, null, null, null, null, "QuyHoachSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -148,7 +148,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoVaoSoGiayChungNhanEntityFactory())), (IEntityRelation)XaEntity.Relations.SoVaoSoGiayChungNhanEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity, 0, null, null, null, null, "SoVaoSoGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoVaoSoGiayChungNhanEntityFactory())), XaEntity.Relations.SoVaoSoGiayChungNhanEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity, 0, null, null, null, null, "SoVaoSoGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -158,7 +158,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyThongTinChuongTrinhDatEntityFactory())), (IEntityRelation)XaEntity.Relations.ThongTinChuongTrinhDatEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.ThongTinChuongTrinhDatEntity, 0, null, null, null, null, "ThongTinChuongTrinhDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyThongTinChuongTrinhDatEntityFactory())), XaEntity.Relations.ThongTinChuongTrinhDatEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.ThongTinChuongTrinhDatEntity, 0, null, null, null, null, "ThongTinChuongTrinhDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -168,7 +168,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyThuaDatEntityFactory())), (IEntityRelation)XaEntity.Relations.ThuaDatEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.ThuaDatEntity, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyThuaDatEntityFactory())), XaEntity.Relations.ThuaDatEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.ThuaDatEntity, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -178,7 +178,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyToDanPhoEntityFactory())), (IEntityRelation)XaEntity.Relations.ToDanPhoEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.ToDanPhoEntity, 0, null, null, null, null, "ToDanPho", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyToDanPhoEntityFactory())), XaEntity.Relations.ToDanPhoEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.ToDanPhoEntity, 0, null, null, null, null, "ToDanPho", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -190,7 +190,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// This is the direct access rows for the commune. HuyenCollectionViaXaTruyCap and
 				// NguoiDungCollectionViaXaTruyCap reach further through these same rows.
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyXaTruyCapEntityFactory())), (IEntityRelation)XaEntity.Relations.XaTruyCapEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.XaTruyCapEntity, 0, null, null, null, null, "XaTruyCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyXaTruyCapEntityFactory())), XaEntity.Relations.XaTruyCapEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.XaTruyCapEntity, 0, null, null, null, null, "XaTruyCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -463,7 +463,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// This is ManyToOne: the commune holds HuyenId, so at most one district is fetched
 				// per commune and it fills the Huyen reference, not a collection.
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyHuyenEntityFactory())), (IEntityRelation)XaEntity.Relations.HuyenEntityUsingHuyenId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, null, null, "Huyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyHuyenEntityFactory())), XaEntity.Relations.HuyenEntityUsingHuyenId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, null, null, "Huyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 			

@@ -34,7 +34,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathVanBanHanChe
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyVanBanHanCheEntityFactory()), (IEntityRelation)XuLyVanBanHanCheEntity.Relations.VanBanHanCheEntityUsingVanBanHanCheId, (int)OBTELIO.DAL.EntityType.XuLyVanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, 0, null, null, null, null, "VanBanHanChe", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyVanBanHanCheEntityFactory()), XuLyVanBanHanCheEntity.Relations.VanBanHanCheEntityUsingVanBanHanCheId, (int)OBTELIO.DAL.EntityType.XuLyVanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, 0, null, null, null, null, "VanBanHanChe", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 	
 		#endregion
