@@ -133,7 +133,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// The collection uses the extended factory so prefetched items are
 			// MyDangKyHangMucNhaEntity, matching the type the DangKyHangMucNha property states it
 			// contains.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyDangKyHangMucNhaEntityFactory()), DangKyNhaEntity.Relations.DangKyHangMucNhaEntityUsingDangKyNhaId, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, (int)OBTELIO.DAL.EntityType.DangKyHangMucNhaEntity, 0, null, null, null, null, "DangKyHangMucNha", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)((int)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany)); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyDangKyHangMucNhaEntityFactory()), DangKyNhaEntity.Relations.DangKyHangMucNhaEntityUsingDangKyNhaId, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, (int)OBTELIO.DAL.EntityType.DangKyHangMucNhaEntity, 0, null, null, null, null, "DangKyHangMucNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		#endregion
 		
@@ -165,7 +165,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Many-to-many paths carry the full relation collection built above; the
 				// one-to-many and one-to-one paths pass null there because a single relation is
 				// enough.
-				return new PrefetchPathElement2(new EntityCollection(new MyHangMucNhaEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, (int)OBTELIO.DAL.EntityType.HangMucNhaEntity, 0, null, null, relations, null, "HangMucNhaCollectionViaDangKyHangMucNha", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)((int)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany)); }
+				return new PrefetchPathElement2(new EntityCollection(new MyHangMucNhaEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, (int)OBTELIO.DAL.EntityType.HangMucNhaEntity, 0, null, null, relations, null, "HangMucNhaCollectionViaDangKyHangMucNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 		#endregion
 		
@@ -177,7 +177,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// The factory is the extended one so the DonDangKy property cast succeeds on
 			// prefetched data.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), DangKyNhaEntity.Relations.DonDangKyEntityUsingDonDangKyId, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, null, null, "DonDangKy", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)((int)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne)); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), DangKyNhaEntity.Relations.DonDangKyEntityUsingDonDangKyId, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		#endregion
 		
@@ -189,7 +189,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// The extended factory keeps the GiayChungNhan property cast valid after eager
 			// loading.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), DangKyNhaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)((int)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne)); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), DangKyNhaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		#endregion
 		
@@ -200,7 +200,7 @@ namespace OBTELIO.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathNguoi
 		{
 			// The extended factory keeps the Nguoi property cast valid after eager loading.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), DangKyNhaEntity.Relations.NguoiEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)((int)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne)); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), DangKyNhaEntity.Relations.NguoiEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		#endregion
 		
@@ -211,7 +211,7 @@ namespace OBTELIO.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathNha
 		{
 			// The extended factory keeps the Nha property cast valid after eager loading.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), DangKyNhaEntity.Relations.NhaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, (int)OBTELIO.DAL.EntityType.NhaEntity, 0, null, null, null, null, "Nha", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)((int)SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne)); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), DangKyNhaEntity.Relations.NhaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, (int)OBTELIO.DAL.EntityType.NhaEntity, 0, null, null, null, null, "Nha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		#endregion
 		

@@ -108,12 +108,12 @@ namespace OBTELIO.DAL.EntityClasses
 		
 				// Each link row points to one ThongTinChuongTrinhDat through
 				// ThongTinChuongTrinhDatId, so at most one related entity is fetched per link.
-				int typeOfRelation = (int)RelationType.ManyToOne;
+				RelationType typeOfRelation = RelationType.ManyToOne;
 
 				// The property name "ThongTinChuongTrinhDat" tells the prefetch logic which
 				// property receives the fetched entity, so it must match the generated property
 				// name exactly.
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.LienKetThuaDatThongTinChuongTrinhDatEntity, (int)OBTELIO.DAL.EntityType.ThongTinChuongTrinhDatEntity, 0, null, null, null, null, "ThongTinChuongTrinhDat", (RelationType) typeOfRelation);
+				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.LienKetThuaDatThongTinChuongTrinhDatEntity, (int)OBTELIO.DAL.EntityType.ThongTinChuongTrinhDatEntity, 0, null, null, null, null, "ThongTinChuongTrinhDat", typeOfRelation);
 
 				return prefetchPathElement;
 			}
@@ -131,10 +131,10 @@ namespace OBTELIO.DAL.EntityClasses
 				IEntityCollection2 relatedEntityCollection = ((IEntityCollection2)( new EntityCollection(new MyThuaDatEntityFactory())));
 				IEntityRelation entityRelation = LienKetThuaDatThongTinChuongTrinhDatEntity.Relations.ThuaDatEntityUsingThuaDatId;
 		
-				int typeOfRelation = (int)RelationType.ManyToOne;
+				RelationType typeOfRelation = RelationType.ManyToOne;
 
 				// "ThuaDat" must match the property name that receives the fetched parcel.
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.LienKetThuaDatThongTinChuongTrinhDatEntity, (int)OBTELIO.DAL.EntityType.ThuaDatEntity, 0, null, null, null, null, "ThuaDat", (RelationType) typeOfRelation);
+				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.LienKetThuaDatThongTinChuongTrinhDatEntity, (int)OBTELIO.DAL.EntityType.ThuaDatEntity, 0, null, null, null, null, "ThuaDat", typeOfRelation);
 
 				return prefetchPathElement;
 			}

@@ -104,9 +104,9 @@ namespace OBTELIO.DAL.EntityClasses
 				IEntityRelation entityRelation = VanBanHanCheEntity.Relations.HanCheEntityUsingVanBanHanCheId;
 		
 				// One VanBanHanChe owns many HanChe rows through their VanBanHanCheId.
-				int typeOfRelation = (int)RelationType.OneToMany;
+				RelationType typeOfRelation = RelationType.OneToMany;
 
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.HanCheEntity, 0, null, null, null, null, "HanChe", (RelationType) typeOfRelation);
+				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.HanCheEntity, 0, null, null, null, null, "HanChe", typeOfRelation);
 
 				return prefetchPathElement;
 			}
@@ -124,9 +124,9 @@ namespace OBTELIO.DAL.EntityClasses
 		
 				// XuLyVanBanHanChe rows also refer back to the document through VanBanHanCheId, so
 				// one document can have many processing records.
-				int typeOfRelation = (int)RelationType.OneToMany;
+				RelationType typeOfRelation = RelationType.OneToMany;
 
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.XuLyVanBanHanCheEntity, 0, null, null, null, null, "XuLyVanBanHanChe", (RelationType) typeOfRelation);
+				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.XuLyVanBanHanCheEntity, 0, null, null, null, null, "XuLyVanBanHanChe", typeOfRelation);
 
 				return prefetchPathElement;
 			}
@@ -162,12 +162,12 @@ namespace OBTELIO.DAL.EntityClasses
 				// The relation is ManyToMany because it is reached through HanChe; a BienDong
 				// referenced by several restrictions of the same document can be matched more than
 				// once by the join.
-				int typeOfRelation = (int)RelationType.ManyToMany;
+				RelationType typeOfRelation = RelationType.ManyToMany;
 
 
 				// Passing the relation collection as well as relationToUse makes the prefetch run
 				// through the intermediate HanChe join instead of a direct foreign key.
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, relationToUse, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaHanChe", (RelationType) typeOfRelation);
+				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, relationToUse, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaHanChe", typeOfRelation);
 
 				return prefetchPathElement;
 			}
@@ -194,10 +194,10 @@ namespace OBTELIO.DAL.EntityClasses
 
 				IEntityCollection2 relatedEntityCollection = ((IEntityCollection2)( new EntityCollection(new MyGiayChungNhanEntityFactory())));
 
-				int typeOfRelation = (int)RelationType.ManyToMany;
+				RelationType typeOfRelation = RelationType.ManyToMany;
 
 
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, relationToUse, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaHanChe", (RelationType) typeOfRelation);
+				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, relationToUse, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaHanChe", typeOfRelation);
 
 				return prefetchPathElement;
 			}
@@ -225,10 +225,10 @@ namespace OBTELIO.DAL.EntityClasses
 
 				IEntityCollection2 relatedEntityCollection = ((IEntityCollection2)( new EntityCollection(new MyLoaiHanCheEntityFactory())));
 
-				int typeOfRelation = (int)RelationType.ManyToMany;
+				RelationType typeOfRelation = RelationType.ManyToMany;
 
 
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, relationToUse, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.LoaiHanCheEntity, 0, null, null, relations, null, "LoaiHanCheCollectionViaHanChe", (RelationType) typeOfRelation);
+				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, relationToUse, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.LoaiHanCheEntity, 0, null, null, relations, null, "LoaiHanCheCollectionViaHanChe", typeOfRelation);
 
 				return prefetchPathElement;
 			}
