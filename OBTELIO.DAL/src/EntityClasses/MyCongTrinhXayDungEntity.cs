@@ -85,7 +85,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// without affecting other callers. The collection is created with the My* factory, so
 			// prefetched rows become the derived entity type. The value 0 sets no cap on the
 			// number of items fetched.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyCongTrinhXayDungPhapLyEntityFactory())), CongTrinhXayDungEntity.Relations.CongTrinhXayDungPhapLyEntityUsingCongTrinhXayDungId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungPhapLyEntity, 0, null, null, null, null, "CongTrinhXayDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyCongTrinhXayDungPhapLyEntityFactory()), CongTrinhXayDungEntity.Relations.CongTrinhXayDungPhapLyEntityUsingCongTrinhXayDungId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungPhapLyEntity, 0, null, null, null, null, "CongTrinhXayDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Represents the relation between the entity of type 'MyCongTrinhXayDung' and the entity of type 'MyCongTrinhXayDungSauBienDong' which points to this entity with the (optional) relation 'CongTrinhXayDungSauBienDongEntityUsingCongTrinhXayDungId'. When combined with the propery 'CongTrinhXayDungSauBienDong', and useFilter = true, these two will be joined using a RelationPredicateBucket filtering both on the relation as well as the filter on this property.</summary>
@@ -94,7 +94,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// This is a one-to-many path through the after-change link, keyed on
 			// CongTrinhXayDungId. The property name string must match the
 			// CongTrinhXayDungSauBienDong collection property.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyCongTrinhXayDungSauBienDongEntityFactory())), CongTrinhXayDungEntity.Relations.CongTrinhXayDungSauBienDongEntityUsingCongTrinhXayDungId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungSauBienDongEntity, 0, null, null, null, null, "CongTrinhXayDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyCongTrinhXayDungSauBienDongEntityFactory()), CongTrinhXayDungEntity.Relations.CongTrinhXayDungSauBienDongEntityUsingCongTrinhXayDungId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungSauBienDongEntity, 0, null, null, null, null, "CongTrinhXayDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Represents the relation between the entity of type 'MyCongTrinhXayDung' and the entity of type 'MyCongTrinhXayDungTruocBienDong' which points to this entity with the (optional) relation 'CongTrinhXayDungTruocBienDongEntityUsingCongTrinhXayDungId'. When combined with the propery 'CongTrinhXayDungTruocBienDong', and useFilter = true, these two will be joined using a RelationPredicateBucket filtering both on the relation as well as the filter on this property.</summary>
@@ -102,7 +102,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path through the before-change link. Like the others, its
 			// entity type ids use the base CongTrinhXayDungEntity type, not the My* type.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyCongTrinhXayDungTruocBienDongEntityFactory())), CongTrinhXayDungEntity.Relations.CongTrinhXayDungTruocBienDongEntityUsingCongTrinhXayDungId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungTruocBienDongEntity, 0, null, null, null, null, "CongTrinhXayDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyCongTrinhXayDungTruocBienDongEntityFactory()), CongTrinhXayDungEntity.Relations.CongTrinhXayDungTruocBienDongEntityUsingCongTrinhXayDungId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungTruocBienDongEntity, 0, null, null, null, null, "CongTrinhXayDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Represents the relation between the entity of type 'MyCongTrinhXayDung' and the entity of type 'MyDangKyCongTrinh' which points to this entity with the (optional) relation 'DangKyCongTrinhEntityUsingCongTrinhXayDungId'. When combined with the propery 'DangKyCongTrinh', and useFilter = true, these two will be joined using a RelationPredicateBucket filtering both on the relation as well as the filter on this property.</summary>
@@ -110,21 +110,21 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path to the registration rows. The property name
 			// "DangKyCongTrinh" must match the collection property below.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyDangKyCongTrinhEntityFactory())), CongTrinhXayDungEntity.Relations.DangKyCongTrinhEntityUsingCongTrinhXayDungId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.DangKyCongTrinhEntity, 0, null, null, null, null, "DangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyDangKyCongTrinhEntityFactory()), CongTrinhXayDungEntity.Relations.DangKyCongTrinhEntityUsingCongTrinhXayDungId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.DangKyCongTrinhEntity, 0, null, null, null, null, "DangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Represents the relation between the entity of type 'MyCongTrinhXayDung' and the entity of type 'MyHangMucCongTrinhXayDung' which points to this entity with the (optional) relation 'HangMucCongTrinhXayDungEntityUsingCongTrinhXayDungId'. When combined with the propery 'HangMucCongTrinhXayDung', and useFilter = true, these two will be joined using a RelationPredicateBucket filtering both on the relation as well as the filter on this property.</summary>
 		public static IPrefetchPathElement2 PrefetchPathHangMucCongTrinhXayDung
 		{
 			// This is a one-to-many path to the work items of this construction-works record.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyHangMucCongTrinhXayDungEntityFactory())), CongTrinhXayDungEntity.Relations.HangMucCongTrinhXayDungEntityUsingCongTrinhXayDungId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.HangMucCongTrinhXayDungEntity, 0, null, null, null, null, "HangMucCongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyHangMucCongTrinhXayDungEntityFactory()), CongTrinhXayDungEntity.Relations.HangMucCongTrinhXayDungEntityUsingCongTrinhXayDungId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.HangMucCongTrinhXayDungEntity, 0, null, null, null, null, "HangMucCongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Represents the relation between the entity of type 'MyCongTrinhXayDung' and the entity of type 'MyLienKetCongTrinhXayDungThua' which points to this entity with the (optional) relation 'LienKetCongTrinhXayDungThuaEntityUsingCongTrinhXayDungId'. When combined with the propery 'LienKetCongTrinhXayDungThua', and useFilter = true, these two will be joined using a RelationPredicateBucket filtering both on the relation as well as the filter on this property.</summary>
 		public static IPrefetchPathElement2 PrefetchPathLienKetCongTrinhXayDungThua
 		{
 			// This is a one-to-many path to the parcel links.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyLienKetCongTrinhXayDungThuaEntityFactory())), CongTrinhXayDungEntity.Relations.LienKetCongTrinhXayDungThuaEntityUsingCongTrinhXayDungId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.LienKetCongTrinhXayDungThuaEntity, 0, null, null, null, null, "LienKetCongTrinhXayDungThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyLienKetCongTrinhXayDungThuaEntityFactory()), CongTrinhXayDungEntity.Relations.LienKetCongTrinhXayDungThuaEntityUsingCongTrinhXayDungId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.LienKetCongTrinhXayDungThuaEntity, 0, null, null, null, null, "LienKetCongTrinhXayDungThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Represents the relation between the entity of type 'MyCongTrinhXayDung' and the entity of type 'MyLienKetDiaChi' which points to this entity with the (optional) relation 'LienKetDiaChiEntityUsingCongTrinhXayDungId'. When combined with the propery 'LienKetDiaChi', and useFilter = true, these two will be joined using a RelationPredicateBucket filtering both on the relation as well as the filter on this property.</summary>
@@ -132,7 +132,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path to the address links. The m:n paths through LienKetDiaChi
 			// further down are built on this same relation.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyLienKetDiaChiEntityFactory())), CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.LienKetDiaChiEntity, 0, null, null, null, null, "LienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyLienKetDiaChiEntityFactory()), CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.LienKetDiaChiEntity, 0, null, null, null, null, "LienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Represents the m:n between the CongTrinhXayDungEntity and the BienDongEntity, which is mapped onto the CongTrinhXayDungTruocBienDong entity class</summary>
@@ -161,7 +161,7 @@ namespace OBTELIO.DAL.EntityClasses
 						// fetch of BienDong rows is filtered through the intermediate entity.
 						// ManyToMany tells the prefetch logic to merge the results through that
 						// link, not by a direct foreign key.
-						return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyBienDongEntityFactory())), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaCongTrinhXayDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyBienDongEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaCongTrinhXayDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -185,7 +185,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This builds a ManyToMany element over BienDong through the after-change link. It
 				// uses the same target factory as the before-change path but has its own property
 				// name, so the two results fill separate collections.
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyBienDongEntityFactory())), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaCongTrinhXayDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyBienDongEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaCongTrinhXayDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -209,7 +209,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The property name string must equal the name of the collection property it fills
 				// (ChungCuCollectionViaLienKetDiaChi). Renaming one without the other leaves the
 				// prefetched rows unassigned.
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyChungCuEntityFactory())), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, relations, null, "ChungCuCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyChungCuEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, relations, null, "ChungCuCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace OBTELIO.DAL.EntityClasses
 						relations.Add(CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "LienKetDiaChi_", JoinHint.None);
 						relations.Add(LienKetDiaChiEntity.Relations.DiaChiEntityUsingDiaChiId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyDiaChiEntityFactory())), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.DiaChiEntity, 0, null, null, relations, null, "DiaChiCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyDiaChiEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.DiaChiEntity, 0, null, null, relations, null, "DiaChiCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -244,7 +244,7 @@ namespace OBTELIO.DAL.EntityClasses
 						relations.Add(CongTrinhXayDungEntity.Relations.DangKyCongTrinhEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "DangKyCongTrinh_", JoinHint.None);
 						relations.Add(DangKyCongTrinhEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyDonDangKyEntityFactory())), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyDonDangKyEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -263,7 +263,7 @@ namespace OBTELIO.DAL.EntityClasses
 						relations.Add(CongTrinhXayDungEntity.Relations.CongTrinhXayDungPhapLyEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "CongTrinhXayDungPhapLy_", JoinHint.None);
 						relations.Add(CongTrinhXayDungPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "CongTrinhXayDungPhapLy_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyGiayChungNhanEntityFactory())), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaCongTrinhXayDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyGiayChungNhanEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaCongTrinhXayDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -282,7 +282,7 @@ namespace OBTELIO.DAL.EntityClasses
 						relations.Add(CongTrinhXayDungEntity.Relations.DangKyCongTrinhEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "DangKyCongTrinh_", JoinHint.None);
 						relations.Add(DangKyCongTrinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyGiayChungNhanEntityFactory())), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyGiayChungNhanEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -301,7 +301,7 @@ namespace OBTELIO.DAL.EntityClasses
 						relations.Add(CongTrinhXayDungEntity.Relations.HangMucCongTrinhXayDungEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "HangMucCongTrinhXayDung_", JoinHint.None);
 						relations.Add(HangMucCongTrinhXayDungEntity.Relations.LoaiCapCongTrinhEntityUsingLoaiCapCongTrinhId, "HangMucCongTrinhXayDung_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyLoaiCapCongTrinhEntityFactory())), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.LoaiCapCongTrinhEntity, 0, null, null, relations, null, "LoaiCapCongTrinhCollectionViaHangMucCongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyLoaiCapCongTrinhEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.LoaiCapCongTrinhEntity, 0, null, null, relations, null, "LoaiCapCongTrinhCollectionViaHangMucCongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -317,7 +317,7 @@ namespace OBTELIO.DAL.EntityClasses
 						relations.Add(CongTrinhXayDungEntity.Relations.DangKyCongTrinhEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "DangKyCongTrinh_", JoinHint.None);
 						relations.Add(DangKyCongTrinhEntity.Relations.NguoiEntityUsingNguoiId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyNguoiEntityFactory())), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyNguoiEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -333,7 +333,7 @@ namespace OBTELIO.DAL.EntityClasses
 						relations.Add(CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "LienKetDiaChi_", JoinHint.None);
 						relations.Add(LienKetDiaChiEntity.Relations.NhaEntityUsingNhaId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyNhaEntityFactory())), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.NhaEntity, 0, null, null, relations, null, "NhaCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyNhaEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.NhaEntity, 0, null, null, relations, null, "NhaCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -349,7 +349,7 @@ namespace OBTELIO.DAL.EntityClasses
 						relations.Add(CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "LienKetDiaChi_", JoinHint.None);
 						relations.Add(LienKetDiaChiEntity.Relations.RungEntityUsingRungId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyRungEntityFactory())), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.RungEntity, 0, null, null, relations, null, "RungCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyRungEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.RungEntity, 0, null, null, relations, null, "RungCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -365,7 +365,7 @@ namespace OBTELIO.DAL.EntityClasses
 						relations.Add(CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "LienKetDiaChi_", JoinHint.None);
 						relations.Add(LienKetDiaChiEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyTaiSanKhacEntityFactory())), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacEntity, 0, null, null, relations, null, "TaiSanKhacCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyTaiSanKhacEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacEntity, 0, null, null, relations, null, "TaiSanKhacCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -374,7 +374,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is the one ManyToOne path. No intermediate relations are passed, because the
 			// foreign key sits on this entity and the related type row is joined directly.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new FactoryClasses.MyLoaiCongEldaviaNhaCongTrinhEntityFactory())), CongTrinhXayDungEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.LoaiCongEldaviaNhaCongTrinhEntity, 0, null, null, null, null, "LoaiCongEldaviaNhaCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyLoaiCongEldaviaNhaCongTrinhEntityFactory()), CongTrinhXayDungEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.LoaiCongEldaviaNhaCongTrinhEntity, 0, null, null, null, null, "LoaiCongEldaviaNhaCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Gets the EntityCollection with the related entities of type 'CongTrinhXayDungPhapLyEntity', produced by the MyCongTrinhXayDungPhapLy factory.</summary>

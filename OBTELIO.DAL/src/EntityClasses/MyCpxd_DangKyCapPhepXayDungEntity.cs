@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// to it without affecting other callers. The collection uses the My factory, so
 			// prefetched permits come back as MyCpxd_GiayPhepXayDungEntity. Relation type is
 			// OneToMany: many permits per registration, matched on the registration's Id.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_GiayPhepXayDungEntityFactory())), Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_GiayPhepXayDungEntityUsingCpxd_DangKyCapPhepXayDungId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_GiayPhepXayDungEntity, 0, null, null, null, null, "Cpxd_GiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_GiayPhepXayDungEntityFactory()), Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_GiayPhepXayDungEntityUsingCpxd_DangKyCapPhepXayDungId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_GiayPhepXayDungEntity, 0, null, null, null, null, "Cpxd_GiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Prefetch path for related entities of type Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy</summary>
@@ -36,7 +36,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// One-to-many to the link rows between this registration and legal document templates.
 			// Fetching these rows alone does not load the templates; the ManyToMany path below
 			// does that.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntityFactory())), Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntityUsingCpxd_DangKyCapPhepXayDungId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity, 0, null, null, null, null, "Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntityFactory()), Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntityUsingCpxd_DangKyCapPhepXayDungId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity, 0, null, null, null, null, "Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		
 		/// <summary>Prefetch path for related entities of type Cpxd_MauVanBanPhapLy via Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy</summary>
@@ -65,7 +65,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Passes the aliased first relation as the path's own relation and the two-hop
 				// collection as the join set. The name string has to equal the property that
 				// receives the prefetched templates.
-				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_MauVanBanPhapLyEntityFactory())), relation, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_MauVanBanPhapLyEntity, 0, null, null, relations, null, "Cpxd_MauVanBanPhapLyCollectionViaCpxd_LienKetHoSoGiaoDichMauVanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_MauVanBanPhapLyEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_MauVanBanPhapLyEntity, 0, null, null, relations, null, "Cpxd_MauVanBanPhapLyCollectionViaCpxd_LienKetHoSoGiaoDichMauVanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// ManyToOne: each registration points to at most one current-state drawing, through
 			// Cpxd_BanVeHienTrangId.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_BanVeHienTrangEntityFactory())), Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_BanVeHienTrangEntityUsingCpxd_BanVeHienTrangId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_BanVeHienTrangEntity, 0, null, null, null, null, "Cpxd_BanVeHienTrang", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_BanVeHienTrangEntityFactory()), Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_BanVeHienTrangEntityUsingCpxd_BanVeHienTrangId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_BanVeHienTrangEntity, 0, null, null, null, null, "Cpxd_BanVeHienTrang", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Prefetch path for related entities of type Cpxd_LoaiCongTrinh</summary>
@@ -82,35 +82,35 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// ManyToOne to the building type, through Cpxd_LoaiCongTrinhId. Entities are created
 			// by the My factory, so the typed property Cpxd_LoaiCongTrinh can cast them.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_LoaiCongTrinhEntityFactory())), Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_LoaiCongTrinhEntityUsingCpxd_LoaiCongTrinhId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_LoaiCongTrinhEntity, 0, null, null, null, null, "Cpxd_LoaiCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_LoaiCongTrinhEntityFactory()), Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_LoaiCongTrinhEntityUsingCpxd_LoaiCongTrinhId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_LoaiCongTrinhEntity, 0, null, null, null, null, "Cpxd_LoaiCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Prefetch path for related entities of type Cpxd_PhapLyGiayPhepXayDung</summary>
 		public static IPrefetchPathElement2 PrefetchPathCpxd_PhapLyGiayPhepXayDung
 		{
 			// ManyToOne to the legal record of the permit, through Cpxd_PhapLyGiayPhepXayDungId.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_PhapLyGiayPhepXayDungEntityFactory())), Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_PhapLyGiayPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_PhapLyGiayPhepXayDungEntity, 0, null, null, null, null, "Cpxd_PhapLyGiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_PhapLyGiayPhepXayDungEntityFactory()), Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_PhapLyGiayPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_PhapLyGiayPhepXayDungEntity, 0, null, null, null, null, "Cpxd_PhapLyGiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Prefetch path for related entities of type Cpxd_QuyHoachSuDungDat</summary>
 		public static IPrefetchPathElement2 PrefetchPathCpxd_QuyHoachSuDungDat
 		{
 			// ManyToOne to the land use zoning record, through Cpxd_QuyHoachSuDungDatId.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_QuyHoachSuDungDatEntityFactory())), Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_QuyHoachSuDungDatEntityUsingCpxd_QuyHoachSuDungDatId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, 0, null, null, null, null, "Cpxd_QuyHoachSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_QuyHoachSuDungDatEntityFactory()), Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_QuyHoachSuDungDatEntityUsingCpxd_QuyHoachSuDungDatId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, 0, null, null, null, null, "Cpxd_QuyHoachSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Prefetch path for related entities of type HoSoGiaoDich</summary>
 		public static IPrefetchPathElement2 PrefetchPathHoSoGiaoDich
 		{
 			// ManyToOne to the transaction case file, through HoSoGiaoDichId.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyHoSoGiaoDichEntityFactory())), Cpxd_DangKyCapPhepXayDungEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, null, null, "HoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyHoSoGiaoDichEntityFactory()), Cpxd_DangKyCapPhepXayDungEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, null, null, "HoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Prefetch path for related entities of type Xa</summary>
 		public static IPrefetchPathElement2 PrefetchPathXa
 		{
 			// ManyToOne to Xa, through XaId.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyXaEntityFactory())), Cpxd_DangKyCapPhepXayDungEntity.Relations.XaEntityUsingXaId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, null, null, "Xa", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyXaEntityFactory()), Cpxd_DangKyCapPhepXayDungEntity.Relations.XaEntityUsingXaId, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, null, null, "Xa", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		#endregion
 		

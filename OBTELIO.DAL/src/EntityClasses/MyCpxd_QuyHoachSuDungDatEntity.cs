@@ -74,7 +74,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// A single-hop path to the permit applications. It passes no relation collection
 				// or aliases, because the relation alone joins the record to its applications. The
 				// derived factory makes fetched items the custom subtype.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new global::OBTELIO.DAL.FactoryClasses.MyCpxd_DangKyCapPhepXayDungEntityFactory())),
+				return new PrefetchPathElement2(new EntityCollection(new global::OBTELIO.DAL.FactoryClasses.MyCpxd_DangKyCapPhepXayDungEntityFactory()),
 					Cpxd_QuyHoachSuDungDatEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_QuyHoachSuDungDatId, (int)DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, (int)DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -101,7 +101,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Many-to-many is declared because drawings are reached through the application
 				// table. The related collection is built by the derived factory, so fetched items
 				// are the custom drawing subtype.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new global::OBTELIO.DAL.FactoryClasses.MyCpxd_BanVeHienTrangEntityFactory())), 
+				return new PrefetchPathElement2(new EntityCollection(new global::OBTELIO.DAL.FactoryClasses.MyCpxd_BanVeHienTrangEntityFactory()), 
 					intermediateRelation, (int)DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, (int)DAL.EntityType.Cpxd_BanVeHienTrangEntity, 0, null, null, relations, null, "Cpxd_BanVeHienTrangCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -120,7 +120,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Second hop from the application to its works type; the empty end alias keeps the
 				// target table unaliased.
 				relations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_LoaiCongTrinhEntityUsingCpxd_LoaiCongTrinhId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new global::OBTELIO.DAL.FactoryClasses.MyCpxd_LoaiCongTrinhEntityFactory())), 
+				return new PrefetchPathElement2(new EntityCollection(new global::OBTELIO.DAL.FactoryClasses.MyCpxd_LoaiCongTrinhEntityFactory()), 
 					intermediateRelation, (int)DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, (int)DAL.EntityType.Cpxd_LoaiCongTrinhEntity, 0, null, null, relations, null, "Cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -138,7 +138,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(Cpxd_QuyHoachSuDungDatEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_QuyHoachSuDungDatId, "Cpxd_QuyHoachSuDungDatEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
 				// Second hop from the application to its permit legal document.
 				relations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_PhapLyGiayPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new global::OBTELIO.DAL.FactoryClasses.MyCpxd_PhapLyGiayPhepXayDungEntityFactory())), 
+				return new PrefetchPathElement2(new EntityCollection(new global::OBTELIO.DAL.FactoryClasses.MyCpxd_PhapLyGiayPhepXayDungEntityFactory()), 
 					intermediateRelation, (int)DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, (int)DAL.EntityType.Cpxd_PhapLyGiayPhepXayDungEntity, 0, null, null, relations, null, "Cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -156,7 +156,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(Cpxd_QuyHoachSuDungDatEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_QuyHoachSuDungDatId, "Cpxd_QuyHoachSuDungDatEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
 				// Second hop from the application to its transaction file.
 				relations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new global::OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory())), 
+				return new PrefetchPathElement2(new EntityCollection(new global::OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory()), 
 					intermediateRelation, (int)DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, (int)DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -175,7 +175,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Second hop from the application to its commune; the empty end alias keeps the
 				// commune table unaliased.
 				relations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.XaEntityUsingXaId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new global::OBTELIO.DAL.FactoryClasses.MyXaEntityFactory())), 
+				return new PrefetchPathElement2(new EntityCollection(new global::OBTELIO.DAL.FactoryClasses.MyXaEntityFactory()), 
 					intermediateRelation, (int)DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, (int)DAL.EntityType.XaEntity, 0, null, null, relations, null, "XaCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -188,7 +188,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// A single-hop path to the land-use purpose, declared many-to-one. The derived
 				// factory yields the custom purpose subtype, which the cast in the
 				// LoaiMucDichSuDung getter depends on.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new global::OBTELIO.DAL.FactoryClasses.MyLoaiMucDichSuDungEntityFactory())),
+				return new PrefetchPathElement2(new EntityCollection(new global::OBTELIO.DAL.FactoryClasses.MyLoaiMucDichSuDungEntityFactory()),
 					Cpxd_QuyHoachSuDungDatEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId, (int)DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, (int)DAL.EntityType.LoaiMucDichSuDungEntity, 0, null, null, null, null, "LoaiMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}

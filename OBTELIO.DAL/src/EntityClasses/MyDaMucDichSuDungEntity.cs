@@ -327,7 +327,7 @@ namespace OBTELIO.DAL.EntityClasses
                 // the maximum number of rows, where 0 means no limit. The parent id 35 is the same
                 // in every path here. The related id must match the entity type made by the
                 // factory in the first argument.
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDaMucDichSuDungPhapLyEntityFactory()), DaMucDichSuDungEntity.Relations.DaMucDichSuDungPhapLyEntityUsingDaMucDichSuDungId,35, 36, 0, null, null, null, null, "DaMucDichSuDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungPhapLyEntityFactory()), DaMucDichSuDungEntity.Relations.DaMucDichSuDungPhapLyEntityUsingDaMucDichSuDungId,35, 36, 0, null, null, null, null, "DaMucDichSuDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -335,7 +335,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDaMucDichSuDungSauBienDongEntityFactory()), DaMucDichSuDungEntity.Relations.DaMucDichSuDungSauBienDongEntityUsingDaMucDichSuDungId,35, 37, 0, null, null, null, null, "DaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungSauBienDongEntityFactory()), DaMucDichSuDungEntity.Relations.DaMucDichSuDungSauBienDongEntityUsingDaMucDichSuDungId,35, 37, 0, null, null, null, null, "DaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -343,7 +343,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDaMucDichSuDungTruocBienDongEntityFactory()), DaMucDichSuDungEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingDaMucDichSuDungId,35, 38, 0, null, null, null, null, "DaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungTruocBienDongEntityFactory()), DaMucDichSuDungEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingDaMucDichSuDungId,35, 38, 0, null, null, null, null, "DaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -351,7 +351,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDangKyThuaEntityFactory()), DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId,35, 49, 0, null, null, null, null, "DangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyDangKyThuaEntityFactory()), DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId,35, 49, 0, null, null, null, null, "DangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -359,7 +359,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGhiChuDaMucDichSuDungEntityFactory()), DaMucDichSuDungEntity.Relations.GhiChuDaMucDichSuDungEntityUsingDaMucDichSuDungId,35, 77, 0, null, null, null, null, "GhiChuDaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyGhiChuDaMucDichSuDungEntityFactory()), DaMucDichSuDungEntity.Relations.GhiChuDaMucDichSuDungEntityUsingDaMucDichSuDungId,35, 77, 0, null, null, null, null, "GhiChuDaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -367,7 +367,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguonGocGiaoDatEntityFactory()), DaMucDichSuDungEntity.Relations.NguonGocGiaoDatEntityUsingDaMucDichSuDungId,35, 168, 0, null, null, null, null, "NguonGocGiaoDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyNguonGocGiaoDatEntityFactory()), DaMucDichSuDungEntity.Relations.NguonGocGiaoDatEntityUsingDaMucDichSuDungId,35, 168, 0, null, null, null, null, "NguonGocGiaoDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -392,7 +392,7 @@ namespace OBTELIO.DAL.EntityClasses
                 relations.Add(DaMucDichSuDungSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, "DaMucDichSuDungSauBienDong_", string.Empty, JoinHint.None);
                 // Type id 2 is the same for both BienDong paths because the target type is the
                 // same. Only the intermediate relation differs.
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyBienDongEntityFactory()), relation1, 35, 2, 0, null, null, relations, null, "BienDongCollectionViaDaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), relation1, 35, 2, 0, null, null, relations, null, "BienDongCollectionViaDaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -406,7 +406,7 @@ namespace OBTELIO.DAL.EntityClasses
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DaMucDichSuDungTruocBienDong_", JoinHint.None);
                 relations.Add(DaMucDichSuDungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, "DaMucDichSuDungTruocBienDong_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyBienDongEntityFactory()), relation1, 35, 2, 0, null, null, relations, null, "BienDongCollectionViaDaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), relation1, 35, 2, 0, null, null, relations, null, "BienDongCollectionViaDaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -423,7 +423,7 @@ namespace OBTELIO.DAL.EntityClasses
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DangKyThua_", JoinHint.None);
                 relations.Add(DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, "DangKyThua_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDanhMucMaCapEntityFactory()), relation1, 35, 56, 0, null, null, relations, null, "DanhMucMaCapCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyDanhMucMaCapEntityFactory()), relation1, 35, 56, 0, null, null, relations, null, "DanhMucMaCapCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -437,7 +437,7 @@ namespace OBTELIO.DAL.EntityClasses
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DangKyThua_", JoinHint.None);
                 relations.Add(DangKyThuaEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyThua_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDonDangKyEntityFactory()), relation1, 35, 64, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), relation1, 35, 64, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -453,7 +453,7 @@ namespace OBTELIO.DAL.EntityClasses
                 relations.Add(DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyThua_", string.Empty, JoinHint.None);
                 // Type id 82 here and in the PhapLy path below are the same target type reached by
                 // different links. A parent can get distinct GiayChungNhan sets from each.
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, 35, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, 35, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -467,7 +467,7 @@ namespace OBTELIO.DAL.EntityClasses
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DaMucDichSuDungPhapLyEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DaMucDichSuDungPhapLy_", JoinHint.None);
                 relations.Add(DaMucDichSuDungPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DaMucDichSuDungPhapLy_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, 35, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDaMucDichSuDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, 35, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDaMucDichSuDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -481,7 +481,7 @@ namespace OBTELIO.DAL.EntityClasses
 
                 relations.Add(DaMucDichSuDungEntity.Relations.NguonGocGiaoDatEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "NguonGocGiaoDat_", JoinHint.None);
                 relations.Add(NguonGocGiaoDatEntity.Relations.LoaiNguonGocSuDungDatEntityUsingLoaiNguonGocSuDungDatId, "NguonGocGiaoDat_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiNguonGocSuDungDatEntityFactory()), relation1, 35, 139, 0, null, null, relations, null, "LoaiNguonGocSuDungDatCollectionViaNguonGocGiaoDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyLoaiNguonGocSuDungDatEntityFactory()), relation1, 35, 139, 0, null, null, relations, null, "LoaiNguonGocSuDungDatCollectionViaNguonGocGiaoDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -495,7 +495,7 @@ namespace OBTELIO.DAL.EntityClasses
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DangKyThua_", JoinHint.None);
                 relations.Add(DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId, "DangKyThua_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguoiEntityFactory()), relation1, 35, 160, 0, null, null, relations, null, "NguoiCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation1, 35, 160, 0, null, null, relations, null, "NguoiCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -508,7 +508,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGiaDatEntityFactory()), DaMucDichSuDungEntity.Relations.GiaDatEntityUsingGiaDatId,35, 79, 0, null, null, null, null, "GiaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+                return new PrefetchPathElement2(new EntityCollection(new MyGiaDatEntityFactory()), DaMucDichSuDungEntity.Relations.GiaDatEntityUsingGiaDatId,35, 79, 0, null, null, null, null, "GiaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
         }
 
@@ -516,7 +516,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiMucDichSuDungEntityFactory()), DaMucDichSuDungEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId,35, 135, 0, null, null, null, null, "LoaiMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+                return new PrefetchPathElement2(new EntityCollection(new MyLoaiMucDichSuDungEntityFactory()), DaMucDichSuDungEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId,35, 135, 0, null, null, null, null, "LoaiMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
         }
 
@@ -526,7 +526,7 @@ namespace OBTELIO.DAL.EntityClasses
             {
                 // ThuaDat uses the same single-entity pattern. Its type id 259 must stay in step
                 // with MyThuaDatEntityFactory.
-                return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyThuaDatEntityFactory()), DaMucDichSuDungEntity.Relations.ThuaDatEntityUsingThuaDatId,35, 259, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+                return new PrefetchPathElement2(new EntityCollection(new MyThuaDatEntityFactory()), DaMucDichSuDungEntity.Relations.ThuaDatEntityUsingThuaDatId,35, 259, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
         }
 

@@ -109,7 +109,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// The one-to-many path fills a collection built with the derived factory, so each
 			// child comes back as MyDangKyHangMucCongTrinhEntity.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDangKyHangMucCongTrinhEntityFactory())), DangKyCongTrinhEntity.Relations.DangKyHangMucCongTrinhEntityUsingDangKyCongTrinhId, (int)EntityType.DangKyCongTrinhEntity, (int)EntityType.DangKyHangMucCongTrinhEntity, 0, null, null, null, null, "DangKyHangMucCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyDangKyHangMucCongTrinhEntityFactory()), DangKyCongTrinhEntity.Relations.DangKyHangMucCongTrinhEntityUsingDangKyCongTrinhId, (int)EntityType.DangKyCongTrinhEntity, (int)EntityType.DangKyHangMucCongTrinhEntity, 0, null, null, null, null, "DangKyHangMucCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
 		}
 		
 		/// <summary>
@@ -141,7 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The relation collection is passed as the path's extra relations. The
 				// intermediate relation decides how fetched targets are matched back to the parent
 				// rows.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyHangMucCongTrinhXayDungEntityFactory())), intermediateRelation, (int)EntityType.DangKyCongTrinhEntity, (int)EntityType.HangMucCongTrinhXayDungEntity, 0, null, null, relations, null, "HangMucCongTrinhXayDungCollectionViaDangKyHangMucCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyHangMucCongTrinhXayDungEntityFactory()), intermediateRelation, (int)EntityType.DangKyCongTrinhEntity, (int)EntityType.HangMucCongTrinhXayDungEntity, 0, null, null, relations, null, "HangMucCongTrinhXayDungCollectionViaDangKyHangMucCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -154,7 +154,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// This is a many-to-one path, so at most one CongTrinhXayDung is fetched per
 			// registration. The derived factory makes the cast in the CongTrinhXayDung getter
 			// succeed.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyCongTrinhXayDungEntityFactory())), DangKyCongTrinhEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, (int)EntityType.DangKyCongTrinhEntity, (int)EntityType.CongTrinhXayDungEntity, 0, null, null, null, null, "CongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyCongTrinhXayDungEntityFactory()), DangKyCongTrinhEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, (int)EntityType.DangKyCongTrinhEntity, (int)EntityType.CongTrinhXayDungEntity, 0, null, null, null, null, "CongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 		/// <summary>
@@ -165,7 +165,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// Same pattern as the other many-to-one paths. The factory type must match the
 			// MyDonDangKyEntity cast in the DonDangKy getter.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDonDangKyEntityFactory())), DangKyCongTrinhEntity.Relations.DonDangKyEntityUsingDonDangKyId, (int)EntityType.DangKyCongTrinhEntity, (int)EntityType.DonDangKyEntity, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), DangKyCongTrinhEntity.Relations.DonDangKyEntityUsingDonDangKyId, (int)EntityType.DangKyCongTrinhEntity, (int)EntityType.DonDangKyEntity, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 		/// <summary>
@@ -176,7 +176,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// The factory type must match the MyGiayChungNhanEntity cast in the GiayChungNhan
 			// getter.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayChungNhanEntityFactory())), DangKyCongTrinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)EntityType.DangKyCongTrinhEntity, (int)EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), DangKyCongTrinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)EntityType.DangKyCongTrinhEntity, (int)EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 		/// <summary>
@@ -186,7 +186,7 @@ namespace OBTELIO.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathNguoi
 		{
 			// The factory type must match the MyNguoiEntity cast in the Nguoi getter.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNguoiEntityFactory())), DangKyCongTrinhEntity.Relations.NguoiEntityUsingNguoiId, (int)EntityType.DangKyCongTrinhEntity, (int)EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), DangKyCongTrinhEntity.Relations.NguoiEntityUsingNguoiId, (int)EntityType.DangKyCongTrinhEntity, (int)EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 

@@ -85,7 +85,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// A new element is built on each read, so callers can change or extend the
 				// returned path without touching other callers. The 49 is the same value in every
 				// path of this class and sits where the source entity type goes.
-				IPrefetchPathElement2 toReturn = new PrefetchPathElement2((IEntityCollection2)new EntityCollection(
+				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
 					new MyDaMucDichSuDungEntityFactory()), DangKyThuaEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, 49, 35, 0, null, null, null, null, "DaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 				return toReturn;
 			}
@@ -101,7 +101,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The collection is built from the derived factory, so prefetched DanhMucMaCap
 				// rows arrive as MyDanhMucMaCapEntity and the cast in the DanhMucMaCap property
 				// holds for them.
-				IPrefetchPathElement2 toReturn = new PrefetchPathElement2((IEntityCollection2)new EntityCollection(
+				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
 					new MyDanhMucMaCapEntityFactory()), DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, 49, 56, 0, null, null, null, null, "DanhMucMaCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 				return toReturn;
 			}
@@ -116,7 +116,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The name "DonDangKy" must match the related property, because the fetched entity
 				// is set through that name.
-				IPrefetchPathElement2 toReturn = new PrefetchPathElement2((IEntityCollection2)new EntityCollection(
+				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
 					new MyDonDangKyEntityFactory()), DangKyThuaEntity.Relations.DonDangKyEntityUsingDonDangKyId, 49, 64, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 				return toReturn;
 			}
@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				IPrefetchPathElement2 toReturn = new PrefetchPathElement2((IEntityCollection2)new EntityCollection(
+				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
 					new MyGiayChungNhanEntityFactory()), DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, 49, 82, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 				return toReturn;
 			}
@@ -144,7 +144,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The ManyToOne relation type makes the fetched Nguoi set as a single related
 				// entity instead of a collection.
-				IPrefetchPathElement2 toReturn = new PrefetchPathElement2((IEntityCollection2)new EntityCollection(
+				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
 					new MyNguoiEntityFactory()), DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId, 49, 160, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 				return toReturn;
 			}

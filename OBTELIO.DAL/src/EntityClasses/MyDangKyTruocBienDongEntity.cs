@@ -94,7 +94,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Each read returns a new element that joins on BienDongId, and
 				// MyBienDongEntityFactory fills it, which keeps the BienDong cast below valid.
 				// "BienDong" must match the property name.
-				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyBienDongEntityFactory()), DangKyTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.MyDangKyTruocBienDongEntity, (int)OBTELIO.DAL.EntityType.MyBienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyBienDongEntityFactory()), DangKyTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.MyDangKyTruocBienDongEntity, (int)OBTELIO.DAL.EntityType.MyBienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 		/// <summary>The BienDong property of the Entity MyDangKyTruocBienDong<br/><br/></summary>

@@ -89,7 +89,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// The numbers 51 and 186 are the entity type values of the owner and the target as the
 			// runtime numbers them; they must match this entity and QuanLySoPhatHanh, or the
 			// fetched rows will not be matched back to their owners.
-			get { return new PrefetchPathElement2((IEntityCollection2) new EntityCollection(new MyQuanLySoPhatHanhEntityFactory()), MyDanhMucCoQuanCapGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingDonViCapPhatId, 51, 186, 0, null, null, null, null, "QuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyQuanLySoPhatHanhEntityFactory()), MyDanhMucCoQuanCapGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingDonViCapPhatId, 51, 186, 0, null, null, null, null, "QuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Represents the navigator which is mapped onto the association 'MyDanhMucCoQuanCapGiayChungNhan---MyDanhMucCoQuanPhatHanhGiayChungNhan'.<br/><br/>

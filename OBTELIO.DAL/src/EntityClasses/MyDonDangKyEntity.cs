@@ -112,7 +112,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// as MyDangKyCongTrinhEntity instead of the base type. The relation-type value 0
 				// marks a direct collection from this entity. The same pattern repeats for the
 				// other direct collections below.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDangKyCongTrinhEntityFactory())), 
+				return new PrefetchPathElement2(new EntityCollection(new MyDangKyCongTrinhEntityFactory()), 
 					DonDangKyEntity.Relations.DangKyCongTrinhEntityUsingDonDangKyId, 64, 39, 0, null, null, null, null, "DangKyCongTrinh", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)0);
 			} 
 		}
@@ -126,7 +126,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{ 
 				// This path is a direct collection like DangKyCongTrinh, with the
 				// MyDangKyNhaEntityFactory so that rows are of the extended type.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDangKyNhaEntityFactory())), 
+				return new PrefetchPathElement2(new EntityCollection(new MyDangKyNhaEntityFactory()), 
 					DonDangKyEntity.Relations.DangKyNhaEntityUsingDonDangKyId, 64, 44, 0, null, null, null, null, "DangKyNha", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)0);
 			} 
 		}
@@ -140,7 +140,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{ 
 				// This path is a direct collection, with the MyDangKyRungEntityFactory so that
 				// rows are of the extended type.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDangKyRungEntityFactory())), 
+				return new PrefetchPathElement2(new EntityCollection(new MyDangKyRungEntityFactory()), 
 					DonDangKyEntity.Relations.DangKyRungEntityUsingDonDangKyId, 64, 46, 0, null, null, null, null, "DangKyRung", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)0);
 			} 
 		}
@@ -154,7 +154,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{ 
 				// This path is a direct collection, with the MyDangKyTaiSanKhacEntityFactory so
 				// that rows are of the extended type.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDangKyTaiSanKhacEntityFactory())), 
+				return new PrefetchPathElement2(new EntityCollection(new MyDangKyTaiSanKhacEntityFactory()), 
 					DonDangKyEntity.Relations.DangKyTaiSanKhacEntityUsingDonDangKyId, 64, 48, 0, null, null, null, null, "DangKyTaiSanKhac", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)0);
 			} 
 		}
@@ -168,7 +168,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{ 
 				// This path is a direct collection, with the MyDangKyThuaEntityFactory so that
 				// rows are of the extended type.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDangKyThuaEntityFactory())), 
+				return new PrefetchPathElement2(new EntityCollection(new MyDangKyThuaEntityFactory()), 
 					DonDangKyEntity.Relations.DangKyThuaEntityUsingDonDangKyId, 64, 49, 0, null, null, null, null, "DangKyThua", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)0);
 			} 
 		}
@@ -182,7 +182,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{ 
 				// This path is a direct collection, with the MyNguoiDonDangKyEntityFactory so that
 				// rows are of the extended type.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNguoiDonDangKyEntityFactory())), 
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiDonDangKyEntityFactory()), 
 					DonDangKyEntity.Relations.NguoiDonDangKyEntityUsingDonDangKyId, 64, 161, 0, null, null, null, null, "NguoiDonDangKy", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)0);
 			} 
 		}
@@ -216,7 +216,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// back to this application through the joined DangKyCongTrinh rows. If either
 				// alias is renamed, the other must change with it. The relation-type value 3 is
 				// shared by every path here that passes through a registration table.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyCongTrinhXayDungEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyCongTrinhXayDungEntityFactory()), relation,
 					64, 16, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaDangKyCongTrinh", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -236,7 +236,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.DangKyThuaEntityUsingDonDangKyId, "DonDangKyEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, "DangKyThua_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDaMucDichSuDungEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungEntityFactory()), relation,
 					64, 35, 0, null, null, relations, null, "DaMucDichSuDungCollectionViaDangKyThua", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -256,7 +256,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.DangKyThuaEntityUsingDonDangKyId, "DonDangKyEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, "DangKyThua_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDanhMucMaCapEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyDanhMucMaCapEntityFactory()), relation,
 					64, 56, 0, null, null, relations, null, "DanhMucMaCapCollectionViaDangKyThua", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -276,7 +276,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.DangKyTaiSanKhacEntityUsingDonDangKyId, "DonDangKyEntity__", "DangKyTaiSanKhac_", JoinHint.None);
 				relations.Add(DangKyTaiSanKhacEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyTaiSanKhac_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayChungNhanEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation,
 					64, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyTaiSanKhac", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -294,7 +294,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.DangKyRungEntityUsingDonDangKyId, "DonDangKyEntity__", "DangKyRung_", JoinHint.None);
 				relations.Add(DangKyRungEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyRung_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayChungNhanEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation,
 					64, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyRung", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -312,7 +312,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.DangKyCongTrinhEntityUsingDonDangKyId, "DonDangKyEntity__", "DangKyCongTrinh_", JoinHint.None);
 				relations.Add(DangKyCongTrinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayChungNhanEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation,
 					64, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyCongTrinh", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -330,7 +330,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.DangKyNhaEntityUsingDonDangKyId, "DonDangKyEntity__", "DangKyNha_", JoinHint.None);
 				relations.Add(DangKyNhaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyNha_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayChungNhanEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation,
 					64, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyNha", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -348,7 +348,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.DangKyThuaEntityUsingDonDangKyId, "DonDangKyEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyThua_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayChungNhanEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation,
 					64, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyThua", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -368,7 +368,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.DangKyThuaEntityUsingDonDangKyId, "DonDangKyEntity__", "DangKyThua_", JoinHint.None);
 				relations.Add(DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId, "DangKyThua_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNguoiEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation,
 					64, 160, 0, null, null, relations, null, "NguoiCollectionViaDangKyThua", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -386,7 +386,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.DangKyTaiSanKhacEntityUsingDonDangKyId, "DonDangKyEntity__", "DangKyTaiSanKhac_", JoinHint.None);
 				relations.Add(DangKyTaiSanKhacEntity.Relations.NguoiEntityUsingNguoiId, "DangKyTaiSanKhac_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNguoiEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation,
 					64, 160, 0, null, null, relations, null, "NguoiCollectionViaDangKyTaiSanKhac", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -404,7 +404,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.DangKyRungEntityUsingDonDangKyId, "DonDangKyEntity__", "DangKyRung_", JoinHint.None);
 				relations.Add(DangKyRungEntity.Relations.NguoiEntityUsingNguoiId, "DangKyRung_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNguoiEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation,
 					64, 160, 0, null, null, relations, null, "NguoiCollectionViaDangKyRung", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -422,7 +422,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.DangKyNhaEntityUsingDonDangKyId, "DonDangKyEntity__", "DangKyNha_", JoinHint.None);
 				relations.Add(DangKyNhaEntity.Relations.NguoiEntityUsingNguoiId, "DangKyNha_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNguoiEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation,
 					64, 160, 0, null, null, relations, null, "NguoiCollectionViaDangKyNha", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -442,7 +442,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.NguoiDonDangKyEntityUsingDonDangKyId, "DonDangKyEntity__", "NguoiDonDangKy_", JoinHint.None);
 				relations.Add(NguoiDonDangKyEntity.Relations.NguoiEntityUsingNguoiId, "NguoiDonDangKy_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNguoiEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation,
 					64, 160, 0, null, null, relations, null, "NguoiCollectionViaNguoiDonDangKy", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -460,7 +460,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.DangKyCongTrinhEntityUsingDonDangKyId, "DonDangKyEntity__", "DangKyCongTrinh_", JoinHint.None);
 				relations.Add(DangKyCongTrinhEntity.Relations.NguoiEntityUsingNguoiId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNguoiEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation,
 					64, 160, 0, null, null, relations, null, "NguoiCollectionViaDangKyCongTrinh", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -479,7 +479,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.DangKyNhaEntityUsingDonDangKyId, "DonDangKyEntity__", "DangKyNha_", JoinHint.None);
 				relations.Add(DangKyNhaEntity.Relations.NhaEntityUsingNhaId, "DangKyNha_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNhaEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), relation,
 					64, 169, 0, null, null, relations, null, "NhaCollectionViaDangKyNha", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -499,7 +499,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.DangKyRungEntityUsingDonDangKyId, "DonDangKyEntity__", "DangKyRung_", JoinHint.None);
 				relations.Add(DangKyRungEntity.Relations.RungEntityUsingRungId, "DangKyRung_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyRungEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyRungEntityFactory()), relation,
 					64, 195, 0, null, null, relations, null, "RungCollectionViaDangKyRung", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -519,7 +519,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DonDangKyEntity.Relations.DangKyTaiSanKhacEntityUsingDonDangKyId, "DonDangKyEntity__", "DangKyTaiSanKhac_", JoinHint.None);
 				relations.Add(DangKyTaiSanKhacEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, "DangKyTaiSanKhac_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyTaiSanKhacEntityFactory())), relation,
+				return new PrefetchPathElement2(new EntityCollection(new MyTaiSanKhacEntityFactory()), relation,
 					64, 246, 0, null, null, relations, null, "TaiSanKhacCollectionViaDangKyTaiSanKhac", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)3);
 			} 
 		}
@@ -535,7 +535,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// BienDong, DotDangKy and Qh_Vung. These join through a foreign key held on this
 				// entity, not through a collection. The My factory matters here, because the
 				// BienDong property casts the fetched object to MyBienDongEntity.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyBienDongEntityFactory())), 
+				return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), 
 					DonDangKyEntity.Relations.BienDongEntityUsingBienDongId, 64, 2, 0, null, null, null, null, "BienDong", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)2);
 			} 
 		}
@@ -549,7 +549,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{ 
 				// This path uses the MyDotDangKyEntityFactory so that the DotDangKy property's
 				// cast to MyDotDangKyEntity does not fail.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDotDangKyEntityFactory())), 
+				return new PrefetchPathElement2(new EntityCollection(new MyDotDangKyEntityFactory()), 
 					DonDangKyEntity.Relations.DotDangKyEntityUsingDotDangKyId, 64, 69, 0, null, null, null, null, "DotDangKy", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)2);
 			} 
 		}
@@ -563,7 +563,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{ 
 				// This path uses the MyQh_VungEntityFactory so that the Qh_Vung property's cast to
 				// MyQh_VungEntity does not fail.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyQh_VungEntityFactory())), 
+				return new PrefetchPathElement2(new EntityCollection(new MyQh_VungEntityFactory()), 
 					DonDangKyEntity.Relations.Qh_VungEntityUsingQh_VungId, 64, 185, 0, null, null, null, null, "Qh_Vung", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType)2);
 			} 
 		}

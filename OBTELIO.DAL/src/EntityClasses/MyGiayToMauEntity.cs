@@ -87,7 +87,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// A fresh element and factory are built on every property read, so callers may
 				// attach filters or sub-paths to the returned element without affecting other
 				// prefetch paths.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(entityFactoryToUse)),
+				return new PrefetchPathElement2(new EntityCollection(entityFactoryToUse),
 					GiayToMauEntity.Relations.LienKetLoaiGiaoDichGiayToMauEntityUsingGiayToMauId, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, (int)OBTELIO.DAL.EntityType.LienKetLoaiGiaoDichGiayToMauEntity, 0, null, null, null, null, "LienKetLoaiGiaoDichGiayToMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -98,7 +98,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				IEntityFactory2 entityFactoryToUse = new MyLoaiGiayToEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(entityFactoryToUse)),
+				return new PrefetchPathElement2(new EntityCollection(entityFactoryToUse),
 					GiayToMauEntity.Relations.LoaiGiayToEntityUsingGiayToMauId, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, (int)OBTELIO.DAL.EntityType.LoaiGiayToEntity, 0, null, null, null, null, "LoaiGiayTo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -109,7 +109,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				IEntityFactory2 entityFactoryToUse = new MyVanBanPhapLyEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(entityFactoryToUse)),
+				return new PrefetchPathElement2(new EntityCollection(entityFactoryToUse),
 					GiayToMauEntity.Relations.VanBanPhapLyEntityUsingGiayToMauId, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, (int)OBTELIO.DAL.EntityType.VanBanPhapLyEntity, 0, null, null, null, null, "VanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -136,7 +136,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// relation1 is the direct one-to-many hop, while the full two-hop path is passed
 				// separately in relations; the element is declared ManyToMany so prefetched rows
 				// are matched back to each GiayToMau through the intermediate VanBanPhapLy rows.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(entityFactoryToUse)),
+				return new PrefetchPathElement2(new EntityCollection(entityFactoryToUse),
 					relation1, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaVanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -160,7 +160,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// MyLoaiGiaoDichEntityFactory that fills this collection.
 				relations.Add(LienKetLoaiGiaoDichGiayToMauEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, "LienKetLoaiGiaoDichGiayToMau_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(entityFactoryToUse)),
+				return new PrefetchPathElement2(new EntityCollection(entityFactoryToUse),
 					relation1, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, relations, null, "LoaiGiaoDichCollectionViaLienKetLoaiGiaoDichGiayToMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -171,7 +171,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				IEntityFactory2 entityFactoryToUse = new MyHuyenEntityFactory();
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(entityFactoryToUse)),
+				return new PrefetchPathElement2(new EntityCollection(entityFactoryToUse),
 					GiayToMauEntity.Relations.HuyenEntityUsingHuyenId, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, null, null, "Huyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}

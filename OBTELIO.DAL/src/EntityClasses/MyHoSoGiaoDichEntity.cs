@@ -94,7 +94,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// Each access returns a new element. Callers can attach subpaths or filters to it
 			// without affecting other callers. The My factory makes the prefetched rows
 			// MyCpxd_DangKyCapPhepXayDungEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyCpxd_DangKyCapPhepXayDungEntityFactory())), HoSoGiaoDichEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyCpxd_DangKyCapPhepXayDungEntityFactory()), HoSoGiaoDichEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The DanhSachHoSoLuanChuyenEntity object to which the related entities of this collection should be prefetched</summary>
@@ -102,7 +102,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as the My type,
 			// and the name matches the collection property.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyDanhSachHoSoLuanChuyenEntityFactory())), HoSoGiaoDichEntity.Relations.DanhSachHoSoLuanChuyenEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.DanhSachHoSoLuanChuyenEntity, 0, null, null, null, null, "DanhSachHoSoLuanChuyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyDanhSachHoSoLuanChuyenEntityFactory()), HoSoGiaoDichEntity.Relations.DanhSachHoSoLuanChuyenEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.DanhSachHoSoLuanChuyenEntity, 0, null, null, null, null, "DanhSachHoSoLuanChuyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The GiaoDichBaoDamEntity object to which the related entities of this collection should be prefetched</summary>
@@ -110,7 +110,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyGiaoDichBaoDamEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiaoDichBaoDamEntityFactory())), HoSoGiaoDichEntity.Relations.GiaoDichBaoDamEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiaoDichBaoDamEntity, 0, null, null, null, null, "GiaoDichBaoDam", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyGiaoDichBaoDamEntityFactory()), HoSoGiaoDichEntity.Relations.GiaoDichBaoDamEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiaoDichBaoDamEntity, 0, null, null, null, null, "GiaoDichBaoDam", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The HoSoGiaoDichLuuEntity object to which the related entities of this collection should be prefetched</summary>
@@ -118,7 +118,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyHoSoGiaoDichLuuEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyHoSoGiaoDichLuuEntityFactory())), HoSoGiaoDichEntity.Relations.HoSoGiaoDichLuuEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichLuuEntity, 0, null, null, null, null, "HoSoGiaoDichLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyHoSoGiaoDichLuuEntityFactory()), HoSoGiaoDichEntity.Relations.HoSoGiaoDichLuuEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichLuuEntity, 0, null, null, null, null, "HoSoGiaoDichLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The NgayHenTraEntity object to which the related entities of this collection should be prefetched</summary>
@@ -126,7 +126,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyNgayHenTraEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNgayHenTraEntityFactory())), HoSoGiaoDichEntity.Relations.NgayHenTraEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NgayHenTraEntity, 0, null, null, null, null, "NgayHenTra", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyNgayHenTraEntityFactory()), HoSoGiaoDichEntity.Relations.NgayHenTraEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NgayHenTraEntity, 0, null, null, null, null, "NgayHenTra", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The NhanVanBanEntity object to which the related entities of this collection should be prefetched</summary>
@@ -134,7 +134,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyNhanVanBanEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNhanVanBanEntityFactory())), HoSoGiaoDichEntity.Relations.NhanVanBanEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NhanVanBanEntity, 0, null, null, null, null, "NhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyNhanVanBanEntityFactory()), HoSoGiaoDichEntity.Relations.NhanVanBanEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NhanVanBanEntity, 0, null, null, null, null, "NhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The ThanhPhanHoSoEntity object to which the related entities of this collection should be prefetched</summary>
@@ -142,7 +142,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyThanhPhanHoSoEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyThanhPhanHoSoEntityFactory())), HoSoGiaoDichEntity.Relations.ThanhPhanHoSoEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, 0, null, null, null, null, "ThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyThanhPhanHoSoEntityFactory()), HoSoGiaoDichEntity.Relations.ThanhPhanHoSoEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, 0, null, null, null, null, "ThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The ThongTinTiepNhanEntity object to which the related entities of this collection should be prefetched</summary>
@@ -150,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyThongTinTiepNhanEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyThongTinTiepNhanEntityFactory())), HoSoGiaoDichEntity.Relations.ThongTinTiepNhanEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.ThongTinTiepNhanEntity, 0, null, null, null, null, "ThongTinTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyThongTinTiepNhanEntityFactory()), HoSoGiaoDichEntity.Relations.ThongTinTiepNhanEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.ThongTinTiepNhanEntity, 0, null, null, null, null, "ThongTinTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The TinhTrangXuLyEntity object to which the related entities of this collection should be prefetched</summary>
@@ -158,7 +158,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyTinhTrangXuLyEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyTinhTrangXuLyEntityFactory())), HoSoGiaoDichEntity.Relations.TinhTrangXuLyEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TinhTrangXuLyEntity, 0, null, null, null, null, "TinhTrangXuLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyTinhTrangXuLyEntityFactory()), HoSoGiaoDichEntity.Relations.TinhTrangXuLyEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TinhTrangXuLyEntity, 0, null, null, null, null, "TinhTrangXuLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The TrangThaiEntity object to which the related entities of this collection should be prefetched</summary>
@@ -166,7 +166,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// The path name "TrangThai_", with its trailing underscore, must match the TrangThai_
 			// collection property that receives the rows.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyTrangThaiEntityFactory())), HoSoGiaoDichEntity.Relations.TrangThaiEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TrangThaiEntity, 0, null, null, null, null, "TrangThai_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyTrangThaiEntityFactory()), HoSoGiaoDichEntity.Relations.TrangThaiEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TrangThaiEntity, 0, null, null, null, null, "TrangThai_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The TrinhKyEntity object to which the related entities of this collection should be prefetched</summary>
@@ -174,7 +174,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyTrinhKyEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyTrinhKyEntityFactory())), HoSoGiaoDichEntity.Relations.TrinhKyEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TrinhKyEntity, 0, null, null, null, null, "TrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyTrinhKyEntityFactory()), HoSoGiaoDichEntity.Relations.TrinhKyEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TrinhKyEntity, 0, null, null, null, null, "TrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The VanBanLuuEntity object to which the related entities of this collection should be prefetched</summary>
@@ -182,7 +182,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyVanBanLuuEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyVanBanLuuEntityFactory())), HoSoGiaoDichEntity.Relations.VanBanLuuEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.VanBanLuuEntity, 0, null, null, null, null, "VanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyVanBanLuuEntityFactory()), HoSoGiaoDichEntity.Relations.VanBanLuuEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.VanBanLuuEntity, 0, null, null, null, null, "VanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The VanBanPhapLyEntity object to which the related entities of this collection should be prefetched</summary>
@@ -190,7 +190,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a one-to-many path over HoSoGiaoDichId. The rows are built as
 			// MyVanBanPhapLyEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyVanBanPhapLyEntityFactory())), HoSoGiaoDichEntity.Relations.VanBanPhapLyEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.VanBanPhapLyEntity, 0, null, null, null, null, "VanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyVanBanPhapLyEntityFactory()), HoSoGiaoDichEntity.Relations.VanBanPhapLyEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.VanBanPhapLyEntity, 0, null, null, null, null, "VanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The BienDongEntity object to which the related entities of this collection should be prefetched.
@@ -223,7 +223,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// BienDong rows back to parents through the aliased first relation. The name
 				// "BienDongCollectionViaNhanVanBan" must stay distinct from the other BienDong
 				// paths so each lands in its own collection.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyBienDongEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, intermediateRelations, null, "BienDongCollectionViaNhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, intermediateRelations, null, "BienDongCollectionViaNhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -245,7 +245,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// GiaoDichBaoDam and TrinhKy. Each one has its own name. One BienDong row can
 				// therefore appear in several of these collections if several intermediate tables
 				// point at it.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyBienDongEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, intermediateRelations, null, "BienDongCollectionViaVanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, intermediateRelations, null, "BienDongCollectionViaVanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -265,7 +265,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This path is ManyToMany because a BienDong is reached through GiaoDichBaoDam
 				// rows. Several of those rows may share one BienDong, and each HoSoGiaoDich may
 				// have several of them.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyBienDongEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, intermediateRelations, null, "BienDongCollectionViaGiaoDichBaoDam", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, intermediateRelations, null, "BienDongCollectionViaGiaoDichBaoDam", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -285,7 +285,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The name must stay unique among this entity's prefetch paths.
 				// GiayChungNhanCollectionViaTrinhKy uses the same intermediate table but a
 				// different target.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyBienDongEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, intermediateRelations, null, "BienDongCollectionViaTrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, intermediateRelations, null, "BienDongCollectionViaTrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -305,7 +305,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_BanVeHienTrangEntityUsingCpxd_BanVeHienTrangId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);
 				// The related rows are built by MyCpxd_BanVeHienTrangEntityFactory, so prefetched
 				// entities are the customised type rather than the generated base type.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyCpxd_BanVeHienTrangEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Cpxd_BanVeHienTrangEntity, 0, null, null, intermediateRelations, null, "Cpxd_BanVeHienTrangCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyCpxd_BanVeHienTrangEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Cpxd_BanVeHienTrangEntity, 0, null, null, intermediateRelations, null, "Cpxd_BanVeHienTrangCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -325,7 +325,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The target entity type id and the factory must describe the same entity. A
 				// factory for another type would fill the collection with objects that the
 				// relation cannot match.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyCpxd_LoaiCongTrinhEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Cpxd_LoaiCongTrinhEntity, 0, null, null, intermediateRelations, null, "Cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyCpxd_LoaiCongTrinhEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Cpxd_LoaiCongTrinhEntity, 0, null, null, intermediateRelations, null, "Cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -345,7 +345,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The name is the key under which the framework stores the fetched
 				// Cpxd_PhapLyGiayPhepXayDung rows. It matches the collection property of the same
 				// name.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyCpxd_PhapLyGiayPhepXayDungEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Cpxd_PhapLyGiayPhepXayDungEntity, 0, null, null, intermediateRelations, null, "Cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyCpxd_PhapLyGiayPhepXayDungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Cpxd_PhapLyGiayPhepXayDungEntity, 0, null, null, intermediateRelations, null, "Cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -365,7 +365,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This is reached through the Cpxd_QuyHoachSuDungDatId foreign key on the
 				// intermediate row. Intermediate rows with no such value contribute nothing to the
 				// collection.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyCpxd_QuyHoachSuDungDatEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, 0, null, null, intermediateRelations, null, "Cpxd_QuyHoachSuDungDatCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyCpxd_QuyHoachSuDungDatEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, 0, null, null, intermediateRelations, null, "Cpxd_QuyHoachSuDungDatCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -385,7 +385,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelations.Add(ThanhPhanHoSoEntity.Relations.GiaHanGiayPhepXayDungEntityUsingGiaHanGpxdid, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
 				// Target rows are created by MyGiaHanGiayPhepXayDungEntityFactory, so the
 				// collection holds the customised type.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiaHanGiayPhepXayDungEntity, 0, null, null, intermediateRelations, null, "GiaHanGiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiaHanGiayPhepXayDungEntity, 0, null, null, intermediateRelations, null, "GiaHanGiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -405,7 +405,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// There are four GiayChungNhan paths, via ThanhPhanHoSo, TrinhKy, VanBanLuu and
 				// NhanVanBan. They are kept apart by name, and one certificate row may appear in
 				// several of them.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayChungNhanEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, intermediateRelations, null, "GiayChungNhanCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, intermediateRelations, null, "GiayChungNhanCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -423,7 +423,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelations.Add(TrinhKyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "TrinhKy_", string.Empty, JoinHint.None);
 				// The name must differ from the other GiayChungNhan paths. If two paths shared a
 				// name, their results would land in the same collection.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayChungNhanEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, intermediateRelations, null, "GiayChungNhanCollectionViaTrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, intermediateRelations, null, "GiayChungNhanCollectionViaTrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -440,7 +440,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelations.Add(HoSoGiaoDichEntity.Relations.VanBanLuuEntityUsingHoSoGiaoDichId, "HoSoGiaoDichEntity__", "VanBanLuu_", JoinHint.None);
 				intermediateRelations.Add(VanBanLuuEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "VanBanLuu_", string.Empty, JoinHint.None);
 				// The join goes through VanBanLuu's GiayChungNhanId foreign key.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayChungNhanEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, intermediateRelations, null, "GiayChungNhanCollectionViaVanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, intermediateRelations, null, "GiayChungNhanCollectionViaVanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -458,7 +458,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelations.Add(NhanVanBanEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "NhanVanBan_", string.Empty, JoinHint.None);
 				// This is the fourth GiayChungNhan path. Its name is unique so that its rows stay
 				// separate from the other three.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayChungNhanEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, intermediateRelations, null, "GiayChungNhanCollectionViaNhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, intermediateRelations, null, "GiayChungNhanCollectionViaNhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -476,7 +476,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelations.Add(HoSoGiaoDichEntity.Relations.ThanhPhanHoSoEntityUsingHoSoGiaoDichId, "HoSoGiaoDichEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				intermediateRelations.Add(ThanhPhanHoSoEntity.Relations.GiayPhepDaoDuongEntityUsingGiayPhepDaoDuongId, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
 				// The join goes through ThanhPhanHoSo's GiayPhepDaoDuongId foreign key.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayPhepDaoDuongEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayPhepDaoDuongEntity, 0, null, null, intermediateRelations, null, "GiayPhepDaoDuongCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayPhepDaoDuongEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayPhepDaoDuongEntity, 0, null, null, intermediateRelations, null, "GiayPhepDaoDuongCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -495,7 +495,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelations.Add(ThanhPhanHoSoEntity.Relations.GiayPhepXayDungEntityUsingGiayPhepXayDungId, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
 				// The join goes through ThanhPhanHoSo's GiayPhepXayDungId foreign key. The target
 				// rows are built as MyGiayPhepXayDungEntity.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayPhepXayDungEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, 0, null, null, intermediateRelations, null, "GiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayPhepXayDungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, 0, null, null, intermediateRelations, null, "GiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -512,7 +512,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelations.Add(HoSoGiaoDichEntity.Relations.VanBanPhapLyEntityUsingHoSoGiaoDichId, "HoSoGiaoDichEntity__", "VanBanPhapLy_", JoinHint.None);
 				intermediateRelations.Add(VanBanPhapLyEntity.Relations.GiayToMauEntityUsingGiayToMauId, "VanBanPhapLy_", string.Empty, JoinHint.None);
 				// The join goes through VanBanPhapLy's GiayToMauId foreign key.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGiayToMauEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, 0, null, null, intermediateRelations, null, "GiayToMauCollectionViaVanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayToMauEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, 0, null, null, intermediateRelations, null, "GiayToMauCollectionViaVanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -531,7 +531,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelations.Add(DanhSachHoSoLuanChuyenEntity.Relations.LuanChuyenHoSoEntityUsingLuanChuyenHoSoId, "DanhSachHoSoLuanChuyen_", string.Empty, JoinHint.None);
 				// The LuanChuyenHoSo rows are reached through the DanhSachHoSoLuanChuyen rows that
 				// belong to this case file.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyLuanChuyenHoSoEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LuanChuyenHoSoEntity, 0, null, null, intermediateRelations, null, "LuanChuyenHoSoCollectionViaDanhSachHoSoLuanChuyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyLuanChuyenHoSoEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LuanChuyenHoSoEntity, 0, null, null, intermediateRelations, null, "LuanChuyenHoSoCollectionViaDanhSachHoSoLuanChuyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -548,7 +548,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelations.Add(HoSoGiaoDichEntity.Relations.ThanhPhanHoSoEntityUsingHoSoGiaoDichId, "HoSoGiaoDichEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				intermediateRelations.Add(ThanhPhanHoSoEntity.Relations.NguoiEntityUsingNguoiId, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
 				// The join goes through ThanhPhanHoSo's NguoiId foreign key.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNguoiEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, intermediateRelations, null, "NguoiCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, intermediateRelations, null, "NguoiCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -568,7 +568,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// relation name states the actual foreign key used.
 				intermediateRelations.Add(TrangThaiEntity.Relations.NguoiDungEntityUsingNguoiPhuTrachId, "TrangThai_", string.Empty, JoinHint.None);
 				// The target rows are built as MyNguoiDungEntity.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyNguoiDungEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NguoiDungEntity, 0, null, null, intermediateRelations, null, "NguoiDungCollectionViaTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiDungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NguoiDungEntity, 0, null, null, intermediateRelations, null, "NguoiDungCollectionViaTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -585,7 +585,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelations.Add(HoSoGiaoDichEntity.Relations.TrangThaiEntityUsingHoSoGiaoDichId, "HoSoGiaoDichEntity__", "TrangThai_", JoinHint.None);
 				intermediateRelations.Add(TrangThaiEntity.Relations.TrangThaiMauEntityUsingTrangThaiMauId, "TrangThai_", string.Empty, JoinHint.None);
 				// The join goes through TrangThai's TrangThaiMauId foreign key.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyTrangThaiMauEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TrangThaiMauEntity, 0, null, null, intermediateRelations, null, "TrangThaiMauCollectionViaTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyTrangThaiMauEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TrangThaiMauEntity, 0, null, null, intermediateRelations, null, "TrangThaiMauCollectionViaTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -603,7 +603,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelations.Add(HoSoGiaoDichEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingHoSoGiaoDichId, "HoSoGiaoDichEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
 				intermediateRelations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.XaEntityUsingXaId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);
 				// The join goes through Cpxd_DangKyCapPhepXayDung's XaId foreign key.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyXaEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, intermediateRelations, null, "XaCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyXaEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, intermediateRelations, null, "XaCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -612,7 +612,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a many-to-one path over HuyenId. Using the My factory here is what lets the
 			// Huyen property cast its value to MyHuyenEntity.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyHuyenEntityFactory())), HoSoGiaoDichEntity.Relations.HuyenEntityUsingHuyenId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, null, null, "Huyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyHuyenEntityFactory()), HoSoGiaoDichEntity.Relations.HuyenEntityUsingHuyenId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, null, null, "Huyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> The LoaiGiaoDichEntity object to which the related entity of this entity should be prefetched</summary>
@@ -620,7 +620,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a many-to-one path. The My factory is needed for the cast in the
 			// LoaiGiaoDich property.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyLoaiGiaoDichEntityFactory())), HoSoGiaoDichEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, null, null, "LoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyLoaiGiaoDichEntityFactory()), HoSoGiaoDichEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, null, null, "LoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> The LoaiHoSoGiaoDichEntity object to which the related entity of this entity should be prefetched</summary>
@@ -628,7 +628,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a many-to-one path. The My factory is needed for the cast in the
 			// LoaiHoSoGiaoDich property.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyLoaiHoSoGiaoDichEntityFactory())), HoSoGiaoDichEntity.Relations.LoaiHoSoGiaoDichEntityUsingLoaiHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiHoSoGiaoDichEntity, 0, null, null, null, null, "LoaiHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyLoaiHoSoGiaoDichEntityFactory()), HoSoGiaoDichEntity.Relations.LoaiHoSoGiaoDichEntityUsingLoaiHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiHoSoGiaoDichEntity, 0, null, null, null, null, "LoaiHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> The MaTiepNhanEntity object to which the related entity of this entity should be prefetched</summary>
@@ -636,7 +636,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a many-to-one path. The My factory is needed for the cast in the MaTiepNhan
 			// property.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyMaTiepNhanEntityFactory())), HoSoGiaoDichEntity.Relations.MaTiepNhanEntityUsingMaTiepNhanId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.MaTiepNhanEntity, 0, null, null, null, null, "MaTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyMaTiepNhanEntityFactory()), HoSoGiaoDichEntity.Relations.MaTiepNhanEntityUsingMaTiepNhanId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.MaTiepNhanEntity, 0, null, null, null, null, "MaTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> The QuyTrinhEntity object to which the related entity of this entity should be prefetched</summary>
@@ -644,7 +644,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a many-to-one path. The My factory is needed for the cast in the QuyTrinh
 			// property.
-			get	{ return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyQuyTrinhEntityFactory())), HoSoGiaoDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, null, null, "QuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyQuyTrinhEntityFactory()), HoSoGiaoDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, null, null, "QuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> The Huyen property of this entity. If the field containing the name of the related entity is empty, a new entity will be created and returned but not saved.

@@ -90,7 +90,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// The collection is built with the My factory, so prefetched permit cases arrive as
 			// MyThuLyGiayPhepXayDungEntity.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyThuLyGiayPhepXayDungEntityFactory())), KienTrucKhuVucEntity.Relations.ThuLyGiayPhepXayDungEntityUsingKienTrucKhuVucId, (int)OBTELIO.DAL.EntityType.KienTrucKhuVucEntity, (int)OBTELIO.DAL.EntityType.ThuLyGiayPhepXayDungEntity, 0, null, null, null, null, "ThuLyGiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyThuLyGiayPhepXayDungEntityFactory()), KienTrucKhuVucEntity.Relations.ThuLyGiayPhepXayDungEntityUsingKienTrucKhuVucId, (int)OBTELIO.DAL.EntityType.KienTrucKhuVucEntity, (int)OBTELIO.DAL.EntityType.ThuLyGiayPhepXayDungEntity, 0, null, null, null, null, "ThuLyGiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		
 		/// <summary>Returns prefetch path element which will retrieve a collection of 'GiayPhepXayDung' using a relation of type 'm:n'</summary>
@@ -109,7 +109,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(KienTrucKhuVucEntity.Relations.ThuLyGiayPhepXayDungEntityUsingKienTrucKhuVucId, "KienTrucKhuVucEntity__", "ThuLyGiayPhepXayDung_", JoinHint.None);
 				// The target side has no alias, so GiayPhepXayDung is joined under its own name.
 				relations.Add(ThuLyGiayPhepXayDungEntity.Relations.GiayPhepXayDungEntityUsingGiayPhepXayDungId, "ThuLyGiayPhepXayDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayPhepXayDungEntityFactory())), reltmp, (int)OBTELIO.DAL.EntityType.KienTrucKhuVucEntity, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, 0, null, null, relations, null, "GiayPhepXayDungCollectionViaThuLyGiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayPhepXayDungEntityFactory()), reltmp, (int)OBTELIO.DAL.EntityType.KienTrucKhuVucEntity, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, 0, null, null, relations, null, "GiayPhepXayDungCollectionViaThuLyGiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		#endregion

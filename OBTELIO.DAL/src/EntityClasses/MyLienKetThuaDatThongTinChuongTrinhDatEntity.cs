@@ -103,7 +103,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// prefetched related entity is a MyThongTinChuongTrinhDatEntity; the
 				// ThongTinChuongTrinhDat property below casts to that type and would fail if a
 				// plain factory were used here.
-				IEntityCollection2 relatedEntityCollection = ((IEntityCollection2)( new EntityCollection(new MyThongTinChuongTrinhDatEntityFactory())));
+				IEntityCollection2 relatedEntityCollection = new EntityCollection(new MyThongTinChuongTrinhDatEntityFactory());
 				IEntityRelation entityRelation = LienKetThuaDatThongTinChuongTrinhDatEntity.Relations.ThongTinChuongTrinhDatEntityUsingThongTinChuongTrinhDatId;
 		
 				// Each link row points to one ThongTinChuongTrinhDat through
@@ -128,7 +128,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{ 
 				// The custom factory makes prefetched parcels MyThuaDatEntity instances, which the
 				// ThuaDat property below relies on when it casts.
-				IEntityCollection2 relatedEntityCollection = ((IEntityCollection2)( new EntityCollection(new MyThuaDatEntityFactory())));
+				IEntityCollection2 relatedEntityCollection = new EntityCollection(new MyThuaDatEntityFactory());
 				IEntityRelation entityRelation = LienKetThuaDatThongTinChuongTrinhDatEntity.Relations.ThuaDatEntityUsingThuaDatId;
 		
 				RelationType typeOfRelation = RelationType.ManyToOne;

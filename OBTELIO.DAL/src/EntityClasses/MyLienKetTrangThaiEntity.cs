@@ -88,7 +88,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// 109 and 271 are the owner and target entity type values; they must match this entity
 			// and TrangThai. The relation joins on TrangThaiDauId.
-			get { return new PrefetchPathElement2((IEntityCollection2) new EntityCollection(new MyTrangThaiEntityFactory()), MyLienKetTrangThaiEntity.Relations.TrangThaiEntityUsingTrangThaiDauId, 109, 271, 0, null, null, null, null, "TrangThai_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyTrangThaiEntityFactory()), MyLienKetTrangThaiEntity.Relations.TrangThaiEntityUsingTrangThaiDauId, 109, 271, 0, null, null, null, null, "TrangThai_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 		/// <summary> Gets / sets related entity of type 'MyTrangThaiEntity' which has to be handled as a single value. If not set, the property is basically reset.</summary>

@@ -98,7 +98,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The extended factory makes the fetched children MyQuanLySoPhatHanhEntity. The
 				// name must match the collection property.
-				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQuanLySoPhatHanhEntityFactory()),
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQuanLySoPhatHanhEntityFactory()),
 				LoGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingLoGiayChungNhanId, 150, 186, 0, null, null, null, null, "QuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -117,7 +117,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(LoGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingLoGiayChungNhanId, "LoGiayChungNhanEntity__", "QuanLySoPhatHanh_", JoinHint.None);
 				// The target is joined from the intermediate alias and is not aliased itself.
 				relations.Add(QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanCapGiayChungNhanEntityUsingDonViCapPhatId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDanhMucCoQuanCapGiayChungNhanEntityFactory()),
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDanhMucCoQuanCapGiayChungNhanEntityFactory()),
 				relation, 150, 51, 0, null, null, relations, null, "DanhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -133,7 +133,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "QuanLySoPhatHanh_");
 				relations.Add(LoGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingLoGiayChungNhanId, "LoGiayChungNhanEntity__", "QuanLySoPhatHanh_", JoinHint.None);
 				relations.Add(QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingCoquanPhatHanhGiayChungNhanId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory()),
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory()),
 				relation, 150, 52, 0, null, null, relations, null, "DanhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -149,7 +149,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "QuanLySoPhatHanh_");
 				relations.Add(LoGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingLoGiayChungNhanId, "LoGiayChungNhanEntity__", "QuanLySoPhatHanh_", JoinHint.None);
 				relations.Add(QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanSuDungGiayChungNhanEntityUsingDonViTiepNhanId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDanhMucCoQuanSuDungGiayChungNhanEntityFactory()),
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDanhMucCoQuanSuDungGiayChungNhanEntityFactory()),
 				relation, 150, 53, 0, null, null, relations, null, "DanhMucCoQuanSuDungGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -165,7 +165,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "QuanLySoPhatHanh_");
 				relations.Add(LoGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingLoGiayChungNhanId, "LoGiayChungNhanEntity__", "QuanLySoPhatHanh_", JoinHint.None);
 				relations.Add(QuanLySoPhatHanhEntity.Relations.NguoiDungEntityUsingNguoiDungId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNguoiDungEntityFactory()),
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNguoiDungEntityFactory()),
 				relation, 150, 162, 0, null, null, relations, null, "NguoiDungCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -180,7 +180,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Because the extended factory builds the related entity, the cast in the
 				// DanhMucCoQuanPhatHanhGiayChungNhan property below will succeed for entities
 				// fetched through this path.
-				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory()),
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory()),
 				LoGiayChungNhanEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingDanhMucCoquanPhatHanhGiayChungNhanId, 150, 52, 0, null, null, null, null, "DanhMucCoQuanPhatHanhGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}

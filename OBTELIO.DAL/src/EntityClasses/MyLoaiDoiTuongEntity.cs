@@ -91,25 +91,25 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <summary>Gets a PrefetchPathElement Instance containing info about how to prefetch related Entity objects</summary>
 		public static IPrefetchPathElement2 PrefetchPathNguoi
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguoiEntityFactory()), LoaiDoiTuongEntity.Relations.NguoiEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), LoaiDoiTuongEntity.Relations.NguoiEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", RelationType.OneToMany); }
 		}
 
 		/// <summary>Gets a PrefetchPathElement Instance containing info about how to prefetch related Entity objects</summary>
 		public static IPrefetchPathElement2 PrefetchPathSoDiaChinh
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MySoDiaChinhEntityFactory()), LoaiDoiTuongEntity.Relations.SoDiaChinhEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.SoDiaChinhEntity, 0, null, null, null, null, "SoDiaChinh", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MySoDiaChinhEntityFactory()), LoaiDoiTuongEntity.Relations.SoDiaChinhEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.SoDiaChinhEntity, 0, null, null, null, null, "SoDiaChinh", RelationType.OneToMany); }
 		}
 
 		/// <summary>Gets a PrefetchPathElement Instance containing info about how to prefetch related Entity objects</summary>
 		public static IPrefetchPathElement2 PrefetchPathSoHieuGiayChungNhan
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MySoHieuGiayChungNhanEntityFactory()), LoaiDoiTuongEntity.Relations.SoHieuGiayChungNhanEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.SoHieuGiayChungNhanEntity, 0, null, null, null, null, "SoHieuGiayChungNhan", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MySoHieuGiayChungNhanEntityFactory()), LoaiDoiTuongEntity.Relations.SoHieuGiayChungNhanEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.SoHieuGiayChungNhanEntity, 0, null, null, null, null, "SoHieuGiayChungNhan", RelationType.OneToMany); }
 		}
 
 		/// <summary>Gets a PrefetchPathElement Instance containing info about how to prefetch related Entity objects</summary>
 		public static IPrefetchPathElement2 PrefetchPathTrangSoDiaChinh
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyTrangSoDiaChinhEntityFactory()), LoaiDoiTuongEntity.Relations.TrangSoDiaChinhEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.TrangSoDiaChinhEntity, 0, null, null, null, null, "TrangSoDiaChinh", RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyTrangSoDiaChinhEntityFactory()), LoaiDoiTuongEntity.Relations.TrangSoDiaChinhEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.TrangSoDiaChinhEntity, 0, null, null, null, null, "TrangSoDiaChinh", RelationType.OneToMany); }
 		}
 
 		/// <summary>Gets a PrefetchPathElement Instance containing info how to prefetch a collection of DanTocEntity objects related to this entity via its relations</summary>
@@ -134,7 +134,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The collection passed in uses MyDanTocEntityFactory, so prefetched rows become
 				// the project's subclass and not the base entity type. The name must match the
 				// DanTocCollectionViaNguoi property overridden below.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDanTocEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.DanTocEntity, 0, null, null, relations, null, "DanTocCollectionViaNguoi", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyDanTocEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.DanTocEntity, 0, null, null, relations, null, "DanTocCollectionViaNguoi", RelationType.ManyToMany);
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(SoHieuGiayChungNhanEntity.Relations.LoaiCoQuanPheDuyetEntityUsingLoaiCoQuanPheDuyetId, "SoHieuGiayChungNhan_", string.Empty, JoinHint.None);
 				// Declared ManyToMany because the approving-body rows are reached through the
 				// certificate-number table and not by a key on this entity.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiCoQuanPheDuyetEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.LoaiCoQuanPheDuyetEntity, 0, null, null, relations, null, "LoaiCoQuanPheDuyetCollectionViaSoHieuGiayChungNhan", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiCoQuanPheDuyetEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.LoaiCoQuanPheDuyetEntity, 0, null, null, relations, null, "LoaiCoQuanPheDuyetCollectionViaSoHieuGiayChungNhan", RelationType.ManyToMany);
 			}
 		}
 
@@ -173,7 +173,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This uses the same factory as PrefetchPathNguoi, but the holders are found
 				// through book pages and not through their own key, so the two paths can return
 				// different sets.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguoiEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaTrangSoDiaChinh", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaTrangSoDiaChinh", RelationType.ManyToMany);
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This path pairs with QuocTichCollectionViaNguoi___; changing the relation here
 				// without changing the path name would fill the wrong collection.
 				relations.Add(NguoiEntity.Relations.QuocTichEntityUsingQuocTichId22, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyQuocTichEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi___", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyQuocTichEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi___", RelationType.ManyToMany);
 			}
 		}
 
@@ -210,7 +210,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Joins through QuocTichEntityUsingQuocTichId12 and fills
 				// QuocTichCollectionViaNguoi_.
 				relations.Add(NguoiEntity.Relations.QuocTichEntityUsingQuocTichId12, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyQuocTichEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi_", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyQuocTichEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi_", RelationType.ManyToMany);
 			}
 		}
 
@@ -227,7 +227,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Joins through QuocTichEntityUsingQuocTichId11 and fills
 				// QuocTichCollectionViaNguoi.
 				relations.Add(NguoiEntity.Relations.QuocTichEntityUsingQuocTichId11, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyQuocTichEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyQuocTichEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi", RelationType.ManyToMany);
 			}
 		}
 
@@ -244,7 +244,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Joins through QuocTichEntityUsingQuocTichId21 and fills
 				// QuocTichCollectionViaNguoi__.
 				relations.Add(NguoiEntity.Relations.QuocTichEntityUsingQuocTichId21, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyQuocTichEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi__", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyQuocTichEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi__", RelationType.ManyToMany);
 			}
 		}
 
@@ -259,7 +259,7 @@ namespace OBTELIO.DAL.EntityClasses
 				reln.SetAliases(string.Empty, "Nguoi_");
 				relations.Add(LoaiDoiTuongEntity.Relations.NguoiEntityUsingLoaiDoiTuongId, "LoaiDoiTuongEntity__", "Nguoi_", JoinHint.None);
 				relations.Add(NguoiEntity.Relations.QuyChuEntityUsingQuyChuId, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyQuyChuEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.QuyChuEntity, 0, null, null, relations, null, "QuyChuCollectionViaNguoi", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyQuyChuEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.QuyChuEntity, 0, null, null, relations, null, "QuyChuCollectionViaNguoi", RelationType.ManyToMany);
 			}
 		}
 
@@ -276,7 +276,7 @@ namespace OBTELIO.DAL.EntityClasses
 				reln.SetAliases(string.Empty, "TrangSoDiaChinh_");
 				relations.Add(LoaiDoiTuongEntity.Relations.TrangSoDiaChinhEntityUsingLoaiDoiTuongId, "LoaiDoiTuongEntity__", "TrangSoDiaChinh_", JoinHint.None);
 				relations.Add(TrangSoDiaChinhEntity.Relations.SoDiaChinhEntityUsingSoDiaChinhId, "TrangSoDiaChinh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MySoDiaChinhEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.SoDiaChinhEntity, 0, null, null, relations, null, "SoDiaChinhCollectionViaTrangSoDiaChinh", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MySoDiaChinhEntityFactory()), reln, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, (int)OBTELIO.DAL.EntityType.SoDiaChinhEntity, 0, null, null, relations, null, "SoDiaChinhCollectionViaTrangSoDiaChinh", RelationType.ManyToMany);
 			}
 		}
 

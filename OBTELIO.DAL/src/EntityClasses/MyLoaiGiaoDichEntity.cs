@@ -96,7 +96,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The 0 places no limit on the number of rows, and the nulls leave out filters,
 				// sorting and extra relations. The name "BienDong" must match the property that
 				// receives the results.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyBienDongEntityFactory())), LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyBienDongEntityFactory()), LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This follows the same pattern as the BienDong path, but through
 				// HoSoGiaoDichEntityUsingLoaiGiaoDichId. The results go into the HoSoGiaoDich
 				// property and are built by the My factory.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory())), LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, null, null, "HoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory()), LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, null, null, "HoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This is a one-to-many path to the link rows between transaction types and
 				// GiayToMau. The name must stay "LienKetLoaiGiaoDichGiayToMau" to match its
 				// property.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLienKetLoaiGiaoDichGiayToMauEntityFactory())), LoaiGiaoDichEntity.Relations.LienKetLoaiGiaoDichGiayToMauEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LienKetLoaiGiaoDichGiayToMauEntity, 0, null, null, null, null, "LienKetLoaiGiaoDichGiayToMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLienKetLoaiGiaoDichGiayToMauEntityFactory()), LoaiGiaoDichEntity.Relations.LienKetLoaiGiaoDichGiayToMauEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LienKetLoaiGiaoDichGiayToMauEntity, 0, null, null, null, null, "LienKetLoaiGiaoDichGiayToMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -131,7 +131,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// This is a one-to-many path to the link rows between transaction types and
 				// QuyTrinh. The results are built as MyLienKetQuyTrinhLoaiGiaoDichEntity.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLienKetQuyTrinhLoaiGiaoDichEntityFactory())), LoaiGiaoDichEntity.Relations.LienKetQuyTrinhLoaiGiaoDichEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LienKetQuyTrinhLoaiGiaoDichEntity, 0, null, null, null, null, "LienKetQuyTrinhLoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLienKetQuyTrinhLoaiGiaoDichEntityFactory()), LoaiGiaoDichEntity.Relations.LienKetQuyTrinhLoaiGiaoDichEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LienKetQuyTrinhLoaiGiaoDichEntity, 0, null, null, null, null, "LienKetQuyTrinhLoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -157,7 +157,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// ManyToMany together with the relations collection makes the framework join
 				// through the link table. The name string must match the
 				// GiayToMauCollectionViaLienKetLoaiGiaoDichGiayToMau property.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayToMauEntityFactory())),
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayToMauEntityFactory()),
 					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, 0, null, null, relations, null, "GiayToMauCollectionViaLienKetLoaiGiaoDichGiayToMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -178,7 +178,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "HoSoGiaoDich_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(HoSoGiaoDichEntity.Relations.HuyenEntityUsingHuyenId, "HoSoGiaoDich_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHuyenEntityFactory())),
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHuyenEntityFactory()),
 					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, relations, null, "HuyenCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -197,7 +197,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "BienDong_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(BienDongEntity.Relations.LoaiBienDongEntityUsingLoaiBienDongId, "BienDong_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiBienDongEntityFactory())),
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiBienDongEntityFactory()),
 					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, 0, null, null, relations, null, "LoaiBienDongCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -215,7 +215,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "HoSoGiaoDich_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(HoSoGiaoDichEntity.Relations.LoaiHoSoGiaoDichEntityUsingLoaiHoSoGiaoDichId, "HoSoGiaoDich_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiHoSoGiaoDichEntityFactory())),
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiHoSoGiaoDichEntityFactory()),
 					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiHoSoGiaoDichEntity, 0, null, null, relations, null, "LoaiHoSoGiaoDichCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -233,7 +233,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "HoSoGiaoDich_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(HoSoGiaoDichEntity.Relations.MaTiepNhanEntityUsingMaTiepNhanId, "HoSoGiaoDich_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyMaTiepNhanEntityFactory())),
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyMaTiepNhanEntityFactory()),
 					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.MaTiepNhanEntity, 0, null, null, relations, null, "MaTiepNhanCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -251,7 +251,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "BienDong_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, "BienDong_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQh_VungEntityFactory())),
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQh_VungEntityFactory()),
 					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, 0, null, null, relations, null, "Qh_VungCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -268,7 +268,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "BienDong_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, "BienDong_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyetDinhEntityFactory())),
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyetDinhEntityFactory()),
 					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, 0, null, null, relations, null, "QuyetDinhCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -287,7 +287,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(LoaiGiaoDichEntity.Relations.LienKetQuyTrinhLoaiGiaoDichEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "LienKetQuyTrinhLoaiGiaoDich_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(LienKetQuyTrinhLoaiGiaoDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, "LienKetQuyTrinhLoaiGiaoDich_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyTrinhEntityFactory())),
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyTrinhEntityFactory()),
 					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, relations, null, "QuyTrinhCollectionViaLienKetQuyTrinhLoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -306,7 +306,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "HoSoGiaoDich_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(HoSoGiaoDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, "HoSoGiaoDich_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyTrinhEntityFactory())),
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyTrinhEntityFactory()),
 					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, relations, null, "QuyTrinhCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}

@@ -107,7 +107,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// back as MyNghiaVuTaiChinhEntity. The numeric arguments are passed through
 				// unchanged, and the name must match the related property for the fetched rows to
 				// land there.
-				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNghiaVuTaiChinhEntityFactory()),
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNghiaVuTaiChinhEntityFactory()),
 				LoaiNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, 137, 159, 0, null, null, null, null, "NghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
@@ -135,7 +135,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NghiaVuTaiChinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "NghiaVuTaiChinh_", string.Empty, JoinHint.None);
 				// The extended factory makes the results MyGiayChungNhanEntity. The element name
 				// matches the property it fills.
-				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()),
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()),
 				relation, 137, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -152,7 +152,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(LoaiNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, "LoaiNghiaVuTaiChinhEntity__", "NghiaVuTaiChinh_", JoinHint.None);
 				// The relation name ends in "Giamd"; it is used exactly as it is defined.
 				relations.Add(NghiaVuTaiChinhEntity.Relations.LoaiCheDoMienGiamEntityUsingLoaiCheDoMienGiamd, "NghiaVuTaiChinh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiCheDoMienGiamEntityFactory()),
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiCheDoMienGiamEntityFactory()),
 				relation, 137, 116, 0, null, null, relations, null, "LoaiCheDoMienGiamCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -168,7 +168,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "NghiaVuTaiChinh_");
 				relations.Add(LoaiNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, "LoaiNghiaVuTaiChinhEntity__", "NghiaVuTaiChinh_", JoinHint.None);
 				relations.Add(NghiaVuTaiChinhEntity.Relations.LoaiCheDoNoEntityUsingLoaiCheDoNoId, "NghiaVuTaiChinh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiCheDoNoEntityFactory()),
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiCheDoNoEntityFactory()),
 				relation, 137, 117, 0, null, null, relations, null, "LoaiCheDoNoCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}

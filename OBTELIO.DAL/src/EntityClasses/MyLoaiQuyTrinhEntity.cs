@@ -86,7 +86,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// 141 is this entity and 194 is QuyTrinh, joined on LoaiQuyTrinhId in a one-to-many
 			// relation.
-			get { return new PrefetchPathElement2((IEntityCollection2) new EntityCollection(new MyQuyTrinhEntityFactory()), MyLoaiQuyTrinhEntity.Relations.QuyTrinhEntityUsingLoaiQuyTrinhId, 141, 194, 0, null, null, null, null, "QuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyQuyTrinhEntityFactory()), MyLoaiQuyTrinhEntity.Relations.QuyTrinhEntityUsingLoaiQuyTrinhId, 141, 194, 0, null, null, null, null, "QuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Represents the navigator which is mapped onto the association 'MyLoaiQuyTrinh---MyHuyen'.<br/><br/>

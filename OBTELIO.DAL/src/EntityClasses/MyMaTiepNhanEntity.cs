@@ -109,7 +109,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is the direct one-to-many path to the HoSoGiaoDich case records. The four
 			// many-to-many paths below all pass through the same HoSoGiaoDich table.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyHoSoGiaoDichEntityFactory())), MaTiepNhanEntity.Relations.HoSoGiaoDichEntityUsingMaTiepNhanId, (int)EntityType.MaTiepNhanEntity, (int)EntityType.HoSoGiaoDichEntity, 0, null, null, null, null, "HoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyHoSoGiaoDichEntityFactory()), MaTiepNhanEntity.Relations.HoSoGiaoDichEntityUsingMaTiepNhanId, (int)EntityType.MaTiepNhanEntity, (int)EntityType.HoSoGiaoDichEntity, 0, null, null, null, null, "HoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
 		}
 		
 		/// <summary>
@@ -137,7 +137,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The intermediate relation matches fetched Huyen rows back to their parent
 				// MaTiepNhan. A Huyen reached through more than one case record may be linked more
 				// than once.
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyHuyenEntityFactory())), intermediateRelation, (int)EntityType.MaTiepNhanEntity, (int)EntityType.HuyenEntity, 0, null, null, relations, null, "HuyenCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyHuyenEntityFactory()), intermediateRelation, (int)EntityType.MaTiepNhanEntity, (int)EntityType.HuyenEntity, 0, null, null, relations, null, "HuyenCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -159,7 +159,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// join and its aliases are identical in each.
 				relations.Add(HoSoGiaoDichEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, "HoSoGiaoDich_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyLoaiGiaoDichEntityFactory())), intermediateRelation, (int)EntityType.MaTiepNhanEntity, (int)EntityType.LoaiGiaoDichEntity, 0, null, null, relations, null, "LoaiGiaoDichCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiGiaoDichEntityFactory()), intermediateRelation, (int)EntityType.MaTiepNhanEntity, (int)EntityType.LoaiGiaoDichEntity, 0, null, null, relations, null, "LoaiGiaoDichCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -179,7 +179,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(MaTiepNhanEntity.Relations.HoSoGiaoDichEntityUsingMaTiepNhanId, "MaTiepNhanEntity__", "HoSoGiaoDich_", JoinHint.None);
 				relations.Add(HoSoGiaoDichEntity.Relations.LoaiHoSoGiaoDichEntityUsingLoaiHoSoGiaoDichId, "HoSoGiaoDich_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyLoaiHoSoGiaoDichEntityFactory())), intermediateRelation, (int)EntityType.MaTiepNhanEntity, (int)EntityType.LoaiHoSoGiaoDichEntity, 0, null, null, relations, null, "LoaiHoSoGiaoDichCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiHoSoGiaoDichEntityFactory()), intermediateRelation, (int)EntityType.MaTiepNhanEntity, (int)EntityType.LoaiHoSoGiaoDichEntity, 0, null, null, relations, null, "LoaiHoSoGiaoDichCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -199,7 +199,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(MaTiepNhanEntity.Relations.HoSoGiaoDichEntityUsingMaTiepNhanId, "MaTiepNhanEntity__", "HoSoGiaoDich_", JoinHint.None);
 				relations.Add(HoSoGiaoDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, "HoSoGiaoDich_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyQuyTrinhEntityFactory())), intermediateRelation, (int)EntityType.MaTiepNhanEntity, (int)EntityType.QuyTrinhEntity, 0, null, null, relations, null, "QuyTrinhCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyQuyTrinhEntityFactory()), intermediateRelation, (int)EntityType.MaTiepNhanEntity, (int)EntityType.QuyTrinhEntity, 0, null, null, relations, null, "QuyTrinhCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -211,7 +211,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This is a many-to-one path, so at most one SoTiepNhan is fetched per intake code.
 			// The derived factory makes the cast in the SoTiepNhan getter succeed.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MySoTiepNhanEntityFactory())), MaTiepNhanEntity.Relations.SoTiepNhanEntityUsingSoTiepNhanId, (int)EntityType.MaTiepNhanEntity, (int)EntityType.SoTiepNhanEntity, 0, null, null, null, null, "SoTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MySoTiepNhanEntityFactory()), MaTiepNhanEntity.Relations.SoTiepNhanEntityUsingSoTiepNhanId, (int)EntityType.MaTiepNhanEntity, (int)EntityType.SoTiepNhanEntity, 0, null, null, null, null, "SoTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 

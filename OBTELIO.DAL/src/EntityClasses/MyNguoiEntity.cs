@@ -37,7 +37,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// limit on how many related rows are fetched. The string "ChungCu" must match the name
 			// of the collection property on the entity, because the prefetched rows are stored
 			// through that name.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyChungCuEntityFactory())), NguoiEntity.Relations.ChungCuEntityUsingChuDauTuId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyChungCuEntityFactory()), NguoiEntity.Relations.ChungCuEntityUsingChuDauTuId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'DangKyCongTrinh' for this entity.</summary>
@@ -50,7 +50,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// MyDangKyCongTrinhEntity, which matches the TypeContained attribute on the
 			// DangKyCongTrinh collection below. A 0 limit fetches every related row. The property
 			// name string must stay in step with the collection property name.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDangKyCongTrinhEntityFactory())), NguoiEntity.Relations.DangKyCongTrinhEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyCongTrinhEntity, 0, null, null, null, null, "DangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyDangKyCongTrinhEntityFactory()), NguoiEntity.Relations.DangKyCongTrinhEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyCongTrinhEntity, 0, null, null, null, null, "DangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'DangKyNha' for this entity.</summary>
@@ -62,7 +62,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// One-to-many path over the NguoiId key. Rows are built by MyDangKyNhaEntityFactory,
 			// so they match the DangKyNha collection override. The property name string must match
 			// that collection.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDangKyNhaEntityFactory())), NguoiEntity.Relations.DangKyNhaEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, 0, null, null, null, null, "DangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyDangKyNhaEntityFactory()), NguoiEntity.Relations.DangKyNhaEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, 0, null, null, null, null, "DangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'DangKyRung' for this entity.</summary>
@@ -74,7 +74,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// One-to-many path over the NguoiId key. Rows are built by MyDangKyRungEntityFactory.
 			// "DangKyRung" must match the collection property name, or the fetched rows will not
 			// be attached.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDangKyRungEntityFactory())), NguoiEntity.Relations.DangKyRungEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyRungEntity, 0, null, null, null, null, "DangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyDangKyRungEntityFactory()), NguoiEntity.Relations.DangKyRungEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyRungEntity, 0, null, null, null, null, "DangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'DangKyTaiSanKhac' for this entity.</summary>
@@ -86,7 +86,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// One-to-many path over the NguoiId key. Rows are built by
 			// MyDangKyTaiSanKhacEntityFactory. The property name string binds the result to the
 			// DangKyTaiSanKhac collection.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDangKyTaiSanKhacEntityFactory())), NguoiEntity.Relations.DangKyTaiSanKhacEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyTaiSanKhacEntity, 0, null, null, null, null, "DangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyDangKyTaiSanKhacEntityFactory()), NguoiEntity.Relations.DangKyTaiSanKhacEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyTaiSanKhacEntity, 0, null, null, null, null, "DangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'DangKyThua' for this entity.</summary>
@@ -97,7 +97,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path over the NguoiId key. Rows are built by MyDangKyThuaEntityFactory.
 			// "DangKyThua" must match the collection property.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDangKyThuaEntityFactory())), NguoiEntity.Relations.DangKyThuaEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, 0, null, null, null, null, "DangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyDangKyThuaEntityFactory()), NguoiEntity.Relations.DangKyThuaEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, 0, null, null, null, null, "DangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'NguoiDonDangKy' for this entity.</summary>
@@ -108,7 +108,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path over the NguoiId key into NguoiDonDangKy. Rows are built by the My
 			// factory. The property name string must match the NguoiDonDangKy collection.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiDonDangKyEntityFactory())), NguoiEntity.Relations.NguoiDonDangKyEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiDonDangKyEntity, 0, null, null, null, null, "NguoiDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyNguoiDonDangKyEntityFactory()), NguoiEntity.Relations.NguoiDonDangKyEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiDonDangKyEntity, 0, null, null, null, null, "NguoiDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'NguoiDuocUyQuyen' for this entity.</summary>
@@ -120,7 +120,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// This relation is keyed on KhoaChaId, unlike its neighbours which use NguoiId.
 			// Renaming or swapping it for a NguoiId relation would join on a different column.
 			// Rows are built by MyNguoiDuocUyQuyenEntityFactory.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiDuocUyQuyenEntityFactory())), NguoiEntity.Relations.NguoiDuocUyQuyenEntityUsingKhoaChaId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiDuocUyQuyenEntity, 0, null, null, null, null, "NguoiDuocUyQuyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyNguoiDuocUyQuyenEntityFactory()), NguoiEntity.Relations.NguoiDuocUyQuyenEntityUsingKhoaChaId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiDuocUyQuyenEntity, 0, null, null, null, null, "NguoiDuocUyQuyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'NguoiPhapLy' for this entity.</summary>
@@ -131,7 +131,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path over the NguoiId key into NguoiPhapLy. Rows are built by the My
 			// factory. The property name string must match the collection property.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiPhapLyEntityFactory())), NguoiEntity.Relations.NguoiPhapLyEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiPhapLyEntity, 0, null, null, null, null, "NguoiPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyNguoiPhapLyEntityFactory()), NguoiEntity.Relations.NguoiPhapLyEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiPhapLyEntity, 0, null, null, null, null, "NguoiPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'NguoiSauBienDong' for this entity.</summary>
@@ -142,7 +142,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path into NguoiSauBienDong. The many-to-many BienDong path below also
 			// runs through this same relation.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiSauBienDongEntityFactory())), NguoiEntity.Relations.NguoiSauBienDongEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiSauBienDongEntity, 0, null, null, null, null, "NguoiSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyNguoiSauBienDongEntityFactory()), NguoiEntity.Relations.NguoiSauBienDongEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiSauBienDongEntity, 0, null, null, null, null, "NguoiSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'NguoiTruocBienDong' for this entity.</summary>
@@ -153,7 +153,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path into NguoiTruocBienDong. The second BienDong many-to-many path
 			// below runs through this relation.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiTruocBienDongEntityFactory())), NguoiEntity.Relations.NguoiTruocBienDongEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiTruocBienDongEntity, 0, null, null, null, null, "NguoiTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyNguoiTruocBienDongEntityFactory()), NguoiEntity.Relations.NguoiTruocBienDongEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiTruocBienDongEntity, 0, null, null, null, null, "NguoiTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'NguoiVungQuyHoach' for this entity.</summary>
@@ -164,7 +164,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path into NguoiVungQuyHoach. The Qh_Vung many-to-many path below is
 			// built on this relation.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNguoiVungQuyHoachEntityFactory())), NguoiEntity.Relations.NguoiVungQuyHoachEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiVungQuyHoachEntity, 0, null, null, null, null, "NguoiVungQuyHoach", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyNguoiVungQuyHoachEntityFactory()), NguoiEntity.Relations.NguoiVungQuyHoachEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NguoiVungQuyHoachEntity, 0, null, null, null, null, "NguoiVungQuyHoach", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'ThanhPhanHoSo' for this entity.</summary>
@@ -175,7 +175,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path into ThanhPhanHoSo. Five many-to-many paths below run through this
 			// relation, each to a different target.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyThanhPhanHoSoEntityFactory())), NguoiEntity.Relations.ThanhPhanHoSoEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, 0, null, null, null, null, "ThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyThanhPhanHoSoEntityFactory()), NguoiEntity.Relations.ThanhPhanHoSoEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, 0, null, null, null, null, "ThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'ThongTinBoSung' for this entity.</summary>
@@ -186,7 +186,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path over the NguoiId key into ThongTinBoSung. Rows are built by the My
 			// factory. No many-to-many path runs through this relation.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyThongTinBoSungEntityFactory())), NguoiEntity.Relations.ThongTinBoSungEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.ThongTinBoSungEntity, 0, null, null, null, null, "ThongTinBoSung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyThongTinBoSungEntityFactory()), NguoiEntity.Relations.ThongTinBoSungEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.ThongTinBoSungEntity, 0, null, null, null, null, "ThongTinBoSung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'TrangSoDiaChinh' for this entity.</summary>
@@ -197,7 +197,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// One-to-many path into TrangSoDiaChinh. The LoaiDoiTuong and SoDiaChinh many-to-many
 			// paths below use this relation as their intermediate hop.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyTrangSoDiaChinhEntityFactory())), NguoiEntity.Relations.TrangSoDiaChinhEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.TrangSoDiaChinhEntity, 0, null, null, null, null, "TrangSoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyTrangSoDiaChinhEntityFactory()), NguoiEntity.Relations.TrangSoDiaChinhEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.TrangSoDiaChinhEntity, 0, null, null, null, null, "TrangSoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'BienDong' using the relations specified in the parameter.</summary>
@@ -226,7 +226,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// ManyToMany. The property name string must equal the
 				// BienDongCollectionViaNguoiSauBienDong property name. A 0 limit means every
 				// matching row is fetched.
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyBienDongEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyBienDongEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaNguoiSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -252,7 +252,7 @@ namespace OBTELIO.DAL.EntityClasses
 
 				// Rows are built by MyBienDongEntityFactory. The name string binds them to
 				// BienDongCollectionViaNguoiTruocBienDong.
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyBienDongEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyBienDongEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaNguoiTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -275,7 +275,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// is left without an alias.
 				relations.Add(DangKyCongTrinhEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, "DangKyCongTrinh_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyCongTrinhXayDungEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyCongTrinhXayDungEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -297,7 +297,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This hop joins over DaMucDichSuDungId. The target keeps an empty alias.
 				relations.Add(DangKyThuaEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, "DangKyThua_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDaMucDichSuDungEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyDaMucDichSuDungEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, relations, null, "DaMucDichSuDungCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -318,7 +318,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The final hop joins over DanhMucMaCapId.
 				relations.Add(DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, "DangKyThua_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDanhMucMaCapEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyDanhMucMaCapEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DanhMucMaCapEntity, 0, null, null, relations, null, "DanhMucMaCapCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -340,7 +340,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The final hop joins over DonDangKyId.
 				relations.Add(DangKyThuaEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyThua_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDonDangKyEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -359,7 +359,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.DangKyTaiSanKhacEntityUsingNguoiId, "NguoiEntity__", "DangKyTaiSanKhac_");
 				relations.Add(DangKyTaiSanKhacEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyTaiSanKhac_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDonDangKyEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -377,7 +377,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.DangKyCongTrinhEntityUsingNguoiId, "NguoiEntity__", "DangKyCongTrinh_");
 				relations.Add(DangKyCongTrinhEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyCongTrinh_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDonDangKyEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -395,7 +395,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.DangKyNhaEntityUsingNguoiId, "NguoiEntity__", "DangKyNha_");
 				relations.Add(DangKyNhaEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyNha_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDonDangKyEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -413,7 +413,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.DangKyRungEntityUsingNguoiId, "NguoiEntity__", "DangKyRung_");
 				relations.Add(DangKyRungEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyRung_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDonDangKyEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -431,7 +431,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.NguoiDonDangKyEntityUsingNguoiId, "NguoiEntity__", "NguoiDonDangKy_");
 				relations.Add(NguoiDonDangKyEntity.Relations.DonDangKyEntityUsingDonDangKyId, "NguoiDonDangKy_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDonDangKyEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyDonDangKyEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaNguoiDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -450,7 +450,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// stands in the relation class.
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiaHanGiayPhepXayDungEntityUsingGiaHanGpxdid, "ThanhPhanHoSo_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.GiaHanGiayPhepXayDungEntity, 0, null, null, relations, null, "GiaHanGiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -470,7 +470,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.ThanhPhanHoSoEntityUsingNguoiId, "NguoiEntity__", "ThanhPhanHoSo_");
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "ThanhPhanHoSo_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -488,7 +488,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.NguoiPhapLyEntityUsingNguoiId, "NguoiEntity__", "NguoiPhapLy_");
 				relations.Add(NguoiPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "NguoiPhapLy_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaNguoiPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -505,7 +505,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.DangKyThuaEntityUsingNguoiId, "NguoiEntity__", "DangKyThua_");
 				relations.Add(DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyThua_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -522,7 +522,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.DangKyNhaEntityUsingNguoiId, "NguoiEntity__", "DangKyNha_");
 				relations.Add(DangKyNhaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyNha_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -539,7 +539,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.DangKyCongTrinhEntityUsingNguoiId, "NguoiEntity__", "DangKyCongTrinh_");
 				relations.Add(DangKyCongTrinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyCongTrinh_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -556,7 +556,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.DangKyRungEntityUsingNguoiId, "NguoiEntity__", "DangKyRung_");
 				relations.Add(DangKyRungEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyRung_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -573,7 +573,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.DangKyTaiSanKhacEntityUsingNguoiId, "NguoiEntity__", "DangKyTaiSanKhac_");
 				relations.Add(DangKyTaiSanKhacEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyTaiSanKhac_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -590,7 +590,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.ThanhPhanHoSoEntityUsingNguoiId, "NguoiEntity__", "ThanhPhanHoSo_");
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiayPhepDaoDuongEntityUsingGiayPhepDaoDuongId, "ThanhPhanHoSo_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyGiayPhepDaoDuongEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyGiayPhepDaoDuongEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.GiayPhepDaoDuongEntity, 0, null, null, relations, null, "GiayPhepDaoDuongCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -607,7 +607,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.ThanhPhanHoSoEntityUsingNguoiId, "NguoiEntity__", "ThanhPhanHoSo_");
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiayPhepXayDungEntityUsingGiayPhepXayDungId, "ThanhPhanHoSo_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyGiayPhepXayDungEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyGiayPhepXayDungEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, 0, null, null, relations, null, "GiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -624,7 +624,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.ThanhPhanHoSoEntityUsingNguoiId, "NguoiEntity__", "ThanhPhanHoSo_");
 				relations.Add(ThanhPhanHoSoEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, "ThanhPhanHoSo_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyHoSoGiaoDichEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyHoSoGiaoDichEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -643,7 +643,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.ChungCuEntityUsingChuDauTuId, "NguoiEntity__", "ChungCu_");
 				relations.Add(ChungCuEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, "ChungCu_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyLoaiCapNhaEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyLoaiCapNhaEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.LoaiCapNhaEntity, 0, null, null, relations, null, "LoaiCapNhaCollectionViaChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -662,7 +662,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.TrangSoDiaChinhEntityUsingNguoiId, "NguoiEntity__", "TrangSoDiaChinh_");
 				relations.Add(TrangSoDiaChinhEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, "TrangSoDiaChinh_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, 0, null, null, relations, null, "LoaiDoiTuongCollectionViaTrangSoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -680,7 +680,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.ChungCuEntityUsingChuDauTuId, "NguoiEntity__", "ChungCu_");
 				relations.Add(ChungCuEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, "ChungCu_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyLoaiKetCauEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyLoaiKetCauEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.LoaiKetCauEntity, 0, null, null, relations, null, "LoaiKetCauCollectionViaChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -697,7 +697,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.DangKyNhaEntityUsingNguoiId, "NguoiEntity__", "DangKyNha_");
 				relations.Add(DangKyNhaEntity.Relations.NhaEntityUsingNhaId, "DangKyNha_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyNhaEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyNhaEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.NhaEntity, 0, null, null, relations, null, "NhaCollectionViaDangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -715,7 +715,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.NguoiVungQuyHoachEntityUsingNguoiId, "NguoiEntity__", "NguoiVungQuyHoach_");
 				relations.Add(NguoiVungQuyHoachEntity.Relations.Qh_VungEntityUsingVungQuyHoachId, "NguoiVungQuyHoach_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQh_VungEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyQh_VungEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, 0, null, null, relations, null, "Qh_VungCollectionViaNguoiVungQuyHoach", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -732,7 +732,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.DangKyRungEntityUsingNguoiId, "NguoiEntity__", "DangKyRung_");
 				relations.Add(DangKyRungEntity.Relations.RungEntityUsingRungId, "DangKyRung_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyRungEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyRungEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.RungEntity, 0, null, null, relations, null, "RungCollectionViaDangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -749,7 +749,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.TrangSoDiaChinhEntityUsingNguoiId, "NguoiEntity__", "TrangSoDiaChinh_");
 				relations.Add(TrangSoDiaChinhEntity.Relations.SoDiaChinhEntityUsingSoDiaChinhId, "TrangSoDiaChinh_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MySoDiaChinhEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MySoDiaChinhEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.SoDiaChinhEntity, 0, null, null, relations, null, "SoDiaChinhCollectionViaTrangSoDiaChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -766,7 +766,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiEntity.Relations.DangKyTaiSanKhacEntityUsingNguoiId, "NguoiEntity__", "DangKyTaiSanKhac_");
 				relations.Add(DangKyTaiSanKhacEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, "DangKyTaiSanKhac_", string.Empty);
 
-				return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyTaiSanKhacEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyTaiSanKhacEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacEntity, 0, null, null, relations, null, "TaiSanKhacCollectionViaDangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -779,7 +779,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// Many-to-one path: at most one DanToc row per person, found through the person's
 			// DanTocId. The property name string must match the DanToc navigation property.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyDanTocEntityFactory())), NguoiEntity.Relations.DanTocEntityUsingDanTocId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DanTocEntity, 0, null, null, null, null, "DanToc", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyDanTocEntityFactory()), NguoiEntity.Relations.DanTocEntityUsingDanTocId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DanTocEntity, 0, null, null, null, null, "DanToc", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'LoaiDoiTuong' for this entity.</summary>
@@ -789,7 +789,7 @@ namespace OBTELIO.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathLoaiDoiTuong
 		{
 			// Many-to-one path over the person's own LoaiDoiTuongId.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory())), NguoiEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, 0, null, null, null, null, "LoaiDoiTuong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyLoaiDoiTuongEntityFactory()), NguoiEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongEntity, 0, null, null, null, null, "LoaiDoiTuong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'QuocTich' for this entity.</summary>
@@ -801,7 +801,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// There are four QuocTich paths, each on a different relation (suffixes 21, 22, 11,
 			// 12). The underscore count in the name string selects which navigation property
 			// receives the row, so the string and the relation must not be mixed up between them.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory())), NguoiEntity.Relations.QuocTichEntityUsingQuocTichId21, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory()), NguoiEntity.Relations.QuocTichEntityUsingQuocTichId21, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'QuocTich' for this entity.</summary>
@@ -812,7 +812,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This path uses the relation with suffix 22 and fills QuocTich___ (three
 			// underscores).
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory())), NguoiEntity.Relations.QuocTichEntityUsingQuocTichId22, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory()), NguoiEntity.Relations.QuocTichEntityUsingQuocTichId22, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'QuocTich' for this entity.</summary>
@@ -822,7 +822,7 @@ namespace OBTELIO.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathQuocTich
 		{
 			// This path uses the relation with suffix 11 and fills QuocTich (no underscore).
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory())), NguoiEntity.Relations.QuocTichEntityUsingQuocTichId11, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory()), NguoiEntity.Relations.QuocTichEntityUsingQuocTichId11, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'QuocTich' for this entity.</summary>
@@ -832,7 +832,7 @@ namespace OBTELIO.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathQuocTich_
 		{
 			// This path uses the relation with suffix 12 and fills QuocTich_ (one underscore).
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory())), NguoiEntity.Relations.QuocTichEntityUsingQuocTichId12, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyQuocTichEntityFactory()), NguoiEntity.Relations.QuocTichEntityUsingQuocTichId12, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuocTichEntity, 0, null, null, null, null, "QuocTich_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'QuyChu' for this entity.</summary>
@@ -842,7 +842,7 @@ namespace OBTELIO.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathQuyChu
 		{
 			// Many-to-one path over QuyChuId.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new HelperClasses.EntityCollection(new MyQuyChuEntityFactory())), NguoiEntity.Relations.QuyChuEntityUsingQuyChuId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuyChuEntity, 0, null, null, null, null, "QuyChu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new HelperClasses.EntityCollection(new MyQuyChuEntityFactory()), NguoiEntity.Relations.QuyChuEntityUsingQuyChuId, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.QuyChuEntity, 0, null, null, null, null, "QuyChu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		#endregion

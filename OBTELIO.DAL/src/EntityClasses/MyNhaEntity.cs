@@ -89,7 +89,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// prefetch loads, so they come back as MyDangKyNhaEntity instead of the base type.
 				// Each get builds a new element, so a caller can change the returned element
 				// without affecting other callers.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDangKyNhaEntityFactory()), NhaEntity.Relations.DangKyNhaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, 0, null, null, null, null, "DangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2(new EntityCollection(new MyDangKyNhaEntityFactory()), NhaEntity.Relations.DangKyNhaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, 0, null, null, null, null, "DangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using MyGraphicConfigEntityFactory makes the prefetched rows
 				// MyGraphicConfigEntity instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGraphicConfigEntityFactory()), NhaEntity.Relations.GraphicConfigEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.GraphicConfigEntity, 0, null, null, null, null, "GraphicConfig", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2(new EntityCollection(new MyGraphicConfigEntityFactory()), NhaEntity.Relations.GraphicConfigEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.GraphicConfigEntity, 0, null, null, null, null, "GraphicConfig", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -111,7 +111,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using the customised factory makes the prefetched rows MyHangMucNhaEntity
 				// instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyHangMucNhaEntityFactory()), NhaEntity.Relations.HangMucNhaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.HangMucNhaEntity, 0, null, null, null, null, "HangMucNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2(new EntityCollection(new MyHangMucNhaEntityFactory()), NhaEntity.Relations.HangMucNhaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.HangMucNhaEntity, 0, null, null, null, null, "HangMucNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using the customised factory makes the prefetched rows MyLienKetDiaChiEntity
 				// instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLienKetDiaChiEntityFactory()), NhaEntity.Relations.LienKetDiaChiEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LienKetDiaChiEntity, 0, null, null, null, null, "LienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2(new EntityCollection(new MyLienKetDiaChiEntityFactory()), NhaEntity.Relations.LienKetDiaChiEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LienKetDiaChiEntity, 0, null, null, null, null, "LienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -133,7 +133,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using the customised factory makes the prefetched rows MyLienKetNhaThuaEntity
 				// instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLienKetNhaThuaEntityFactory()), NhaEntity.Relations.LienKetNhaThuaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LienKetNhaThuaEntity, 0, null, null, null, null, "LienKetNhaThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2(new EntityCollection(new MyLienKetNhaThuaEntityFactory()), NhaEntity.Relations.LienKetNhaThuaEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LienKetNhaThuaEntity, 0, null, null, null, null, "LienKetNhaThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using the customised factory makes the prefetched rows MyNhaPhapLyEntity
 				// instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNhaPhapLyEntityFactory()), NhaEntity.Relations.NhaPhapLyEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.NhaPhapLyEntity, 0, null, null, null, null, "NhaPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2(new EntityCollection(new MyNhaPhapLyEntityFactory()), NhaEntity.Relations.NhaPhapLyEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.NhaPhapLyEntity, 0, null, null, null, null, "NhaPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -155,7 +155,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using the customised factory makes the prefetched rows MyNhaSauBienDongEntity
 				// instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNhaSauBienDongEntityFactory()), NhaEntity.Relations.NhaSauBienDongEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.NhaSauBienDongEntity, 0, null, null, null, null, "NhaSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2(new EntityCollection(new MyNhaSauBienDongEntityFactory()), NhaEntity.Relations.NhaSauBienDongEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.NhaSauBienDongEntity, 0, null, null, null, null, "NhaSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using the customised factory makes the prefetched rows MyNhaTruocBienDongEntity
 				// instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNhaTruocBienDongEntityFactory()), NhaEntity.Relations.NhaTruocBienDongEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.NhaTruocBienDongEntity, 0, null, null, null, null, "NhaTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2(new EntityCollection(new MyNhaTruocBienDongEntityFactory()), NhaEntity.Relations.NhaTruocBienDongEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.NhaTruocBienDongEntity, 0, null, null, null, null, "NhaTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -177,7 +177,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Using the customised factory makes the prefetched rows MyTrichLucBanDoEntity
 				// instances. A new element is built on every access.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyTrichLucBanDoEntityFactory()), NhaEntity.Relations.TrichLucBanDoEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.TrichLucBanDoEntity, 0, null, null, null, null, "TrichLucBanDo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
+				return new PrefetchPathElement2(new EntityCollection(new MyTrichLucBanDoEntityFactory()), NhaEntity.Relations.TrichLucBanDoEntityUsingNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.TrichLucBanDoEntity, 0, null, null, null, null, "TrichLucBanDo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);  //1 --> n
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The aliased relation r links the fetched BienDong rows back to their house. The
 				// relations collection supplies the path through the intermediate table, so both
 				// arguments are needed for a many-to-many element.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyBienDongEntityFactory()), 
+				return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), 
 					r, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaNhaTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);  //m <--> n using NhaTruocBienDong
 			}
 		}
@@ -224,7 +224,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NhaEntity.Relations.NhaSauBienDongEntityUsingNhaId, "NhaEntity__", "NhaSauBienDong_", JoinHint.None);
 				relations.Add(NhaSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, "NhaSauBienDong_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyBienDongEntityFactory()), 
+				return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), 
 					r, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaNhaSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);  //m <--> n using NhaSauBienDong
 			}
 		}
@@ -244,7 +244,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NhaEntity.Relations.LienKetNhaThuaEntityUsingNhaId, "NhaEntity__", "LienKetNhaThua_", JoinHint.None);
 				relations.Add(LienKetNhaThuaEntity.Relations.ChungCuEntityUsingChungCuId, "LienKetNhaThua_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyChungCuEntityFactory()), 
+				return new PrefetchPathElement2(new EntityCollection(new MyChungCuEntityFactory()), 
 					r, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, relations, null, "ChungCuCollectionViaLienKetNhaThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);  //m <--> n using LienKetNhaThua
 			}
 		}
@@ -264,7 +264,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NhaEntity.Relations.LienKetDiaChiEntityUsingNhaId, "NhaEntity__", "LienKetDiaChi_", JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.ChungCuEntityUsingChungCuId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyChungCuEntityFactory()), 
+				return new PrefetchPathElement2(new EntityCollection(new MyChungCuEntityFactory()), 
 					r, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, relations, null, "ChungCuCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);  //m <--> n using LienKetDiaChi
 			}
 		}
@@ -283,7 +283,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NhaEntity.Relations.LienKetDiaChiEntityUsingNhaId, "NhaEntity__", "LienKetDiaChi_", JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyCongTrinhXayDungEntityFactory()), 
+				return new PrefetchPathElement2(new EntityCollection(new MyCongTrinhXayDungEntityFactory()), 
 					r, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);  //m <--> n using LienKetDiaChi
 			}
 		}
@@ -301,7 +301,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NhaEntity.Relations.LienKetDiaChiEntityUsingNhaId, "NhaEntity__", "LienKetDiaChi_", JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.DiaChiEntityUsingDiaChiId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDiaChiEntityFactory()), 
+				return new PrefetchPathElement2(new EntityCollection(new MyDiaChiEntityFactory()), 
 					r, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.DiaChiEntity, 0, null, null, relations, null, "DiaChiCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);  //m <--> n using LienKetDiaChi
 			}
 		}
@@ -320,7 +320,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NhaEntity.Relations.DangKyNhaEntityUsingNhaId, "NhaEntity__", "DangKyNha_", JoinHint.None);
 				relations.Add(DangKyNhaEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyNha_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDonDangKyEntityFactory()), 
+				return new PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), 
 					r, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);  //m <--> n using DangKyNha
 			}
 		}
@@ -339,7 +339,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NhaEntity.Relations.TrichLucBanDoEntityUsingNhaId, "NhaEntity__", "TrichLucBanDo_", JoinHint.None);
 				relations.Add(TrichLucBanDoEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "TrichLucBanDo_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGiayChungNhanEntityFactory()), 
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), 
 					r, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaTrichLucBanDo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);  //m <--> n using TrichLucBanDo
 			}
 		}
@@ -358,7 +358,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NhaEntity.Relations.DangKyNhaEntityUsingNhaId, "NhaEntity__", "DangKyNha_", JoinHint.None);
 				relations.Add(DangKyNhaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyNha_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGiayChungNhanEntityFactory()), 
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), 
 					r, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);  //m <--> n using DangKyNha
 			}
 		}
@@ -377,7 +377,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NhaEntity.Relations.GraphicConfigEntityUsingNhaId, "NhaEntity__", "GraphicConfig_", JoinHint.None);
 				relations.Add(GraphicConfigEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "GraphicConfig_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGiayChungNhanEntityFactory()), 
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), 
 					r, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaGraphicConfig", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);  //m <--> n using GraphicConfig
 			}
 		}
@@ -396,7 +396,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NhaEntity.Relations.NhaPhapLyEntityUsingNhaId, "NhaEntity__", "NhaPhapLy_", JoinHint.None);
 				relations.Add(NhaPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "NhaPhapLy_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyGiayChungNhanEntityFactory()), 
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), 
 					r, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaNhaPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);  //m <--> n using NhaPhapLy
 			}
 		}
@@ -414,7 +414,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NhaEntity.Relations.DangKyNhaEntityUsingNhaId, "NhaEntity__", "DangKyNha_", JoinHint.None);
 				relations.Add(DangKyNhaEntity.Relations.NguoiEntityUsingNguoiId, "DangKyNha_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguoiEntityFactory()), 
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), 
 					r, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);  //m <--> n using DangKyNha
 			}
 		}
@@ -432,7 +432,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NhaEntity.Relations.LienKetDiaChiEntityUsingNhaId, "NhaEntity__", "LienKetDiaChi_", JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.RungEntityUsingRungId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyRungEntityFactory()), 
+				return new PrefetchPathElement2(new EntityCollection(new MyRungEntityFactory()), 
 					r, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.RungEntity, 0, null, null, relations, null, "RungCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);  //m <--> n using LienKetDiaChi
 			}
 		}
@@ -451,7 +451,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NhaEntity.Relations.LienKetDiaChiEntityUsingNhaId, "NhaEntity__", "LienKetDiaChi_", JoinHint.None);
 				relations.Add(LienKetDiaChiEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyTaiSanKhacEntityFactory()), 
+				return new PrefetchPathElement2(new EntityCollection(new MyTaiSanKhacEntityFactory()), 
 					r, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacEntity, 0, null, null, relations, null, "TaiSanKhacCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);  //m <--> n using LienKetDiaChi
 			}
 		}
@@ -463,7 +463,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// This element loads a single related ChungCu. Its factory makes that record a
 				// MyChungCuEntity, which the ChungCu property below relies on when it casts.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyChungCuEntityFactory()), NhaEntity.Relations.ChungCuEntityUsingChungCuId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
+				return new PrefetchPathElement2(new EntityCollection(new MyChungCuEntityFactory()), NhaEntity.Relations.ChungCuEntityUsingChungCuId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
 			}
 		}
 
@@ -474,7 +474,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The factory makes the loaded record a MyLoaiCapNhaEntity, which the cast in the
 				// LoaiCapNha property expects.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiCapNhaEntityFactory()), NhaEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiCapNhaEntity, 0, null, null, null, null, "LoaiCapNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiCapNhaEntityFactory()), NhaEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiCapNhaEntity, 0, null, null, null, null, "LoaiCapNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
 			}
 		}
 
@@ -485,7 +485,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The factory makes the loaded record a MyLoaiCongEldaviaNhaCongTrinhEntity, which
 				// the cast in the LoaiCongEldaviaNhaCongTrinh property expects.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiCongEldaviaNhaCongTrinhEntityFactory()), NhaEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiCongEldaviaNhaCongTrinhEntity, 0, null, null, null, null, "LoaiCongEldaviaNhaCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiCongEldaviaNhaCongTrinhEntityFactory()), NhaEntity.Relations.LoaiCongEldaviaNhaCongTrinhEntityUsingLoaiCongEldaviaNhaCongTrinhId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiCongEldaviaNhaCongTrinhEntity, 0, null, null, null, null, "LoaiCongEldaviaNhaCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
 			}
 		}
 
@@ -496,7 +496,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The factory makes the loaded record a MyLoaiKetCauEntity, which the cast in the
 				// LoaiKetCau property expects.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiKetCauEntityFactory()), NhaEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiKetCauEntity, 0, null, null, null, null, "LoaiKetCau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiKetCauEntityFactory()), NhaEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, (int)OBTELIO.DAL.EntityType.NhaEntity, (int)OBTELIO.DAL.EntityType.LoaiKetCauEntity, 0, null, null, null, null, "LoaiKetCau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);  //1 - 1
 			}
 		}
 

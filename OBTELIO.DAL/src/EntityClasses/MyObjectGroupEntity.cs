@@ -81,7 +81,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// materialized as MyGraphicConfigEntity and the cast in the GraphicConfig getter
 				// holds. A new element is returned on each read, so callers can add sub-paths or
 				// filters without affecting other callers.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGraphicConfigEntityFactory())), ObjectGroupEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, (int)OBTELIO.DAL.EntityType.ObjectGroupEntity, (int)OBTELIO.DAL.EntityType.GraphicConfigEntity, 0, null, null, null, null, "GraphicConfig", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGraphicConfigEntityFactory()), ObjectGroupEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, (int)OBTELIO.DAL.EntityType.ObjectGroupEntity, (int)OBTELIO.DAL.EntityType.GraphicConfigEntity, 0, null, null, null, null, "GraphicConfig", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); 
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Uses MyLineEntityFactory so a prefetched Line arrives as MyLineEntity, matching
 				// the cast in the Line getter; a fresh element is returned per read.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLineEntityFactory())), ObjectGroupEntity.Relations.LineEntityUsingLineId, (int)OBTELIO.DAL.EntityType.ObjectGroupEntity, (int)OBTELIO.DAL.EntityType.LineEntity, 0, null, null, null, null, "Line", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLineEntityFactory()), ObjectGroupEntity.Relations.LineEntityUsingLineId, (int)OBTELIO.DAL.EntityType.ObjectGroupEntity, (int)OBTELIO.DAL.EntityType.LineEntity, 0, null, null, null, null, "Line", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); 
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Uses MyTextEntityFactory so a prefetched Text arrives as MyTextEntity, matching
 				// the cast in the Text getter; a fresh element is returned per read.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTextEntityFactory())), ObjectGroupEntity.Relations.TextEntityUsingTextId, (int)OBTELIO.DAL.EntityType.ObjectGroupEntity, (int)OBTELIO.DAL.EntityType.TextEntity, 0, null, null, null, null, "Text", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTextEntityFactory()), ObjectGroupEntity.Relations.TextEntityUsingTextId, (int)OBTELIO.DAL.EntityType.ObjectGroupEntity, (int)OBTELIO.DAL.EntityType.TextEntity, 0, null, null, null, null, "Text", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne); 
 			}
 		}
 

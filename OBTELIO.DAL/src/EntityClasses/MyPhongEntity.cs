@@ -25,14 +25,14 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// OneToMany from the department to its users, matched on PhongId. Prefetched users are
 			// created as MyNguoiDungEntity.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNguoiDungEntityFactory())), PhongEntity.Relations.NguoiDungEntityUsingPhongId, (int)OBTELIO.DAL.EntityType.PhongEntity, (int)OBTELIO.DAL.EntityType.NguoiDungEntity, 0, null, null, null, null, "NguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNguoiDungEntityFactory()), PhongEntity.Relations.NguoiDungEntityUsingPhongId, (int)OBTELIO.DAL.EntityType.PhongEntity, (int)OBTELIO.DAL.EntityType.NguoiDungEntity, 0, null, null, null, null, "NguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Prefetch path for related entities of type PhanQuyenPhongBanTrangThai</summary>
 		public static IPrefetchPathElement2 PrefetchPathPhanQuyenPhongBanTrangThai
 		{
 			// OneToMany to the status permission rows for this department, matched on PhongId.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyPhanQuyenPhongBanTrangThaiEntityFactory())), PhongEntity.Relations.PhanQuyenPhongBanTrangThaiEntityUsingPhongId, (int)OBTELIO.DAL.EntityType.PhongEntity, (int)OBTELIO.DAL.EntityType.PhanQuyenPhongBanTrangThaiEntity, 0, null, null, null, null, "PhanQuyenPhongBanTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyPhanQuyenPhongBanTrangThaiEntityFactory()), PhongEntity.Relations.PhanQuyenPhongBanTrangThaiEntityUsingPhongId, (int)OBTELIO.DAL.EntityType.PhongEntity, (int)OBTELIO.DAL.EntityType.PhanQuyenPhongBanTrangThaiEntity, 0, null, null, null, null, "PhanQuyenPhongBanTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		
 		/// <summary>Prefetch path for related entities of type ChucVu via NguoiDung</summary>
@@ -56,7 +56,7 @@ namespace OBTELIO.DAL.EntityClasses
 
 				// The name string must equal the ChucVuCollectionViaNguoiDung property so
 				// prefetched rows are placed there.
-				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyChucVuEntityFactory())), relation, (int)OBTELIO.DAL.EntityType.PhongEntity, (int)OBTELIO.DAL.EntityType.ChucVuEntity, 0, null, null, relations, null, "ChucVuCollectionViaNguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyChucVuEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.PhongEntity, (int)OBTELIO.DAL.EntityType.ChucVuEntity, 0, null, null, relations, null, "ChucVuCollectionViaNguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace OBTELIO.DAL.EntityClasses
 
 				// ManyToMany via users. The name string must equal the
 				// LoaiCoQuanCapCollectionViaNguoiDung property.
-				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiCoQuanCapEntityFactory())), relation, (int)OBTELIO.DAL.EntityType.PhongEntity, (int)OBTELIO.DAL.EntityType.LoaiCoQuanCapEntity, 0, null, null, relations, null, "LoaiCoQuanCapCollectionViaNguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiCoQuanCapEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.PhongEntity, (int)OBTELIO.DAL.EntityType.LoaiCoQuanCapEntity, 0, null, null, relations, null, "LoaiCoQuanCapCollectionViaNguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -99,7 +99,7 @@ namespace OBTELIO.DAL.EntityClasses
 
 				// The name string must equal the
 				// TrangThaiMauCollectionViaPhanQuyenPhongBanTrangThai property.
-				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyTrangThaiMauEntityFactory())), relation, (int)OBTELIO.DAL.EntityType.PhongEntity, (int)OBTELIO.DAL.EntityType.TrangThaiMauEntity, 0, null, null, relations, null, "TrangThaiMauCollectionViaPhanQuyenPhongBanTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyTrangThaiMauEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.PhongEntity, (int)OBTELIO.DAL.EntityType.TrangThaiMauEntity, 0, null, null, relations, null, "TrangThaiMauCollectionViaPhanQuyenPhongBanTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		#endregion

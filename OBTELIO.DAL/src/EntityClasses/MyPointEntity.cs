@@ -112,7 +112,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// as MyGraphicConfigEntity, which the cast in the GraphicConfig getter relies on. A
 			// new element is returned on each read, so callers may change it without affecting
 			// other paths.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyGraphicConfigEntityFactory())), PointEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, (int)EntityType.PointEntity, (int)EntityType.GraphicConfigEntity, 0, null, null, null, null, "GraphicConfig", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyGraphicConfigEntityFactory()), PointEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, (int)EntityType.PointEntity, (int)EntityType.GraphicConfigEntity, 0, null, null, null, null, "GraphicConfig", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 		/// <summary>
@@ -123,7 +123,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// The Text getter casts to MyTextEntity, so this path must keep using
 			// MyTextEntityFactory. Another factory here would make that cast throw at runtime.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new EntityCollection(new MyTextEntityFactory())), PointEntity.Relations.TextEntityUsingTextId, (int)EntityType.PointEntity, (int)EntityType.TextEntity, 0, null, null, null, null, "Text", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyTextEntityFactory()), PointEntity.Relations.TextEntityUsingTextId, (int)EntityType.PointEntity, (int)EntityType.TextEntity, 0, null, null, null, null, "Text", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 

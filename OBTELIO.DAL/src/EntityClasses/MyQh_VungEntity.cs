@@ -115,7 +115,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The collection is built with the custom factory, so prefetched rows are
 				// materialized as MyBienDongEntity rather than the base type. The string name must
 				// match the related property name for the results to be merged into that property.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new EntityCollection(new MyBienDongEntityFactory())), Qh_VungEntity.Relations.BienDongEntityUsingQh_VungId, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), Qh_VungEntity.Relations.BienDongEntityUsingQh_VungId, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -127,7 +127,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The custom factory makes the prefetch produce MyDonDangKyEntity instances. The
 				// name "DonDangKy" ties the results to the DonDangKy property.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new EntityCollection(new MyDonDangKyEntityFactory())), Qh_VungEntity.Relations.DonDangKyEntityUsingQh_VungId, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), Qh_VungEntity.Relations.DonDangKyEntityUsingQh_VungId, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -139,7 +139,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The relation is matched on VungQuyHoachId, not Qh_VungId. The custom factory
 				// yields MyNguoiVungQuyHoachEntity instances.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new EntityCollection(new MyNguoiVungQuyHoachEntityFactory())), Qh_VungEntity.Relations.NguoiVungQuyHoachEntityUsingVungQuyHoachId, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.NguoiVungQuyHoachEntity, 0, null, null, null, null, "NguoiVungQuyHoach", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyNguoiVungQuyHoachEntityFactory()), Qh_VungEntity.Relations.NguoiVungQuyHoachEntityUsingVungQuyHoachId, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.NguoiVungQuyHoachEntity, 0, null, null, null, null, "NguoiVungQuyHoach", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -151,7 +151,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The custom factory yields MyQh_ThuaEntity instances. The name "Qh_Thua" ties the
 				// results to the Qh_Thua property.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new EntityCollection(new MyQh_ThuaEntityFactory())), Qh_VungEntity.Relations.Qh_ThuaEntityUsingQh_VungId, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.Qh_ThuaEntity, 0, null, null, null, null, "Qh_Thua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyQh_ThuaEntityFactory()), Qh_VungEntity.Relations.Qh_ThuaEntityUsingQh_VungId, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.Qh_ThuaEntity, 0, null, null, null, null, "Qh_Thua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -178,7 +178,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The relation type is ManyToMany, although each hop is one-to-many or
 				// many-to-one. The extra relations collection is what lets the prefetch reach the
 				// far entity through the intermediate table.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new EntityCollection(new MyBienDongEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -194,7 +194,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "DonDangKy_");
 				relations.Add(Qh_VungEntity.Relations.DonDangKyEntityUsingQh_VungId, "Qh_VungEntity__", "DonDangKy_", JoinHint.None);
 				relations.Add(DonDangKyEntity.Relations.DotDangKyEntityUsingDotDangKyId, "DonDangKy_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new EntityCollection(new MyDotDangKyEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.DotDangKyEntity, 0, null, null, relations, null, "DotDangKyCollectionViaDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyDotDangKyEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.DotDangKyEntity, 0, null, null, relations, null, "DotDangKyCollectionViaDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -210,7 +210,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "BienDong_");
 				relations.Add(Qh_VungEntity.Relations.BienDongEntityUsingQh_VungId, "Qh_VungEntity__", "BienDong_", JoinHint.None);
 				relations.Add(BienDongEntity.Relations.LoaiBienDongEntityUsingLoaiBienDongId, "BienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new EntityCollection(new MyLoaiBienDongEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, 0, null, null, relations, null, "LoaiBienDongCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyLoaiBienDongEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, 0, null, null, relations, null, "LoaiBienDongCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -226,7 +226,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "BienDong_");
 				relations.Add(Qh_VungEntity.Relations.BienDongEntityUsingQh_VungId, "Qh_VungEntity__", "BienDong_", JoinHint.None);
 				relations.Add(BienDongEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, "BienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new EntityCollection(new MyLoaiGiaoDichEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, relations, null, "LoaiGiaoDichCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyLoaiGiaoDichEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, relations, null, "LoaiGiaoDichCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -243,7 +243,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "NguoiVungQuyHoach_");
 				relations.Add(Qh_VungEntity.Relations.NguoiVungQuyHoachEntityUsingVungQuyHoachId, "Qh_VungEntity__", "NguoiVungQuyHoach_", JoinHint.None);
 				relations.Add(NguoiVungQuyHoachEntity.Relations.NguoiEntityUsingNguoiId, "NguoiVungQuyHoach_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new EntityCollection(new MyNguoiEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaNguoiVungQuyHoach", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaNguoiVungQuyHoach", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -259,7 +259,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "BienDong_");
 				relations.Add(Qh_VungEntity.Relations.BienDongEntityUsingQh_VungId, "Qh_VungEntity__", "BienDong_", JoinHint.None);
 				relations.Add(BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, "BienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2)(new EntityCollection(new MyQuyetDinhEntityFactory())), intermediateRelation, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, 0, null, null, relations, null, "QuyetDinhCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyQuyetDinhEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, 0, null, null, relations, null, "QuyetDinhCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 

@@ -28,7 +28,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The collection uses the My factory so prefetched agencies are created as
 				// MyDanhMucCoQuanCapGiayChungNhanEntity; the relation joins on DonViCapPhatId, and
 				// the name string must match the related property for results to be attached.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDanhMucCoQuanCapGiayChungNhanEntityFactory()), QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanCapGiayChungNhanEntityUsingDonViCapPhatId, (int)OBTELIO.DAL.EntityType.QuanLySoPhatHanhEntity, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanCapGiayChungNhanEntity, 0, null, null, null, null, "DanhMucCoQuanCapGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyDanhMucCoQuanCapGiayChungNhanEntityFactory()), QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanCapGiayChungNhanEntityUsingDonViCapPhatId, (int)OBTELIO.DAL.EntityType.QuanLySoPhatHanhEntity, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanCapGiayChungNhanEntity, 0, null, null, null, null, "DanhMucCoQuanCapGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 		#endregion
@@ -42,7 +42,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Joined on CoquanPhatHanhGiayChungNhanId; ManyToOne means each record fetches at
 				// most one publishing agency.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory()), QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingCoquanPhatHanhGiayChungNhanId, (int)OBTELIO.DAL.EntityType.QuanLySoPhatHanhEntity, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanPhatHanhGiayChungNhanEntity, 0, null, null, null, null, "DanhMucCoQuanPhatHanhGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory()), QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanPhatHanhGiayChungNhanEntityUsingCoquanPhatHanhGiayChungNhanId, (int)OBTELIO.DAL.EntityType.QuanLySoPhatHanhEntity, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanPhatHanhGiayChungNhanEntity, 0, null, null, null, null, "DanhMucCoQuanPhatHanhGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 		#endregion
@@ -56,7 +56,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Joined on DonViTiepNhanId; the My factory keeps the prefetched entity castable
 				// to the type the DanhMucCoQuanSuDungGiayChungNhan property returns.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDanhMucCoQuanSuDungGiayChungNhanEntityFactory()), QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanSuDungGiayChungNhanEntityUsingDonViTiepNhanId, (int)OBTELIO.DAL.EntityType.QuanLySoPhatHanhEntity, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, 0, null, null, null, null, "DanhMucCoQuanSuDungGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyDanhMucCoQuanSuDungGiayChungNhanEntityFactory()), QuanLySoPhatHanhEntity.Relations.DanhMucCoQuanSuDungGiayChungNhanEntityUsingDonViTiepNhanId, (int)OBTELIO.DAL.EntityType.QuanLySoPhatHanhEntity, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, 0, null, null, null, null, "DanhMucCoQuanSuDungGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 		#endregion
@@ -70,7 +70,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Joined on LoGiayChungNhanId; the name "LoGiayChungNhan" ties the fetched batch
 				// to that property.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoGiayChungNhanEntityFactory()), QuanLySoPhatHanhEntity.Relations.LoGiayChungNhanEntityUsingLoGiayChungNhanId, (int)OBTELIO.DAL.EntityType.QuanLySoPhatHanhEntity, (int)OBTELIO.DAL.EntityType.LoGiayChungNhanEntity, 0, null, null, null, null, "LoGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyLoGiayChungNhanEntityFactory()), QuanLySoPhatHanhEntity.Relations.LoGiayChungNhanEntityUsingLoGiayChungNhanId, (int)OBTELIO.DAL.EntityType.QuanLySoPhatHanhEntity, (int)OBTELIO.DAL.EntityType.LoGiayChungNhanEntity, 0, null, null, null, null, "LoGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 		#endregion
@@ -84,7 +84,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Joined on NguoiDungId; the zero passed after the entity types leaves the number
 				// of rows fetched unlimited.
-				return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyNguoiDungEntityFactory()), QuanLySoPhatHanhEntity.Relations.NguoiDungEntityUsingNguoiDungId, (int)OBTELIO.DAL.EntityType.QuanLySoPhatHanhEntity, (int)OBTELIO.DAL.EntityType.NguoiDungEntity, 0, null, null, null, null, "NguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiDungEntityFactory()), QuanLySoPhatHanhEntity.Relations.NguoiDungEntityUsingNguoiDungId, (int)OBTELIO.DAL.EntityType.QuanLySoPhatHanhEntity, (int)OBTELIO.DAL.EntityType.NguoiDungEntity, 0, null, null, null, null, "NguoiDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 		#endregion

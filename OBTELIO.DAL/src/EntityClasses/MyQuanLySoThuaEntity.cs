@@ -86,14 +86,14 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This entity is type 187 and LoaiCoQuanCap is type 120; the pair must match the
 			// relation on LoaiCoQuanCapId.
-			get { return new PrefetchPathElement2((IEntityCollection2) new EntityCollection(new MyLoaiCoQuanCapEntityFactory()), MyQuanLySoThuaEntity.Relations.LoaiCoQuanCapEntityUsingLoaiCoQuanCapId, 187, 120, 0, null, null, null, null, "LoaiCoQuanCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyLoaiCoQuanCapEntityFactory()), MyQuanLySoThuaEntity.Relations.LoaiCoQuanCapEntityUsingLoaiCoQuanCapId, 187, 120, 0, null, null, null, null, "LoaiCoQuanCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Represents the navigator which is mapped onto the association 'QuanLySoThua.XaEntityUsingXaId - MyXa (*:1)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathXa
 		{
 			// The same owner type, 187, is linked here to Xa, type 279, through XaId.
-			get { return new PrefetchPathElement2((IEntityCollection2) new EntityCollection(new MyXaEntityFactory()), MyQuanLySoThuaEntity.Relations.XaEntityUsingXaId, 187, 279, 0, null, null, null, null, "Xa", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyXaEntityFactory()), MyQuanLySoThuaEntity.Relations.XaEntityUsingXaId, 187, 279, 0, null, null, null, null, "Xa", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 		/// <summary> Gets / sets related entity of type 'MyLoaiCoQuanCapEntity' which has to be handled as a single value. If not set, the property is basically reset.</summary>

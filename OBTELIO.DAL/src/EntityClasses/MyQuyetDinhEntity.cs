@@ -94,13 +94,13 @@ namespace OBTELIO.DAL.EntityClasses
 			// The collection is built with MyBienDongEntityFactory, so prefetched rows come back
 			// as MyBienDongEntity instances. The final argument marks the relation as one-to-many
 			// from this entity.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyBienDongEntityFactory())), QuyetDinhEntity.Relations.BienDongEntityUsingQuyetDinhId, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyBienDongEntityFactory()), QuyetDinhEntity.Relations.BienDongEntityUsingQuyetDinhId, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		
 		/// <summary>Returns prefetch path element which will retrieve a collection of 'GiayChungNhan' using a relation of type '1:n'</summary>
 		public static IPrefetchPathElement2 PrefetchPathGiayChungNhan
 		{
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory())), QuyetDinhEntity.Relations.GiayChungNhanEntityUsingQuyetDinhId, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), QuyetDinhEntity.Relations.GiayChungNhanEntityUsingQuyetDinhId, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		
 		/// <summary>Returns prefetch path element which will retrieve a collection of 'DotCapGiay' using a relation of type 'm:n'</summary>
@@ -126,7 +126,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(GiayChungNhanEntity.Relations.DotCapGiayEntityUsingDotCapGiayId, "GiayChungNhan_", string.Empty, JoinHint.None);
 				// The element gets both reltmp and the two-join collection. The target collection
 				// uses the My factory, so fetched DotCapGiay rows are MyDotCapGiayEntity.
-				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDotCapGiayEntityFactory())), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.DotCapGiayEntity, 0, null, null, relations, null, "DotCapGiayCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDotCapGiayEntityFactory()), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.DotCapGiayEntity, 0, null, null, relations, null, "DotCapGiayCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -145,7 +145,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This second hop, from BienDong to LoaiBienDong, is what makes the path end at
 				// the change type rather than at the change itself.
 				relations.Add(BienDongEntity.Relations.LoaiBienDongEntityUsingLoaiBienDongId, "BienDong_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiBienDongEntityFactory())), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, 0, null, null, relations, null, "LoaiBienDongCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiBienDongEntityFactory()), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, 0, null, null, relations, null, "LoaiBienDongCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -162,7 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 				reltmp.SetAliases(string.Empty, "BienDong_"); 
 				relations.Add(QuyetDinhEntity.Relations.BienDongEntityUsingQuyetDinhId, "QuyetDinhEntity__", "BienDong_", JoinHint.None);
 				relations.Add(BienDongEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, "BienDong_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiGiaoDichEntityFactory())), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, relations, null, "LoaiGiaoDichCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiGiaoDichEntityFactory()), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, relations, null, "LoaiGiaoDichCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -179,7 +179,7 @@ namespace OBTELIO.DAL.EntityClasses
 				reltmp.SetAliases(string.Empty, "GiayChungNhan_"); 
 				relations.Add(QuyetDinhEntity.Relations.GiayChungNhanEntityUsingQuyetDinhId, "QuyetDinhEntity__", "GiayChungNhan_", JoinHint.None);
 				relations.Add(GiayChungNhanEntity.Relations.LoaiGiayChungNhanEntityUsingLoaiGiayChungNhanId, "GiayChungNhan_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiGiayChungNhanEntityFactory())), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, 0, null, null, relations, null, "LoaiGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiGiayChungNhanEntityFactory()), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, 0, null, null, relations, null, "LoaiGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -196,7 +196,7 @@ namespace OBTELIO.DAL.EntityClasses
 				reltmp.SetAliases(string.Empty, "BienDong_"); 
 				relations.Add(QuyetDinhEntity.Relations.BienDongEntityUsingQuyetDinhId, "QuyetDinhEntity__", "BienDong_", JoinHint.None);
 				relations.Add(BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, "BienDong_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQh_VungEntityFactory())), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, 0, null, null, relations, null, "Qh_VungCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQh_VungEntityFactory()), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, 0, null, null, relations, null, "Qh_VungCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -213,7 +213,7 @@ namespace OBTELIO.DAL.EntityClasses
 				reltmp.SetAliases(string.Empty, "GiayChungNhan_"); 
 				relations.Add(QuyetDinhEntity.Relations.GiayChungNhanEntityUsingQuyetDinhId, "QuyetDinhEntity__", "GiayChungNhan_", JoinHint.None);
 				relations.Add(GiayChungNhanEntity.Relations.SoHieuGiayChungNhanEntityUsingSoHieuGiayChungNhanId, "GiayChungNhan_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoHieuGiayChungNhanEntityFactory())), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.SoHieuGiayChungNhanEntity, 0, null, null, relations, null, "SoHieuGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoHieuGiayChungNhanEntityFactory()), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.SoHieuGiayChungNhanEntity, 0, null, null, relations, null, "SoHieuGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -230,7 +230,7 @@ namespace OBTELIO.DAL.EntityClasses
 				reltmp.SetAliases(string.Empty, "GiayChungNhan_"); 
 				relations.Add(QuyetDinhEntity.Relations.GiayChungNhanEntityUsingQuyetDinhId, "QuyetDinhEntity__", "GiayChungNhan_", JoinHint.None);
 				relations.Add(GiayChungNhanEntity.Relations.SoVaoSoGiayChungNhanEntityUsingSoVaoSoGiayChungNhanId, "GiayChungNhan_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoVaoSoGiayChungNhanEntityFactory())), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity, 0, null, null, relations, null, "SoVaoSoGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoVaoSoGiayChungNhanEntityFactory()), reltmp, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity, 0, null, null, relations, null, "SoVaoSoGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -239,7 +239,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This path is typed many-to-one and loads a single LoaiQuyetDinh through this entity's
 			// LoaiQuyetDinhId. The My factory makes it a MyLoaiQuyetDinhEntity.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiQuyetDinhEntityFactory())), QuyetDinhEntity.Relations.LoaiQuyetDinhEntityUsingLoaiQuyetDinhId, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.LoaiQuyetDinhEntity, 0, null, null, null, null, "LoaiQuyetDinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiQuyetDinhEntityFactory()), QuyetDinhEntity.Relations.LoaiQuyetDinhEntityUsingLoaiQuyetDinhId, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, (int)OBTELIO.DAL.EntityType.LoaiQuyetDinhEntity, 0, null, null, null, null, "LoaiQuyetDinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		#endregion
 

@@ -92,27 +92,27 @@ namespace OBTELIO.DAL.EntityClasses
 
 		/// <summary>Gets the prefetch path to the specified related entity class.</summary>
 		/// <value>The prefetch path.</value>
-		public static IPrefetchPathElement2 PrefetchPathDangKyRung { get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyDangKyRungEntityFactory())	, RungEntity.Relations.DangKyRungEntityUsingRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.DangKyRungEntity, 0, null, null, null, null, "DangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); } }
+		public static IPrefetchPathElement2 PrefetchPathDangKyRung { get { return new PrefetchPathElement2(new EntityCollection(new MyDangKyRungEntityFactory())	, RungEntity.Relations.DangKyRungEntityUsingRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.DangKyRungEntity, 0, null, null, null, null, "DangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); } }
 
 		/// <summary>Gets the prefetch path to the specified related entity class.</summary>
 		/// <value>The prefetch path.</value>
-		public static IPrefetchPathElement2 PrefetchPathLienKetDiaChi { get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLienKetDiaChiEntityFactory())	, RungEntity.Relations.LienKetDiaChiEntityUsingRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.LienKetDiaChiEntity, 0, null, null, null, null, "LienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); } }
+		public static IPrefetchPathElement2 PrefetchPathLienKetDiaChi { get { return new PrefetchPathElement2(new EntityCollection(new MyLienKetDiaChiEntityFactory())	, RungEntity.Relations.LienKetDiaChiEntityUsingRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.LienKetDiaChiEntity, 0, null, null, null, null, "LienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); } }
 
 		/// <summary>Gets the prefetch path to the specified related entity class.</summary>
 		/// <value>The prefetch path.</value>
-		public static IPrefetchPathElement2 PrefetchPathLienKetRungThua { get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLienKetRungThuaEntityFactory())	, RungEntity.Relations.LienKetRungThuaEntityUsingRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.LienKetRungThuaEntity, 0, null, null, null, null, "LienKetRungThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); } }
+		public static IPrefetchPathElement2 PrefetchPathLienKetRungThua { get { return new PrefetchPathElement2(new EntityCollection(new MyLienKetRungThuaEntityFactory())	, RungEntity.Relations.LienKetRungThuaEntityUsingRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.LienKetRungThuaEntity, 0, null, null, null, null, "LienKetRungThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); } }
 
 		/// <summary>Gets the prefetch path to the specified related entity class.</summary>
 		/// <value>The prefetch path.</value>
-		public static IPrefetchPathElement2 PrefetchPathRungPhapLy { get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyRungPhapLyEntityFactory())	, RungEntity.Relations.RungPhapLyEntityUsingRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.RungPhapLyEntity, 0, null, null, null, null, "RungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); } }
+		public static IPrefetchPathElement2 PrefetchPathRungPhapLy { get { return new PrefetchPathElement2(new EntityCollection(new MyRungPhapLyEntityFactory())	, RungEntity.Relations.RungPhapLyEntityUsingRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.RungPhapLyEntity, 0, null, null, null, null, "RungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); } }
 
 		/// <summary>Gets the prefetch path to the specified related entity class.</summary>
 		/// <value>The prefetch path.</value>
-		public static IPrefetchPathElement2 PrefetchPathRungSauBienDong { get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyRungSauBienDongEntityFactory())	, RungEntity.Relations.RungSauBienDongEntityUsingRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.RungSauBienDongEntity, 0, null, null, null, null, "RungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); } }
+		public static IPrefetchPathElement2 PrefetchPathRungSauBienDong { get { return new PrefetchPathElement2(new EntityCollection(new MyRungSauBienDongEntityFactory())	, RungEntity.Relations.RungSauBienDongEntityUsingRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.RungSauBienDongEntity, 0, null, null, null, null, "RungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); } }
 
 		/// <summary>Gets the prefetch path to the specified related entity class.</summary>
 		/// <value>The prefetch path.</value>
-		public static IPrefetchPathElement2 PrefetchPathRungTruocBienDong { get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyRungTruocBienDongEntityFactory())	, RungEntity.Relations.RungTruocBienDongEntityUsingRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.RungTruocBienDongEntity, 0, null, null, null, null, "RungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); } }
+		public static IPrefetchPathElement2 PrefetchPathRungTruocBienDong { get { return new PrefetchPathElement2(new EntityCollection(new MyRungTruocBienDongEntityFactory())	, RungEntity.Relations.RungTruocBienDongEntityUsingRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.RungTruocBienDongEntity, 0, null, null, null, null, "RungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); } }
 
 
 		/// <summary>Gets the prefetch path to the specified related entity class.</summary>
@@ -359,15 +359,15 @@ namespace OBTELIO.DAL.EntityClasses
 
 		/// <summary>Gets the prefetch path to the specified related entity class.</summary>
 		/// <value>The prefetch path.</value>
-		public static IPrefetchPathElement2 PrefetchPathLoaiMucDichSuDungRung { get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiMucDichSuDungRungEntityFactory())	, RungEntity.Relations.LoaiMucDichSuDungRungEntityUsingLoaiMucDichSuDungRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungRungEntity, 0, null, null, null, null, "LoaiMucDichSuDungRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
+		public static IPrefetchPathElement2 PrefetchPathLoaiMucDichSuDungRung { get { return new PrefetchPathElement2(new EntityCollection(new MyLoaiMucDichSuDungRungEntityFactory())	, RungEntity.Relations.LoaiMucDichSuDungRungEntityUsingLoaiMucDichSuDungRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungRungEntity, 0, null, null, null, null, "LoaiMucDichSuDungRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
 
 		/// <summary>Gets the prefetch path to the specified related entity class.</summary>
 		/// <value>The prefetch path.</value>
-		public static IPrefetchPathElement2 PrefetchPathLoaiNguonGocRung { get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiNguonGocRungEntityFactory())	, RungEntity.Relations.LoaiNguonGocRungEntityUsingLoaiNguonGocRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.LoaiNguonGocRungEntity, 0, null, null, null, null, "LoaiNguonGocRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
+		public static IPrefetchPathElement2 PrefetchPathLoaiNguonGocRung { get { return new PrefetchPathElement2(new EntityCollection(new MyLoaiNguonGocRungEntityFactory())	, RungEntity.Relations.LoaiNguonGocRungEntityUsingLoaiNguonGocRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.LoaiNguonGocRungEntity, 0, null, null, null, null, "LoaiNguonGocRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
 
 		/// <summary>Gets the prefetch path to the specified related entity class.</summary>
 		/// <value>The prefetch path.</value>
-		public static IPrefetchPathElement2 PrefetchPathLoaiRung { get { return new PrefetchPathElement2((IEntityCollection2)new EntityCollection(new MyLoaiRungEntityFactory())	, RungEntity.Relations.LoaiRungEntityUsingLoaiRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.LoaiRungEntity, 0, null, null, null, null, "LoaiRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
+		public static IPrefetchPathElement2 PrefetchPathLoaiRung { get { return new PrefetchPathElement2(new EntityCollection(new MyLoaiRungEntityFactory())	, RungEntity.Relations.LoaiRungEntityUsingLoaiRungId, (int)OBTELIO.DAL.EntityType.RungEntity, (int)OBTELIO.DAL.EntityType.LoaiRungEntity, 0, null, null, null, null, "LoaiRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
 
 		/// <summary>Gets the DangKyRung collection. Will contain the related entities when 1) it was eagerly loaded using the prefetch path PrefetchPathDangKyRung
 		/// 2) it was directly loaded and contains only entities which meet the requirements set with that query</summary>

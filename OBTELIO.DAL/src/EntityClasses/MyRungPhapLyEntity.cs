@@ -95,7 +95,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// touching another. Its collection is filled by MyGiayChungNhanEntityFactory,
 				// which is why the typed GiayChungNhan getter can cast what it loads.
 				// "GiayChungNhan" must match the property name the fetched entity is assigned to.
-				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), RungPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)OBTELIO.DAL.EntityType.MyRungPhapLyEntity, (int)OBTELIO.DAL.EntityType.MyGiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), RungPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)OBTELIO.DAL.EntityType.MyRungPhapLyEntity, (int)OBTELIO.DAL.EntityType.MyGiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 		/// <summary> Prefetch Path for an m:1 related entity of type 'MyRungEntity'</summary>
 		public static IPrefetchPathElement2 PrefetchPathRung
@@ -104,7 +104,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The same pattern as the certificate path, following RungId to the forest record;
 				// "Rung" must stay the same as the Rung property name.
-				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyRungEntityFactory()), RungPhapLyEntity.Relations.RungEntityUsingRungId, (int)OBTELIO.DAL.EntityType.MyRungPhapLyEntity, (int)OBTELIO.DAL.EntityType.MyRungEntity, 0, null, null, null, null, "Rung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyRungEntityFactory()), RungPhapLyEntity.Relations.RungEntityUsingRungId, (int)OBTELIO.DAL.EntityType.MyRungPhapLyEntity, (int)OBTELIO.DAL.EntityType.MyRungEntity, 0, null, null, null, null, "Rung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 		/// <summary>The GiayChungNhan property of the Entity MyRungPhapLy<br/><br/></summary>

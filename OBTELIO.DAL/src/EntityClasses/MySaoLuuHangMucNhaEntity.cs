@@ -94,7 +94,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The path reads the backup through SaoLuuId and fills it with
 				// MySaoLuuEntityFactory, so the typed SaoLuu getter below gets the subclass it
 				// casts to. The "SaoLuu" name has to match that property.
-				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MySaoLuuEntityFactory()), SaoLuuHangMucNhaEntity.Relations.SaoLuuEntityUsingSaoLuuId, (int)OBTELIO.DAL.EntityType.MySaoLuuHangMucNhaEntity, (int)OBTELIO.DAL.EntityType.MySaoLuuEntity, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MySaoLuuEntityFactory()), SaoLuuHangMucNhaEntity.Relations.SaoLuuEntityUsingSaoLuuId, (int)OBTELIO.DAL.EntityType.MySaoLuuHangMucNhaEntity, (int)OBTELIO.DAL.EntityType.MySaoLuuEntity, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 		/// <summary>The SaoLuu property of the Entity MySaoLuuHangMucNha<br/><br/></summary>

@@ -74,7 +74,7 @@ namespace OBTELIO.DAL.EntityClasses
 		}
 		
 		/// <summary> Adds a Pathelement to the passed in IPrefetchPath2 instance, which produces a path starting with the PSEM passed in, ending at the related entity of type 'SaoLuu'</summary>
-		public static IPrefetchPathElement2 PrefetchPathSaoLuu { get { return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new MySaoLuuEntityFactory()), SaoLuuNhaPhapLyEntity.Relations.SaoLuuEntityUsingSaoLuuId, (int)OBTELIO.DAL.EntityType.MySaoLuuNhaPhapLyEntity, (int)OBTELIO.DAL.EntityType.MySaoLuuEntity, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);	}}
+		public static IPrefetchPathElement2 PrefetchPathSaoLuu { get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySaoLuuEntityFactory()), SaoLuuNhaPhapLyEntity.Relations.SaoLuuEntityUsingSaoLuuId, (int)OBTELIO.DAL.EntityType.MySaoLuuNhaPhapLyEntity, (int)OBTELIO.DAL.EntityType.MySaoLuuEntity, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);	}}
 
 		/// <summary> Gets / sets related entity of type 'MySaoLuuEntity'. Due to the fact that MySaoLuuEntity is of type Custom, this property is NOT autocreating a new instance. If this property returns null, the field containing the FK for the related entity was NULL. To prevent this, call ForceFetch or ForceFetchOnProperty()</summary>
 		[System.ComponentModel.Browsable(false)]

@@ -99,7 +99,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// Relation type 0 is passed for a one-to-many link. Each prefetched child is built by
 			// MyLienKetTrangThaiNghiepVuEntityFactory, so it is a derived entity and not a plain
 			// LienKetTrangThaiNghiepVuEntity.
-			get { return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLienKetTrangThaiNghiepVuEntityFactory())
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLienKetTrangThaiNghiepVuEntityFactory())
 				, TrangThaiNghiepVuEntity.Relations.LienKetTrangThaiNghiepVuEntityUsingTrangThaiNghiepVuId, (int)OBTELIO.DAL.EntityType.TrangThaiNghiepVuEntity
 				, (int)OBTELIO.DAL.EntityType.LienKetTrangThaiNghiepVuEntity, 0, null, null, null, null, "LienKetTrangThaiNghiepVu", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) 0);}
 		}
@@ -123,7 +123,7 @@ namespace OBTELIO.DAL.EntityClasses
 
 				// Relation type 3 marks a many-to-many path that passes through the link table via
 				// the relations collection built above.
-				return new PrefetchPathElement2((IEntityCollection2)new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTrangThaiMauEntityFactory())
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTrangThaiMauEntityFactory())
 					, intermediateRelation, (int)OBTELIO.DAL.EntityType.TrangThaiNghiepVuEntity
 					, (int)OBTELIO.DAL.EntityType.TrangThaiMauEntity, 0, null, null, relations, null, "TrangThaiMauCollectionViaLienKetTrangThaiNghiepVu", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) 3);
 			}

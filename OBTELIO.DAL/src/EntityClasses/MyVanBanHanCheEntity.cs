@@ -100,7 +100,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{ 
 				// The custom factory makes the prefetched restrictions MyHanCheEntity instances,
 				// matching the type named in TypeContained on the HanChe property.
-				IEntityCollection2 relatedEntityCollection = ((IEntityCollection2)( new EntityCollection(new MyHanCheEntityFactory())));
+				IEntityCollection2 relatedEntityCollection = new EntityCollection(new MyHanCheEntityFactory());
 				IEntityRelation entityRelation = VanBanHanCheEntity.Relations.HanCheEntityUsingVanBanHanCheId;
 		
 				// One VanBanHanChe owns many HanChe rows through their VanBanHanCheId.
@@ -119,7 +119,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get 
 			{ 
-				IEntityCollection2 relatedEntityCollection = ((IEntityCollection2)( new EntityCollection(new MyXuLyVanBanHanCheEntityFactory())));
+				IEntityCollection2 relatedEntityCollection = new EntityCollection(new MyXuLyVanBanHanCheEntityFactory());
 				IEntityRelation entityRelation = VanBanHanCheEntity.Relations.XuLyVanBanHanCheEntityUsingVanBanHanCheId;
 		
 				// XuLyVanBanHanChe rows also refer back to the document through VanBanHanCheId, so
@@ -157,7 +157,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// how the fetched BienDong rows are selected.
 				relations.Add(HanCheEntity.Relations.BienDongEntityUsingBienDongId, "HanChe_", string.Empty, JoinHint.None);
 
-				IEntityCollection2 relatedEntityCollection = ((IEntityCollection2)( new EntityCollection(new MyBienDongEntityFactory())));
+				IEntityCollection2 relatedEntityCollection = new EntityCollection(new MyBienDongEntityFactory());
 
 				// The relation is ManyToMany because it is reached through HanChe; a BienDong
 				// referenced by several restrictions of the same document can be matched more than
@@ -192,7 +192,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(VanBanHanCheEntity.Relations.HanCheEntityUsingVanBanHanCheId, "VanBanHanCheEntity__", "HanChe_", JoinHint.None);
 				relations.Add(HanCheEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "HanChe_", string.Empty, JoinHint.None);
 
-				IEntityCollection2 relatedEntityCollection = ((IEntityCollection2)( new EntityCollection(new MyGiayChungNhanEntityFactory())));
+				IEntityCollection2 relatedEntityCollection = new EntityCollection(new MyGiayChungNhanEntityFactory());
 
 				RelationType typeOfRelation = RelationType.ManyToMany;
 
@@ -223,7 +223,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(VanBanHanCheEntity.Relations.HanCheEntityUsingVanBanHanCheId, "VanBanHanCheEntity__", "HanChe_", JoinHint.None);
 				relations.Add(HanCheEntity.Relations.LoaiHanCheEntityUsingLoaiHanCheId, "HanChe_", string.Empty, JoinHint.None);
 
-				IEntityCollection2 relatedEntityCollection = ((IEntityCollection2)( new EntityCollection(new MyLoaiHanCheEntityFactory())));
+				IEntityCollection2 relatedEntityCollection = new EntityCollection(new MyLoaiHanCheEntityFactory());
 
 				RelationType typeOfRelation = RelationType.ManyToMany;
 

@@ -86,7 +86,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Each read returns a new path element, so a caller can add sub-paths or filters
 				// to it without affecting other callers. The collection's factory decides the type
 				// of the fetched children, so they come back as MyCauHinhBienDongEntity.
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCauHinhBienDongEntityFactory())), XaEntity.Relations.CauHinhBienDongEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.CauHinhBienDongEntity, 0, null, null, null, null, "CauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCauHinhBienDongEntityFactory()), XaEntity.Relations.CauHinhBienDongEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.CauHinhBienDongEntity, 0, null, null, null, null, "CauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -98,7 +98,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// A one-to-many path follows the XaId foreign key on the child table. The name
 				// string must match the collection property that the prefetch fills.
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_DangKyCapPhepXayDungEntityFactory())), XaEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_DangKyCapPhepXayDungEntityFactory()), XaEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -108,7 +108,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDanhMucToBanDoEntityFactory())), XaEntity.Relations.DanhMucToBanDoEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.DanhMucToBanDoEntity, 0, null, null, null, null, "DanhMucToBanDo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDanhMucToBanDoEntityFactory()), XaEntity.Relations.DanhMucToBanDoEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.DanhMucToBanDoEntity, 0, null, null, null, null, "DanhMucToBanDo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -118,7 +118,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDiaDanhEntityFactory())), XaEntity.Relations.DiaDanhEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.DiaDanhEntity, 0, null, null, null, null, "DiaDanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDiaDanhEntityFactory()), XaEntity.Relations.DiaDanhEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.DiaDanhEntity, 0, null, null, null, null, "DiaDanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -128,7 +128,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQuanLySoThuaEntityFactory())), XaEntity.Relations.QuanLySoThuaEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.QuanLySoThuaEntity, 0, null, null, null, null, "QuanLySoThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQuanLySoThuaEntityFactory()), XaEntity.Relations.QuanLySoThuaEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.QuanLySoThuaEntity, 0, null, null, null, null, "QuanLySoThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -138,7 +138,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQuyHoachSuDungDatEntityFactory())), XaEntity.Relations.QuyHoachSuDungDatEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.QuyHoachSuDungDatEntity, 0, null, null, null, null, "QuyHoachSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQuyHoachSuDungDatEntityFactory()), XaEntity.Relations.QuyHoachSuDungDatEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.QuyHoachSuDungDatEntity, 0, null, null, null, null, "QuyHoachSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -148,7 +148,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoVaoSoGiayChungNhanEntityFactory())), XaEntity.Relations.SoVaoSoGiayChungNhanEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity, 0, null, null, null, null, "SoVaoSoGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoVaoSoGiayChungNhanEntityFactory()), XaEntity.Relations.SoVaoSoGiayChungNhanEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity, 0, null, null, null, null, "SoVaoSoGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -158,7 +158,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyThongTinChuongTrinhDatEntityFactory())), XaEntity.Relations.ThongTinChuongTrinhDatEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.ThongTinChuongTrinhDatEntity, 0, null, null, null, null, "ThongTinChuongTrinhDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyThongTinChuongTrinhDatEntityFactory()), XaEntity.Relations.ThongTinChuongTrinhDatEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.ThongTinChuongTrinhDatEntity, 0, null, null, null, null, "ThongTinChuongTrinhDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -168,7 +168,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyThuaDatEntityFactory())), XaEntity.Relations.ThuaDatEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.ThuaDatEntity, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyThuaDatEntityFactory()), XaEntity.Relations.ThuaDatEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.ThuaDatEntity, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -178,7 +178,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyToDanPhoEntityFactory())), XaEntity.Relations.ToDanPhoEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.ToDanPhoEntity, 0, null, null, null, null, "ToDanPho", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyToDanPhoEntityFactory()), XaEntity.Relations.ToDanPhoEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.ToDanPhoEntity, 0, null, null, null, null, "ToDanPho", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -190,7 +190,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// This is the direct access rows for the commune. HuyenCollectionViaXaTruyCap and
 				// NguoiDungCollectionViaXaTruyCap reach further through these same rows.
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyXaTruyCapEntityFactory())), XaEntity.Relations.XaTruyCapEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.XaTruyCapEntity, 0, null, null, null, null, "XaTruyCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyXaTruyCapEntityFactory()), XaEntity.Relations.XaTruyCapEntityUsingXaId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.XaTruyCapEntity, 0, null, null, null, null, "XaTruyCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 			
@@ -215,7 +215,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// ManyToMany tells the prefetch to use the extra relations passed in, instead of
 				// only the single intermediate relation. One commune can reach the same BienDong
 				// through several CauHinhBienDong rows.
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyBienDongEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyBienDongEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaCauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -234,7 +234,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_");
 				relations.Add(XaEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingXaId, "XaEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
 				relations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_BanVeHienTrangEntityUsingCpxd_BanVeHienTrangId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_BanVeHienTrangEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_BanVeHienTrangEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.Cpxd_BanVeHienTrangEntity, 0, null, null, relations, null, "Cpxd_BanVeHienTrangCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -250,7 +250,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_");
 				relations.Add(XaEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingXaId, "XaEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
 				relations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_LoaiCongTrinhEntityUsingCpxd_LoaiCongTrinhId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_LoaiCongTrinhEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_LoaiCongTrinhEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.Cpxd_LoaiCongTrinhEntity, 0, null, null, relations, null, "Cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -266,7 +266,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_");
 				relations.Add(XaEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingXaId, "XaEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
 				relations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_PhapLyGiayPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_PhapLyGiayPhepXayDungEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_PhapLyGiayPhepXayDungEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.Cpxd_PhapLyGiayPhepXayDungEntity, 0, null, null, relations, null, "Cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -282,7 +282,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_");
 				relations.Add(XaEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingXaId, "XaEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
 				relations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_QuyHoachSuDungDatEntityUsingCpxd_QuyHoachSuDungDatId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_QuyHoachSuDungDatEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyCpxd_QuyHoachSuDungDatEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, 0, null, null, relations, null, "Cpxd_QuyHoachSuDungDatCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -298,7 +298,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_");
 				relations.Add(XaEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingXaId, "XaEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
 				relations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyHoSoGiaoDichEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyHoSoGiaoDichEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -317,7 +317,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "XaTruyCap_");
 				relations.Add(XaEntity.Relations.XaTruyCapEntityUsingXaId, "XaEntity__", "XaTruyCap_", JoinHint.None);
 				relations.Add(XaTruyCapEntity.Relations.HuyenEntityUsingHuyenId, "XaTruyCap_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyHuyenEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyHuyenEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, relations, null, "HuyenCollectionViaXaTruyCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -333,7 +333,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "QuanLySoThua_");
 				relations.Add(XaEntity.Relations.QuanLySoThuaEntityUsingXaId, "XaEntity__", "QuanLySoThua_", JoinHint.None);
 				relations.Add(QuanLySoThuaEntity.Relations.LoaiCoQuanCapEntityUsingLoaiCoQuanCapId, "QuanLySoThua_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiCoQuanCapEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiCoQuanCapEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.LoaiCoQuanCapEntity, 0, null, null, relations, null, "LoaiCoQuanCapCollectionViaQuanLySoThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -349,7 +349,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "DiaDanh_");
 				relations.Add(XaEntity.Relations.DiaDanhEntityUsingXaId, "XaEntity__", "DiaDanh_", JoinHint.None);
 				relations.Add(DiaDanhEntity.Relations.LoaiDanhTuChungEntityUsingLoaiDanhTuChungId, "DiaDanh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiDanhTuChungEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiDanhTuChungEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.LoaiDanhTuChungEntity, 0, null, null, relations, null, "LoaiDanhTuChungCollectionViaDiaDanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -365,7 +365,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "DiaDanh_");
 				relations.Add(XaEntity.Relations.DiaDanhEntityUsingXaId, "XaEntity__", "DiaDanh_", JoinHint.None);
 				relations.Add(DiaDanhEntity.Relations.LoaiDoiTuongDiaDanhEntityUsingLoaiDoiTuongDiaDanhId, "DiaDanh_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiDoiTuongDiaDanhEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiDoiTuongDiaDanhEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.LoaiDoiTuongDiaDanhEntity, 0, null, null, relations, null, "LoaiDoiTuongDiaDanhCollectionViaDiaDanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -384,7 +384,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "QuyHoachSuDungDat_");
 				relations.Add(XaEntity.Relations.QuyHoachSuDungDatEntityUsingXaId, "XaEntity__", "QuyHoachSuDungDat_", JoinHint.None);
 				relations.Add(QuyHoachSuDungDatEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId, "QuyHoachSuDungDat_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiMucDichSuDungEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiMucDichSuDungEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, 0, null, null, relations, null, "LoaiMucDichSuDungCollectionViaQuyHoachSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -400,7 +400,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "CauHinhBienDong_");
 				relations.Add(XaEntity.Relations.CauHinhBienDongEntityUsingXaId, "XaEntity__", "CauHinhBienDong_", JoinHint.None);
 				relations.Add(CauHinhBienDongEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId, "CauHinhBienDong_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiMucDichSuDungEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiMucDichSuDungEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, 0, null, null, relations, null, "LoaiMucDichSuDungCollectionViaCauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -416,7 +416,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "XaTruyCap_");
 				relations.Add(XaEntity.Relations.XaTruyCapEntityUsingXaId, "XaEntity__", "XaTruyCap_", JoinHint.None);
 				relations.Add(XaTruyCapEntity.Relations.NguoiDungEntityUsingNguoiDungId, "XaTruyCap_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNguoiDungEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNguoiDungEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.NguoiDungEntity, 0, null, null, relations, null, "NguoiDungCollectionViaXaTruyCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -432,7 +432,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "DanhMucToBanDo_");
 				relations.Add(XaEntity.Relations.DanhMucToBanDoEntityUsingXaId, "XaEntity__", "DanhMucToBanDo_", JoinHint.None);
 				relations.Add(DanhMucToBanDoEntity.Relations.TaiLieuDoDacEntityUsingTaiLieuDoDacId, "DanhMucToBanDo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyTaiLieuDoDacEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyTaiLieuDoDacEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.TaiLieuDoDacEntity, 0, null, null, relations, null, "TaiLieuDoDacCollectionViaDanhMucToBanDo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -450,7 +450,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "ThuaDat_");
 				relations.Add(XaEntity.Relations.ThuaDatEntityUsingXaId, "XaEntity__", "ThuaDat_", JoinHint.None);
 				relations.Add(ThuaDatEntity.Relations.TaiLieuDoDacEntityUsingTaiLieuDoDacId, "ThuaDat_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyTaiLieuDoDacEntityFactory())), intermediateRelation,
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyTaiLieuDoDacEntityFactory()), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.TaiLieuDoDacEntity, 0, null, null, relations, null, "TaiLieuDoDacCollectionViaThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
@@ -463,7 +463,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// This is ManyToOne: the commune holds HuyenId, so at most one district is fetched
 				// per commune and it fills the Huyen reference, not a collection.
-				return new PrefetchPathElement2((IEntityCollection2) (new OBTELIO.DAL.HelperClasses.EntityCollection(new MyHuyenEntityFactory())), XaEntity.Relations.HuyenEntityUsingHuyenId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, null, null, "Huyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyHuyenEntityFactory()), XaEntity.Relations.HuyenEntityUsingHuyenId, (int)OBTELIO.DAL.EntityType.XaEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, null, null, "Huyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 			
