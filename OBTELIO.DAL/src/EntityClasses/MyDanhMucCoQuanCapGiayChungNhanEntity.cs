@@ -185,7 +185,7 @@ namespace OBTELIO.DAL.EntityClasses
 				EntityCollection<QuanLySoPhatHanhEntity> toReturn = base.QuanLySoPhatHanh;
 				// A new factory is assigned on every read, so entities added or fetched through
 				// this collection are created as MyQuanLySoPhatHanhEntity.
-				toReturn.EntityFactoryToUse = (IEntityFactory2)new MyQuanLySoPhatHanhEntityFactory();
+				toReturn.EntityFactoryToUse = new MyQuanLySoPhatHanhEntityFactory();
 				return toReturn;
 			}
 		}
@@ -201,7 +201,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This follows the same pattern as QuanLySoPhatHanh: it takes the base collection
 				// and then sets the extended factory on it.
 				EntityCollection<DanhMucCoQuanPhatHanhGiayChungNhanEntity> toReturn = base.DanhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh;
-				toReturn.EntityFactoryToUse = (IEntityFactory2)new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory();
+				toReturn.EntityFactoryToUse = new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory();
 				return toReturn;
 			}
 		}
@@ -215,7 +215,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				EntityCollection<DanhMucCoQuanSuDungGiayChungNhanEntity> toReturn = base.DanhMucCoQuanSuDungGiayChungNhanCollectionViaQuanLySoPhatHanh;
-				toReturn.EntityFactoryToUse = (IEntityFactory2)new MyDanhMucCoQuanSuDungGiayChungNhanEntityFactory();
+				toReturn.EntityFactoryToUse = new MyDanhMucCoQuanSuDungGiayChungNhanEntityFactory();
 				return toReturn;
 			}
 		}
@@ -229,7 +229,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				EntityCollection<LoGiayChungNhanEntity> toReturn = base.LoGiayChungNhanCollectionViaQuanLySoPhatHanh;
-				toReturn.EntityFactoryToUse = (IEntityFactory2)new MyLoGiayChungNhanEntityFactory();
+				toReturn.EntityFactoryToUse = new MyLoGiayChungNhanEntityFactory();
 				return toReturn;
 			}
 		}
@@ -243,7 +243,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				EntityCollection<NguoiDungEntity> toReturn = base.NguoiDungCollectionViaQuanLySoPhatHanh;
-				toReturn.EntityFactoryToUse = (IEntityFactory2)new MyNguoiDungEntityFactory();
+				toReturn.EntityFactoryToUse = new MyNguoiDungEntityFactory();
 				return toReturn;
 			}
 		}

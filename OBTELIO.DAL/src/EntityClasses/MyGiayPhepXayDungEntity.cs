@@ -66,7 +66,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyThanhPhanHoSoEntityFactory()), GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, 86, 251, 0, null, null, null, (IEntityFactory2)null, "ThanhPhanHoSo", RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyThanhPhanHoSoEntityFactory()), GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, 86, 251, 0, null, null, null, null, "ThanhPhanHoSo", RelationType.OneToMany);
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyThuLyGiayPhepXayDungEntityFactory()), GiayPhepXayDungEntity.Relations.ThuLyGiayPhepXayDungEntityUsingGiayPhepXayDungId, 86, 263, 0, null, null, null, (IEntityFactory2)null, "ThuLyGiayPhepXayDung", RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyThuLyGiayPhepXayDungEntityFactory()), GiayPhepXayDungEntity.Relations.ThuLyGiayPhepXayDungEntityUsingGiayPhepXayDungId, 86, 263, 0, null, null, null, null, "ThuLyGiayPhepXayDung", RelationType.OneToMany);
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty,@"ThanhPhanHoSo_");
 				relations.Add(GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, (string)"GiayPhepXayDungEntity__", (string)"ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiaHanGiayPhepXayDungEntityUsingGiaHanGpxdid, (string)"ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory()), relation, 86, 80, 0, null, null, relations, (IEntityFactory2)null, "GiaHanGiayPhepXayDungCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory()), relation, 86, 80, 0, null, null, relations, null, "GiaHanGiayPhepXayDungCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty,@"ThanhPhanHoSo_");
 				relations.Add(GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, (string)"GiayPhepXayDungEntity__", (string)"ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (string)"ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation, 86, 82, 0, null, null, relations, (IEntityFactory2)null, "GiayChungNhanCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation, 86, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty,@"ThanhPhanHoSo_");
 				relations.Add(GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, (string)"GiayPhepXayDungEntity__", (string)"ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiayPhepDaoDuongEntityUsingGiayPhepDaoDuongId, (string)"ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyGiayPhepDaoDuongEntityFactory()), relation, 86, 85, 0, null, null, relations, (IEntityFactory2)null, "GiayPhepDaoDuongCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayPhepDaoDuongEntityFactory()), relation, 86, 85, 0, null, null, relations, null, "GiayPhepDaoDuongCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
 			}
 		}
 
@@ -140,7 +140,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty,@"ThanhPhanHoSo_");
 				relations.Add(GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, (string)"GiayPhepXayDungEntity__", (string)"ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, (string)"ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyHoSoGiaoDichEntityFactory()), relation, 86, 94, 0, null, null, relations, (IEntityFactory2)null, "HoSoGiaoDichCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyHoSoGiaoDichEntityFactory()), relation, 86, 94, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
 			}
 		}
 
@@ -156,7 +156,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty,@"ThuLyGiayPhepXayDung_");
 				relations.Add(GiayPhepXayDungEntity.Relations.ThuLyGiayPhepXayDungEntityUsingGiayPhepXayDungId, (string)"GiayPhepXayDungEntity__", (string)"ThuLyGiayPhepXayDung_", JoinHint.None);
 				relations.Add(ThuLyGiayPhepXayDungEntity.Relations.KienTrucKhuVucEntityUsingKienTrucKhuVucId, (string)"ThuLyGiayPhepXayDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyKienTrucKhuVucEntityFactory()), relation, 86, 98, 0, null, null, relations, (IEntityFactory2)null, "KienTrucKhuVucCollectionViaThuLyGiayPhepXayDung", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyKienTrucKhuVucEntityFactory()), relation, 86, 98, 0, null, null, relations, null, "KienTrucKhuVucCollectionViaThuLyGiayPhepXayDung", RelationType.ManyToMany);
 			}
 		}
 
@@ -172,7 +172,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty,@"ThanhPhanHoSo_");
 				relations.Add(GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, (string)"GiayPhepXayDungEntity__", (string)"ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.NguoiEntityUsingNguoiId, (string)"ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation, 86, 160, 0, null, null, relations, (IEntityFactory2)null, "NguoiCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation, 86, 160, 0, null, null, relations, null, "NguoiCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyLoaiGiayPhepXayDungEntityFactory()), GiayPhepXayDungEntity.Relations.LoaiGiayPhepXayDungEntityUsingLoaiGiayPhepXayDungId, 86, 129, 0, null, null, null, (IEntityFactory2)null, "LoaiGiayPhepXayDung", RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiGiayPhepXayDungEntityFactory()), GiayPhepXayDungEntity.Relations.LoaiGiayPhepXayDungEntityUsingLoaiGiayPhepXayDungId, 86, 129, 0, null, null, null, null, "LoaiGiayPhepXayDung", RelationType.ManyToOne);
 			}
 		}
 

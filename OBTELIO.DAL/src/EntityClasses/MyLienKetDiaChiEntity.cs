@@ -83,7 +83,7 @@ namespace OBTELIO.DAL.EntityClasses {
 				// The collection's factory decides the runtime type of fetched ChungCu records. It
 				// must be the My* factory, or the cast in the ChungCu property fails once this
 				// path has filled the navigator.
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 collection = new DAL.HelperClasses.EntityCollection((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory2)new FactoryClasses.MyChungCuEntityFactory());
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 collection = new DAL.HelperClasses.EntityCollection(new FactoryClasses.MyChungCuEntityFactory());
 				// The string "ChungCu" must match the navigator property name, because the fetched
 				// entity is assigned to the related property by that name. The element is
 				// ManyToOne, so each link row receives at most one ChungCu. The zero is the
@@ -100,7 +100,7 @@ namespace OBTELIO.DAL.EntityClasses {
 		{
 			get
 			{
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 collection = new DAL.HelperClasses.EntityCollection((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory2)new FactoryClasses.MyCongTrinhXayDungEntityFactory());
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 collection = new DAL.HelperClasses.EntityCollection(new FactoryClasses.MyCongTrinhXayDungEntityFactory());
 				// As for ChungCu, the factory, relation, type codes, and the "CongTrinhXayDung"
 				// name must all refer to the same related entity. A mismatch makes the prefetch
 				// fill the wrong navigator or cause cast failures.
@@ -114,7 +114,7 @@ namespace OBTELIO.DAL.EntityClasses {
 		{
 			get
 			{
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 collection = new DAL.HelperClasses.EntityCollection((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory2)new FactoryClasses.MyDiaChiEntityFactory());
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 collection = new DAL.HelperClasses.EntityCollection(new FactoryClasses.MyDiaChiEntityFactory());
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(collection, LienKetDiaChiEntity.Relations.DiaChiEntityUsingDiaChiId, (int)DAL.EntityType.MyLienKetDiaChiEntity, (int)DAL.EntityType.MyDiaChiEntity, 0, null, null, null, null, "DiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
@@ -125,7 +125,7 @@ namespace OBTELIO.DAL.EntityClasses {
 		{
 			get
 			{
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 collection = new DAL.HelperClasses.EntityCollection((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory2)new FactoryClasses.MyNhaEntityFactory());
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 collection = new DAL.HelperClasses.EntityCollection(new FactoryClasses.MyNhaEntityFactory());
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(collection, LienKetDiaChiEntity.Relations.NhaEntityUsingNhaId, (int)DAL.EntityType.MyLienKetDiaChiEntity, (int)DAL.EntityType.MyNhaEntity, 0, null, null, null, null, "Nha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
@@ -136,7 +136,7 @@ namespace OBTELIO.DAL.EntityClasses {
 		{
 			get
 			{
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 collection = new DAL.HelperClasses.EntityCollection((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory2)new FactoryClasses.MyRungEntityFactory());
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 collection = new DAL.HelperClasses.EntityCollection(new FactoryClasses.MyRungEntityFactory());
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(collection, LienKetDiaChiEntity.Relations.RungEntityUsingRungId, (int)DAL.EntityType.MyLienKetDiaChiEntity, (int)DAL.EntityType.MyRungEntity, 0, null, null, null, null, "Rung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
@@ -147,7 +147,7 @@ namespace OBTELIO.DAL.EntityClasses {
 		{
 			get
 			{
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 collection = new DAL.HelperClasses.EntityCollection((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory2)new FactoryClasses.MyTaiSanKhacEntityFactory());
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 collection = new DAL.HelperClasses.EntityCollection(new FactoryClasses.MyTaiSanKhacEntityFactory());
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(collection, LienKetDiaChiEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, (int)DAL.EntityType.MyLienKetDiaChiEntity, (int)DAL.EntityType.MyTaiSanKhacEntity, 0, null, null, null, null, "TaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
@@ -158,7 +158,7 @@ namespace OBTELIO.DAL.EntityClasses {
 		{
 			get
 			{
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 collection = new DAL.HelperClasses.EntityCollection((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory2)new FactoryClasses.MyThuaDatEntityFactory());
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection2 collection = new DAL.HelperClasses.EntityCollection(new FactoryClasses.MyThuaDatEntityFactory());
 				// A new collection and element are built on every get, so callers may add
 				// sub-paths or filters to the returned element without affecting other callers.
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(collection, LienKetDiaChiEntity.Relations.ThuaDatEntityUsingThuaDatId, (int)DAL.EntityType.MyLienKetDiaChiEntity, (int)DAL.EntityType.MyThuaDatEntity, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);

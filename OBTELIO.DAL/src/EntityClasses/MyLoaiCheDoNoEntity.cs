@@ -75,7 +75,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
             // Built fresh on each access, so callers can add sorting or filters to the returned
             // element without affecting other queries.
-            get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection((IEntityFactory2) new OBTELIO.DAL.FactoryClasses.MyNghiaVuTaiChinhEntityFactory()), LoaiCheDoNoEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiCheDoNoId, (int)OBTELIO.DAL.EntityType.LoaiCheDoNoEntity, (int)OBTELIO.DAL.EntityType.NghiaVuTaiChinhEntity, 0, null, null, null, null, "NghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+            get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNghiaVuTaiChinhEntityFactory()), LoaiCheDoNoEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiCheDoNoId, (int)OBTELIO.DAL.EntityType.LoaiCheDoNoEntity, (int)OBTELIO.DAL.EntityType.NghiaVuTaiChinhEntity, 0, null, null, null, null, "NghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
         /// <summary> Represents the prefetch path for the 'MyGiayChungNhanEntity' entities, which are related to the 'MyLoaiCheDoNoEntity' entity via the 'MyNghiaVuTaiChinhEntities'. Filters can be applied on the related entities via 'LoaiCheDoNoId'.</summary>
@@ -99,7 +99,7 @@ namespace OBTELIO.DAL.EntityClasses
                 // The first relation and the relation collection are both passed; the collection
                 // supplies the join through the intermediate obligation table for the many-to-many
                 // fetch.
-                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection((IEntityFactory2) new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), firstRelation, (int)OBTELIO.DAL.EntityType.LoaiCheDoNoEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), firstRelation, (int)OBTELIO.DAL.EntityType.LoaiCheDoNoEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace OBTELIO.DAL.EntityClasses
                 // renaming it here alone would not compile.
                 relations.Add(NghiaVuTaiChinhEntity.Relations.LoaiCheDoMienGiamEntityUsingLoaiCheDoMienGiamd, "NghiaVuTaiChinh_", string.Empty, JoinHint.None);
 
-                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection((IEntityFactory2) new OBTELIO.DAL.FactoryClasses.MyLoaiCheDoMienGiamEntityFactory()), firstRelation, (int)OBTELIO.DAL.EntityType.LoaiCheDoNoEntity, (int)OBTELIO.DAL.EntityType.LoaiCheDoMienGiamEntity, 0, null, null, relations, null, "LoaiCheDoMienGiamCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiCheDoMienGiamEntityFactory()), firstRelation, (int)OBTELIO.DAL.EntityType.LoaiCheDoNoEntity, (int)OBTELIO.DAL.EntityType.LoaiCheDoMienGiamEntity, 0, null, null, relations, null, "LoaiCheDoMienGiamCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -133,7 +133,7 @@ namespace OBTELIO.DAL.EntityClasses
                 relations.Add(LoaiCheDoNoEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiCheDoNoId, "LoaiCheDoNoEntity__", "NghiaVuTaiChinh_", JoinHint.None);
                 relations.Add(NghiaVuTaiChinhEntity.Relations.LoaiNghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, "NghiaVuTaiChinh_", string.Empty, JoinHint.None);
 
-                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection((IEntityFactory2) new OBTELIO.DAL.FactoryClasses.MyLoaiNghiaVuTaiChinhEntityFactory()), firstRelation, (int)OBTELIO.DAL.EntityType.LoaiCheDoNoEntity, (int)OBTELIO.DAL.EntityType.LoaiNghiaVuTaiChinhEntity, 0, null, null, relations, null, "LoaiNghiaVuTaiChinhCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiNghiaVuTaiChinhEntityFactory()), firstRelation, (int)OBTELIO.DAL.EntityType.LoaiCheDoNoEntity, (int)OBTELIO.DAL.EntityType.LoaiNghiaVuTaiChinhEntity, 0, null, null, relations, null, "LoaiNghiaVuTaiChinhCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 		#region Custom Entity code

@@ -114,7 +114,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// One-to-many path filled through the customised factory, so the loaded
 			// CauHinhBienDong rows are customised entities. Each get builds a new element, so
 			// callers can change it without affecting others.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyCauHinhBienDongEntityFactory()), LoaiMucDichSuDungEntity.Relations.CauHinhBienDongEntityUsingLoaiMucDichSuDungId, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.CauHinhBienDongEntity, 0, null, null, null, (IEntityFactory2)null, "CauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyCauHinhBienDongEntityFactory()), LoaiMucDichSuDungEntity.Relations.CauHinhBienDongEntityUsingLoaiMucDichSuDungId, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.CauHinhBienDongEntity, 0, null, null, null, null, "CauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>PrefetchPath for loading the related EntityCollection 'ChiTietDanhSachCongKhai'.</summary>
@@ -123,7 +123,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// The relation joins on MucDichSuDungId rather than LoaiMucDichSuDungId, unlike most
 			// siblings here.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyChiTietDanhSachCongKhaiEntityFactory()), LoaiMucDichSuDungEntity.Relations.ChiTietDanhSachCongKhaiEntityUsingMucDichSuDungId, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.ChiTietDanhSachCongKhaiEntity, 0, null, null, null, (IEntityFactory2)null, "ChiTietDanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyChiTietDanhSachCongKhaiEntityFactory()), LoaiMucDichSuDungEntity.Relations.ChiTietDanhSachCongKhaiEntityUsingMucDichSuDungId, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.ChiTietDanhSachCongKhaiEntity, 0, null, null, null, null, "ChiTietDanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>PrefetchPath for loading the related EntityCollection 'Cpxd_QuyHoachSuDungDat'.</summary>
@@ -132,21 +132,21 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// Same pattern as the other one-to-many paths; only the factory, relation, target type
 			// and name differ.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyCpxd_QuyHoachSuDungDatEntityFactory()), LoaiMucDichSuDungEntity.Relations.Cpxd_QuyHoachSuDungDatEntityUsingLoaiMucDichSuDungId, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, 0, null, null, null, (IEntityFactory2)null, "Cpxd_QuyHoachSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyCpxd_QuyHoachSuDungDatEntityFactory()), LoaiMucDichSuDungEntity.Relations.Cpxd_QuyHoachSuDungDatEntityUsingLoaiMucDichSuDungId, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, 0, null, null, null, null, "Cpxd_QuyHoachSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>PrefetchPath for loading the related EntityCollection 'DaMucDichSuDung'.</summary>
 		///	<returns>Ready to use IPrefetchPathElement2 implementation.</returns>
 		public static IPrefetchPathElement2 PrefetchPathDaMucDichSuDung
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungEntityFactory()), LoaiMucDichSuDungEntity.Relations.DaMucDichSuDungEntityUsingLoaiMucDichSuDungId, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, null, (IEntityFactory2)null, "DaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungEntityFactory()), LoaiMucDichSuDungEntity.Relations.DaMucDichSuDungEntityUsingLoaiMucDichSuDungId, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, null, null, "DaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>PrefetchPath for loading the related EntityCollection 'QuyHoachSuDungDat'.</summary>
 		///	<returns>Ready to use IPrefetchPathElement2 implementation.</returns>
 		public static IPrefetchPathElement2 PrefetchPathQuyHoachSuDungDat
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyQuyHoachSuDungDatEntityFactory()), LoaiMucDichSuDungEntity.Relations.QuyHoachSuDungDatEntityUsingLoaiMucDichSuDungId, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.QuyHoachSuDungDatEntity, 0, null, null, null, (IEntityFactory2)null, "QuyHoachSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyQuyHoachSuDungDatEntityFactory()), LoaiMucDichSuDungEntity.Relations.QuyHoachSuDungDatEntityUsingLoaiMucDichSuDungId, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.QuyHoachSuDungDatEntity, 0, null, null, null, null, "QuyHoachSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Prefetch Path to load EntityCollection 'BienDongCollectionViaCauHinhBienDong' using the relations specified in this PrefetchPath.</summary>

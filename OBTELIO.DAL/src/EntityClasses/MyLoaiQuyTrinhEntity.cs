@@ -125,7 +125,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The collection comes from the base, which may fetch it lazily; only entities
 				// created after this line use the extended factory.
 				EntityCollection<QuyTrinhEntity> toReturn = base.QuyTrinh;
-				toReturn.EntityFactoryToUse = (IEntityFactory2)new MyQuyTrinhEntityFactory();
+				toReturn.EntityFactoryToUse = new MyQuyTrinhEntityFactory();
 				return toReturn;
 			}
 		}
@@ -141,7 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The factory is reset on every read, so the Huyen entities created through this
 				// collection are MyHuyenEntity.
 				EntityCollection<HuyenEntity> toReturn = base.HuyenCollectionViaQuyTrinh;
-				toReturn.EntityFactoryToUse = (IEntityFactory2)new MyHuyenEntityFactory();
+				toReturn.EntityFactoryToUse = new MyHuyenEntityFactory();
 				return toReturn;
 			}
 		}

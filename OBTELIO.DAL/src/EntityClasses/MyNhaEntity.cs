@@ -69,7 +69,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// Returning the derived factory means that entities this one creates through its
 			// factory are MyNhaEntity rather than NhaEntity.
-			return (IEntityFactory2)new MyNhaEntityFactory();
+			return new MyNhaEntityFactory();
 		}
 
 		/// <summary> Initializes the class members.</summary>

@@ -68,7 +68,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
             // Many-to-one path: each legal document prefetches at most one form template, built
             // with the extended factory so results cast to MyGiayToMauEntity.
-            get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection((IEntityFactory2) new OBTELIO.DAL.FactoryClasses.MyGiayToMauEntityFactory()), VanBanPhapLyEntity.Relations.GiayToMauEntityUsingGiayToMauId, (int)OBTELIO.DAL.EntityType.VanBanPhapLyEntity, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, 0, null, null, null, null, "GiayToMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+            get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayToMauEntityFactory()), VanBanPhapLyEntity.Relations.GiayToMauEntityUsingGiayToMauId, (int)OBTELIO.DAL.EntityType.VanBanPhapLyEntity, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, 0, null, null, null, null, "GiayToMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Represents the navigator which is mapped onto the association between the 'VanBanPhapLyEntity' and the 'MyHoSoGiaoDichEntity' entity.</summary>
@@ -76,7 +76,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
             // Many-to-one path for the transaction file, using the extended factory for the same
             // reason.
-            get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection((IEntityFactory2) new OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory()), VanBanPhapLyEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.VanBanPhapLyEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, null, null, "HoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+            get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory()), VanBanPhapLyEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.VanBanPhapLyEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, null, null, "HoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		#region Custom Entity code
