@@ -110,7 +110,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// A new element and collection are created on each access, so a prefetch path set up
 			// by one caller is not shared. The factory must build MyDonDangKyEntity, because the
 			// DonDangKy getter casts to it.
-			get { return (IPrefetchPathElement2)new PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), Relations.DonDangKyEntityUsingDonDangKyId, (int)OBTELIO.DAL.EntityType.DangKyTaiSanKhacEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), Relations.DonDangKyEntityUsingDonDangKyId, (int)OBTELIO.DAL.EntityType.DangKyTaiSanKhacEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'GiayChungNhan' for this entity.</summary>
@@ -119,7 +119,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// ManyToOne through GiayChungNhanId; the "GiayChungNhan" name must match the property
 			// below for the fetched record to be attached.
-			get { return (IPrefetchPathElement2)new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)OBTELIO.DAL.EntityType.DangKyTaiSanKhacEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)OBTELIO.DAL.EntityType.DangKyTaiSanKhacEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'Nguoi' for this entity.</summary>
@@ -128,7 +128,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// Arguments of 0 and null mean no row limit, filter, sort or extra relations on the
 			// prefetch of Nguoi.
-			get { return (IPrefetchPathElement2)new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), Relations.NguoiEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.DangKyTaiSanKhacEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), Relations.NguoiEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.DangKyTaiSanKhacEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'TaiSanKhac' for this entity.</summary>
@@ -137,7 +137,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// The destination type TaiSanKhacEntity must agree with MyTaiSanKhacEntityFactory, or
 			// the fetched entities will not match the relation.
-			get { return (IPrefetchPathElement2)new PrefetchPathElement2(new EntityCollection(new MyTaiSanKhacEntityFactory()), Relations.TaiSanKhacEntityUsingTaiSanKhacId, (int)OBTELIO.DAL.EntityType.DangKyTaiSanKhacEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacEntity, 0, null, null, null, null, "TaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyTaiSanKhacEntityFactory()), Relations.TaiSanKhacEntityUsingTaiSanKhacId, (int)OBTELIO.DAL.EntityType.DangKyTaiSanKhacEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacEntity, 0, null, null, null, null, "TaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		#endregion
 

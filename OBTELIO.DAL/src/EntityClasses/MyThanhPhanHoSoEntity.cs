@@ -112,7 +112,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// sub-paths or filters to it without affecting other prefetches. The collection's
 			// factory must produce the My type or the cast in GiaHanGiayPhepXayDung will fail
 			// after fetching.
-			get { return (IPrefetchPathElement2)new PrefetchPathElement2(new EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory()), Relations.GiaHanGiayPhepXayDungEntityUsingGiaHanGpxdid, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, (int)OBTELIO.DAL.EntityType.GiaHanGiayPhepXayDungEntity, 0, null, null, null, null, "GiaHanGiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory()), Relations.GiaHanGiayPhepXayDungEntityUsingGiaHanGpxdid, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, (int)OBTELIO.DAL.EntityType.GiaHanGiayPhepXayDungEntity, 0, null, null, null, null, "GiaHanGiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'GiayChungNhan' for this entity.</summary>
@@ -122,7 +122,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// ManyToOne: each ThanhPhanHoSo points at no more than one GiayChungNhan through
 			// GiayChungNhanId, and the fetched entity is stored under the "GiayChungNhan" property
 			// name, which must match the property of the same name.
-			get { return (IPrefetchPathElement2)new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'GiayPhepDaoDuong' for this entity.</summary>
@@ -131,7 +131,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// The relation joins on GiayPhepDaoDuongId; the 0 and null arguments leave the fetch
 			// without a row limit, filter, sort or extra relations.
-			get { return (IPrefetchPathElement2)new PrefetchPathElement2(new EntityCollection(new MyGiayPhepDaoDuongEntityFactory()), Relations.GiayPhepDaoDuongEntityUsingGiayPhepDaoDuongId, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, (int)OBTELIO.DAL.EntityType.GiayPhepDaoDuongEntity, 0, null, null, null, null, "GiayPhepDaoDuong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyGiayPhepDaoDuongEntityFactory()), Relations.GiayPhepDaoDuongEntityUsingGiayPhepDaoDuongId, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, (int)OBTELIO.DAL.EntityType.GiayPhepDaoDuongEntity, 0, null, null, null, null, "GiayPhepDaoDuong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'GiayPhepXayDung' for this entity.</summary>
@@ -140,7 +140,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// The source entity type must be ThanhPhanHoSoEntity so the prefetch is attached to
 			// this entity's graph, and the destination type must match the factory passed in.
-			get { return (IPrefetchPathElement2)new PrefetchPathElement2(new EntityCollection(new MyGiayPhepXayDungEntityFactory()), Relations.GiayPhepXayDungEntityUsingGiayPhepXayDungId, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, 0, null, null, null, null, "GiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyGiayPhepXayDungEntityFactory()), Relations.GiayPhepXayDungEntityUsingGiayPhepXayDungId, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, 0, null, null, null, null, "GiayPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'HoSoGiaoDich' for this entity.</summary>
@@ -149,7 +149,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// The "HoSoGiaoDich" string ties the prefetched record to the HoSoGiaoDich property;
 			// renaming one without the other breaks prefetch loading.
-			get { return (IPrefetchPathElement2)new PrefetchPathElement2(new EntityCollection(new MyHoSoGiaoDichEntityFactory()), Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, null, null, "HoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyHoSoGiaoDichEntityFactory()), Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, null, null, "HoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 		/// <summary> Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'Nguoi' for this entity.</summary>
@@ -158,7 +158,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// A ThanhPhanHoSo row with a null NguoiId simply leaves Nguoi unset after the
 			// prefetch.
-			get { return (IPrefetchPathElement2)new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), Relations.NguoiEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), Relations.NguoiEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		#endregion
 
