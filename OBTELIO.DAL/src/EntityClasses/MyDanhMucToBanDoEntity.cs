@@ -93,12 +93,12 @@ namespace OBTELIO.DAL.EntityClasses
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathTaiLieuDoDac
 		{
-			// Relation type 2 is passed for a many-to-one link. The single related TaiLieuDoDac is
+			// The link is many-to-one. The single related TaiLieuDoDac is
 			// built by its derived factory, which lets the typed TaiLieuDoDac property cast it
 			// without failing.
 			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTaiLieuDoDacEntityFactory())
 				, DanhMucToBanDoEntity.Relations.TaiLieuDoDacEntityUsingTaiLieuDoDacId, (int)OBTELIO.DAL.EntityType.DanhMucToBanDoEntity
-				, (int)OBTELIO.DAL.EntityType.TaiLieuDoDacEntity, 0, null, null, null, null, "TaiLieuDoDac", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) 2);}
+				, (int)OBTELIO.DAL.EntityType.TaiLieuDoDacEntity, 0, null, null, null, null, "TaiLieuDoDac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 
 		/// <summary>
@@ -106,11 +106,11 @@ namespace OBTELIO.DAL.EntityClasses
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathXa
 		{
-			// Relation type 2 is used again here. MyXaEntityFactory makes sure the prefetched Xa
+			// This link is many-to-one too. MyXaEntityFactory makes sure the prefetched Xa
 			// is a MyXaEntity, which the cast in the Xa property needs.
 			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyXaEntityFactory())
 				, DanhMucToBanDoEntity.Relations.XaEntityUsingXaId, (int)OBTELIO.DAL.EntityType.DanhMucToBanDoEntity
-				, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, null, null, "Xa", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) 2);}
+				, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, null, null, "Xa", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}
 		}
 		#endregion
 		

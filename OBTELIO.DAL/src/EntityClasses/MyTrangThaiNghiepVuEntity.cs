@@ -96,12 +96,12 @@ namespace OBTELIO.DAL.EntityClasses
 		/// </summary>
 		public static IPrefetchPathElement2 PrefetchPathLienKetTrangThaiNghiepVu
 		{
-			// Relation type 0 is passed for a one-to-many link. Each prefetched child is built by
+			// The link is one-to-many. Each prefetched child is built by
 			// MyLienKetTrangThaiNghiepVuEntityFactory, so it is a derived entity and not a plain
 			// LienKetTrangThaiNghiepVuEntity.
 			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLienKetTrangThaiNghiepVuEntityFactory())
 				, TrangThaiNghiepVuEntity.Relations.LienKetTrangThaiNghiepVuEntityUsingTrangThaiNghiepVuId, (int)OBTELIO.DAL.EntityType.TrangThaiNghiepVuEntity
-				, (int)OBTELIO.DAL.EntityType.LienKetTrangThaiNghiepVuEntity, 0, null, null, null, null, "LienKetTrangThaiNghiepVu", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) 0);}
+				, (int)OBTELIO.DAL.EntityType.LienKetTrangThaiNghiepVuEntity, 0, null, null, null, null, "LienKetTrangThaiNghiepVu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
 		}
 
 		/// <summary>
@@ -121,11 +121,11 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(TrangThaiNghiepVuEntity.Relations.LienKetTrangThaiNghiepVuEntityUsingTrangThaiNghiepVuId, "TrangThaiNghiepVuEntity__", "LienKetTrangThaiNghiepVu_", JoinHint.None);
 				relations.Add(LienKetTrangThaiNghiepVuEntity.Relations.TrangThaiMauEntityUsingTrangThaiMauId, "LienKetTrangThaiNghiepVu_", string.Empty, JoinHint.None);
 
-				// Relation type 3 marks a many-to-many path that passes through the link table via
+				// The path is many-to-many; it passes through the link table via
 				// the relations collection built above.
 				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTrangThaiMauEntityFactory())
 					, intermediateRelation, (int)OBTELIO.DAL.EntityType.TrangThaiNghiepVuEntity
-					, (int)OBTELIO.DAL.EntityType.TrangThaiMauEntity, 0, null, null, relations, null, "TrangThaiMauCollectionViaLienKetTrangThaiNghiepVu", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType) 3);
+					, (int)OBTELIO.DAL.EntityType.TrangThaiMauEntity, 0, null, null, relations, null, "TrangThaiMauCollectionViaLienKetTrangThaiNghiepVu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		#endregion
