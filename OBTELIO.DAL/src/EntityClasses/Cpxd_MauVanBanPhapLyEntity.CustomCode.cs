@@ -472,7 +472,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new EntityCollection<Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntityFactory))),
-					(IEntityRelation)GetRelationsForField("Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy")[0], 32, 29, 0, null, null, null, null, "Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy", RelationType.OneToMany);
+					(IEntityRelation)GetRelationsForField("Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy")[0], (int)OBTELIO.DAL.EntityType.Cpxd_MauVanBanPhapLyEntity, (int)OBTELIO.DAL.EntityType.Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyEntity, 0, null, null, null, null, "Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy", RelationType.OneToMany);
 			}
 		}
 
@@ -487,7 +487,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// GetRelationsForField so the prefetch query can chain through the link table.
 				intermediateRelation.SetAliases(string.Empty, "Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLy_");
 				return new PrefetchPathElement2(new EntityCollection<Cpxd_DangKyCapPhepXayDungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(Cpxd_DangKyCapPhepXayDungEntityFactory))), intermediateRelation,
-					32, 26, 0, null, null, GetRelationsForField("Cpxd_DangKyCapPhepXayDungCollectionViaCpxd_LienKetHoSoGiaoDichMauVanBanPhapLy"), null, "Cpxd_DangKyCapPhepXayDungCollectionViaCpxd_LienKetHoSoGiaoDichMauVanBanPhapLy", RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.Cpxd_MauVanBanPhapLyEntity, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, GetRelationsForField("Cpxd_DangKyCapPhepXayDungCollectionViaCpxd_LienKetHoSoGiaoDichMauVanBanPhapLy"), null, "Cpxd_DangKyCapPhepXayDungCollectionViaCpxd_LienKetHoSoGiaoDichMauVanBanPhapLy", RelationType.ManyToMany);
 			}
 		}
 
@@ -496,7 +496,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(Cpxd_LoaiMauVanBanPhapLyEntityFactory))),
-					(IEntityRelation)GetRelationsForField("Cpxd_LoaiMauVanBanPhapLy")[0], 32, 31, 0, null, null, null, null, "Cpxd_LoaiMauVanBanPhapLy", RelationType.ManyToOne);
+					(IEntityRelation)GetRelationsForField("Cpxd_LoaiMauVanBanPhapLy")[0], (int)OBTELIO.DAL.EntityType.Cpxd_MauVanBanPhapLyEntity, (int)OBTELIO.DAL.EntityType.Cpxd_LoaiMauVanBanPhapLyEntity, 0, null, null, null, null, "Cpxd_LoaiMauVanBanPhapLy", RelationType.ManyToOne);
 			}
 		}
 
@@ -673,7 +673,7 @@ namespace OBTELIO.DAL.EntityClasses
 		public override int LLBLGenProEntityTypeValue
 		{
 			// This type value must match the one passed to the prefetch path elements above.
-			get { return 32; }
+			get { return (int)OBTELIO.DAL.EntityType.Cpxd_MauVanBanPhapLyEntity; }
 		}
 	}
 }

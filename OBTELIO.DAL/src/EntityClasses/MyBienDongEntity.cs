@@ -89,7 +89,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// prefetched children come back as My* instances. The same pattern repeats in
 				// every one-to-many path below.
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCauHinhBienDongEntityFactory()), BienDongEntity.Relations.CauHinhBienDongEntityUsingBienDongId, 2, 6, 0, null, null, null, null, "CauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCauHinhBienDongEntityFactory()), BienDongEntity.Relations.CauHinhBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.CauHinhBienDongEntity, 0, null, null, null, null, "CauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -98,7 +98,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyChiTietSoBienDongEntityFactory()), BienDongEntity.Relations.ChiTietSoBienDongEntityUsingBienDongId, 2, 10, 0, null, null, null, null, "ChiTietSoBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyChiTietSoBienDongEntityFactory()), BienDongEntity.Relations.ChiTietSoBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.ChiTietSoBienDongEntity, 0, null, null, null, null, "ChiTietSoBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -107,7 +107,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCongTrinhXayDungSauBienDongEntityFactory()), BienDongEntity.Relations.CongTrinhXayDungSauBienDongEntityUsingBienDongId, 2, 18, 0, null, null, null, null, "CongTrinhXayDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCongTrinhXayDungSauBienDongEntityFactory()), BienDongEntity.Relations.CongTrinhXayDungSauBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungSauBienDongEntity, 0, null, null, null, null, "CongTrinhXayDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -116,7 +116,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCongTrinhXayDungTruocBienDongEntityFactory()), BienDongEntity.Relations.CongTrinhXayDungTruocBienDongEntityUsingBienDongId, 2, 19, 0, null, null, null, null, "CongTrinhXayDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCongTrinhXayDungTruocBienDongEntityFactory()), BienDongEntity.Relations.CongTrinhXayDungTruocBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungTruocBienDongEntity, 0, null, null, null, null, "CongTrinhXayDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -125,7 +125,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDaMucDichSuDungSauBienDongEntityFactory()), BienDongEntity.Relations.DaMucDichSuDungSauBienDongEntityUsingBienDongId, 2, 37, 0, null, null, null, null, "DaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDaMucDichSuDungSauBienDongEntityFactory()), BienDongEntity.Relations.DaMucDichSuDungSauBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungSauBienDongEntity, 0, null, null, null, null, "DaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -134,7 +134,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDaMucDichSuDungTruocBienDongEntityFactory()), BienDongEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingBienDongId, 2, 38, 0, null, null, null, null, "DaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDaMucDichSuDungTruocBienDongEntityFactory()), BienDongEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungTruocBienDongEntity, 0, null, null, null, null, "DaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -143,7 +143,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDangKySauBienDongEntityFactory()), BienDongEntity.Relations.DangKySauBienDongEntityUsingBienDongId, 2, 47, 0, null, null, null, null, "DangKySauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDangKySauBienDongEntityFactory()), BienDongEntity.Relations.DangKySauBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.DangKySauBienDongEntity, 0, null, null, null, null, "DangKySauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -152,7 +152,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDangKyTruocBienDongEntityFactory()), BienDongEntity.Relations.DangKyTruocBienDongEntityUsingBienDongId, 2, 50, 0, null, null, null, null, "DangKyTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDangKyTruocBienDongEntityFactory()), BienDongEntity.Relations.DangKyTruocBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.DangKyTruocBienDongEntity, 0, null, null, null, null, "DangKyTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -161,7 +161,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDonDangKyEntityFactory()), BienDongEntity.Relations.DonDangKyEntityUsingBienDongId, 2, 64, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDonDangKyEntityFactory()), BienDongEntity.Relations.DonDangKyEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -170,7 +170,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiaoDichBaoDamEntityFactory()), BienDongEntity.Relations.GiaoDichBaoDamEntityUsingBienDongId, 2, 81, 0, null, null, null, null, "GiaoDichBaoDam", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiaoDichBaoDamEntityFactory()), BienDongEntity.Relations.GiaoDichBaoDamEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.GiaoDichBaoDamEntity, 0, null, null, null, null, "GiaoDichBaoDam", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -179,7 +179,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanSauBienDongEntityFactory()), BienDongEntity.Relations.GiayChungNhanSauBienDongEntityUsingBienDongId, 2, 83, 0, null, null, null, null, "GiayChungNhanSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanSauBienDongEntityFactory()), BienDongEntity.Relations.GiayChungNhanSauBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanSauBienDongEntity, 0, null, null, null, null, "GiayChungNhanSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -188,7 +188,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanTruocBienDongEntityFactory()), BienDongEntity.Relations.GiayChungNhanTruocBienDongEntityUsingBienDongId, 2, 84, 0, null, null, null, null, "GiayChungNhanTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanTruocBienDongEntityFactory()), BienDongEntity.Relations.GiayChungNhanTruocBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanTruocBienDongEntity, 0, null, null, null, null, "GiayChungNhanTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -197,7 +197,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHanCheEntityFactory()), BienDongEntity.Relations.HanCheEntityUsingBienDongId, 2, 90, 0, null, null, null, null, "HanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHanCheEntityFactory()), BienDongEntity.Relations.HanCheEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.HanCheEntity, 0, null, null, null, null, "HanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -206,7 +206,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNguoiSauBienDongEntityFactory()), BienDongEntity.Relations.NguoiSauBienDongEntityUsingBienDongId, 2, 165, 0, null, null, null, null, "NguoiSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNguoiSauBienDongEntityFactory()), BienDongEntity.Relations.NguoiSauBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.NguoiSauBienDongEntity, 0, null, null, null, null, "NguoiSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -215,7 +215,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNguoiTruocBienDongEntityFactory()), BienDongEntity.Relations.NguoiTruocBienDongEntityUsingBienDongId, 2, 166, 0, null, null, null, null, "NguoiTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNguoiTruocBienDongEntityFactory()), BienDongEntity.Relations.NguoiTruocBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.NguoiTruocBienDongEntity, 0, null, null, null, null, "NguoiTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -224,7 +224,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhanVanBanEntityFactory()), BienDongEntity.Relations.NhanVanBanEntityUsingBienDongId, 2, 170, 0, null, null, null, null, "NhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhanVanBanEntityFactory()), BienDongEntity.Relations.NhanVanBanEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.NhanVanBanEntity, 0, null, null, null, null, "NhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -233,7 +233,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhaSauBienDongEntityFactory()), BienDongEntity.Relations.NhaSauBienDongEntityUsingBienDongId, 2, 172, 0, null, null, null, null, "NhaSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhaSauBienDongEntityFactory()), BienDongEntity.Relations.NhaSauBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.NhaSauBienDongEntity, 0, null, null, null, null, "NhaSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -242,7 +242,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhaTruocBienDongEntityFactory()), BienDongEntity.Relations.NhaTruocBienDongEntityUsingBienDongId, 2, 173, 0, null, null, null, null, "NhaTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhaTruocBienDongEntityFactory()), BienDongEntity.Relations.NhaTruocBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.NhaTruocBienDongEntity, 0, null, null, null, null, "NhaTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -251,7 +251,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyRungSauBienDongEntityFactory()), BienDongEntity.Relations.RungSauBienDongEntityUsingBienDongId, 2, 197, 0, null, null, null, null, "RungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyRungSauBienDongEntityFactory()), BienDongEntity.Relations.RungSauBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.RungSauBienDongEntity, 0, null, null, null, null, "RungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -260,7 +260,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyRungTruocBienDongEntityFactory()), BienDongEntity.Relations.RungTruocBienDongEntityUsingBienDongId, 2, 198, 0, null, null, null, null, "RungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyRungTruocBienDongEntityFactory()), BienDongEntity.Relations.RungTruocBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.RungTruocBienDongEntity, 0, null, null, null, null, "RungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -269,7 +269,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTaiSanKhacSauBienDongEntityFactory()), BienDongEntity.Relations.TaiSanKhacSauBienDongEntityUsingBienDongId, 2, 248, 0, null, null, null, null, "TaiSanKhacSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTaiSanKhacSauBienDongEntityFactory()), BienDongEntity.Relations.TaiSanKhacSauBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacSauBienDongEntity, 0, null, null, null, null, "TaiSanKhacSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -278,7 +278,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTaiSanKhacTruocBienDongEntityFactory()), BienDongEntity.Relations.TaiSanKhacTruocBienDongEntityUsingBienDongId, 2, 249, 0, null, null, null, null, "TaiSanKhacTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTaiSanKhacTruocBienDongEntityFactory()), BienDongEntity.Relations.TaiSanKhacTruocBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacTruocBienDongEntity, 0, null, null, null, null, "TaiSanKhacTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -287,7 +287,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyThuaSauBienDongEntityFactory()), BienDongEntity.Relations.ThuaSauBienDongEntityUsingBienDongId, 2, 260, 0, null, null, null, null, "ThuaSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyThuaSauBienDongEntityFactory()), BienDongEntity.Relations.ThuaSauBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.ThuaSauBienDongEntity, 0, null, null, null, null, "ThuaSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -296,7 +296,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyThuaTruocBienDongEntityFactory()), BienDongEntity.Relations.ThuaTruocBienDongEntityUsingBienDongId, 2, 261, 0, null, null, null, null, "ThuaTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyThuaTruocBienDongEntityFactory()), BienDongEntity.Relations.ThuaTruocBienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.ThuaTruocBienDongEntity, 0, null, null, null, null, "ThuaTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -305,7 +305,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTrinhKyEntityFactory()), BienDongEntity.Relations.TrinhKyEntityUsingBienDongId, 2, 275, 0, null, null, null, null, "TrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTrinhKyEntityFactory()), BienDongEntity.Relations.TrinhKyEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.TrinhKyEntity, 0, null, null, null, null, "TrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -314,7 +314,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyVanBanLuuEntityFactory()), BienDongEntity.Relations.VanBanLuuEntityUsingBienDongId, 2, 277, 0, null, null, null, null, "VanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyVanBanLuuEntityFactory()), BienDongEntity.Relations.VanBanLuuEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.VanBanLuuEntity, 0, null, null, null, null, "VanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 		
@@ -344,7 +344,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The type argument repeats the one used by every other path that fetches
 				// CongTrinhXayDung, such as the Sau variant below. Keep them equal when changing
 				// either one.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCongTrinhXayDungEntityFactory()), intermediateRelation, 2, 16, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaCongTrinhXayDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCongTrinhXayDungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaCongTrinhXayDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -361,7 +361,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "CongTrinhXayDungSauBienDong_");
 				relations.Add(BienDongEntity.Relations.CongTrinhXayDungSauBienDongEntityUsingBienDongId, "BienDongEntity__", "CongTrinhXayDungSauBienDong_", JoinHint.None);
 				relations.Add(CongTrinhXayDungSauBienDongEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, "CongTrinhXayDungSauBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCongTrinhXayDungEntityFactory()), intermediateRelation, 2, 16, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaCongTrinhXayDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyCongTrinhXayDungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaCongTrinhXayDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -374,7 +374,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "DaMucDichSuDungTruocBienDong_");
 				relations.Add(BienDongEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingBienDongId, "BienDongEntity__", "DaMucDichSuDungTruocBienDong_", JoinHint.None);
 				relations.Add(DaMucDichSuDungTruocBienDongEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, "DaMucDichSuDungTruocBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDaMucDichSuDungEntityFactory()), intermediateRelation, 2, 35, 0, null, null, relations, null, "DaMucDichSuDungCollectionViaDaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDaMucDichSuDungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, relations, null, "DaMucDichSuDungCollectionViaDaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -387,7 +387,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "DaMucDichSuDungSauBienDong_");
 				relations.Add(BienDongEntity.Relations.DaMucDichSuDungSauBienDongEntityUsingBienDongId, "BienDongEntity__", "DaMucDichSuDungSauBienDong_", JoinHint.None);
 				relations.Add(DaMucDichSuDungSauBienDongEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, "DaMucDichSuDungSauBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDaMucDichSuDungEntityFactory()), intermediateRelation, 2, 35, 0, null, null, relations, null, "DaMucDichSuDungCollectionViaDaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDaMucDichSuDungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, relations, null, "DaMucDichSuDungCollectionViaDaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -400,7 +400,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "DonDangKy_");
 				relations.Add(BienDongEntity.Relations.DonDangKyEntityUsingBienDongId, "BienDongEntity__", "DonDangKy_", JoinHint.None);
 				relations.Add(DonDangKyEntity.Relations.DotDangKyEntityUsingDotDangKyId, "DonDangKy_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDotDangKyEntityFactory()), intermediateRelation, 2, 69, 0, null, null, relations, null, "DotDangKyCollectionViaDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDotDangKyEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.DotDangKyEntity, 0, null, null, relations, null, "DotDangKyCollectionViaDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -413,7 +413,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "GiayChungNhanSauBienDong_");
 				relations.Add(BienDongEntity.Relations.GiayChungNhanSauBienDongEntityUsingBienDongId, "BienDongEntity__", "GiayChungNhanSauBienDong_", JoinHint.None);
 				relations.Add(GiayChungNhanSauBienDongEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "GiayChungNhanSauBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, 2, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaGiayChungNhanSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaGiayChungNhanSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -431,7 +431,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "HanChe_");
 				relations.Add(BienDongEntity.Relations.HanCheEntityUsingBienDongId, "BienDongEntity__", "HanChe_", JoinHint.None);
 				relations.Add(HanCheEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "HanChe_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, 2, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaHanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaHanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -444,7 +444,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "GiayChungNhanTruocBienDong_");
 				relations.Add(BienDongEntity.Relations.GiayChungNhanTruocBienDongEntityUsingBienDongId, "BienDongEntity__", "GiayChungNhanTruocBienDong_", JoinHint.None);
 				relations.Add(GiayChungNhanTruocBienDongEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "GiayChungNhanTruocBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, 2, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaGiayChungNhanTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaGiayChungNhanTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -457,7 +457,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "TrinhKy_");
 				relations.Add(BienDongEntity.Relations.TrinhKyEntityUsingBienDongId, "BienDongEntity__", "TrinhKy_", JoinHint.None);
 				relations.Add(TrinhKyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "TrinhKy_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, 2, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaTrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaTrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -470,7 +470,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "NhanVanBan_");
 				relations.Add(BienDongEntity.Relations.NhanVanBanEntityUsingBienDongId, "BienDongEntity__", "NhanVanBan_", JoinHint.None);
 				relations.Add(NhanVanBanEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "NhanVanBan_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, 2, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaNhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaNhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -483,7 +483,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "VanBanLuu_");
 				relations.Add(BienDongEntity.Relations.VanBanLuuEntityUsingBienDongId, "BienDongEntity__", "VanBanLuu_", JoinHint.None);
 				relations.Add(VanBanLuuEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "VanBanLuu_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, 2, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaVanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaVanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -501,7 +501,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "NhanVanBan_");
 				relations.Add(BienDongEntity.Relations.NhanVanBanEntityUsingBienDongId, "BienDongEntity__", "NhanVanBan_", JoinHint.None);
 				relations.Add(NhanVanBanEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, "NhanVanBan_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory()), intermediateRelation, 2, 94, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaNhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaNhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -514,7 +514,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "VanBanLuu_");
 				relations.Add(BienDongEntity.Relations.VanBanLuuEntityUsingBienDongId, "BienDongEntity__", "VanBanLuu_", JoinHint.None);
 				relations.Add(VanBanLuuEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, "VanBanLuu_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory()), intermediateRelation, 2, 94, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaVanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaVanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -527,7 +527,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "TrinhKy_");
 				relations.Add(BienDongEntity.Relations.TrinhKyEntityUsingBienDongId, "BienDongEntity__", "TrinhKy_", JoinHint.None);
 				relations.Add(TrinhKyEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, "TrinhKy_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory()), intermediateRelation, 2, 94, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaTrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaTrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -540,7 +540,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "GiaoDichBaoDam_");
 				relations.Add(BienDongEntity.Relations.GiaoDichBaoDamEntityUsingBienDongId, "BienDongEntity__", "GiaoDichBaoDam_", JoinHint.None);
 				relations.Add(GiaoDichBaoDamEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, "GiaoDichBaoDam_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory()), intermediateRelation, 2, 94, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaGiaoDichBaoDam", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHoSoGiaoDichEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaGiaoDichBaoDam", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -553,7 +553,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "HanChe_");
 				relations.Add(BienDongEntity.Relations.HanCheEntityUsingBienDongId, "BienDongEntity__", "HanChe_", JoinHint.None);
 				relations.Add(HanCheEntity.Relations.LoaiHanCheEntityUsingLoaiHanCheId, "HanChe_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiHanCheEntityFactory()), intermediateRelation, 2, 131, 0, null, null, relations, null, "LoaiHanCheCollectionViaHanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiHanCheEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.LoaiHanCheEntity, 0, null, null, relations, null, "LoaiHanCheCollectionViaHanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -566,7 +566,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "CauHinhBienDong_");
 				relations.Add(BienDongEntity.Relations.CauHinhBienDongEntityUsingBienDongId, "BienDongEntity__", "CauHinhBienDong_", JoinHint.None);
 				relations.Add(CauHinhBienDongEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId, "CauHinhBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiMucDichSuDungEntityFactory()), intermediateRelation, 2, 135, 0, null, null, relations, null, "LoaiMucDichSuDungCollectionViaCauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiMucDichSuDungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, 0, null, null, relations, null, "LoaiMucDichSuDungCollectionViaCauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -579,7 +579,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "NguoiTruocBienDong_");
 				relations.Add(BienDongEntity.Relations.NguoiTruocBienDongEntityUsingBienDongId, "BienDongEntity__", "NguoiTruocBienDong_", JoinHint.None);
 				relations.Add(NguoiTruocBienDongEntity.Relations.NguoiEntityUsingNguoiId, "NguoiTruocBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNguoiEntityFactory()), intermediateRelation, 2, 160, 0, null, null, relations, null, "NguoiCollectionViaNguoiTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNguoiEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaNguoiTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -592,7 +592,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "NguoiSauBienDong_");
 				relations.Add(BienDongEntity.Relations.NguoiSauBienDongEntityUsingBienDongId, "BienDongEntity__", "NguoiSauBienDong_", JoinHint.None);
 				relations.Add(NguoiSauBienDongEntity.Relations.NguoiEntityUsingNguoiId, "NguoiSauBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNguoiEntityFactory()), intermediateRelation, 2, 160, 0, null, null, relations, null, "NguoiCollectionViaNguoiSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNguoiEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaNguoiSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -605,7 +605,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "NhaTruocBienDong_");
 				relations.Add(BienDongEntity.Relations.NhaTruocBienDongEntityUsingBienDongId, "BienDongEntity__", "NhaTruocBienDong_", JoinHint.None);
 				relations.Add(NhaTruocBienDongEntity.Relations.NhaEntityUsingNhaId, "NhaTruocBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhaEntityFactory()), intermediateRelation, 2, 169, 0, null, null, relations, null, "NhaCollectionViaNhaTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhaEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.NhaEntity, 0, null, null, relations, null, "NhaCollectionViaNhaTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -618,7 +618,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "NhaSauBienDong_");
 				relations.Add(BienDongEntity.Relations.NhaSauBienDongEntityUsingBienDongId, "BienDongEntity__", "NhaSauBienDong_", JoinHint.None);
 				relations.Add(NhaSauBienDongEntity.Relations.NhaEntityUsingNhaId, "NhaSauBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhaEntityFactory()), intermediateRelation, 2, 169, 0, null, null, relations, null, "NhaCollectionViaNhaSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyNhaEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.NhaEntity, 0, null, null, relations, null, "NhaCollectionViaNhaSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -636,7 +636,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "DonDangKy_");
 				relations.Add(BienDongEntity.Relations.DonDangKyEntityUsingBienDongId, "BienDongEntity__", "DonDangKy_", JoinHint.None);
 				relations.Add(DonDangKyEntity.Relations.Qh_VungEntityUsingQh_VungId, "DonDangKy_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQh_VungEntityFactory()), intermediateRelation, 2, 185, 0, null, null, relations, null, "Qh_VungCollectionViaDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQh_VungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, 0, null, null, relations, null, "Qh_VungCollectionViaDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -649,7 +649,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "RungTruocBienDong_");
 				relations.Add(BienDongEntity.Relations.RungTruocBienDongEntityUsingBienDongId, "BienDongEntity__", "RungTruocBienDong_", JoinHint.None);
 				relations.Add(RungTruocBienDongEntity.Relations.RungEntityUsingRungId, "RungTruocBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyRungEntityFactory()), intermediateRelation, 2, 195, 0, null, null, relations, null, "RungCollectionViaRungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyRungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.RungEntity, 0, null, null, relations, null, "RungCollectionViaRungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -662,7 +662,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "RungSauBienDong_");
 				relations.Add(BienDongEntity.Relations.RungSauBienDongEntityUsingBienDongId, "BienDongEntity__", "RungSauBienDong_", JoinHint.None);
 				relations.Add(RungSauBienDongEntity.Relations.RungEntityUsingRungId, "RungSauBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyRungEntityFactory()), intermediateRelation, 2, 195, 0, null, null, relations, null, "RungCollectionViaRungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyRungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.RungEntity, 0, null, null, relations, null, "RungCollectionViaRungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -675,7 +675,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "ChiTietSoBienDong_");
 				relations.Add(BienDongEntity.Relations.ChiTietSoBienDongEntityUsingBienDongId, "BienDongEntity__", "ChiTietSoBienDong_", JoinHint.None);
 				relations.Add(ChiTietSoBienDongEntity.Relations.SoBienDongEntityUsingSoBienDongId, "ChiTietSoBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MySoBienDongEntityFactory()), intermediateRelation, 2, 235, 0, null, null, relations, null, "SoBienDongCollectionViaChiTietSoBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MySoBienDongEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.SoBienDongEntity, 0, null, null, relations, null, "SoBienDongCollectionViaChiTietSoBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -688,7 +688,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "TaiSanKhacSauBienDong_");
 				relations.Add(BienDongEntity.Relations.TaiSanKhacSauBienDongEntityUsingBienDongId, "BienDongEntity__", "TaiSanKhacSauBienDong_", JoinHint.None);
 				relations.Add(TaiSanKhacSauBienDongEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, "TaiSanKhacSauBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTaiSanKhacEntityFactory()), intermediateRelation, 2, 246, 0, null, null, relations, null, "TaiSanKhacCollectionViaTaiSanKhacSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTaiSanKhacEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacEntity, 0, null, null, relations, null, "TaiSanKhacCollectionViaTaiSanKhacSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -701,7 +701,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "TaiSanKhacTruocBienDong_");
 				relations.Add(BienDongEntity.Relations.TaiSanKhacTruocBienDongEntityUsingBienDongId, "BienDongEntity__", "TaiSanKhacTruocBienDong_", JoinHint.None);
 				relations.Add(TaiSanKhacTruocBienDongEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, "TaiSanKhacTruocBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTaiSanKhacEntityFactory()), intermediateRelation, 2, 246, 0, null, null, relations, null, "TaiSanKhacCollectionViaTaiSanKhacTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyTaiSanKhacEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacEntity, 0, null, null, relations, null, "TaiSanKhacCollectionViaTaiSanKhacTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -714,7 +714,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "HanChe_");
 				relations.Add(BienDongEntity.Relations.HanCheEntityUsingBienDongId, "BienDongEntity__", "HanChe_", JoinHint.None);
 				relations.Add(HanCheEntity.Relations.VanBanHanCheEntityUsingVanBanHanCheId, "HanChe_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyVanBanHanCheEntityFactory()), intermediateRelation, 2, 276, 0, null, null, relations, null, "VanBanHanCheCollectionViaHanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyVanBanHanCheEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, 0, null, null, relations, null, "VanBanHanCheCollectionViaHanChe", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -727,7 +727,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "CauHinhBienDong_");
 				relations.Add(BienDongEntity.Relations.CauHinhBienDongEntityUsingBienDongId, "BienDongEntity__", "CauHinhBienDong_", JoinHint.None);
 				relations.Add(CauHinhBienDongEntity.Relations.XaEntityUsingXaId, "CauHinhBienDong_", string.Empty, JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyXaEntityFactory()), intermediateRelation, 2, 279, 0, null, null, relations, null, "XaCollectionViaCauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyXaEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, relations, null, "XaCollectionViaCauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -740,7 +740,7 @@ namespace OBTELIO.DAL.EntityClasses
             get
             {
                 return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiBienDongEntityFactory()), BienDongEntity.Relations.LoaiBienDongEntityUsingLoaiBienDongId, 2, 113, 0, null, null, null, null, "LoaiBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiBienDongEntityFactory()), BienDongEntity.Relations.LoaiBienDongEntityUsingLoaiBienDongId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, 0, null, null, null, null, "LoaiBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
 		}
 
@@ -749,7 +749,7 @@ namespace OBTELIO.DAL.EntityClasses
             get
             {
                 return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiGiaoDichEntityFactory()), BienDongEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, 2, 127, 0, null, null, null, null, "LoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiGiaoDichEntityFactory()), BienDongEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, null, null, "LoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
 		}
 
@@ -763,7 +763,7 @@ namespace OBTELIO.DAL.EntityClasses
             get
             {
                 return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQh_VungEntityFactory()), BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, 2, 185, 0, null, null, null, null, "Qh_Vung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQh_VungEntityFactory()), BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, 0, null, null, null, null, "Qh_Vung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
 		}
 
@@ -772,7 +772,7 @@ namespace OBTELIO.DAL.EntityClasses
             get
             {
                 return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(
-				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyetDinhEntityFactory()), BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, 2, 192, 0, null, null, null, null, "QuyetDinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				    new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyetDinhEntityFactory()), BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, (int)OBTELIO.DAL.EntityType.BienDongEntity, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, 0, null, null, null, null, "QuyetDinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
 		}
 

@@ -105,7 +105,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// This is a direct one-to-many path from the drawing to its applications, so no
 			// intermediate relation collection is needed. The numeric arguments are passed through
 			// to PrefetchPathElement2 unchanged and are shared by the sibling paths.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyCpxd_DangKyCapPhepXayDungEntityFactory()), Cpxd_BanVeHienTrangEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_BanVeHienTrangId, 23, 26, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyCpxd_DangKyCapPhepXayDungEntityFactory()), Cpxd_BanVeHienTrangEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_BanVeHienTrangId, (int)OBTELIO.DAL.EntityType.Cpxd_BanVeHienTrangEntity, (int)OBTELIO.DAL.EntityType.Cpxd_DangKyCapPhepXayDungEntity, 0, null, null, null, null, "Cpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 
@@ -130,7 +130,7 @@ namespace OBTELIO.DAL.EntityClasses
 
 				// The path is ManyToMany because it goes through the application table. One
 				// building type can appear under many applications of this drawing.
-				return new PrefetchPathElement2(new EntityCollection(new MyCpxd_LoaiCongTrinhEntityFactory()), intermediateRelation, 23, 30, 0, null, null, relations, null, "Cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new EntityCollection(new MyCpxd_LoaiCongTrinhEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.Cpxd_BanVeHienTrangEntity, (int)OBTELIO.DAL.EntityType.Cpxd_LoaiCongTrinhEntity, 0, null, null, relations, null, "Cpxd_LoaiCongTrinhCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 		
 		/// <summary>prefetch path to load value Cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung in path</summary>
@@ -146,7 +146,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(Cpxd_BanVeHienTrangEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_BanVeHienTrangId, "Cpxd_BanVeHienTrangEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
 				relations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_PhapLyGiayPhepXayDungEntityUsingCpxd_PhapLyGiayPhepXayDungId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyCpxd_PhapLyGiayPhepXayDungEntityFactory()), intermediateRelation, 23, 33, 0, null, null, relations, null, "Cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new EntityCollection(new MyCpxd_PhapLyGiayPhepXayDungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.Cpxd_BanVeHienTrangEntity, (int)OBTELIO.DAL.EntityType.Cpxd_PhapLyGiayPhepXayDungEntity, 0, null, null, relations, null, "Cpxd_PhapLyGiayPhepXayDungCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 		
 		/// <summary>prefetch path to load value Cpxd_QuyHoachSuDungDatCollectionViaCpxd_DangKyCapPhepXayDung in path</summary>
@@ -162,7 +162,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(Cpxd_BanVeHienTrangEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_BanVeHienTrangId, "Cpxd_BanVeHienTrangEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
 				relations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.Cpxd_QuyHoachSuDungDatEntityUsingCpxd_QuyHoachSuDungDatId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyCpxd_QuyHoachSuDungDatEntityFactory()), intermediateRelation, 23, 34, 0, null, null, relations, null, "Cpxd_QuyHoachSuDungDatCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new EntityCollection(new MyCpxd_QuyHoachSuDungDatEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.Cpxd_BanVeHienTrangEntity, (int)OBTELIO.DAL.EntityType.Cpxd_QuyHoachSuDungDatEntity, 0, null, null, relations, null, "Cpxd_QuyHoachSuDungDatCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 		
 		/// <summary>prefetch path to load value HoSoGiaoDichCollectionViaCpxd_DangKyCapPhepXayDung in path</summary>
@@ -178,7 +178,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(Cpxd_BanVeHienTrangEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_BanVeHienTrangId, "Cpxd_BanVeHienTrangEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
 				relations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyHoSoGiaoDichEntityFactory()), intermediateRelation, 23, 94, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new EntityCollection(new MyHoSoGiaoDichEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.Cpxd_BanVeHienTrangEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 		
 		/// <summary>prefetch path to load value XaCollectionViaCpxd_DangKyCapPhepXayDung in path</summary>
@@ -194,7 +194,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(Cpxd_BanVeHienTrangEntity.Relations.Cpxd_DangKyCapPhepXayDungEntityUsingCpxd_BanVeHienTrangId, "Cpxd_BanVeHienTrangEntity__", "Cpxd_DangKyCapPhepXayDung_", JoinHint.None);
 				relations.Add(Cpxd_DangKyCapPhepXayDungEntity.Relations.XaEntityUsingXaId, "Cpxd_DangKyCapPhepXayDung_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyXaEntityFactory()), intermediateRelation, 23, 279, 0, null, null, relations, null, "XaCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new EntityCollection(new MyXaEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.Cpxd_BanVeHienTrangEntity, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, relations, null, "XaCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 		
 		#endregion

@@ -323,11 +323,11 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                // The integers are, in order, the parent type id, the related entity type id and
-                // the maximum number of rows, where 0 means no limit. The parent id 35 is the same
-                // in every path here. The related id must match the entity type made by the
+                // After the relation come, in order, the parent entity type, the related entity type and
+                // the maximum number of rows, where 0 means no limit. The parent type is the same
+                // in every path here. The related type must match the entity type made by the
                 // factory in the first argument.
-                return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungPhapLyEntityFactory()), DaMucDichSuDungEntity.Relations.DaMucDichSuDungPhapLyEntityUsingDaMucDichSuDungId,35, 36, 0, null, null, null, null, "DaMucDichSuDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungPhapLyEntityFactory()), DaMucDichSuDungEntity.Relations.DaMucDichSuDungPhapLyEntityUsingDaMucDichSuDungId,(int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungPhapLyEntity, 0, null, null, null, null, "DaMucDichSuDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -335,7 +335,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungSauBienDongEntityFactory()), DaMucDichSuDungEntity.Relations.DaMucDichSuDungSauBienDongEntityUsingDaMucDichSuDungId,35, 37, 0, null, null, null, null, "DaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungSauBienDongEntityFactory()), DaMucDichSuDungEntity.Relations.DaMucDichSuDungSauBienDongEntityUsingDaMucDichSuDungId,(int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungSauBienDongEntity, 0, null, null, null, null, "DaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -343,7 +343,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungTruocBienDongEntityFactory()), DaMucDichSuDungEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingDaMucDichSuDungId,35, 38, 0, null, null, null, null, "DaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungTruocBienDongEntityFactory()), DaMucDichSuDungEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingDaMucDichSuDungId,(int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungTruocBienDongEntity, 0, null, null, null, null, "DaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -351,7 +351,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2(new EntityCollection(new MyDangKyThuaEntityFactory()), DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId,35, 49, 0, null, null, null, null, "DangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyDangKyThuaEntityFactory()), DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId,(int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, 0, null, null, null, null, "DangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -359,7 +359,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2(new EntityCollection(new MyGhiChuDaMucDichSuDungEntityFactory()), DaMucDichSuDungEntity.Relations.GhiChuDaMucDichSuDungEntityUsingDaMucDichSuDungId,35, 77, 0, null, null, null, null, "GhiChuDaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyGhiChuDaMucDichSuDungEntityFactory()), DaMucDichSuDungEntity.Relations.GhiChuDaMucDichSuDungEntityUsingDaMucDichSuDungId,(int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.GhiChuDaMucDichSuDungEntity, 0, null, null, null, null, "GhiChuDaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -367,7 +367,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2(new EntityCollection(new MyNguonGocGiaoDatEntityFactory()), DaMucDichSuDungEntity.Relations.NguonGocGiaoDatEntityUsingDaMucDichSuDungId,35, 168, 0, null, null, null, null, "NguonGocGiaoDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyNguonGocGiaoDatEntityFactory()), DaMucDichSuDungEntity.Relations.NguonGocGiaoDatEntityUsingDaMucDichSuDungId,(int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.NguonGocGiaoDatEntity, 0, null, null, null, null, "NguonGocGiaoDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
             }
         }
 
@@ -390,9 +390,9 @@ namespace OBTELIO.DAL.EntityClasses
                 // The final hop leaves the target side unaliased (string.Empty), so it maps onto
                 // the entity being fetched.
                 relations.Add(DaMucDichSuDungSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, "DaMucDichSuDungSauBienDong_", string.Empty, JoinHint.None);
-                // Type id 2 is the same for both BienDong paths because the target type is the
-                // same. Only the intermediate relation differs.
-                return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), relation1, 35, 2, 0, null, null, relations, null, "BienDongCollectionViaDaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                // The target type is the same for both BienDong paths. Only the intermediate
+                // relation differs.
+                return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaDaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -406,7 +406,7 @@ namespace OBTELIO.DAL.EntityClasses
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DaMucDichSuDungTruocBienDong_", JoinHint.None);
                 relations.Add(DaMucDichSuDungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, "DaMucDichSuDungTruocBienDong_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), relation1, 35, 2, 0, null, null, relations, null, "BienDongCollectionViaDaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaDaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -423,7 +423,7 @@ namespace OBTELIO.DAL.EntityClasses
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DangKyThua_", JoinHint.None);
                 relations.Add(DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, "DangKyThua_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2(new EntityCollection(new MyDanhMucMaCapEntityFactory()), relation1, 35, 56, 0, null, null, relations, null, "DanhMucMaCapCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyDanhMucMaCapEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.DanhMucMaCapEntity, 0, null, null, relations, null, "DanhMucMaCapCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -437,7 +437,7 @@ namespace OBTELIO.DAL.EntityClasses
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DangKyThua_", JoinHint.None);
                 relations.Add(DangKyThuaEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyThua_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), relation1, 35, 64, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -451,9 +451,9 @@ namespace OBTELIO.DAL.EntityClasses
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DangKyThua_", JoinHint.None);
                 relations.Add(DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyThua_", string.Empty, JoinHint.None);
-                // Type id 82 here and in the PhapLy path below are the same target type reached by
+                // GiayChungNhanEntity here and in the PhapLy path below is the same target type reached by
                 // different links. A parent can get distinct GiayChungNhan sets from each.
-                return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, 35, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -467,7 +467,7 @@ namespace OBTELIO.DAL.EntityClasses
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DaMucDichSuDungPhapLyEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DaMucDichSuDungPhapLy_", JoinHint.None);
                 relations.Add(DaMucDichSuDungPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DaMucDichSuDungPhapLy_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, 35, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDaMucDichSuDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDaMucDichSuDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -481,7 +481,7 @@ namespace OBTELIO.DAL.EntityClasses
 
                 relations.Add(DaMucDichSuDungEntity.Relations.NguonGocGiaoDatEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "NguonGocGiaoDat_", JoinHint.None);
                 relations.Add(NguonGocGiaoDatEntity.Relations.LoaiNguonGocSuDungDatEntityUsingLoaiNguonGocSuDungDatId, "NguonGocGiaoDat_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2(new EntityCollection(new MyLoaiNguonGocSuDungDatEntityFactory()), relation1, 35, 139, 0, null, null, relations, null, "LoaiNguonGocSuDungDatCollectionViaNguonGocGiaoDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyLoaiNguonGocSuDungDatEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.LoaiNguonGocSuDungDatEntity, 0, null, null, relations, null, "LoaiNguonGocSuDungDatCollectionViaNguonGocGiaoDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -495,7 +495,7 @@ namespace OBTELIO.DAL.EntityClasses
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DangKyThua_", JoinHint.None);
                 relations.Add(DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId, "DangKyThua_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation1, 35, 160, 0, null, null, relations, null, "NguoiCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -508,7 +508,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2(new EntityCollection(new MyGiaDatEntityFactory()), DaMucDichSuDungEntity.Relations.GiaDatEntityUsingGiaDatId,35, 79, 0, null, null, null, null, "GiaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+                return new PrefetchPathElement2(new EntityCollection(new MyGiaDatEntityFactory()), DaMucDichSuDungEntity.Relations.GiaDatEntityUsingGiaDatId,(int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.GiaDatEntity, 0, null, null, null, null, "GiaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
         }
 
@@ -516,7 +516,7 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                return new PrefetchPathElement2(new EntityCollection(new MyLoaiMucDichSuDungEntityFactory()), DaMucDichSuDungEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId,35, 135, 0, null, null, null, null, "LoaiMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+                return new PrefetchPathElement2(new EntityCollection(new MyLoaiMucDichSuDungEntityFactory()), DaMucDichSuDungEntity.Relations.LoaiMucDichSuDungEntityUsingLoaiMucDichSuDungId,(int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, 0, null, null, null, null, "LoaiMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
         }
 
@@ -524,9 +524,9 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                // ThuaDat uses the same single-entity pattern. Its type id 259 must stay in step
+                // ThuaDat uses the same single-entity pattern. Its target type must stay in step
                 // with MyThuaDatEntityFactory.
-                return new PrefetchPathElement2(new EntityCollection(new MyThuaDatEntityFactory()), DaMucDichSuDungEntity.Relations.ThuaDatEntityUsingThuaDatId,35, 259, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+                return new PrefetchPathElement2(new EntityCollection(new MyThuaDatEntityFactory()), DaMucDichSuDungEntity.Relations.ThuaDatEntityUsingThuaDatId,(int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.ThuaDatEntity, 0, null, null, null, null, "ThuaDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
             }
         }
 

@@ -83,10 +83,10 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				// A new element is built on each read, so callers can change or extend the
-				// returned path without touching other callers. The 49 is the same value in every
-				// path of this class and sits where the source entity type goes.
+				// returned path without touching other callers. The source entity type is the same in
+				// every path of this class.
 				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
-					new MyDaMucDichSuDungEntityFactory()), DangKyThuaEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, 49, 35, 0, null, null, null, null, "DaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+					new MyDaMucDichSuDungEntityFactory()), DangKyThuaEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, null, null, "DaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 				return toReturn;
 			}
 		}
@@ -102,7 +102,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// rows arrive as MyDanhMucMaCapEntity and the cast in the DanhMucMaCap property
 				// holds for them.
 				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
-					new MyDanhMucMaCapEntityFactory()), DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, 49, 56, 0, null, null, null, null, "DanhMucMaCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+					new MyDanhMucMaCapEntityFactory()), DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, (int)OBTELIO.DAL.EntityType.DanhMucMaCapEntity, 0, null, null, null, null, "DanhMucMaCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 				return toReturn;
 			}
 		}
@@ -117,7 +117,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The name "DonDangKy" must match the related property, because the fetched entity
 				// is set through that name.
 				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
-					new MyDonDangKyEntityFactory()), DangKyThuaEntity.Relations.DonDangKyEntityUsingDonDangKyId, 49, 64, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+					new MyDonDangKyEntityFactory()), DangKyThuaEntity.Relations.DonDangKyEntityUsingDonDangKyId, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 				return toReturn;
 			}
 		}
@@ -130,7 +130,7 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
-					new MyGiayChungNhanEntityFactory()), DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, 49, 82, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+					new MyGiayChungNhanEntityFactory()), DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 				return toReturn;
 			}
 		}
@@ -145,7 +145,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The ManyToOne relation type makes the fetched Nguoi set as a single related
 				// entity instead of a collection.
 				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
-					new MyNguoiEntityFactory()), DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId, 49, 160, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+					new MyNguoiEntityFactory()), DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 				return toReturn;
 			}
 		}

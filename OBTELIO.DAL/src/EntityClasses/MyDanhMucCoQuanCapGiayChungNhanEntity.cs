@@ -86,10 +86,9 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <summary> Represents the navigator which is mapped onto the association 'MyDanhMucCoQuanCapGiayChungNhan.QuanLySoPhatHanh (1:n)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathQuanLySoPhatHanh
 		{
-			// The numbers 51 and 186 are the entity type values of the owner and the target as the
-			// runtime numbers them; they must match this entity and QuanLySoPhatHanh, or the
+			// The owner and target entity types must match this entity and QuanLySoPhatHanh, or the
 			// fetched rows will not be matched back to their owners.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyQuanLySoPhatHanhEntityFactory()), MyDanhMucCoQuanCapGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingDonViCapPhatId, 51, 186, 0, null, null, null, null, "QuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyQuanLySoPhatHanhEntityFactory()), MyDanhMucCoQuanCapGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingDonViCapPhatId, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanCapGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.QuanLySoPhatHanhEntity, 0, null, null, null, null, "QuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Represents the navigator which is mapped onto the association 'MyDanhMucCoQuanCapGiayChungNhan---MyDanhMucCoQuanPhatHanhGiayChungNhan'.<br/><br/>
@@ -116,7 +115,7 @@ namespace OBTELIO.DAL.EntityClasses
 
 				// The path is reported as many-to-many even though both joins are plain 1:n and
 				// n:1 links; the target rows are the distinct ones reached through the ledger.
-				return new PrefetchPathElement2(new EntityCollection(new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory()), relation, 51, 52, 0, null, null, relations, null, "DanhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyDanhMucCoQuanPhatHanhGiayChungNhanEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanCapGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanPhatHanhGiayChungNhanEntity, 0, null, null, relations, null, "DanhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -134,7 +133,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(MyDanhMucCoQuanCapGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingDonViCapPhatId, "DanhMucCoQuanCapGiayChungNhanEntity__", "QuanLySoPhatHanh_", JoinHint.None);
 				relations.Add(MyQuanLySoPhatHanhEntity.Relations.DanhMucCoQuanSuDungGiayChungNhanEntityUsingDonViTiepNhanId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyDanhMucCoQuanSuDungGiayChungNhanEntityFactory()), relation, 51, 53, 0, null, null, relations, null, "DanhMucCoQuanSuDungGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyDanhMucCoQuanSuDungGiayChungNhanEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanCapGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, 0, null, null, relations, null, "DanhMucCoQuanSuDungGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -151,7 +150,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(MyDanhMucCoQuanCapGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingDonViCapPhatId, "DanhMucCoQuanCapGiayChungNhanEntity__", "QuanLySoPhatHanh_", JoinHint.None);
 				relations.Add(MyQuanLySoPhatHanhEntity.Relations.LoGiayChungNhanEntityUsingLoGiayChungNhanId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyLoGiayChungNhanEntityFactory()), relation, 51, 150, 0, null, null, relations, null, "LoGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyLoGiayChungNhanEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanCapGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.LoGiayChungNhanEntity, 0, null, null, relations, null, "LoGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -168,7 +167,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(MyDanhMucCoQuanCapGiayChungNhanEntity.Relations.QuanLySoPhatHanhEntityUsingDonViCapPhatId, "DanhMucCoQuanCapGiayChungNhanEntity__", "QuanLySoPhatHanh_", JoinHint.None);
 				relations.Add(MyQuanLySoPhatHanhEntity.Relations.NguoiDungEntityUsingNguoiDungId, "QuanLySoPhatHanh_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyNguoiDungEntityFactory()), relation, 51, 162, 0, null, null, relations, null, "NguoiDungCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiDungEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanCapGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.NguoiDungEntity, 0, null, null, relations, null, "NguoiDungCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		

@@ -63,7 +63,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Direct one-to-many path over the foreign key on DangKyThua, with no intermediate
 				// relations.
-				return new PrefetchPathElement2(new EntityCollection(new MyDangKyThuaEntityFactory()), DanhMucMaCapEntity.Relations.DangKyThuaEntityUsingDanhMucMaCapId, 56, 49, 0, null, null, null, null, "DangKyThua", RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyDangKyThuaEntityFactory()), DanhMucMaCapEntity.Relations.DangKyThuaEntityUsingDanhMucMaCapId, (int)OBTELIO.DAL.EntityType.DanhMucMaCapEntity, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, 0, null, null, null, null, "DangKyThua", RelationType.OneToMany);
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathDaMucDichSuDungCollectionViaDangKyThua
@@ -72,7 +72,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Many-to-many path that reaches the targets through DangKyThua. The four
 				// "ViaDangKyThua" paths differ only in the second relation, the factory, the
-				// target number and the property name.
+				// target type and the property name.
 				IRelationCollection intermediateRelations = new RelationCollection();
 				IEntityRelation intermediateRelation = DanhMucMaCapEntity.Relations.DangKyThuaEntityUsingDanhMucMaCapId;
 				// The relation property returns a new instance on each get, so setting aliases
@@ -82,7 +82,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// the second relation's start side, or the join chain does not connect.
 				intermediateRelations.Add(DanhMucMaCapEntity.Relations.DangKyThuaEntityUsingDanhMucMaCapId, "DanhMucMaCapEntity__", "DangKyThua_", JoinHint.None);
 				intermediateRelations.Add(DangKyThuaEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, "DangKyThua_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungEntityFactory()), intermediateRelation, 56, 35, 0, null, null, intermediateRelations, null, "DaMucDichSuDungCollectionViaDangKyThua", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.DanhMucMaCapEntity, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, intermediateRelations, null, "DaMucDichSuDungCollectionViaDangKyThua", RelationType.ManyToMany);
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathDonDangKyCollectionViaDangKyThua
@@ -94,7 +94,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "DangKyThua_");
 				intermediateRelations.Add(DanhMucMaCapEntity.Relations.DangKyThuaEntityUsingDanhMucMaCapId, "DanhMucMaCapEntity__", "DangKyThua_", JoinHint.None);
 				intermediateRelations.Add(DangKyThuaEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyThua_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), intermediateRelation, 56, 64, 0, null, null, intermediateRelations, null, "DonDangKyCollectionViaDangKyThua", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.DanhMucMaCapEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, intermediateRelations, null, "DonDangKyCollectionViaDangKyThua", RelationType.ManyToMany);
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathGiayChungNhanCollectionViaDangKyThua
@@ -106,7 +106,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "DangKyThua_");
 				intermediateRelations.Add(DanhMucMaCapEntity.Relations.DangKyThuaEntityUsingDanhMucMaCapId, "DanhMucMaCapEntity__", "DangKyThua_", JoinHint.None);
 				intermediateRelations.Add(DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyThua_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation, 56, 82, 0, null, null, intermediateRelations, null, "GiayChungNhanCollectionViaDangKyThua", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.DanhMucMaCapEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, intermediateRelations, null, "GiayChungNhanCollectionViaDangKyThua", RelationType.ManyToMany);
 			}
 		}
 		public static IPrefetchPathElement2 PrefetchPathNguoiCollectionViaDangKyThua
@@ -118,7 +118,7 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "DangKyThua_");
 				intermediateRelations.Add(DanhMucMaCapEntity.Relations.DangKyThuaEntityUsingDanhMucMaCapId, "DanhMucMaCapEntity__", "DangKyThua_", JoinHint.None);
 				intermediateRelations.Add(DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId, "DangKyThua_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), intermediateRelation, 56, 160, 0, null, null, intermediateRelations, null, "NguoiCollectionViaDangKyThua", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.DanhMucMaCapEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, intermediateRelations, null, "NguoiCollectionViaDangKyThua", RelationType.ManyToMany);
 			}
 		}
 		/// <summary>

@@ -80,7 +80,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// Direct one-to-many prefetch of the link rows themselves, so no extra relations are
 			// needed. The factory makes each link row load as MyLienKetDiaChiEntity.
-			get	{ return new PrefetchPathElement2(new EntityCollection(new MyLienKetDiaChiEntityFactory()), DiaChiEntity.Relations.LienKetDiaChiEntityUsingDiaChiId, 62, 101, 0, null, null, null, null, "LienKetDiaChi", RelationType.OneToMany);}
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyLienKetDiaChiEntityFactory()), DiaChiEntity.Relations.LienKetDiaChiEntityUsingDiaChiId, (int)OBTELIO.DAL.EntityType.DiaChiEntity, (int)OBTELIO.DAL.EntityType.LienKetDiaChiEntity, 0, null, null, null, null, "LienKetDiaChi", RelationType.OneToMany);}
 		}
 
 		/// <summary> Retrieves an IPrefetchPathElement2 instance that allow prefetching of the related collection referenced by LienKetDiaChi</summary>
@@ -105,7 +105,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Many-to-many element: the address reaches apartment blocks only through link
 				// rows, and the relation collection above supplies that two-hop join. The
 				// MyChungCuEntityFactory makes fetched rows come back as the extended type.
-				return new PrefetchPathElement2(new EntityCollection(new MyChungCuEntityFactory()), lienKetDiaChiEntityUsingDiaChiId, 62, 15, 0, null, null, relations, null, "ChungCuCollectionViaLienKetDiaChi", RelationType.ManyToMany);	
+				return new PrefetchPathElement2(new EntityCollection(new MyChungCuEntityFactory()), lienKetDiaChiEntityUsingDiaChiId, (int)OBTELIO.DAL.EntityType.DiaChiEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, relations, null, "ChungCuCollectionViaLienKetDiaChi", RelationType.ManyToMany);	
 			}
 		}
 
@@ -125,7 +125,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The second hop goes from the link row to construction works, starting at the
 				// link-table alias set on the first hop.
 				relations.Add(LienKetDiaChiEntity.Relations.CongTrinhXayDungEntityUsingCongTrinhXayDungId, "LienKetDiaChi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyCongTrinhXayDungEntityFactory()), lienKetDiaChiEntityUsingDiaChiId, 62, 16, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaLienKetDiaChi", RelationType.ManyToMany);	
+				return new PrefetchPathElement2(new EntityCollection(new MyCongTrinhXayDungEntityFactory()), lienKetDiaChiEntityUsingDiaChiId, (int)OBTELIO.DAL.EntityType.DiaChiEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaLienKetDiaChi", RelationType.ManyToMany);	
 			}
 		}
 
@@ -142,7 +142,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The link table also carries a house id, so houses use the same link table as the
 				// other assets, joined under the same "LienKetDiaChi_" alias.
 				relations.Add(LienKetDiaChiEntity.Relations.NhaEntityUsingNhaId, "LienKetDiaChi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), lienKetDiaChiEntityUsingDiaChiId, 62, 169, 0, null, null, relations, null, "NhaCollectionViaLienKetDiaChi", RelationType.ManyToMany);	
+				return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), lienKetDiaChiEntityUsingDiaChiId, (int)OBTELIO.DAL.EntityType.DiaChiEntity, (int)OBTELIO.DAL.EntityType.NhaEntity, 0, null, null, relations, null, "NhaCollectionViaLienKetDiaChi", RelationType.ManyToMany);	
 			}
 		}
 
@@ -159,7 +159,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// Forests use the same two-hop join. Only this relation and the factory differ
 				// from the other link-table paths.
 				relations.Add(LienKetDiaChiEntity.Relations.RungEntityUsingRungId, "LienKetDiaChi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyRungEntityFactory()), lienKetDiaChiEntityUsingDiaChiId, 62, 195, 0, null, null, relations, null, "RungCollectionViaLienKetDiaChi", RelationType.ManyToMany);	
+				return new PrefetchPathElement2(new EntityCollection(new MyRungEntityFactory()), lienKetDiaChiEntityUsingDiaChiId, (int)OBTELIO.DAL.EntityType.DiaChiEntity, (int)OBTELIO.DAL.EntityType.RungEntity, 0, null, null, relations, null, "RungCollectionViaLienKetDiaChi", RelationType.ManyToMany);	
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DiaChiEntity.Relations.LienKetDiaChiEntityUsingDiaChiId, "DiaChiEntity__", "LienKetDiaChi_", JoinHint.None);
 				// The other-assets path follows the same pattern as the four before it.
 				relations.Add(LienKetDiaChiEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, "LienKetDiaChi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyTaiSanKhacEntityFactory()), lienKetDiaChiEntityUsingDiaChiId, 62, 246, 0, null, null, relations, null, "TaiSanKhacCollectionViaLienKetDiaChi", RelationType.ManyToMany);	
+				return new PrefetchPathElement2(new EntityCollection(new MyTaiSanKhacEntityFactory()), lienKetDiaChiEntityUsingDiaChiId, (int)OBTELIO.DAL.EntityType.DiaChiEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacEntity, 0, null, null, relations, null, "TaiSanKhacCollectionViaLienKetDiaChi", RelationType.ManyToMany);	
 			}
 		}
 
@@ -186,21 +186,21 @@ namespace OBTELIO.DAL.EntityClasses
 			// Place name is a single related entity reached by its own foreign key, so this
 			// element is many-to-one with no relation collection. The factory gives MyDiaDanhEntity
 			// instances, which the DiaDanh property below casts to.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyDiaDanhEntityFactory()), DiaChiEntity.Relations.DiaDanhEntityUsingDiaDanhId, 62, 63, 0, null, null, null, null, "DiaDanh", RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyDiaDanhEntityFactory()), DiaChiEntity.Relations.DiaDanhEntityUsingDiaDanhId, (int)OBTELIO.DAL.EntityType.DiaChiEntity, (int)OBTELIO.DAL.EntityType.DiaDanhEntity, 0, null, null, null, null, "DiaDanh", RelationType.ManyToOne);}
 		}
 
 		/// <summary> Retrieves an IPrefetchPathElement2 instance that allow prefetching of the related Entities of Duong</summary>
 		/// <returns>Preconfigured IPrefetchPathElement2 object, implementing a strategy for retrieve the related entities as defined by this property.</returns>
 		public static IPrefetchPathElement2 PrefetchPathDuong
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyDuongEntityFactory()), DiaChiEntity.Relations.DuongEntityUsingDuongId, 62, 72, 0, null, null, null, null, "Duong", RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyDuongEntityFactory()), DiaChiEntity.Relations.DuongEntityUsingDuongId, (int)OBTELIO.DAL.EntityType.DiaChiEntity, (int)OBTELIO.DAL.EntityType.DuongEntity, 0, null, null, null, null, "Duong", RelationType.ManyToOne);}
 		}
 
 		/// <summary> Retrieves an IPrefetchPathElement2 instance that allow prefetching of the related Entities of ToDanPho</summary>
 		/// <returns>Preconfigured IPrefetchPathElement2 object, implementing a strategy for retrieve the related entities as defined by this property.</returns>
 		public static IPrefetchPathElement2 PrefetchPathToDanPho
 		{
-			get { return new PrefetchPathElement2(new EntityCollection(new MyToDanPhoEntityFactory()), DiaChiEntity.Relations.ToDanPhoEntityUsingToDanPhoId, 62, 268, 0, null, null, null, null, "ToDanPho", RelationType.ManyToOne);}
+			get { return new PrefetchPathElement2(new EntityCollection(new MyToDanPhoEntityFactory()), DiaChiEntity.Relations.ToDanPhoEntityUsingToDanPhoId, (int)OBTELIO.DAL.EntityType.DiaChiEntity, (int)OBTELIO.DAL.EntityType.ToDanPhoEntity, 0, null, null, null, null, "ToDanPho", RelationType.ManyToOne);}
 		}
 
 		/// <summary> Gets / sets related entity of type 'MyLienKetDiaChiEntity'</summary>

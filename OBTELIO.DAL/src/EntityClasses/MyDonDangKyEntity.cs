@@ -113,7 +113,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// marks a direct collection from this entity. The same pattern repeats for the
 				// other direct collections below.
 				return new PrefetchPathElement2(new EntityCollection(new MyDangKyCongTrinhEntityFactory()), 
-					DonDangKyEntity.Relations.DangKyCongTrinhEntityUsingDonDangKyId, 64, 39, 0, null, null, null, null, "DangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					DonDangKyEntity.Relations.DangKyCongTrinhEntityUsingDonDangKyId, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.DangKyCongTrinhEntity, 0, null, null, null, null, "DangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			} 
 		}
 
@@ -127,7 +127,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This path is a direct collection like DangKyCongTrinh, with the
 				// MyDangKyNhaEntityFactory so that rows are of the extended type.
 				return new PrefetchPathElement2(new EntityCollection(new MyDangKyNhaEntityFactory()), 
-					DonDangKyEntity.Relations.DangKyNhaEntityUsingDonDangKyId, 64, 44, 0, null, null, null, null, "DangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					DonDangKyEntity.Relations.DangKyNhaEntityUsingDonDangKyId, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.DangKyNhaEntity, 0, null, null, null, null, "DangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			} 
 		}
 
@@ -141,7 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This path is a direct collection, with the MyDangKyRungEntityFactory so that
 				// rows are of the extended type.
 				return new PrefetchPathElement2(new EntityCollection(new MyDangKyRungEntityFactory()), 
-					DonDangKyEntity.Relations.DangKyRungEntityUsingDonDangKyId, 64, 46, 0, null, null, null, null, "DangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					DonDangKyEntity.Relations.DangKyRungEntityUsingDonDangKyId, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.DangKyRungEntity, 0, null, null, null, null, "DangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			} 
 		}
 
@@ -155,7 +155,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This path is a direct collection, with the MyDangKyTaiSanKhacEntityFactory so
 				// that rows are of the extended type.
 				return new PrefetchPathElement2(new EntityCollection(new MyDangKyTaiSanKhacEntityFactory()), 
-					DonDangKyEntity.Relations.DangKyTaiSanKhacEntityUsingDonDangKyId, 64, 48, 0, null, null, null, null, "DangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					DonDangKyEntity.Relations.DangKyTaiSanKhacEntityUsingDonDangKyId, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.DangKyTaiSanKhacEntity, 0, null, null, null, null, "DangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			} 
 		}
 
@@ -169,7 +169,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This path is a direct collection, with the MyDangKyThuaEntityFactory so that
 				// rows are of the extended type.
 				return new PrefetchPathElement2(new EntityCollection(new MyDangKyThuaEntityFactory()), 
-					DonDangKyEntity.Relations.DangKyThuaEntityUsingDonDangKyId, 64, 49, 0, null, null, null, null, "DangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					DonDangKyEntity.Relations.DangKyThuaEntityUsingDonDangKyId, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, 0, null, null, null, null, "DangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			} 
 		}
 
@@ -183,7 +183,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This path is a direct collection, with the MyNguoiDonDangKyEntityFactory so that
 				// rows are of the extended type.
 				return new PrefetchPathElement2(new EntityCollection(new MyNguoiDonDangKyEntityFactory()), 
-					DonDangKyEntity.Relations.NguoiDonDangKyEntityUsingDonDangKyId, 64, 161, 0, null, null, null, null, "NguoiDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					DonDangKyEntity.Relations.NguoiDonDangKyEntityUsingDonDangKyId, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.NguoiDonDangKyEntity, 0, null, null, null, null, "NguoiDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			} 
 		}
 
@@ -217,7 +217,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// alias is renamed, the other must change with it. The relation type ManyToMany is
 				// shared by every path here that passes through a registration table.
 				return new PrefetchPathElement2(new EntityCollection(new MyCongTrinhXayDungEntityFactory()), relation,
-					64, 16, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, relations, null, "CongTrinhXayDungCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -237,7 +237,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DangKyThuaEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, "DangKyThua_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungEntityFactory()), relation,
-					64, 35, 0, null, null, relations, null, "DaMucDichSuDungCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, relations, null, "DaMucDichSuDungCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -257,7 +257,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, "DangKyThua_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyDanhMucMaCapEntityFactory()), relation,
-					64, 56, 0, null, null, relations, null, "DanhMucMaCapCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.DanhMucMaCapEntity, 0, null, null, relations, null, "DanhMucMaCapCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -277,7 +277,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DangKyTaiSanKhacEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyTaiSanKhac_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation,
-					64, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -295,7 +295,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DangKyRungEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyRung_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation,
-					64, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -313,7 +313,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DangKyCongTrinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation,
-					64, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -331,7 +331,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DangKyNhaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyNha_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation,
-					64, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -349,7 +349,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyThua_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation,
-					64, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -369,7 +369,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId, "DangKyThua_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation,
-					64, 160, 0, null, null, relations, null, "NguoiCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -387,7 +387,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DangKyTaiSanKhacEntity.Relations.NguoiEntityUsingNguoiId, "DangKyTaiSanKhac_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation,
-					64, 160, 0, null, null, relations, null, "NguoiCollectionViaDangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -405,7 +405,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DangKyRungEntity.Relations.NguoiEntityUsingNguoiId, "DangKyRung_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation,
-					64, 160, 0, null, null, relations, null, "NguoiCollectionViaDangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -423,7 +423,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DangKyNhaEntity.Relations.NguoiEntityUsingNguoiId, "DangKyNha_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation,
-					64, 160, 0, null, null, relations, null, "NguoiCollectionViaDangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -443,7 +443,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NguoiDonDangKyEntity.Relations.NguoiEntityUsingNguoiId, "NguoiDonDangKy_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation,
-					64, 160, 0, null, null, relations, null, "NguoiCollectionViaNguoiDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaNguoiDonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -461,7 +461,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DangKyCongTrinhEntity.Relations.NguoiEntityUsingNguoiId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation,
-					64, 160, 0, null, null, relations, null, "NguoiCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -480,7 +480,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DangKyNhaEntity.Relations.NhaEntityUsingNhaId, "DangKyNha_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), relation,
-					64, 169, 0, null, null, relations, null, "NhaCollectionViaDangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.NhaEntity, 0, null, null, relations, null, "NhaCollectionViaDangKyNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -500,7 +500,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DangKyRungEntity.Relations.RungEntityUsingRungId, "DangKyRung_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyRungEntityFactory()), relation,
-					64, 195, 0, null, null, relations, null, "RungCollectionViaDangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.RungEntity, 0, null, null, relations, null, "RungCollectionViaDangKyRung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -520,7 +520,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(DangKyTaiSanKhacEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, "DangKyTaiSanKhac_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(new MyTaiSanKhacEntityFactory()), relation,
-					64, 246, 0, null, null, relations, null, "TaiSanKhacCollectionViaDangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					(int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacEntity, 0, null, null, relations, null, "TaiSanKhacCollectionViaDangKyTaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			} 
 		}
 
@@ -536,7 +536,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// entity, not through a collection. The My factory matters here, because the
 				// BienDong property casts the fetched object to MyBienDongEntity.
 				return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), 
-					DonDangKyEntity.Relations.BienDongEntityUsingBienDongId, 64, 2, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+					DonDangKyEntity.Relations.BienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			} 
 		}
 
@@ -550,7 +550,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This path uses the MyDotDangKyEntityFactory so that the DotDangKy property's
 				// cast to MyDotDangKyEntity does not fail.
 				return new PrefetchPathElement2(new EntityCollection(new MyDotDangKyEntityFactory()), 
-					DonDangKyEntity.Relations.DotDangKyEntityUsingDotDangKyId, 64, 69, 0, null, null, null, null, "DotDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+					DonDangKyEntity.Relations.DotDangKyEntityUsingDotDangKyId, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.DotDangKyEntity, 0, null, null, null, null, "DotDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			} 
 		}
 
@@ -564,7 +564,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This path uses the MyQh_VungEntityFactory so that the Qh_Vung property's cast to
 				// MyQh_VungEntity does not fail.
 				return new PrefetchPathElement2(new EntityCollection(new MyQh_VungEntityFactory()), 
-					DonDangKyEntity.Relations.Qh_VungEntityUsingQh_VungId, 64, 185, 0, null, null, null, null, "Qh_Vung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+					DonDangKyEntity.Relations.Qh_VungEntityUsingQh_VungId, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, 0, null, null, null, null, "Qh_Vung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			} 
 		}
 

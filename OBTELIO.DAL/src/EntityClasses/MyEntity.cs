@@ -87,7 +87,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <summary> Returns a new IPrefetchPathElement2 object which contains all information to prefetch the Entities or Entities types specified by one of the parameters of the method. 
 		/// It will setup an IPrefetchPathElement2 object which contains all the sub-paths specified</summary>
 		/// <returns>IPrefetchPathElement2 ready to use for fetching releated Entities with a fetch action, in an efficient manner.</returns>
-		public static IPrefetchPathElement2 PrefetchPathSaoLuu { get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MySaoLuuEntityFactory()), SaoLuuDaMucDichSuDungEntity.Relations.SaoLuuEntityUsingSaoLuuId, 202, 199, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
+		public static IPrefetchPathElement2 PrefetchPathSaoLuu { get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MySaoLuuEntityFactory()), SaoLuuDaMucDichSuDungEntity.Relations.SaoLuuEntityUsingSaoLuuId, (int)OBTELIO.DAL.EntityType.SaoLuuDaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.SaoLuuEntity, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
 		
 		/// <summary>the related entity</summary>
 		[Browsable(false)]
@@ -176,11 +176,11 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <summary> Returns a new IPrefetchPathElement2 object which contains all information to prefetch the Entities or Entities types specified by one of the parameters of the method. 
 		/// It will setup an IPrefetchPathElement2 object which contains all the sub-paths specified</summary>
 		/// <returns>IPrefetchPathElement2 ready to use for fetching releated Entities with a fetch action, in an efficient manner.</returns>
-		public static IPrefetchPathElement2 PrefetchPathBienDong { get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), DaMucDichSuDungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, 38, 2, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
+		public static IPrefetchPathElement2 PrefetchPathBienDong { get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), DaMucDichSuDungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungTruocBienDongEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
 		/// <summary> Returns a new IPrefetchPathElement2 object which contains all information to prefetch the Entities or Entities types specified by one of the parameters of the method. 
 		/// It will setup an IPrefetchPathElement2 object which contains all the sub-paths specified</summary>
 		/// <returns>IPrefetchPathElement2 ready to use for fetching releated Entities with a fetch action, in an efficient manner.</returns>
-		public static IPrefetchPathElement2 PrefetchPathDaMucDichSuDung { get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungEntityFactory()), DaMucDichSuDungTruocBienDongEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, 38, 35, 0, null, null, null, null, "DaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
+		public static IPrefetchPathElement2 PrefetchPathDaMucDichSuDung { get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyDaMucDichSuDungEntityFactory()), DaMucDichSuDungTruocBienDongEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungTruocBienDongEntity, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, null, null, "DaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
 		
 		/// <summary>the related entity</summary>
 		[Browsable(false)]
@@ -283,7 +283,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <summary> Returns a new IPrefetchPathElement2 object which contains all information to prefetch the Entities or Entities types specified by one of the parameters of the method. 
 		/// It will setup an IPrefetchPathElement2 object which contains all the sub-paths specified</summary>
 		/// <returns>IPrefetchPathElement2 ready to use for fetching releated Entities with a fetch action, in an efficient manner.</returns>
-		public static IPrefetchPathElement2 PrefetchPathNguoi { get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), ThongTinBoSungEntity.Relations.NguoiEntityUsingNguoiId, 253, 160, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
+		public static IPrefetchPathElement2 PrefetchPathNguoi { get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), ThongTinBoSungEntity.Relations.NguoiEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.ThongTinBoSungEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); } }
 		
 		/// <summary>the related entity</summary>
 		[Browsable(false)]

@@ -81,8 +81,8 @@ namespace OBTELIO.DAL.EntityClasses {
         /// <summary>Gets a Prefetch Path definition, to be used in a PrefetchPath value, which will prefetch the entity related to this entity using the relation the name of which is specified.</summary>
         public static IPrefetchPathElement2 PrefetchPathThanhPhanHoSo {
             // This is a one-to-many path straight over the foreign key, so no intermediate
-            // relation collection or aliases are needed. 251 is the ThanhPhanHoSo type number.
-            get { return new PrefetchPathElement2(new EntityCollection(new MyThanhPhanHoSoEntityFactory()), GiaHanGiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiaHanGpxdid, 80, 251, 0, null, null, null, null, "ThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+            // relation collection or aliases are needed.
+            get { return new PrefetchPathElement2(new EntityCollection(new MyThanhPhanHoSoEntityFactory()), GiaHanGiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiaHanGpxdid, (int)OBTELIO.DAL.EntityType.GiaHanGiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, 0, null, null, null, null, "ThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
         }
 
         /// <summary>Gets a Prefetch Path definition, to be used in a PrefetchPath value, which will prefetch the collection ending up in this entity collection, as specified by the aliasName.</summary>
@@ -106,10 +106,9 @@ namespace OBTELIO.DAL.EntityClasses {
 				 relations.Add(GiaHanGiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiaHanGpxdid, "GiaHanGiayPhepXayDungEntity__", "ThanhPhanHoSo_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				 relations.Add(ThanhPhanHoSoEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "ThanhPhanHoSo_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				 // The collection is built with the My factory, so fetched rows become the
-				 // extended entity type. 80 and 82 are the entity type numbers of the two ends,
-				 // matching the numbers used elsewhere in this file; change them together with the
-				 // factory if the target type changes.
-				 return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation, 80, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				 // extended entity type. The target entity type must change together with the
+				 // factory.
+				 return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.GiaHanGiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -123,8 +122,8 @@ namespace OBTELIO.DAL.EntityClasses {
 				 relations.Add(GiaHanGiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiaHanGpxdid, "GiaHanGiayPhepXayDungEntity__", "ThanhPhanHoSo_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				 relations.Add(ThanhPhanHoSoEntity.Relations.GiayPhepDaoDuongEntityUsingGiayPhepDaoDuongId, "ThanhPhanHoSo_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				 // The pattern is the same as the certificate path; only the second relation, the
-				 // factory and the target type number (85) differ.
-				 return new PrefetchPathElement2(new EntityCollection(new MyGiayPhepDaoDuongEntityFactory()), relation, 80, 85, 0, null, null, relations, null, "GiayPhepDaoDuongCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				 // factory and the target type differ.
+				 return new PrefetchPathElement2(new EntityCollection(new MyGiayPhepDaoDuongEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.GiaHanGiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.GiayPhepDaoDuongEntity, 0, null, null, relations, null, "GiayPhepDaoDuongCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -137,8 +136,8 @@ namespace OBTELIO.DAL.EntityClasses {
 				 relation.SetAliases(string.Empty, "ThanhPhanHoSo_");
 				 relations.Add(GiaHanGiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiaHanGpxdid, "GiaHanGiayPhepXayDungEntity__", "ThanhPhanHoSo_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				 relations.Add(ThanhPhanHoSoEntity.Relations.GiayPhepXayDungEntityUsingGiayPhepXayDungId, "ThanhPhanHoSo_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				 // The pattern is the same as the certificate path, with target type number 86.
-				 return new PrefetchPathElement2(new EntityCollection(new MyGiayPhepXayDungEntityFactory()), relation, 80, 86, 0, null, null, relations, null, "GiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				 // The pattern is the same as the certificate path, with target type GiayPhepXayDungEntity.
+				 return new PrefetchPathElement2(new EntityCollection(new MyGiayPhepXayDungEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.GiaHanGiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, 0, null, null, relations, null, "GiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -151,8 +150,8 @@ namespace OBTELIO.DAL.EntityClasses {
 				 relation.SetAliases(string.Empty, "ThanhPhanHoSo_");
 				 relations.Add(GiaHanGiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiaHanGpxdid, "GiaHanGiayPhepXayDungEntity__", "ThanhPhanHoSo_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				 relations.Add(ThanhPhanHoSoEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, "ThanhPhanHoSo_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				 // The pattern is the same as the certificate path, with target type number 94.
-				 return new PrefetchPathElement2(new EntityCollection(new MyHoSoGiaoDichEntityFactory()), relation, 80, 94, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				 // The pattern is the same as the certificate path, with target type HoSoGiaoDichEntity.
+				 return new PrefetchPathElement2(new EntityCollection(new MyHoSoGiaoDichEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.GiaHanGiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -165,8 +164,8 @@ namespace OBTELIO.DAL.EntityClasses {
 				 relation.SetAliases(string.Empty, "ThanhPhanHoSo_");
 				 relations.Add(GiaHanGiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiaHanGpxdid, "GiaHanGiayPhepXayDungEntity__", "ThanhPhanHoSo_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				 relations.Add(ThanhPhanHoSoEntity.Relations.NguoiEntityUsingNguoiId, "ThanhPhanHoSo_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				 // The pattern is the same as the certificate path, with target type number 160.
-				 return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation, 80, 160, 0, null, null, relations, null, "NguoiCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				 // The pattern is the same as the certificate path, with target type NguoiEntity.
+				 return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.GiaHanGiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 

@@ -74,10 +74,8 @@ namespace OBTELIO.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathThanhPhanHoSo
 		{
 			// The collection is built with MyThanhPhanHoSoEntityFactory so the prefetched rows
-			// become MyThanhPhanHoSoEntity objects; the numbers are entity type codes for the two
-			// ends of the relation, and they must stay in step with the generated type
-			// enumeration.
-			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyThanhPhanHoSoEntityFactory()), GiayPhepDaoDuongEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepDaoDuongId, 85, 251, 0, null, null, null, null, "ThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			// become MyThanhPhanHoSoEntity objects.
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyThanhPhanHoSoEntityFactory()), GiayPhepDaoDuongEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepDaoDuongId, (int)OBTELIO.DAL.EntityType.GiayPhepDaoDuongEntity, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, 0, null, null, null, null, "ThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		
 		/// <summary>Returns prefetch path element which will load the related entities of type 'GiaHanGiayPhepXayDungEntity' using relation 'FK_ThanhPhanHoSo_GiayPhepDaoDuong'</summary>
@@ -102,7 +100,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// RelationType is ManyToMany even though each hop is one-to-many, because the
 				// permit and the target are linked only through the intermediate ThanhPhanHoSo
 				// rows.
-				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory()), fkThanhPhanHoSoGiayPhepDaoDuongRelation, 85, 80, 0, null, null, relationsToTraverse, null, "GiaHanGiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory()), fkThanhPhanHoSoGiayPhepDaoDuongRelation, (int)OBTELIO.DAL.EntityType.GiayPhepDaoDuongEntity, (int)OBTELIO.DAL.EntityType.GiaHanGiayPhepXayDungEntity, 0, null, null, relationsToTraverse, null, "GiaHanGiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 		
@@ -117,7 +115,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relationsToTraverse.Add(GiayPhepDaoDuongEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepDaoDuongId, "GiayPhepDaoDuongEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				relationsToTraverse.Add(ThanhPhanHoSoEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), fkThanhPhanHoSoGiayPhepDaoDuongRelation, 85, 82, 0, null, null, relationsToTraverse, null, "GiayChungNhanCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), fkThanhPhanHoSoGiayPhepDaoDuongRelation, (int)OBTELIO.DAL.EntityType.GiayPhepDaoDuongEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relationsToTraverse, null, "GiayChungNhanCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 		
@@ -132,7 +130,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relationsToTraverse.Add(GiayPhepDaoDuongEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepDaoDuongId, "GiayPhepDaoDuongEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				relationsToTraverse.Add(ThanhPhanHoSoEntity.Relations.GiayPhepXayDungEntityUsingGiayPhepXayDungId, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayPhepXayDungEntityFactory()), fkThanhPhanHoSoGiayPhepDaoDuongRelation, 85, 86, 0, null, null, relationsToTraverse, null, "GiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayPhepXayDungEntityFactory()), fkThanhPhanHoSoGiayPhepDaoDuongRelation, (int)OBTELIO.DAL.EntityType.GiayPhepDaoDuongEntity, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, 0, null, null, relationsToTraverse, null, "GiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 		
@@ -147,7 +145,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relationsToTraverse.Add(GiayPhepDaoDuongEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepDaoDuongId, "GiayPhepDaoDuongEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				relationsToTraverse.Add(ThanhPhanHoSoEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyHoSoGiaoDichEntityFactory()), fkThanhPhanHoSoGiayPhepDaoDuongRelation, 85, 94, 0, null, null, relationsToTraverse, null, "HoSoGiaoDichCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyHoSoGiaoDichEntityFactory()), fkThanhPhanHoSoGiayPhepDaoDuongRelation, (int)OBTELIO.DAL.EntityType.GiayPhepDaoDuongEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, relationsToTraverse, null, "HoSoGiaoDichCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 		
@@ -162,7 +160,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relationsToTraverse.Add(GiayPhepDaoDuongEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepDaoDuongId, "GiayPhepDaoDuongEntity__", "ThanhPhanHoSo_", JoinHint.None);
 				relationsToTraverse.Add(ThanhPhanHoSoEntity.Relations.NguoiEntityUsingNguoiId, "ThanhPhanHoSo_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNguoiEntityFactory()), fkThanhPhanHoSoGiayPhepDaoDuongRelation, 85, 160, 0, null, null, relationsToTraverse, null, "NguoiCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNguoiEntityFactory()), fkThanhPhanHoSoGiayPhepDaoDuongRelation, (int)OBTELIO.DAL.EntityType.GiayPhepDaoDuongEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relationsToTraverse, null, "NguoiCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 		

@@ -66,7 +66,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyThanhPhanHoSoEntityFactory()), GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, 86, 251, 0, null, null, null, null, "ThanhPhanHoSo", RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyThanhPhanHoSoEntityFactory()), GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.ThanhPhanHoSoEntity, 0, null, null, null, null, "ThanhPhanHoSo", RelationType.OneToMany);
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyThuLyGiayPhepXayDungEntityFactory()), GiayPhepXayDungEntity.Relations.ThuLyGiayPhepXayDungEntityUsingGiayPhepXayDungId, 86, 263, 0, null, null, null, null, "ThuLyGiayPhepXayDung", RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyThuLyGiayPhepXayDungEntityFactory()), GiayPhepXayDungEntity.Relations.ThuLyGiayPhepXayDungEntityUsingGiayPhepXayDungId, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.ThuLyGiayPhepXayDungEntity, 0, null, null, null, null, "ThuLyGiayPhepXayDung", RelationType.OneToMany);
 			}
 		}
 
@@ -92,7 +92,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty,@"ThanhPhanHoSo_");
 				relations.Add(GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, (string)"GiayPhepXayDungEntity__", (string)"ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiaHanGiayPhepXayDungEntityUsingGiaHanGpxdid, (string)"ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory()), relation, 86, 80, 0, null, null, relations, null, "GiaHanGiayPhepXayDungCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiaHanGiayPhepXayDungEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.GiaHanGiayPhepXayDungEntity, 0, null, null, relations, null, "GiaHanGiayPhepXayDungCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
 			}
 		}
 
@@ -108,7 +108,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty,@"ThanhPhanHoSo_");
 				relations.Add(GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, (string)"GiayPhepXayDungEntity__", (string)"ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (string)"ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation, 86, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty,@"ThanhPhanHoSo_");
 				relations.Add(GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, (string)"GiayPhepXayDungEntity__", (string)"ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.GiayPhepDaoDuongEntityUsingGiayPhepDaoDuongId, (string)"ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyGiayPhepDaoDuongEntityFactory()), relation, 86, 85, 0, null, null, relations, null, "GiayPhepDaoDuongCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyGiayPhepDaoDuongEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.GiayPhepDaoDuongEntity, 0, null, null, relations, null, "GiayPhepDaoDuongCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
 			}
 		}
 
@@ -140,7 +140,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty,@"ThanhPhanHoSo_");
 				relations.Add(GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, (string)"GiayPhepXayDungEntity__", (string)"ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, (string)"ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyHoSoGiaoDichEntityFactory()), relation, 86, 94, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyHoSoGiaoDichEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
 			}
 		}
 
@@ -156,7 +156,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty,@"ThuLyGiayPhepXayDung_");
 				relations.Add(GiayPhepXayDungEntity.Relations.ThuLyGiayPhepXayDungEntityUsingGiayPhepXayDungId, (string)"GiayPhepXayDungEntity__", (string)"ThuLyGiayPhepXayDung_", JoinHint.None);
 				relations.Add(ThuLyGiayPhepXayDungEntity.Relations.KienTrucKhuVucEntityUsingKienTrucKhuVucId, (string)"ThuLyGiayPhepXayDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyKienTrucKhuVucEntityFactory()), relation, 86, 98, 0, null, null, relations, null, "KienTrucKhuVucCollectionViaThuLyGiayPhepXayDung", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyKienTrucKhuVucEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.KienTrucKhuVucEntity, 0, null, null, relations, null, "KienTrucKhuVucCollectionViaThuLyGiayPhepXayDung", RelationType.ManyToMany);
 			}
 		}
 
@@ -172,7 +172,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty,@"ThanhPhanHoSo_");
 				relations.Add(GiayPhepXayDungEntity.Relations.ThanhPhanHoSoEntityUsingGiayPhepXayDungId, (string)"GiayPhepXayDungEntity__", (string)"ThanhPhanHoSo_", JoinHint.None);
 				relations.Add(ThanhPhanHoSoEntity.Relations.NguoiEntityUsingNguoiId, (string)"ThanhPhanHoSo_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation, 86, 160, 0, null, null, relations, null, "NguoiCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaThanhPhanHoSo", RelationType.ManyToMany);
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection(new MyLoaiGiayPhepXayDungEntityFactory()), GiayPhepXayDungEntity.Relations.LoaiGiayPhepXayDungEntityUsingLoaiGiayPhepXayDungId, 86, 129, 0, null, null, null, null, "LoaiGiayPhepXayDung", RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiGiayPhepXayDungEntityFactory()), GiayPhepXayDungEntity.Relations.LoaiGiayPhepXayDungEntityUsingLoaiGiayPhepXayDungId, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, (int)OBTELIO.DAL.EntityType.LoaiGiayPhepXayDungEntity, 0, null, null, null, null, "LoaiGiayPhepXayDung", RelationType.ManyToOne);
 			}
 		}
 

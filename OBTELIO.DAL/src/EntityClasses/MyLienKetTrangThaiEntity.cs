@@ -86,9 +86,8 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <summary> Represents the navigator which is mapped onto the association 'MyLienKetTrangThai.TrangThaiEntityUsingTrangThaiDauId - MyTrangThai (*:1)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathTrangThai_
 		{
-			// 109 and 271 are the owner and target entity type values; they must match this entity
-			// and TrangThai. The relation joins on TrangThaiDauId.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyTrangThaiEntityFactory()), MyLienKetTrangThaiEntity.Relations.TrangThaiEntityUsingTrangThaiDauId, 109, 271, 0, null, null, null, null, "TrangThai_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			// The relation joins on TrangThaiDauId.
+			get { return new PrefetchPathElement2(new EntityCollection(new MyTrangThaiEntityFactory()), MyLienKetTrangThaiEntity.Relations.TrangThaiEntityUsingTrangThaiDauId, (int)OBTELIO.DAL.EntityType.LienKetTrangThaiEntity, (int)OBTELIO.DAL.EntityType.TrangThaiEntity, 0, null, null, null, null, "TrangThai_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 		/// <summary> Gets / sets related entity of type 'MyTrangThaiEntity' which has to be handled as a single value. If not set, the property is basically reset.</summary>

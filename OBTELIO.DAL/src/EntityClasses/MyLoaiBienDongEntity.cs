@@ -78,7 +78,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// OneToMany fills BienDong as a collection under each LoaiBienDong, and the items
 				// are created by MyBienDongEntityFactory.
 				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
-					new MyBienDongEntityFactory()), LoaiBienDongEntity.Relations.BienDongEntityUsingLoaiBienDongId, 113, 2, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+					new MyBienDongEntityFactory()), LoaiBienDongEntity.Relations.BienDongEntityUsingLoaiBienDongId, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 				return toReturn;
 			}
 		}
@@ -106,7 +106,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The intermediate relation goes in as the main relation, and the full join chain
 				// is passed as the relations argument.
 				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
-					new MyLoaiGiaoDichEntityFactory()), intermediateRelation, 113, 127, 0, null, null, relations, null, "LoaiGiaoDichCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					new MyLoaiGiaoDichEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, relations, null, "LoaiGiaoDichCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 				return toReturn;
 			}
 		}
@@ -125,7 +125,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(LoaiBienDongEntity.Relations.BienDongEntityUsingLoaiBienDongId, "LoaiBienDongEntity__", "BienDong_", JoinHint.None);
 				relations.Add(BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, "BienDong_", string.Empty, JoinHint.None);
 				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
-					new MyQh_VungEntityFactory()), intermediateRelation, 113, 185, 0, null, null, relations, null, "Qh_VungCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					new MyQh_VungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, 0, null, null, relations, null, "Qh_VungCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 				return toReturn;
 			}
 		}
@@ -144,7 +144,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// LoaiBienDong to BienDong stays the same in all three.
 				relations.Add(BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, "BienDong_", string.Empty, JoinHint.None);
 				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
-					new MyQuyetDinhEntityFactory()), intermediateRelation, 113, 192, 0, null, null, relations, null, "QuyetDinhCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					new MyQuyetDinhEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, 0, null, null, relations, null, "QuyetDinhCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 				return toReturn;
 			}
 		}

@@ -83,7 +83,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// The custom factory in the collection makes prefetched HangMucCongTrinhXayDung rows
 			// come back as MyHangMucCongTrinhXayDungEntity rather than the base type.
-			get	{ return new PrefetchPathElement2(new EntityCollection(new MyHangMucCongTrinhXayDungEntityFactory()), LoaiCapCongTrinhEntity.Relations.HangMucCongTrinhXayDungEntityUsingLoaiCapCongTrinhId, 114, 91, 0, null, null, null, null, "HangMucCongTrinhXayDung", RelationType.OneToMany); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(new MyHangMucCongTrinhXayDungEntityFactory()), LoaiCapCongTrinhEntity.Relations.HangMucCongTrinhXayDungEntityUsingLoaiCapCongTrinhId, (int)OBTELIO.DAL.EntityType.LoaiCapCongTrinhEntity, (int)OBTELIO.DAL.EntityType.HangMucCongTrinhXayDungEntity, 0, null, null, null, null, "HangMucCongTrinhXayDung", RelationType.OneToMany); }
 		}
 		/// <summary>
 		/// Creates a new prefetch element to fetch the collection of 'CongTrinhXayDung' entities, related to this entity using a m:n relation, which is reachable using the relations in the following path: HangMucCongTrinhXayDungEntity_ (m:1)-> CongTrinhXayDungEntity</summary>
@@ -106,7 +106,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The relation passed here is the aliased first hop, while relationsToWalk carries
 				// the full two-step path, and the collection's custom factory builds
 				// MyCongTrinhXayDungEntity objects.
-				return new PrefetchPathElement2(new EntityCollection(new MyCongTrinhXayDungEntityFactory()), relation, 114, 16, 0, null, null, relationsToWalk, null, "CongTrinhXayDungCollectionViaHangMucCongTrinhXayDung", RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyCongTrinhXayDungEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.LoaiCapCongTrinhEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, relationsToWalk, null, "CongTrinhXayDungCollectionViaHangMucCongTrinhXayDung", RelationType.ManyToMany);
 			}
 		}
 		

@@ -88,7 +88,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The collection is built with the My factory, so CongTrinhXayDung rows fetched
 				// through this path are created as MyCongTrinhXayDungEntity. The numeric arguments
 				// are passed through unchanged.
-				return new PrefetchPathElement2(new EntityCollection(new MyCongTrinhXayDungEntityFactory()), LoaiCongEldaviaNhaCongTrinhEntity.Relations.CongTrinhXayDungEntityUsingLoaiCongEldaviaNhaCongTrinhId, 119, 16, 0, null, null, null, null, "CongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyCongTrinhXayDungEntityFactory()), LoaiCongEldaviaNhaCongTrinhEntity.Relations.CongTrinhXayDungEntityUsingLoaiCongEldaviaNhaCongTrinhId, (int)OBTELIO.DAL.EntityType.LoaiCongEldaviaNhaCongTrinhEntity, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, 0, null, null, null, null, "CongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -99,7 +99,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Same pattern as PrefetchPathCongTrinhXayDung: Nha rows loaded through this path
 				// are created as MyNhaEntity.
-				return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), LoaiCongEldaviaNhaCongTrinhEntity.Relations.NhaEntityUsingLoaiCongEldaviaNhaCongTrinhId, 119, 169, 0, null, null, null, null, "Nha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyNhaEntityFactory()), LoaiCongEldaviaNhaCongTrinhEntity.Relations.NhaEntityUsingLoaiCongEldaviaNhaCongTrinhId, (int)OBTELIO.DAL.EntityType.LoaiCongEldaviaNhaCongTrinhEntity, (int)OBTELIO.DAL.EntityType.NhaEntity, 0, null, null, null, null, "Nha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(NhaEntity.Relations.ChungCuEntityUsingChungCuId, @"Nha_", string.Empty, JoinHint.None);
 
 				// The fetched ChungCu rows become MyChungCuEntity through the My factory.
-				return new PrefetchPathElement2(new EntityCollection(new MyChungCuEntityFactory()), relation, 119, 15, 0, null, null, relations, null, "ChungCuCollectionViaNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyChungCuEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.LoaiCongEldaviaNhaCongTrinhEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, relations, null, "ChungCuCollectionViaNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -141,7 +141,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// LoaiCapNha is the returned entity.
 				relations.Add(NhaEntity.Relations.LoaiCapNhaEntityUsingLoaiCapNhaId, @"Nha_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyLoaiCapNhaEntityFactory()), relation, 119, 115, 0, null, null, relations, null, "LoaiCapNhaCollectionViaNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiCapNhaEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.LoaiCongEldaviaNhaCongTrinhEntity, (int)OBTELIO.DAL.EntityType.LoaiCapNhaEntity, 0, null, null, relations, null, "LoaiCapNhaCollectionViaNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -159,7 +159,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// so it has no alias.
 				relations.Add(NhaEntity.Relations.LoaiKetCauEntityUsingLoaiKetCauId, @"Nha_", string.Empty, JoinHint.None);
 
-				return new PrefetchPathElement2(new EntityCollection(new MyLoaiKetCauEntityFactory()), relation, 119, 133, 0, null, null, relations, null, "LoaiKetCauCollectionViaNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiKetCauEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.LoaiCongEldaviaNhaCongTrinhEntity, (int)OBTELIO.DAL.EntityType.LoaiKetCauEntity, 0, null, null, relations, null, "LoaiKetCauCollectionViaNha", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 

@@ -108,7 +108,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// unchanged, and the name must match the related property for the fetched rows to
 				// land there.
 				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNghiaVuTaiChinhEntityFactory()),
-				LoaiNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, 137, 159, 0, null, null, null, null, "NghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				LoaiNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, (int)OBTELIO.DAL.EntityType.LoaiNghiaVuTaiChinhEntity, (int)OBTELIO.DAL.EntityType.NghiaVuTaiChinhEntity, 0, null, null, null, null, "NghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -136,7 +136,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The extended factory makes the results MyGiayChungNhanEntity. The element name
 				// matches the property it fills.
 				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()),
-				relation, 137, 82, 0, null, null, relations, null, "GiayChungNhanCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				relation, (int)OBTELIO.DAL.EntityType.LoaiNghiaVuTaiChinhEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The relation name ends in "Giamd"; it is used exactly as it is defined.
 				relations.Add(NghiaVuTaiChinhEntity.Relations.LoaiCheDoMienGiamEntityUsingLoaiCheDoMienGiamd, "NghiaVuTaiChinh_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiCheDoMienGiamEntityFactory()),
-				relation, 137, 116, 0, null, null, relations, null, "LoaiCheDoMienGiamCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				relation, (int)OBTELIO.DAL.EntityType.LoaiNghiaVuTaiChinhEntity, (int)OBTELIO.DAL.EntityType.LoaiCheDoMienGiamEntity, 0, null, null, relations, null, "LoaiCheDoMienGiamCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -169,7 +169,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(LoaiNghiaVuTaiChinhEntity.Relations.NghiaVuTaiChinhEntityUsingLoaiNghiaVuTaiChinhId, "LoaiNghiaVuTaiChinhEntity__", "NghiaVuTaiChinh_", JoinHint.None);
 				relations.Add(NghiaVuTaiChinhEntity.Relations.LoaiCheDoNoEntityUsingLoaiCheDoNoId, "NghiaVuTaiChinh_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyLoaiCheDoNoEntityFactory()),
-				relation, 137, 117, 0, null, null, relations, null, "LoaiCheDoNoCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				relation, (int)OBTELIO.DAL.EntityType.LoaiNghiaVuTaiChinhEntity, (int)OBTELIO.DAL.EntityType.LoaiCheDoNoEntity, 0, null, null, relations, null, "LoaiCheDoNoCollectionViaNghiaVuTaiChinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 

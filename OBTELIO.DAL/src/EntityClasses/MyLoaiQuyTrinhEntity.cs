@@ -84,9 +84,9 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <summary> Represents the navigator which is mapped onto the association 'LoaiQuyTrinh.QuyTrinhEntityUsingLoaiQuyTrinhId - MyQuyTrinh (1:n)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathQuyTrinh
 		{
-			// 141 is this entity and 194 is QuyTrinh, joined on LoaiQuyTrinhId in a one-to-many
+			// This entity and QuyTrinh are joined on LoaiQuyTrinhId in a one-to-many
 			// relation.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyQuyTrinhEntityFactory()), MyLoaiQuyTrinhEntity.Relations.QuyTrinhEntityUsingLoaiQuyTrinhId, 141, 194, 0, null, null, null, null, "QuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyQuyTrinhEntityFactory()), MyLoaiQuyTrinhEntity.Relations.QuyTrinhEntityUsingLoaiQuyTrinhId, (int)OBTELIO.DAL.EntityType.LoaiQuyTrinhEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, null, null, "QuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Represents the navigator which is mapped onto the association 'MyLoaiQuyTrinh---MyHuyen'.<br/><br/>
@@ -109,8 +109,8 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(MyQuyTrinhEntity.Relations.HuyenEntityUsingHuyenId, "QuyTrinh_", string.Empty, JoinHint.None);
 
 				// The result is reported as many-to-many: the Huyen rows reached through this
-				// type's QuyTrinh rows, with 97 as the Huyen type value.
-				return new PrefetchPathElement2(new EntityCollection(new MyHuyenEntityFactory()), relation, 141, 97, 0, null, null, relations, null, "HuyenCollectionViaQuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				// type's QuyTrinh rows.
+				return new PrefetchPathElement2(new EntityCollection(new MyHuyenEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.LoaiQuyTrinhEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, relations, null, "HuyenCollectionViaQuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		

@@ -84,16 +84,16 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <summary> Represents the navigator which is mapped onto the association 'QuanLySoThua.LoaiCoQuanCapEntityUsingLoaiCoQuanCapId - MyLoaiCoQuanCap (*:1)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathLoaiCoQuanCap
 		{
-			// This entity is type 187 and LoaiCoQuanCap is type 120; the pair must match the
+			// This entity and LoaiCoQuanCap are the two ends of the
 			// relation on LoaiCoQuanCapId.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyLoaiCoQuanCapEntityFactory()), MyQuanLySoThuaEntity.Relations.LoaiCoQuanCapEntityUsingLoaiCoQuanCapId, 187, 120, 0, null, null, null, null, "LoaiCoQuanCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(new MyLoaiCoQuanCapEntityFactory()), MyQuanLySoThuaEntity.Relations.LoaiCoQuanCapEntityUsingLoaiCoQuanCapId, (int)OBTELIO.DAL.EntityType.QuanLySoThuaEntity, (int)OBTELIO.DAL.EntityType.LoaiCoQuanCapEntity, 0, null, null, null, null, "LoaiCoQuanCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Represents the navigator which is mapped onto the association 'QuanLySoThua.XaEntityUsingXaId - MyXa (*:1)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathXa
 		{
-			// The same owner type, 187, is linked here to Xa, type 279, through XaId.
-			get { return new PrefetchPathElement2(new EntityCollection(new MyXaEntityFactory()), MyQuanLySoThuaEntity.Relations.XaEntityUsingXaId, 187, 279, 0, null, null, null, null, "Xa", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			// The same owner type is linked here to Xa through XaId.
+			get { return new PrefetchPathElement2(new EntityCollection(new MyXaEntityFactory()), MyQuanLySoThuaEntity.Relations.XaEntityUsingXaId, (int)OBTELIO.DAL.EntityType.QuanLySoThuaEntity, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, null, null, "Xa", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 		/// <summary> Gets / sets related entity of type 'MyLoaiCoQuanCapEntity' which has to be handled as a single value. If not set, the property is basically reset.</summary>

@@ -63,7 +63,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Fills a collection from MySaoLuuEntityFactory so the fetched SaoLuu is a
 				// MySaoLuuEntity, which the SaoLuu cast below depends on.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MySaoLuuEntityFactory()), SaoLuuLienKetCongTrinhXayDungThuaEntity.Relations.SaoLuuEntityUsingSaoLuuId, 216, 199, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MySaoLuuEntityFactory()), SaoLuuLienKetCongTrinhXayDungThuaEntity.Relations.SaoLuuEntityUsingSaoLuuId, (int)OBTELIO.DAL.EntityType.SaoLuuLienKetCongTrinhXayDungThuaEntity, (int)OBTELIO.DAL.EntityType.SaoLuuEntity, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

@@ -87,7 +87,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// This relation is many-to-one, so the path fills at most one SaoLuu per entity. It
 				// is built with the My factory, so that entity is a MySaoLuuEntity.
-				return new PrefetchPathElement2(new EntityCollection(new MySaoLuuEntityFactory()), SaoLuuThongTinBoSungEntity.Relations.SaoLuuEntityUsingSaoLuuId, 232, 199, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement2(new EntityCollection(new MySaoLuuEntityFactory()), SaoLuuThongTinBoSungEntity.Relations.SaoLuuEntityUsingSaoLuuId, (int)OBTELIO.DAL.EntityType.SaoLuuThongTinBoSungEntity, (int)OBTELIO.DAL.EntityType.SaoLuuEntity, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

@@ -57,7 +57,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), SoVaoSoGiayChungNhanEntity.Relations.GiayChungNhanEntityUsingSoVaoSoGiayChungNhanId, 243, 82, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayChungNhanEntityFactory()), SoVaoSoGiayChungNhanEntity.Relations.GiayChungNhanEntityUsingSoVaoSoGiayChungNhanId, (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -84,9 +84,9 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(SoVaoSoGiayChungNhanEntity.Relations.GiayChungNhanEntityUsingSoVaoSoGiayChungNhanId, "SoVaoSoGiayChungNhanEntity__", "GiayChungNhan_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(GiayChungNhanEntity.Relations.DotCapGiayEntityUsingDotCapGiayId, "GiayChungNhan_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				// The only difference from the sibling paths is the target factory, the second
-				// entity-type code and the property name, and the name must match the property
+				// entity type and the property name, and the name must match the property
 				// that receives the rows.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDotCapGiayEntityFactory()), relation, 243, 68, 0, null, null, relations, null, "DotCapGiayCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyDotCapGiayEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.DotCapGiayEntity, 0, null, null, relations, null, "DotCapGiayCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "GiayChungNhan_");
 				relations.Add(SoVaoSoGiayChungNhanEntity.Relations.GiayChungNhanEntityUsingSoVaoSoGiayChungNhanId, "SoVaoSoGiayChungNhanEntity__", "GiayChungNhan_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(GiayChungNhanEntity.Relations.LoaiGiayChungNhanEntityUsingLoaiGiayChungNhanId, "GiayChungNhan_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiGiayChungNhanEntityFactory()), relation, 243, 128, 0, null, null, relations, null, "LoaiGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiGiayChungNhanEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, 0, null, null, relations, null, "LoaiGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "GiayChungNhan_");
 				relations.Add(SoVaoSoGiayChungNhanEntity.Relations.GiayChungNhanEntityUsingSoVaoSoGiayChungNhanId, "SoVaoSoGiayChungNhanEntity__", "GiayChungNhan_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(GiayChungNhanEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, "GiayChungNhan_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyetDinhEntityFactory()), relation, 243, 192, 0, null, null, relations, null, "QuyetDinhCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyetDinhEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, 0, null, null, relations, null, "QuyetDinhCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -134,7 +134,7 @@ namespace OBTELIO.DAL.EntityClasses
 				relation.SetAliases(string.Empty, "GiayChungNhan_");
 				relations.Add(SoVaoSoGiayChungNhanEntity.Relations.GiayChungNhanEntityUsingSoVaoSoGiayChungNhanId, "SoVaoSoGiayChungNhanEntity__", "GiayChungNhan_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(GiayChungNhanEntity.Relations.SoHieuGiayChungNhanEntityUsingSoHieuGiayChungNhanId, "GiayChungNhan_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MySoHieuGiayChungNhanEntityFactory()), relation, 243, 239, 0, null, null, relations, null, "SoHieuGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MySoHieuGiayChungNhanEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.SoHieuGiayChungNhanEntity, 0, null, null, relations, null, "SoHieuGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// Loads the commune as MyXaEntity, which the cast in the Xa property below depends
 				// on.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyXaEntityFactory()), SoVaoSoGiayChungNhanEntity.Relations.XaEntityUsingXaId, 243, 279, 0, null, null, null, null, "Xa", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyXaEntityFactory()), SoVaoSoGiayChungNhanEntity.Relations.XaEntityUsingXaId, (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, null, null, "Xa", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

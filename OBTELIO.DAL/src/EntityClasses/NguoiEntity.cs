@@ -720,7 +720,7 @@ namespace OBTELIO.DAL.EntityClasses {
 				// Each read creates a new, empty ChungCu collection as the target of the prefetch.
 				// Two paths built from this property therefore never share fetched results. The
 				// relation is one-to-many: one person to many ChungCu rows.
-				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection<ChungCuEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.ChungCuEntityFactory))), relation, 160, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection<ChungCuEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.ChungCuEntityFactory))), relation, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, null, null, "ChungCu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -732,7 +732,7 @@ namespace OBTELIO.DAL.EntityClasses {
 				// Same construction as PrefetchPathChungCu, for the DangKyCongTrinh rows that
 				// point to this person.
 				IEntityRelation relation = (IEntityRelation)NguoiEntity.GetRelationsForField("DangKyCongTrinh")[0];
-				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection<DangKyCongTrinhEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.DangKyCongTrinhEntityFactory))), relation, 160, (int)OBTELIO.DAL.EntityType.DangKyCongTrinhEntity, 0, null, null, null, null, "DangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection<DangKyCongTrinhEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.DangKyCongTrinhEntityFactory))), relation, (int)OBTELIO.DAL.EntityType.NguoiEntity, (int)OBTELIO.DAL.EntityType.DangKyCongTrinhEntity, 0, null, null, null, null, "DangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
