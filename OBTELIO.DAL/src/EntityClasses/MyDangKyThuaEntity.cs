@@ -85,9 +85,8 @@ namespace OBTELIO.DAL.EntityClasses
 				// A new element is built on each read, so callers can change or extend the
 				// returned path without touching other callers. The source entity type is the same in
 				// every path of this class.
-				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
+				return new PrefetchPathElement2(new EntityCollection(
 					new MyDaMucDichSuDungEntityFactory()), DangKyThuaEntity.Relations.DaMucDichSuDungEntityUsingDaMucDichSuDungId, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, 0, null, null, null, null, "DaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
-				return toReturn;
 			}
 		}
 
@@ -101,9 +100,8 @@ namespace OBTELIO.DAL.EntityClasses
 				// The collection is built from the derived factory, so prefetched DanhMucMaCap
 				// rows arrive as MyDanhMucMaCapEntity and the cast in the DanhMucMaCap property
 				// holds for them.
-				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
+				return new PrefetchPathElement2(new EntityCollection(
 					new MyDanhMucMaCapEntityFactory()), DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, (int)OBTELIO.DAL.EntityType.DanhMucMaCapEntity, 0, null, null, null, null, "DanhMucMaCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
-				return toReturn;
 			}
 		}
 
@@ -116,9 +114,8 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The name "DonDangKy" must match the related property, because the fetched entity
 				// is set through that name.
-				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
+				return new PrefetchPathElement2(new EntityCollection(
 					new MyDonDangKyEntityFactory()), DangKyThuaEntity.Relations.DonDangKyEntityUsingDonDangKyId, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, null, null, "DonDangKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
-				return toReturn;
 			}
 		}
 
@@ -129,9 +126,8 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			get
 			{
-				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
+				return new PrefetchPathElement2(new EntityCollection(
 					new MyGiayChungNhanEntityFactory()), DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
-				return toReturn;
 			}
 		}
 
@@ -144,9 +140,8 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// The ManyToOne relation type makes the fetched Nguoi set as a single related
 				// entity instead of a collection.
-				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
+				return new PrefetchPathElement2(new EntityCollection(
 					new MyNguoiEntityFactory()), DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId, (int)OBTELIO.DAL.EntityType.DangKyThuaEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, null, null, "Nguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
-				return toReturn;
 			}
 		}
 

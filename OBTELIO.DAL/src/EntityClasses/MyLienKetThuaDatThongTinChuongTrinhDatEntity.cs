@@ -113,9 +113,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The property name "ThongTinChuongTrinhDat" tells the prefetch logic which
 				// property receives the fetched entity, so it must match the generated property
 				// name exactly.
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.LienKetThuaDatThongTinChuongTrinhDatEntity, (int)OBTELIO.DAL.EntityType.ThongTinChuongTrinhDatEntity, 0, null, null, null, null, "ThongTinChuongTrinhDat", typeOfRelation);
-
-				return prefetchPathElement;
+				return new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.LienKetThuaDatThongTinChuongTrinhDatEntity, (int)OBTELIO.DAL.EntityType.ThongTinChuongTrinhDatEntity, 0, null, null, null, null, "ThongTinChuongTrinhDat", typeOfRelation);
 			}
 		}
 
@@ -134,9 +132,7 @@ namespace OBTELIO.DAL.EntityClasses
 				RelationType typeOfRelation = RelationType.ManyToOne;
 
 				// "ThuaDat" must match the property name that receives the fetched parcel.
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.LienKetThuaDatThongTinChuongTrinhDatEntity, (int)OBTELIO.DAL.EntityType.ThuaDatEntity, 0, null, null, null, null, "ThuaDat", typeOfRelation);
-
-				return prefetchPathElement;
+				return new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.LienKetThuaDatThongTinChuongTrinhDatEntity, (int)OBTELIO.DAL.EntityType.ThuaDatEntity, 0, null, null, null, null, "ThuaDat", typeOfRelation);
 			}
 		}
 		

@@ -77,9 +77,8 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// OneToMany fills BienDong as a collection under each LoaiBienDong, and the items
 				// are created by MyBienDongEntityFactory.
-				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
+				return new PrefetchPathElement2(new EntityCollection(
 					new MyBienDongEntityFactory()), LoaiBienDongEntity.Relations.BienDongEntityUsingLoaiBienDongId, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, null, null, "BienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
-				return toReturn;
 			}
 		}
 
@@ -105,9 +104,8 @@ namespace OBTELIO.DAL.EntityClasses
 				relations.Add(BienDongEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, "BienDong_", string.Empty, JoinHint.None);
 				// The intermediate relation goes in as the main relation, and the full join chain
 				// is passed as the relations argument.
-				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
+				return new PrefetchPathElement2(new EntityCollection(
 					new MyLoaiGiaoDichEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, relations, null, "LoaiGiaoDichCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return toReturn;
 			}
 		}
 
@@ -124,9 +122,8 @@ namespace OBTELIO.DAL.EntityClasses
 				intermediateRelation.SetAliases(string.Empty, "BienDong_");
 				relations.Add(LoaiBienDongEntity.Relations.BienDongEntityUsingLoaiBienDongId, "LoaiBienDongEntity__", "BienDong_", JoinHint.None);
 				relations.Add(BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, "BienDong_", string.Empty, JoinHint.None);
-				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
+				return new PrefetchPathElement2(new EntityCollection(
 					new MyQh_VungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, 0, null, null, relations, null, "Qh_VungCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return toReturn;
 			}
 		}
 
@@ -143,9 +140,8 @@ namespace OBTELIO.DAL.EntityClasses
 				// Only the last join changes from the sibling paths. The first hop from
 				// LoaiBienDong to BienDong stays the same in all three.
 				relations.Add(BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, "BienDong_", string.Empty, JoinHint.None);
-				IPrefetchPathElement2 toReturn = new PrefetchPathElement2(new EntityCollection(
+				return new PrefetchPathElement2(new EntityCollection(
 					new MyQuyetDinhEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, 0, null, null, relations, null, "QuyetDinhCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return toReturn;
 			}
 		}
 

@@ -106,9 +106,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// One VanBanHanChe owns many HanChe rows through their VanBanHanCheId.
 				RelationType typeOfRelation = RelationType.OneToMany;
 
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.HanCheEntity, 0, null, null, null, null, "HanChe", typeOfRelation);
-
-				return prefetchPathElement;
+				return new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.HanCheEntity, 0, null, null, null, null, "HanChe", typeOfRelation);
 			}
 		}
 
@@ -126,9 +124,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// one document can have many processing records.
 				RelationType typeOfRelation = RelationType.OneToMany;
 
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.XuLyVanBanHanCheEntity, 0, null, null, null, null, "XuLyVanBanHanChe", typeOfRelation);
-
-				return prefetchPathElement;
+				return new PrefetchPathElement2(relatedEntityCollection, entityRelation, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.XuLyVanBanHanCheEntity, 0, null, null, null, null, "XuLyVanBanHanChe", typeOfRelation);
 			}
 		}
 
@@ -167,9 +163,7 @@ namespace OBTELIO.DAL.EntityClasses
 
 				// Passing the relation collection as well as relationToUse makes the prefetch run
 				// through the intermediate HanChe join instead of a direct foreign key.
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, relationToUse, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaHanChe", typeOfRelation);
-
-				return prefetchPathElement;
+				return new PrefetchPathElement2(relatedEntityCollection, relationToUse, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaHanChe", typeOfRelation);
 			}
 		}
 
@@ -197,9 +191,7 @@ namespace OBTELIO.DAL.EntityClasses
 				RelationType typeOfRelation = RelationType.ManyToMany;
 
 
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, relationToUse, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaHanChe", typeOfRelation);
-
-				return prefetchPathElement;
+				return new PrefetchPathElement2(relatedEntityCollection, relationToUse, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaHanChe", typeOfRelation);
 			}
 		}
 
@@ -228,9 +220,7 @@ namespace OBTELIO.DAL.EntityClasses
 				RelationType typeOfRelation = RelationType.ManyToMany;
 
 
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(relatedEntityCollection, relationToUse, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.LoaiHanCheEntity, 0, null, null, relations, null, "LoaiHanCheCollectionViaHanChe", typeOfRelation);
-
-				return prefetchPathElement;
+				return new PrefetchPathElement2(relatedEntityCollection, relationToUse, (int)OBTELIO.DAL.EntityType.VanBanHanCheEntity, (int)OBTELIO.DAL.EntityType.LoaiHanCheEntity, 0, null, null, relations, null, "LoaiHanCheCollectionViaHanChe", typeOfRelation);
 			}
 		}
 

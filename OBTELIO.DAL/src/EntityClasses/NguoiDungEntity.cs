@@ -339,9 +339,8 @@ namespace OBTELIO.DAL.EntityClasses
 				// The m:n path gets two relations. The intermediate relation is the first hop from
 				// the user to the link table, and the list from GetRelationsForField is passed for
 				// the whole m:n route.
-				PrefetchPathElement2 path = new PrefetchPathElement2(new EntityCollection<ChucEldaviaEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.ChucEldaviaEntityFactory))), intermediateRelation,
+				return new PrefetchPathElement2(new EntityCollection<ChucEldaviaEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.ChucEldaviaEntityFactory))), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiDungEntity, (int)OBTELIO.DAL.EntityType.ChucEldaviaEntity, 0, null, null, GetRelationsForField("ChucEldaviaCollectionViaPhanQuyenNguoiDungChucEldavia"), null, "ChucEldaviaCollectionViaPhanQuyenNguoiDungChucEldavia", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return path;					
 			}
 		}
 		/// <summary>Gets prefetch path which contains the entity 'DanhMucCoQuanCapGiayChungNhan' which is related to this entity via a relation of type 'm:n'.</summary>
@@ -355,9 +354,8 @@ namespace OBTELIO.DAL.EntityClasses
 				// don't share state.
 				IEntityRelation intermediateRelation = NguoiDungEntity.Relations.QuanLySoPhatHanhEntityUsingNguoiDungId;
 				intermediateRelation.SetAliases(string.Empty, "QuanLySoPhatHanh_");
-				PrefetchPathElement2 path = new PrefetchPathElement2(new EntityCollection<DanhMucCoQuanCapGiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.DanhMucCoQuanCapGiayChungNhanEntityFactory))), intermediateRelation,
+				return new PrefetchPathElement2(new EntityCollection<DanhMucCoQuanCapGiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.DanhMucCoQuanCapGiayChungNhanEntityFactory))), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiDungEntity, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanCapGiayChungNhanEntity, 0, null, null, GetRelationsForField("DanhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh"), null, "DanhMucCoQuanCapGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return path;					
 			}
 		}
 		/// <summary>Gets prefetch path which contains the entity 'DanhMucCoQuanPhatHanhGiayChungNhan' which is related to this entity via a relation of type 'm:n'.</summary>
@@ -368,9 +366,8 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = NguoiDungEntity.Relations.QuanLySoPhatHanhEntityUsingNguoiDungId;
 				intermediateRelation.SetAliases(string.Empty, "QuanLySoPhatHanh_");
-				PrefetchPathElement2 path = new PrefetchPathElement2(new EntityCollection<DanhMucCoQuanPhatHanhGiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.DanhMucCoQuanPhatHanhGiayChungNhanEntityFactory))), intermediateRelation,
+				return new PrefetchPathElement2(new EntityCollection<DanhMucCoQuanPhatHanhGiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.DanhMucCoQuanPhatHanhGiayChungNhanEntityFactory))), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiDungEntity, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanPhatHanhGiayChungNhanEntity, 0, null, null, GetRelationsForField("DanhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh"), null, "DanhMucCoQuanPhatHanhGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return path;					
 			}
 		}
 		/// <summary>Gets prefetch path which contains the entity 'DanhMucCoQuanSuDungGiayChungNhan' which is related to this entity via a relation of type 'm:n'.</summary>
@@ -381,9 +378,8 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = NguoiDungEntity.Relations.QuanLySoPhatHanhEntityUsingNguoiDungId;
 				intermediateRelation.SetAliases(string.Empty, "QuanLySoPhatHanh_");
-				PrefetchPathElement2 path = new PrefetchPathElement2(new EntityCollection<DanhMucCoQuanSuDungGiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.DanhMucCoQuanSuDungGiayChungNhanEntityFactory))), intermediateRelation,
+				return new PrefetchPathElement2(new EntityCollection<DanhMucCoQuanSuDungGiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.DanhMucCoQuanSuDungGiayChungNhanEntityFactory))), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiDungEntity, (int)OBTELIO.DAL.EntityType.DanhMucCoQuanSuDungGiayChungNhanEntity, 0, null, null, GetRelationsForField("DanhMucCoQuanSuDungGiayChungNhanCollectionViaQuanLySoPhatHanh"), null, "DanhMucCoQuanSuDungGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return path;					
 			}
 		}
 		/// <summary>Gets prefetch path which contains the entity 'HoSoGiaoDich' which is related to this entity via a relation of type 'm:n'.</summary>
@@ -399,9 +395,8 @@ namespace OBTELIO.DAL.EntityClasses
 				// The alias is "TrangThai_" with a trailing underscore, the same spelling as the
 				// field name "TrangThai_" that PrefetchPathTrangThai_ uses.
 				intermediateRelation.SetAliases(string.Empty, "TrangThai_");
-				PrefetchPathElement2 path = new PrefetchPathElement2(new EntityCollection<HoSoGiaoDichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.HoSoGiaoDichEntityFactory))), intermediateRelation,
+				return new PrefetchPathElement2(new EntityCollection<HoSoGiaoDichEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.HoSoGiaoDichEntityFactory))), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiDungEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, GetRelationsForField("HoSoGiaoDichCollectionViaTrangThai"), null, "HoSoGiaoDichCollectionViaTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return path;					
 			}
 		}
 		/// <summary>Gets prefetch path which contains the entity 'Huyen' which is related to this entity via a relation of type 'm:n'.</summary>
@@ -412,9 +407,8 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = NguoiDungEntity.Relations.XaTruyCapEntityUsingNguoiDungId;
 				intermediateRelation.SetAliases(string.Empty, "XaTruyCap_");
-				PrefetchPathElement2 path = new PrefetchPathElement2(new EntityCollection<HuyenEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.HuyenEntityFactory))), intermediateRelation,
+				return new PrefetchPathElement2(new EntityCollection<HuyenEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.HuyenEntityFactory))), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiDungEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, GetRelationsForField("HuyenCollectionViaXaTruyCap"), null, "HuyenCollectionViaXaTruyCap", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return path;					
 			}
 		}
 		/// <summary>Gets prefetch path which contains the entity 'LoaiGiayChungNhan' which is related to this entity via a relation of type 'm:n'.</summary>
@@ -425,9 +419,8 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = NguoiDungEntity.Relations.SoHieuGiayChungNhanHienTaiEntityUsingNguoiDungId;
 				intermediateRelation.SetAliases(string.Empty, "SoHieuGiayChungNhanHienTai_");
-				PrefetchPathElement2 path = new PrefetchPathElement2(new EntityCollection<LoaiGiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.LoaiGiayChungNhanEntityFactory))), intermediateRelation,
+				return new PrefetchPathElement2(new EntityCollection<LoaiGiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.LoaiGiayChungNhanEntityFactory))), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiDungEntity, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, 0, null, null, GetRelationsForField("LoaiGiayChungNhanCollectionViaSoHieuGiayChungNhanHienTai"), null, "LoaiGiayChungNhanCollectionViaSoHieuGiayChungNhanHienTai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return path;					
 			}
 		}
 		/// <summary>Gets prefetch path which contains the entity 'LoGiayChungNhan' which is related to this entity via a relation of type 'm:n'.</summary>
@@ -438,9 +431,8 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = NguoiDungEntity.Relations.QuanLySoPhatHanhEntityUsingNguoiDungId;
 				intermediateRelation.SetAliases(string.Empty, "QuanLySoPhatHanh_");
-				PrefetchPathElement2 path = new PrefetchPathElement2(new EntityCollection<LoGiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.LoGiayChungNhanEntityFactory))), intermediateRelation,
+				return new PrefetchPathElement2(new EntityCollection<LoGiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.LoGiayChungNhanEntityFactory))), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiDungEntity, (int)OBTELIO.DAL.EntityType.LoGiayChungNhanEntity, 0, null, null, GetRelationsForField("LoGiayChungNhanCollectionViaQuanLySoPhatHanh"), null, "LoGiayChungNhanCollectionViaQuanLySoPhatHanh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return path;					
 			}
 		}
 		/// <summary>Gets prefetch path which contains the entity 'NhomNguoiDung' which is related to this entity via a relation of type 'm:n'.</summary>
@@ -451,9 +443,8 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = NguoiDungEntity.Relations.DangKyNhomEntityUsingNguoiDungId;
 				intermediateRelation.SetAliases(string.Empty, "DangKyNhom_");
-				PrefetchPathElement2 path = new PrefetchPathElement2(new EntityCollection<NhomNguoiDungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.NhomNguoiDungEntityFactory))), intermediateRelation,
+				return new PrefetchPathElement2(new EntityCollection<NhomNguoiDungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.NhomNguoiDungEntityFactory))), intermediateRelation,
 					(int)OBTELIO.DAL.EntityType.NguoiDungEntity, (int)OBTELIO.DAL.EntityType.NhomNguoiDungEntity, 0, null, null, GetRelationsForField("NhomNguoiDungCollectionViaDangKyNhom"), null, "NhomNguoiDungCollectionViaDangKyNhom", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return path;					
 			}
 		}
 
