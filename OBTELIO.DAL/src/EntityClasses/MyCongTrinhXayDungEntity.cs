@@ -146,22 +146,22 @@ namespace OBTELIO.DAL.EntityClasses
 						// this relation. The joins added below must use exactly that alias string,
 						// or the chain from the construction-works record through the
 						// before-change record to BienDong will not connect.
-						IEntityRelation tempRel_0_1 = CongTrinhXayDungEntity.Relations.CongTrinhXayDungTruocBienDongEntityUsingCongTrinhXayDungId;
-						tempRel_0_1.SetAliases(string.Empty, "CongTrinhXayDungTruocBienDong_");
+						IEntityRelation intermediateRelation = CongTrinhXayDungEntity.Relations.CongTrinhXayDungTruocBienDongEntityUsingCongTrinhXayDungId;
+						intermediateRelation.SetAliases(string.Empty, "CongTrinhXayDungTruocBienDong_");
 						// The start alias "CongTrinhXayDungEntity__" and the intermediate alias
-						// must stay in step with the alias set on tempRel_0_1 above. Renaming
+						// must stay in step with the alias set on intermediateRelation above. Renaming
 						// either side alone breaks the join for this m:n path.
 						relations.Add(CongTrinhXayDungEntity.Relations.CongTrinhXayDungTruocBienDongEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "CongTrinhXayDungTruocBienDong_", JoinHint.None);
 						// The end side is left unaliased (string.Empty) so the final join lands on
 						// the BienDong table that the prefetch collection is filled from.
 						relations.Add(CongTrinhXayDungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, "CongTrinhXayDungTruocBienDong_", string.Empty, JoinHint.None);
 
-						// tempRel_0_1, not a fresh relation, is passed so the prefetch uses the
+						// intermediateRelation, not a fresh relation, is passed so the prefetch uses the
 						// aliased relation. The relations collection is passed as well, so the
 						// fetch of BienDong rows is filtered through the intermediate entity.
 						// ManyToMany tells the prefetch logic to merge the results through that
 						// link, not by a direct foreign key.
-						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyBienDongEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaCongTrinhXayDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyBienDongEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaCongTrinhXayDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -175,9 +175,9 @@ namespace OBTELIO.DAL.EntityClasses
 				// This is the same alias pattern as the before-change path, with the after-change
 				// intermediate alias. Both the relation alias and the joins below must use
 				// "CongTrinhXayDungSauBienDong_".
-				IEntityRelation tempRel_0_1 = CongTrinhXayDungEntity.Relations.CongTrinhXayDungSauBienDongEntityUsingCongTrinhXayDungId;
-				tempRel_0_1.SetAliases(string.Empty, "CongTrinhXayDungSauBienDong_");
-				// The start and intermediate aliases must match the alias set on tempRel_0_1. A
+				IEntityRelation intermediateRelation = CongTrinhXayDungEntity.Relations.CongTrinhXayDungSauBienDongEntityUsingCongTrinhXayDungId;
+				intermediateRelation.SetAliases(string.Empty, "CongTrinhXayDungSauBienDong_");
+				// The start and intermediate aliases must match the alias set on intermediateRelation. A
 				// mismatch gives a join that refers to an alias never declared.
 				relations.Add(CongTrinhXayDungEntity.Relations.CongTrinhXayDungSauBienDongEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "CongTrinhXayDungSauBienDong_", JoinHint.None);
 				relations.Add(CongTrinhXayDungSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, "CongTrinhXayDungSauBienDong_", string.Empty, JoinHint.None);
@@ -185,7 +185,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// This builds a ManyToMany element over BienDong through the after-change link. It
 				// uses the same target factory as the before-change path but has its own property
 				// name, so the two results fill separate collections.
-				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyBienDongEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaCongTrinhXayDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyBienDongEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaCongTrinhXayDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -199,8 +199,8 @@ namespace OBTELIO.DAL.EntityClasses
 				// Several paths below start from this same LienKetDiaChi relation, each with alias
 				// "LienKetDiaChi_". Each getter re-aliases it before use, so no path depends on
 				// aliases left by another getter.
-				IEntityRelation tempRel_0_1 = CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId;
-				tempRel_0_1.SetAliases(string.Empty, "LienKetDiaChi_");
+				IEntityRelation intermediateRelation = CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId;
+				intermediateRelation.SetAliases(string.Empty, "LienKetDiaChi_");
 				relations.Add(CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "LienKetDiaChi_", JoinHint.None);
 				// Only this final hop differs between the ChungCu, DiaChi, Nha, Rung and
 				// TaiSanKhac paths that go through LienKetDiaChi.
@@ -209,7 +209,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// The property name string must equal the name of the collection property it fills
 				// (ChungCuCollectionViaLienKetDiaChi). Renaming one without the other leaves the
 				// prefetched rows unassigned.
-				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyChungCuEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, relations, null, "ChungCuCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyChungCuEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.ChungCuEntity, 0, null, null, relations, null, "ChungCuCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -220,12 +220,12 @@ namespace OBTELIO.DAL.EntityClasses
 					{
 						// Create the RelationCollection with the necessary aliases applied
 						IRelationCollection relations = new RelationCollection();
-						IEntityRelation tempRel_0_1 = CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId;
-						tempRel_0_1.SetAliases(string.Empty, "LienKetDiaChi_");
+						IEntityRelation intermediateRelation = CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId;
+						intermediateRelation.SetAliases(string.Empty, "LienKetDiaChi_");
 						relations.Add(CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "LienKetDiaChi_", JoinHint.None);
 						relations.Add(LienKetDiaChiEntity.Relations.DiaChiEntityUsingDiaChiId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyDiaChiEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.DiaChiEntity, 0, null, null, relations, null, "DiaChiCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyDiaChiEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.DiaChiEntity, 0, null, null, relations, null, "DiaChiCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -239,12 +239,12 @@ namespace OBTELIO.DAL.EntityClasses
 						// DonDangKy, GiayChungNhan and Nguoi are all reached through
 						// DangKyCongTrinh with the same "DangKyCongTrinh_" alias. Only the second
 						// join below differs.
-						IEntityRelation tempRel_0_1 = CongTrinhXayDungEntity.Relations.DangKyCongTrinhEntityUsingCongTrinhXayDungId;
-						tempRel_0_1.SetAliases(string.Empty, "DangKyCongTrinh_");
+						IEntityRelation intermediateRelation = CongTrinhXayDungEntity.Relations.DangKyCongTrinhEntityUsingCongTrinhXayDungId;
+						intermediateRelation.SetAliases(string.Empty, "DangKyCongTrinh_");
 						relations.Add(CongTrinhXayDungEntity.Relations.DangKyCongTrinhEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "DangKyCongTrinh_", JoinHint.None);
 						relations.Add(DangKyCongTrinhEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyDonDangKyEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyDonDangKyEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -258,12 +258,12 @@ namespace OBTELIO.DAL.EntityClasses
 						// GiayChungNhan can be reached two ways, through CongTrinhXayDungPhapLy
 						// here and through DangKyCongTrinh further down. Each way has its own
 						// alias and its own target property, so their results are kept apart.
-						IEntityRelation tempRel_0_1 = CongTrinhXayDungEntity.Relations.CongTrinhXayDungPhapLyEntityUsingCongTrinhXayDungId;
-						tempRel_0_1.SetAliases(string.Empty, "CongTrinhXayDungPhapLy_");
+						IEntityRelation intermediateRelation = CongTrinhXayDungEntity.Relations.CongTrinhXayDungPhapLyEntityUsingCongTrinhXayDungId;
+						intermediateRelation.SetAliases(string.Empty, "CongTrinhXayDungPhapLy_");
 						relations.Add(CongTrinhXayDungEntity.Relations.CongTrinhXayDungPhapLyEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "CongTrinhXayDungPhapLy_", JoinHint.None);
 						relations.Add(CongTrinhXayDungPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "CongTrinhXayDungPhapLy_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyGiayChungNhanEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaCongTrinhXayDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaCongTrinhXayDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -277,12 +277,12 @@ namespace OBTELIO.DAL.EntityClasses
 						// This second route to GiayChungNhan goes through DangKyCongTrinh. Its
 						// alias differs from the PhapLy route, so both paths can appear in one
 						// prefetch without an alias clash.
-						IEntityRelation tempRel_0_1 = CongTrinhXayDungEntity.Relations.DangKyCongTrinhEntityUsingCongTrinhXayDungId;
-						tempRel_0_1.SetAliases(string.Empty, "DangKyCongTrinh_");
+						IEntityRelation intermediateRelation = CongTrinhXayDungEntity.Relations.DangKyCongTrinhEntityUsingCongTrinhXayDungId;
+						intermediateRelation.SetAliases(string.Empty, "DangKyCongTrinh_");
 						relations.Add(CongTrinhXayDungEntity.Relations.DangKyCongTrinhEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "DangKyCongTrinh_", JoinHint.None);
 						relations.Add(DangKyCongTrinhEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyGiayChungNhanEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyGiayChungNhanEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -296,12 +296,12 @@ namespace OBTELIO.DAL.EntityClasses
 						// LoaiCapCongTrinh is reached through the work items. The intermediate
 						// alias "HangMucCongTrinhXayDung_" must match on both the relation and the
 						// joins.
-						IEntityRelation tempRel_0_1 = CongTrinhXayDungEntity.Relations.HangMucCongTrinhXayDungEntityUsingCongTrinhXayDungId;
-						tempRel_0_1.SetAliases(string.Empty, "HangMucCongTrinhXayDung_");
+						IEntityRelation intermediateRelation = CongTrinhXayDungEntity.Relations.HangMucCongTrinhXayDungEntityUsingCongTrinhXayDungId;
+						intermediateRelation.SetAliases(string.Empty, "HangMucCongTrinhXayDung_");
 						relations.Add(CongTrinhXayDungEntity.Relations.HangMucCongTrinhXayDungEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "HangMucCongTrinhXayDung_", JoinHint.None);
 						relations.Add(HangMucCongTrinhXayDungEntity.Relations.LoaiCapCongTrinhEntityUsingLoaiCapCongTrinhId, "HangMucCongTrinhXayDung_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyLoaiCapCongTrinhEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.LoaiCapCongTrinhEntity, 0, null, null, relations, null, "LoaiCapCongTrinhCollectionViaHangMucCongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyLoaiCapCongTrinhEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.LoaiCapCongTrinhEntity, 0, null, null, relations, null, "LoaiCapCongTrinhCollectionViaHangMucCongTrinhXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -312,12 +312,12 @@ namespace OBTELIO.DAL.EntityClasses
 					{
 						// Create the RelationCollection with the necessary aliases applied
 						IRelationCollection relations = new RelationCollection();
-						IEntityRelation tempRel_0_1 = CongTrinhXayDungEntity.Relations.DangKyCongTrinhEntityUsingCongTrinhXayDungId;
-						tempRel_0_1.SetAliases(string.Empty, "DangKyCongTrinh_");
+						IEntityRelation intermediateRelation = CongTrinhXayDungEntity.Relations.DangKyCongTrinhEntityUsingCongTrinhXayDungId;
+						intermediateRelation.SetAliases(string.Empty, "DangKyCongTrinh_");
 						relations.Add(CongTrinhXayDungEntity.Relations.DangKyCongTrinhEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "DangKyCongTrinh_", JoinHint.None);
 						relations.Add(DangKyCongTrinhEntity.Relations.NguoiEntityUsingNguoiId, "DangKyCongTrinh_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyNguoiEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyNguoiEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyCongTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -328,12 +328,12 @@ namespace OBTELIO.DAL.EntityClasses
 					{
 						// Create the RelationCollection with the necessary aliases applied
 						IRelationCollection relations = new RelationCollection();
-						IEntityRelation tempRel_0_1 = CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId;
-						tempRel_0_1.SetAliases(string.Empty, "LienKetDiaChi_");
+						IEntityRelation intermediateRelation = CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId;
+						intermediateRelation.SetAliases(string.Empty, "LienKetDiaChi_");
 						relations.Add(CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "LienKetDiaChi_", JoinHint.None);
 						relations.Add(LienKetDiaChiEntity.Relations.NhaEntityUsingNhaId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyNhaEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.NhaEntity, 0, null, null, relations, null, "NhaCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyNhaEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.NhaEntity, 0, null, null, relations, null, "NhaCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -344,12 +344,12 @@ namespace OBTELIO.DAL.EntityClasses
 					{
 						// Create the RelationCollection with the necessary aliases applied
 						IRelationCollection relations = new RelationCollection();
-						IEntityRelation tempRel_0_1 = CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId;
-						tempRel_0_1.SetAliases(string.Empty, "LienKetDiaChi_");
+						IEntityRelation intermediateRelation = CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId;
+						intermediateRelation.SetAliases(string.Empty, "LienKetDiaChi_");
 						relations.Add(CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "LienKetDiaChi_", JoinHint.None);
 						relations.Add(LienKetDiaChiEntity.Relations.RungEntityUsingRungId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyRungEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.RungEntity, 0, null, null, relations, null, "RungCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyRungEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.RungEntity, 0, null, null, relations, null, "RungCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 
@@ -360,12 +360,12 @@ namespace OBTELIO.DAL.EntityClasses
 					{
 						// Create the RelationCollection with the necessary aliases applied
 						IRelationCollection relations = new RelationCollection();
-						IEntityRelation tempRel_0_1 = CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId;
-						tempRel_0_1.SetAliases(string.Empty, "LienKetDiaChi_");
+						IEntityRelation intermediateRelation = CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId;
+						intermediateRelation.SetAliases(string.Empty, "LienKetDiaChi_");
 						relations.Add(CongTrinhXayDungEntity.Relations.LienKetDiaChiEntityUsingCongTrinhXayDungId, "CongTrinhXayDungEntity__", "LienKetDiaChi_", JoinHint.None);
 						relations.Add(LienKetDiaChiEntity.Relations.TaiSanKhacEntityUsingTaiSanKhacId, "LienKetDiaChi_", string.Empty, JoinHint.None);
 
-						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyTaiSanKhacEntityFactory()), tempRel_0_1, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacEntity, 0, null, null, relations, null, "TaiSanKhacCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+						return new PrefetchPathElement2(new HelperClasses.EntityCollection(new FactoryClasses.MyTaiSanKhacEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.CongTrinhXayDungEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacEntity, 0, null, null, relations, null, "TaiSanKhacCollectionViaLienKetDiaChi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 					}
 		}
 

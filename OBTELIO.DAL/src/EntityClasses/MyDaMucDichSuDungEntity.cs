@@ -375,14 +375,14 @@ namespace OBTELIO.DAL.EntityClasses
         { 
             get
             {
-                // A many-to-many prefetch goes through the intermediate entity. relation1 ties the
+                // A many-to-many prefetch goes through the intermediate entity. intermediateRelation ties the
                 // parent to the link rows, and the collection holds the two-hop join path.
                 IRelationCollection relations = new RelationCollection();
-                IEntityRelation relation1 = DaMucDichSuDungEntity.Relations.DaMucDichSuDungSauBienDongEntityUsingDaMucDichSuDungId;
+                IEntityRelation intermediateRelation = DaMucDichSuDungEntity.Relations.DaMucDichSuDungSauBienDongEntityUsingDaMucDichSuDungId;
                 // The alias given to the link entity here must equal the one used in the joins
                 // below. Otherwise the fetch cannot match the parent rows to the fetched BienDong
                 // rows.
-                relation1.SetAliases(string.Empty, "DaMucDichSuDungSauBienDong_");
+                intermediateRelation.SetAliases(string.Empty, "DaMucDichSuDungSauBienDong_");
 
                 // "DaMucDichSuDungEntity__" is the alias the framework expects for the parent side
                 // of a many-to-many prefetch. Renaming it breaks the join.
@@ -392,7 +392,7 @@ namespace OBTELIO.DAL.EntityClasses
                 relations.Add(DaMucDichSuDungSauBienDongEntity.Relations.BienDongEntityUsingBienDongId, "DaMucDichSuDungSauBienDong_", string.Empty, JoinHint.None);
                 // The target type is the same for both BienDong paths. Only the intermediate
                 // relation differs.
-                return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaDaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaDaMucDichSuDungSauBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -401,12 +401,12 @@ namespace OBTELIO.DAL.EntityClasses
             get
             {
                 IRelationCollection relations = new RelationCollection();
-                IEntityRelation relation1 = DaMucDichSuDungEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingDaMucDichSuDungId;
-                relation1.SetAliases(string.Empty, "DaMucDichSuDungTruocBienDong_");
+                IEntityRelation intermediateRelation = DaMucDichSuDungEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingDaMucDichSuDungId;
+                intermediateRelation.SetAliases(string.Empty, "DaMucDichSuDungTruocBienDong_");
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DaMucDichSuDungTruocBienDongEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DaMucDichSuDungTruocBienDong_", JoinHint.None);
                 relations.Add(DaMucDichSuDungTruocBienDongEntity.Relations.BienDongEntityUsingBienDongId, "DaMucDichSuDungTruocBienDong_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaDaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaDaMucDichSuDungTruocBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -415,15 +415,15 @@ namespace OBTELIO.DAL.EntityClasses
             get
             {
                 IRelationCollection relations = new RelationCollection();
-                IEntityRelation relation1 = DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId;
+                IEntityRelation intermediateRelation = DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId;
                 // Four paths (DanhMucMaCap, DonDangKy, GiayChungNhan, Nguoi) reuse the
                 // "DangKyThua_" alias. Each builds its own relation collection, so the aliases do
                 // not collide across paths.
-                relation1.SetAliases(string.Empty, "DangKyThua_");
+                intermediateRelation.SetAliases(string.Empty, "DangKyThua_");
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DangKyThua_", JoinHint.None);
                 relations.Add(DangKyThuaEntity.Relations.DanhMucMaCapEntityUsingDanhMucMaCapId, "DangKyThua_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2(new EntityCollection(new MyDanhMucMaCapEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.DanhMucMaCapEntity, 0, null, null, relations, null, "DanhMucMaCapCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyDanhMucMaCapEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.DanhMucMaCapEntity, 0, null, null, relations, null, "DanhMucMaCapCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -432,12 +432,12 @@ namespace OBTELIO.DAL.EntityClasses
             get
             {
                 IRelationCollection relations = new RelationCollection();
-                IEntityRelation relation1 = DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId;
-                relation1.SetAliases(string.Empty, "DangKyThua_");
+                IEntityRelation intermediateRelation = DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId;
+                intermediateRelation.SetAliases(string.Empty, "DangKyThua_");
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DangKyThua_", JoinHint.None);
                 relations.Add(DangKyThuaEntity.Relations.DonDangKyEntityUsingDonDangKyId, "DangKyThua_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyDonDangKyEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.DonDangKyEntity, 0, null, null, relations, null, "DonDangKyCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -446,14 +446,14 @@ namespace OBTELIO.DAL.EntityClasses
             get
             {
                 IRelationCollection relations = new RelationCollection();
-                IEntityRelation relation1 = DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId;
-                relation1.SetAliases(string.Empty, "DangKyThua_");
+                IEntityRelation intermediateRelation = DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId;
+                intermediateRelation.SetAliases(string.Empty, "DangKyThua_");
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DangKyThua_", JoinHint.None);
                 relations.Add(DangKyThuaEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DangKyThua_", string.Empty, JoinHint.None);
                 // GiayChungNhanEntity here and in the PhapLy path below is the same target type reached by
                 // different links. A parent can get distinct GiayChungNhan sets from each.
-                return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -462,12 +462,12 @@ namespace OBTELIO.DAL.EntityClasses
             get
             {
                 IRelationCollection relations = new RelationCollection();
-                IEntityRelation relation1 = DaMucDichSuDungEntity.Relations.DaMucDichSuDungPhapLyEntityUsingDaMucDichSuDungId;
-                relation1.SetAliases(string.Empty, "DaMucDichSuDungPhapLy_");
+                IEntityRelation intermediateRelation = DaMucDichSuDungEntity.Relations.DaMucDichSuDungPhapLyEntityUsingDaMucDichSuDungId;
+                intermediateRelation.SetAliases(string.Empty, "DaMucDichSuDungPhapLy_");
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DaMucDichSuDungPhapLyEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DaMucDichSuDungPhapLy_", JoinHint.None);
                 relations.Add(DaMucDichSuDungPhapLyEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, "DaMucDichSuDungPhapLy_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDaMucDichSuDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyGiayChungNhanEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, relations, null, "GiayChungNhanCollectionViaDaMucDichSuDungPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -476,12 +476,12 @@ namespace OBTELIO.DAL.EntityClasses
             get
             {
                 IRelationCollection relations = new RelationCollection();
-                IEntityRelation relation1 = DaMucDichSuDungEntity.Relations.NguonGocGiaoDatEntityUsingDaMucDichSuDungId;
-                relation1.SetAliases(string.Empty, "NguonGocGiaoDat_");
+                IEntityRelation intermediateRelation = DaMucDichSuDungEntity.Relations.NguonGocGiaoDatEntityUsingDaMucDichSuDungId;
+                intermediateRelation.SetAliases(string.Empty, "NguonGocGiaoDat_");
 
                 relations.Add(DaMucDichSuDungEntity.Relations.NguonGocGiaoDatEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "NguonGocGiaoDat_", JoinHint.None);
                 relations.Add(NguonGocGiaoDatEntity.Relations.LoaiNguonGocSuDungDatEntityUsingLoaiNguonGocSuDungDatId, "NguonGocGiaoDat_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2(new EntityCollection(new MyLoaiNguonGocSuDungDatEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.LoaiNguonGocSuDungDatEntity, 0, null, null, relations, null, "LoaiNguonGocSuDungDatCollectionViaNguonGocGiaoDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyLoaiNguonGocSuDungDatEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.LoaiNguonGocSuDungDatEntity, 0, null, null, relations, null, "LoaiNguonGocSuDungDatCollectionViaNguonGocGiaoDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 
@@ -490,12 +490,12 @@ namespace OBTELIO.DAL.EntityClasses
             get
             {
                 IRelationCollection relations = new RelationCollection();
-                IEntityRelation relation1 = DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId;
-                relation1.SetAliases(string.Empty, "DangKyThua_");
+                IEntityRelation intermediateRelation = DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId;
+                intermediateRelation.SetAliases(string.Empty, "DangKyThua_");
 
                 relations.Add(DaMucDichSuDungEntity.Relations.DangKyThuaEntityUsingDaMucDichSuDungId, "DaMucDichSuDungEntity__", "DangKyThua_", JoinHint.None);
                 relations.Add(DangKyThuaEntity.Relations.NguoiEntityUsingNguoiId, "DangKyThua_", string.Empty, JoinHint.None);
-                return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), relation1, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+                return new PrefetchPathElement2(new EntityCollection(new MyNguoiEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.DaMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, relations, null, "NguoiCollectionViaDangKyThua", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
             }
         }
 

@@ -86,22 +86,22 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				IRelationCollection relations = new RelationCollection();
-				IEntityRelation relationToUse0 = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
+				IEntityRelation intermediateRelation = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
 				// Only the Nguoi side gets an alias. The empty start alias lets the root DanToc
 				// query bind without an alias.
-				relationToUse0.SetAliases(string.Empty,"Nguoi_");
+				intermediateRelation.SetAliases(string.Empty,"Nguoi_");
 				// "DanTocEntity__" and "Nguoi_" must match the aliases used in the next Add.
 				// Otherwise the two joins do not chain through the same Nguoi table.
 				relations.Add(DanTocEntity.Relations.NguoiEntityUsingDanTocId, "DanTocEntity__", "Nguoi_", JoinHint.None);
 				// The Nguoi side reuses "Nguoi_" from the join above. The empty end alias leaves
 				// LoaiDoiTuong as the unaliased entity being fetched.
 				relations.Add(NguoiEntity.Relations.LoaiDoiTuongEntityUsingLoaiDoiTuongId, "Nguoi_", string.Empty, JoinHint.None);
-				// relationToUse0 carries the "Nguoi_" alias set above, so the prefetch joins from
+				// intermediateRelation carries the "Nguoi_" alias set above, so the prefetch joins from
 				// DanToc into the aliased Nguoi table. The relations collection then walks on from
 				// Nguoi to LoaiDoiTuong. ManyToMany here means the target is reached through Nguoi
 				// rather than through a direct key. The property name must equal
 				// LoaiDoiTuongCollectionViaNguoi.
-				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiDoiTuongEntityFactory()), relationToUse0, (int)OBTELIO.DAL.EntityType.MyDanTocEntity, (int)OBTELIO.DAL.EntityType.MyLoaiDoiTuongEntity, 0, null, null, relations, null, "LoaiDoiTuongCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiDoiTuongEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.MyDanTocEntity, (int)OBTELIO.DAL.EntityType.MyLoaiDoiTuongEntity, 0, null, null, relations, null, "LoaiDoiTuongCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		/// <summary> Gets a PrefetchPathElement which will prefetch the related entity collection type in a certain way. These methods are generated to avoid the use of magic values, type-safe</summary>
@@ -110,8 +110,8 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				IRelationCollection relations = new RelationCollection();
-				IEntityRelation relationToUse0 = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
-				relationToUse0.SetAliases(string.Empty,"Nguoi_");
+				IEntityRelation intermediateRelation = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
+				intermediateRelation.SetAliases(string.Empty,"Nguoi_");
 				relations.Add(DanTocEntity.Relations.NguoiEntityUsingDanTocId, "DanTocEntity__", "Nguoi_", JoinHint.None);
 				// This path differs from the other three QuocTich paths only in the Nguoi
 				// foreign-key relation (Id21) and its property name. Swapping relations between
@@ -120,7 +120,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// "QuocTichCollectionViaNguoi__", with two underscores, must match its own
 				// property exactly. The four QuocTich paths are told apart only by their trailing
 				// underscores.
-				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuocTichEntityFactory()), relationToUse0, (int)OBTELIO.DAL.EntityType.MyDanTocEntity, (int)OBTELIO.DAL.EntityType.MyQuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuocTichEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.MyDanTocEntity, (int)OBTELIO.DAL.EntityType.MyQuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		/// <summary> Gets a PrefetchPathElement which will prefetch the related entity collection type in a certain way. These methods are generated to avoid the use of magic values, type-safe</summary>
@@ -129,13 +129,13 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				IRelationCollection relations = new RelationCollection();
-				IEntityRelation relationToUse0 = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
-				relationToUse0.SetAliases(string.Empty,"Nguoi_");
+				IEntityRelation intermediateRelation = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
+				intermediateRelation.SetAliases(string.Empty,"Nguoi_");
 				relations.Add(DanTocEntity.Relations.NguoiEntityUsingDanTocId, "DanTocEntity__", "Nguoi_", JoinHint.None);
 				// This path uses the Id22 relation from Nguoi to QuocTich. It pairs with the name
 				// that has three underscores.
 				relations.Add(NguoiEntity.Relations.QuocTichEntityUsingQuocTichId22, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuocTichEntityFactory()), relationToUse0, (int)OBTELIO.DAL.EntityType.MyDanTocEntity, (int)OBTELIO.DAL.EntityType.MyQuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuocTichEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.MyDanTocEntity, (int)OBTELIO.DAL.EntityType.MyQuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		/// <summary> Gets a PrefetchPathElement which will prefetch the related entity collection type in a certain way. These methods are generated to avoid the use of magic values, type-safe</summary>
@@ -144,13 +144,13 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				IRelationCollection relations = new RelationCollection();
-				IEntityRelation relationToUse0 = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
-				relationToUse0.SetAliases(string.Empty,"Nguoi_");
+				IEntityRelation intermediateRelation = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
+				intermediateRelation.SetAliases(string.Empty,"Nguoi_");
 				relations.Add(DanTocEntity.Relations.NguoiEntityUsingDanTocId, "DanTocEntity__", "Nguoi_", JoinHint.None);
 				// This path uses the Id11 relation. It pairs with the name that has no trailing
 				// underscore.
 				relations.Add(NguoiEntity.Relations.QuocTichEntityUsingQuocTichId11, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuocTichEntityFactory()), relationToUse0, (int)OBTELIO.DAL.EntityType.MyDanTocEntity, (int)OBTELIO.DAL.EntityType.MyQuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuocTichEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.MyDanTocEntity, (int)OBTELIO.DAL.EntityType.MyQuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		/// <summary> Gets a PrefetchPathElement which will prefetch the related entity collection type in a certain way. These methods are generated to avoid the use of magic values, type-safe</summary>
@@ -159,13 +159,13 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				IRelationCollection relations = new RelationCollection();
-				IEntityRelation relationToUse0 = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
-				relationToUse0.SetAliases(string.Empty,"Nguoi_");
+				IEntityRelation intermediateRelation = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
+				intermediateRelation.SetAliases(string.Empty,"Nguoi_");
 				relations.Add(DanTocEntity.Relations.NguoiEntityUsingDanTocId, "DanTocEntity__", "Nguoi_", JoinHint.None);
 				// This path uses the Id12 relation. It pairs with the name that has one trailing
 				// underscore.
 				relations.Add(NguoiEntity.Relations.QuocTichEntityUsingQuocTichId12, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuocTichEntityFactory()), relationToUse0, (int)OBTELIO.DAL.EntityType.MyDanTocEntity, (int)OBTELIO.DAL.EntityType.MyQuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuocTichEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.MyDanTocEntity, (int)OBTELIO.DAL.EntityType.MyQuocTichEntity, 0, null, null, relations, null, "QuocTichCollectionViaNguoi_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		/// <summary> Gets a PrefetchPathElement which will prefetch the related entity collection type in a certain way. These methods are generated to avoid the use of magic values, type-safe</summary>
@@ -174,13 +174,13 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				IRelationCollection relations = new RelationCollection();
-				IEntityRelation relationToUse0 = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
-				relationToUse0.SetAliases(string.Empty,"Nguoi_");
+				IEntityRelation intermediateRelation = DanTocEntity.Relations.NguoiEntityUsingDanTocId;
+				intermediateRelation.SetAliases(string.Empty,"Nguoi_");
 				relations.Add(DanTocEntity.Relations.NguoiEntityUsingDanTocId, "DanTocEntity__", "Nguoi_", JoinHint.None);
 				// This path reaches QuyChu through the QuyChuId foreign key on Nguoi. It uses the
 				// same aliasing as the other paths via Nguoi.
 				relations.Add(NguoiEntity.Relations.QuyChuEntityUsingQuyChuId, "Nguoi_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyChuEntityFactory()), relationToUse0, (int)OBTELIO.DAL.EntityType.MyDanTocEntity, (int)OBTELIO.DAL.EntityType.MyQuyChuEntity, 0, null, null, relations, null, "QuyChuCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyChuEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.MyDanTocEntity, (int)OBTELIO.DAL.EntityType.MyQuyChuEntity, 0, null, null, relations, null, "QuyChuCollectionViaNguoi", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 

@@ -123,21 +123,21 @@ namespace OBTELIO.DAL.EntityClasses
 				IEntityFactory2 entityFactoryToUse = new MyHoSoGiaoDichEntityFactory();
 				IRelationCollection relations = new RelationCollection();
 
-				IEntityRelation relation1 = GiayToMauEntity.Relations.VanBanPhapLyEntityUsingGiayToMauId;
+				IEntityRelation intermediateRelation = GiayToMauEntity.Relations.VanBanPhapLyEntityUsingGiayToMauId;
 				// The alias "VanBanPhapLy_" must stay identical to the alias used as end of the
 				// first hop and start of the second hop below; a mismatch breaks the join from
 				// GiayToMau through VanBanPhapLy to HoSoGiaoDich.
-				relation1.SetAliases(string.Empty, @"VanBanPhapLy_");
+				intermediateRelation.SetAliases(string.Empty, @"VanBanPhapLy_");
 				relations.Add(GiayToMauEntity.Relations.VanBanPhapLyEntityUsingGiayToMauId, "GiayToMauEntity__", "VanBanPhapLy_", JoinHint.None);
 				// The empty end alias marks HoSoGiaoDich as the unaliased target entity of this
 				// many-to-many path, which is the entity the collection's factory creates.
 				relations.Add(VanBanPhapLyEntity.Relations.HoSoGiaoDichEntityUsingHoSoGiaoDichId, "VanBanPhapLy_", string.Empty, JoinHint.None);
 
-				// relation1 is the direct one-to-many hop, while the full two-hop path is passed
+				// intermediateRelation is the direct one-to-many hop, while the full two-hop path is passed
 				// separately in relations; the element is declared ManyToMany so prefetched rows
 				// are matched back to each GiayToMau through the intermediate VanBanPhapLy rows.
 				return new PrefetchPathElement2(new EntityCollection(entityFactoryToUse),
-					relation1, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaVanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					intermediateRelation, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, 0, null, null, relations, null, "HoSoGiaoDichCollectionViaVanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -149,19 +149,19 @@ namespace OBTELIO.DAL.EntityClasses
 				IEntityFactory2 entityFactoryToUse = new MyLoaiGiaoDichEntityFactory();
 				IRelationCollection relations = new RelationCollection();
 
-				IEntityRelation relation1 = GiayToMauEntity.Relations.LienKetLoaiGiaoDichGiayToMauEntityUsingGiayToMauId;
+				IEntityRelation intermediateRelation = GiayToMauEntity.Relations.LienKetLoaiGiaoDichGiayToMauEntityUsingGiayToMauId;
 				// The first hop is aliased so that the second relation added below can join
 				// HoSoGiaoDich-style targets through the intermediate table by the same alias; the
 				// alias string must match the one passed to relations.Add on the next two lines,
 				// or the generated join will not connect.
-				relation1.SetAliases(string.Empty, @"LienKetLoaiGiaoDichGiayToMau_");
+				intermediateRelation.SetAliases(string.Empty, @"LienKetLoaiGiaoDichGiayToMau_");
 				relations.Add(GiayToMauEntity.Relations.LienKetLoaiGiaoDichGiayToMauEntityUsingGiayToMauId, "GiayToMauEntity__", "LienKetLoaiGiaoDichGiayToMau_", JoinHint.None);
 				// The empty end alias makes LoaiGiaoDich the unaliased target, matching the
 				// MyLoaiGiaoDichEntityFactory that fills this collection.
 				relations.Add(LienKetLoaiGiaoDichGiayToMauEntity.Relations.LoaiGiaoDichEntityUsingLoaiGiaoDichId, "LienKetLoaiGiaoDichGiayToMau_", string.Empty, JoinHint.None);
 
 				return new PrefetchPathElement2(new EntityCollection(entityFactoryToUse),
-					relation1, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, relations, null, "LoaiGiaoDichCollectionViaLienKetLoaiGiaoDichGiayToMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					intermediateRelation, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, relations, null, "LoaiGiaoDichCollectionViaLienKetLoaiGiaoDichGiayToMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		

@@ -56,12 +56,12 @@ namespace OBTELIO.DAL.EntityClasses
 				// The first relation is aliased "ObjectGroup_" on its end, and the join list below
 				// uses the same alias. Both must change together, or the second join points at a
 				// table the query never names.
-				IEntityRelation relation0 = LineEntity.Relations.ObjectGroupEntityUsingLineId; relation0.SetAliases(string.Empty, "ObjectGroup_");
+				IEntityRelation intermediateRelation = LineEntity.Relations.ObjectGroupEntityUsingLineId; intermediateRelation.SetAliases(string.Empty, "ObjectGroup_");
 				relations.Add(LineEntity.Relations.ObjectGroupEntityUsingLineId, "LineEntity__", "ObjectGroup_", global::SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				// The second hop starts from the "ObjectGroup_" alias and leaves the far end
-				// unaliased, matching the empty start alias given to relation0.
+				// unaliased, matching the empty start alias given to intermediateRelation.
 				relations.Add(ObjectGroupEntity.Relations.GraphicConfigEntityUsingGraphicConfigId, "ObjectGroup_", string.Empty, global::SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyGraphicConfigEntityFactory()), relation0, (int)OBTELIO.DAL.EntityType.LineEntity, (int)OBTELIO.DAL.EntityType.GraphicConfigEntity, 0, null, null, relations, null, "GraphicConfigCollectionViaObjectGroup", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2(new EntityCollection(new MyGraphicConfigEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.LineEntity, (int)OBTELIO.DAL.EntityType.GraphicConfigEntity, 0, null, null, relations, null, "GraphicConfigCollectionViaObjectGroup", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 	
@@ -74,10 +74,10 @@ namespace OBTELIO.DAL.EntityClasses
 			get
 			{
 				IRelationCollection relations = new RelationCollection();
-				IEntityRelation relation0 = LineEntity.Relations.ObjectGroupEntityUsingLineId; relation0.SetAliases(string.Empty, "ObjectGroup_");
+				IEntityRelation intermediateRelation = LineEntity.Relations.ObjectGroupEntityUsingLineId; intermediateRelation.SetAliases(string.Empty, "ObjectGroup_");
 				relations.Add(LineEntity.Relations.ObjectGroupEntityUsingLineId, "LineEntity__", "ObjectGroup_", global::SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(ObjectGroupEntity.Relations.TextEntityUsingTextId, "ObjectGroup_", string.Empty, global::SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyTextEntityFactory()), relation0, (int)OBTELIO.DAL.EntityType.LineEntity, (int)OBTELIO.DAL.EntityType.TextEntity, 0, null, null, relations, null, "TextCollectionViaObjectGroup", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new PrefetchPathElement2(new EntityCollection(new MyTextEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.LineEntity, (int)OBTELIO.DAL.EntityType.TextEntity, 0, null, null, relations, null, "TextCollectionViaObjectGroup", global::SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 

@@ -143,22 +143,22 @@ namespace OBTELIO.DAL.EntityClasses
 				// This many-to-many path reaches GiayToMau through the link entity. Two joins are
 				// chained: LoaiGiaoDich to the link, then the link to GiayToMau.
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation0 = LoaiGiaoDichEntity.Relations.LienKetLoaiGiaoDichGiayToMauEntityUsingLoaiGiaoDichId;
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation intermediateRelation = LoaiGiaoDichEntity.Relations.LienKetLoaiGiaoDichGiayToMauEntityUsingLoaiGiaoDichId;
 				// The end alias set here has to equal the alias the link table gets in the
 				// relations below, or the two hops will not join on the same table instance.
-				relation0.SetAliases(string.Empty, "LienKetLoaiGiaoDichGiayToMau_");
+				intermediateRelation.SetAliases(string.Empty, "LienKetLoaiGiaoDichGiayToMau_");
 				// In the first hop, the start entity is aliased "LoaiGiaoDichEntity__" and the
 				// link table "LienKetLoaiGiaoDichGiayToMau_".
 				relations.Add(LoaiGiaoDichEntity.Relations.LienKetLoaiGiaoDichGiayToMauEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "LienKetLoaiGiaoDichGiayToMau_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				// The second hop starts from the same link alias and leaves the target GiayToMau
-				// unaliased, matching the empty start alias of relation0.
+				// unaliased, matching the empty start alias of intermediateRelation.
 				relations.Add(LienKetLoaiGiaoDichGiayToMauEntity.Relations.GiayToMauEntityUsingGiayToMauId, "LienKetLoaiGiaoDichGiayToMau_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				// ManyToMany together with the relations collection makes the framework join
 				// through the link table. The name string must match the
 				// GiayToMauCollectionViaLienKetLoaiGiaoDichGiayToMau property.
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyGiayToMauEntityFactory()),
-					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, 0, null, null, relations, null, "GiayToMauCollectionViaLienKetLoaiGiaoDichGiayToMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, 0, null, null, relations, null, "GiayToMauCollectionViaLienKetLoaiGiaoDichGiayToMau", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -170,16 +170,16 @@ namespace OBTELIO.DAL.EntityClasses
 				// This is the same two-hop pattern, with HoSoGiaoDich as the intermediate table
 				// and Huyen as the target.
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation0 = LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId;
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation intermediateRelation = LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId;
 				// The "HoSoGiaoDich_" alias must stay identical here and in both relations.Add
 				// calls below. The alias is reused by the other paths through HoSoGiaoDich, but
 				// each getter builds its own relations.
-				relation0.SetAliases(string.Empty, "HoSoGiaoDich_");
+				intermediateRelation.SetAliases(string.Empty, "HoSoGiaoDich_");
 				relations.Add(LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "HoSoGiaoDich_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(HoSoGiaoDichEntity.Relations.HuyenEntityUsingHuyenId, "HoSoGiaoDich_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyHuyenEntityFactory()),
-					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, relations, null, "HuyenCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, relations, null, "HuyenCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -192,13 +192,13 @@ namespace OBTELIO.DAL.EntityClasses
 				// LoaiBienDong as the target. The "BienDong_" alias must match across all three
 				// lines.
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation0 = LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId;
-				relation0.SetAliases(string.Empty, "BienDong_");
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation intermediateRelation = LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId;
+				intermediateRelation.SetAliases(string.Empty, "BienDong_");
 				relations.Add(LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "BienDong_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(BienDongEntity.Relations.LoaiBienDongEntityUsingLoaiBienDongId, "BienDong_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiBienDongEntityFactory()),
-					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, 0, null, null, relations, null, "LoaiBienDongCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiBienDongEntity, 0, null, null, relations, null, "LoaiBienDongCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -210,13 +210,13 @@ namespace OBTELIO.DAL.EntityClasses
 				// This is the path through HoSoGiaoDich to LoaiHoSoGiaoDich. Only the second
 				// relation and the factory differ from the Huyen path.
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation0 = LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId;
-				relation0.SetAliases(string.Empty, "HoSoGiaoDich_");
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation intermediateRelation = LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId;
+				intermediateRelation.SetAliases(string.Empty, "HoSoGiaoDich_");
 				relations.Add(LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "HoSoGiaoDich_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(HoSoGiaoDichEntity.Relations.LoaiHoSoGiaoDichEntityUsingLoaiHoSoGiaoDichId, "HoSoGiaoDich_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyLoaiHoSoGiaoDichEntityFactory()),
-					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiHoSoGiaoDichEntity, 0, null, null, relations, null, "LoaiHoSoGiaoDichCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiHoSoGiaoDichEntity, 0, null, null, relations, null, "LoaiHoSoGiaoDichCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -228,13 +228,13 @@ namespace OBTELIO.DAL.EntityClasses
 				// This is the path through HoSoGiaoDich to MaTiepNhan, using the same aliases as
 				// the other HoSoGiaoDich paths.
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation0 = LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId;
-				relation0.SetAliases(string.Empty, "HoSoGiaoDich_");
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation intermediateRelation = LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId;
+				intermediateRelation.SetAliases(string.Empty, "HoSoGiaoDich_");
 				relations.Add(LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "HoSoGiaoDich_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(HoSoGiaoDichEntity.Relations.MaTiepNhanEntityUsingMaTiepNhanId, "HoSoGiaoDich_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyMaTiepNhanEntityFactory()),
-					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.MaTiepNhanEntity, 0, null, null, relations, null, "MaTiepNhanCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.MaTiepNhanEntity, 0, null, null, relations, null, "MaTiepNhanCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -246,13 +246,13 @@ namespace OBTELIO.DAL.EntityClasses
 				// This is the path through BienDong to Qh_Vung. The name is used as it stands, and
 				// the result name must match the Qh_VungCollectionViaBienDong property.
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation0 = LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId;
-				relation0.SetAliases(string.Empty, "BienDong_");
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation intermediateRelation = LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId;
+				intermediateRelation.SetAliases(string.Empty, "BienDong_");
 				relations.Add(LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "BienDong_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(BienDongEntity.Relations.Qh_VungEntityUsingQh_VungId, "BienDong_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQh_VungEntityFactory()),
-					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, 0, null, null, relations, null, "Qh_VungCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.Qh_VungEntity, 0, null, null, relations, null, "Qh_VungCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -263,13 +263,13 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				// This is the path through BienDong to QuyetDinh.
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation0 = LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId;
-				relation0.SetAliases(string.Empty, "BienDong_");
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation intermediateRelation = LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId;
+				intermediateRelation.SetAliases(string.Empty, "BienDong_");
 				relations.Add(LoaiGiaoDichEntity.Relations.BienDongEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "BienDong_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(BienDongEntity.Relations.QuyetDinhEntityUsingQuyetDinhId, "BienDong_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyetDinhEntityFactory()),
-					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, 0, null, null, relations, null, "QuyetDinhCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, 0, null, null, relations, null, "QuyetDinhCollectionViaBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -282,13 +282,13 @@ namespace OBTELIO.DAL.EntityClasses
 				// LienKetQuyTrinhLoaiGiaoDich link table, and the next goes through HoSoGiaoDich.
 				// Their distinct result names keep the two sets of results in separate properties.
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation0 = LoaiGiaoDichEntity.Relations.LienKetQuyTrinhLoaiGiaoDichEntityUsingLoaiGiaoDichId;
-				relation0.SetAliases(string.Empty, "LienKetQuyTrinhLoaiGiaoDich_");
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation intermediateRelation = LoaiGiaoDichEntity.Relations.LienKetQuyTrinhLoaiGiaoDichEntityUsingLoaiGiaoDichId;
+				intermediateRelation.SetAliases(string.Empty, "LienKetQuyTrinhLoaiGiaoDich_");
 				relations.Add(LoaiGiaoDichEntity.Relations.LienKetQuyTrinhLoaiGiaoDichEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "LienKetQuyTrinhLoaiGiaoDich_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(LienKetQuyTrinhLoaiGiaoDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, "LienKetQuyTrinhLoaiGiaoDich_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyTrinhEntityFactory()),
-					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, relations, null, "QuyTrinhCollectionViaLienKetQuyTrinhLoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, relations, null, "QuyTrinhCollectionViaLienKetQuyTrinhLoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		
@@ -301,13 +301,13 @@ namespace OBTELIO.DAL.EntityClasses
 				// factory as the link-table route, but its name sends results to
 				// QuyTrinhCollectionViaHoSoGiaoDich.
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation0 = LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId;
-				relation0.SetAliases(string.Empty, "HoSoGiaoDich_");
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation intermediateRelation = LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId;
+				intermediateRelation.SetAliases(string.Empty, "HoSoGiaoDich_");
 				relations.Add(LoaiGiaoDichEntity.Relations.HoSoGiaoDichEntityUsingLoaiGiaoDichId, "LoaiGiaoDichEntity__", "HoSoGiaoDich_", SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 				relations.Add(HoSoGiaoDichEntity.Relations.QuyTrinhEntityUsingQuyTrinhId, "HoSoGiaoDich_", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new OBTELIO.DAL.FactoryClasses.MyQuyTrinhEntityFactory()),
-					relation0, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, relations, null, "QuyTrinhCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+					intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, relations, null, "QuyTrinhCollectionViaHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		#endregion

@@ -160,18 +160,18 @@ namespace OBTELIO.DAL.EntityClasses
 				IRelationCollection relations = new RelationCollection();
 				// The relation is fetched from Relations afresh and aliased here; the same
 				// relation is also added to the collection below with explicit aliases.
-				IEntityRelation precastRelation580 = LoaiMucDichSuDungEntity.Relations.CauHinhBienDongEntityUsingLoaiMucDichSuDungId;
+				IEntityRelation intermediateRelation = LoaiMucDichSuDungEntity.Relations.CauHinhBienDongEntityUsingLoaiMucDichSuDungId;
 				// The empty start alias and the "CauHinhBienDong_" end alias must match the
 				// aliases in the relation collection, or the join to the link table will not line
 				// up.
-				precastRelation580.SetAliases(string.Empty, "CauHinhBienDong_");
+				intermediateRelation.SetAliases(string.Empty, "CauHinhBienDong_");
 				// "LoaiMucDichSuDungEntity__" names this entity's side and "CauHinhBienDong_" the
 				// link table; the second relation starts from that same alias.
 				relations.Add(LoaiMucDichSuDungEntity.Relations.CauHinhBienDongEntityUsingLoaiMucDichSuDungId, "LoaiMucDichSuDungEntity__", "CauHinhBienDong_", JoinHint.None);
 				relations.Add(CauHinhBienDongEntity.Relations.BienDongEntityUsingBienDongId, "CauHinhBienDong_", string.Empty, JoinHint.None);
 				// Target BienDong rows are built by the customised factory; the relation type is
 				// ManyToMany because the link table sits between the two.
-				return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), precastRelation580, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaCauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new EntityCollection(new MyBienDongEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.BienDongEntity, 0, null, null, relations, null, "BienDongCollectionViaCauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Prefetch Path to load EntityCollection 'DanhSachCongKhaiCollectionViaChiTietDanhSachCongKhai' using the relations specified in this PrefetchPath.</summary>
@@ -183,11 +183,11 @@ namespace OBTELIO.DAL.EntityClasses
 				IRelationCollection relations = new RelationCollection();
 				// Same relation as the ChiTietDanhSachCongKhai one-to-many path, joined on
 				// MucDichSuDungId.
-				IEntityRelation precastRelation585 = LoaiMucDichSuDungEntity.Relations.ChiTietDanhSachCongKhaiEntityUsingMucDichSuDungId;
-				precastRelation585.SetAliases(string.Empty, "ChiTietDanhSachCongKhai_");
+				IEntityRelation intermediateRelation = LoaiMucDichSuDungEntity.Relations.ChiTietDanhSachCongKhaiEntityUsingMucDichSuDungId;
+				intermediateRelation.SetAliases(string.Empty, "ChiTietDanhSachCongKhai_");
 				relations.Add(LoaiMucDichSuDungEntity.Relations.ChiTietDanhSachCongKhaiEntityUsingMucDichSuDungId, "LoaiMucDichSuDungEntity__", "ChiTietDanhSachCongKhai_", JoinHint.None);
 				relations.Add(ChiTietDanhSachCongKhaiEntity.Relations.DanhSachCongKhaiEntityUsingDanhSachCongKhaiId, "ChiTietDanhSachCongKhai_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyDanhSachCongKhaiEntityFactory()), precastRelation585, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.DanhSachCongKhaiEntity, 0, null, null, relations, null, "DanhSachCongKhaiCollectionViaChiTietDanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new EntityCollection(new MyDanhSachCongKhaiEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.DanhSachCongKhaiEntity, 0, null, null, relations, null, "DanhSachCongKhaiCollectionViaChiTietDanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Prefetch Path to load EntityCollection 'GiaDatCollectionViaDaMucDichSuDung' using the relations specified in this PrefetchPath.</summary>
@@ -199,11 +199,11 @@ namespace OBTELIO.DAL.EntityClasses
 				IRelationCollection relations = new RelationCollection();
 				// Link table is DaMucDichSuDung; the target GiaDat rows are reached through its
 				// GiaDatId.
-				IEntityRelation precastRelation592 = LoaiMucDichSuDungEntity.Relations.DaMucDichSuDungEntityUsingLoaiMucDichSuDungId;
-				precastRelation592.SetAliases(string.Empty, "DaMucDichSuDung_");
+				IEntityRelation intermediateRelation = LoaiMucDichSuDungEntity.Relations.DaMucDichSuDungEntityUsingLoaiMucDichSuDungId;
+				intermediateRelation.SetAliases(string.Empty, "DaMucDichSuDung_");
 				relations.Add(LoaiMucDichSuDungEntity.Relations.DaMucDichSuDungEntityUsingLoaiMucDichSuDungId, "LoaiMucDichSuDungEntity__", "DaMucDichSuDung_", JoinHint.None);
 				relations.Add(DaMucDichSuDungEntity.Relations.GiaDatEntityUsingGiaDatId, "DaMucDichSuDung_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyGiaDatEntityFactory()), precastRelation592, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.GiaDatEntity, 0, null, null, relations, null, "GiaDatCollectionViaDaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new EntityCollection(new MyGiaDatEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.GiaDatEntity, 0, null, null, relations, null, "GiaDatCollectionViaDaMucDichSuDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Prefetch Path to load EntityCollection 'LoaiNguonGocSuDungDatCollectionViaChiTietDanhSachCongKhai' using the relations specified in this PrefetchPath.</summary>
@@ -215,11 +215,11 @@ namespace OBTELIO.DAL.EntityClasses
 				IRelationCollection relations = new RelationCollection();
 				// Shares the link table and alias with the DanhSachCongKhai path, but ends at the
 				// origin type through NguonGocSuDungId.
-				IEntityRelation precastRelation590 = LoaiMucDichSuDungEntity.Relations.ChiTietDanhSachCongKhaiEntityUsingMucDichSuDungId;
-				precastRelation590.SetAliases(string.Empty, "ChiTietDanhSachCongKhai_");
+				IEntityRelation intermediateRelation = LoaiMucDichSuDungEntity.Relations.ChiTietDanhSachCongKhaiEntityUsingMucDichSuDungId;
+				intermediateRelation.SetAliases(string.Empty, "ChiTietDanhSachCongKhai_");
 				relations.Add(LoaiMucDichSuDungEntity.Relations.ChiTietDanhSachCongKhaiEntityUsingMucDichSuDungId, "LoaiMucDichSuDungEntity__", "ChiTietDanhSachCongKhai_", JoinHint.None);
 				relations.Add(ChiTietDanhSachCongKhaiEntity.Relations.LoaiNguonGocSuDungDatEntityUsingNguonGocSuDungId, "ChiTietDanhSachCongKhai_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyLoaiNguonGocSuDungDatEntityFactory()), precastRelation590, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.LoaiNguonGocSuDungDatEntity, 0, null, null, relations, null, "LoaiNguonGocSuDungDatCollectionViaChiTietDanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new EntityCollection(new MyLoaiNguonGocSuDungDatEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.LoaiNguonGocSuDungDatEntity, 0, null, null, relations, null, "LoaiNguonGocSuDungDatCollectionViaChiTietDanhSachCongKhai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Prefetch Path to load EntityCollection 'XaCollectionViaQuyHoachSuDungDat' using the relations specified in this PrefetchPath.</summary>
@@ -231,11 +231,11 @@ namespace OBTELIO.DAL.EntityClasses
 				IRelationCollection relations = new RelationCollection();
 				// Xa rows reached through QuyHoachSuDungDat. A second Xa path through
 				// CauHinhBienDong exists, so the element name tells them apart.
-				IEntityRelation precastRelation600 = LoaiMucDichSuDungEntity.Relations.QuyHoachSuDungDatEntityUsingLoaiMucDichSuDungId;
-				precastRelation600.SetAliases(string.Empty, "QuyHoachSuDungDat_");
+				IEntityRelation intermediateRelation = LoaiMucDichSuDungEntity.Relations.QuyHoachSuDungDatEntityUsingLoaiMucDichSuDungId;
+				intermediateRelation.SetAliases(string.Empty, "QuyHoachSuDungDat_");
 				relations.Add(LoaiMucDichSuDungEntity.Relations.QuyHoachSuDungDatEntityUsingLoaiMucDichSuDungId, "LoaiMucDichSuDungEntity__", "QuyHoachSuDungDat_", JoinHint.None);
 				relations.Add(QuyHoachSuDungDatEntity.Relations.XaEntityUsingXaId, "QuyHoachSuDungDat_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyXaEntityFactory()), precastRelation600, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, relations, null, "XaCollectionViaQuyHoachSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new EntityCollection(new MyXaEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, relations, null, "XaCollectionViaQuyHoachSuDungDat", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Prefetch Path to load EntityCollection 'XaCollectionViaCauHinhBienDong' using the relations specified in this PrefetchPath.</summary>
@@ -247,11 +247,11 @@ namespace OBTELIO.DAL.EntityClasses
 				IRelationCollection relations = new RelationCollection();
 				// Same link and alias as the BienDong path, but the second hop ends at Xa through
 				// XaId.
-				IEntityRelation precastRelation599 = LoaiMucDichSuDungEntity.Relations.CauHinhBienDongEntityUsingLoaiMucDichSuDungId;
-				precastRelation599.SetAliases(string.Empty, "CauHinhBienDong_");
+				IEntityRelation intermediateRelation = LoaiMucDichSuDungEntity.Relations.CauHinhBienDongEntityUsingLoaiMucDichSuDungId;
+				intermediateRelation.SetAliases(string.Empty, "CauHinhBienDong_");
 				relations.Add(LoaiMucDichSuDungEntity.Relations.CauHinhBienDongEntityUsingLoaiMucDichSuDungId, "LoaiMucDichSuDungEntity__", "CauHinhBienDong_", JoinHint.None);
 				relations.Add(CauHinhBienDongEntity.Relations.XaEntityUsingXaId, "CauHinhBienDong_", string.Empty, JoinHint.None);
-				return new PrefetchPathElement2(new EntityCollection(new MyXaEntityFactory()), precastRelation599, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, relations, null, "XaCollectionViaCauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+				return new PrefetchPathElement2(new EntityCollection(new MyXaEntityFactory()), intermediateRelation, (int)OBTELIO.DAL.EntityType.LoaiMucDichSuDungEntity, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, relations, null, "XaCollectionViaCauHinhBienDong", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		#endregion
