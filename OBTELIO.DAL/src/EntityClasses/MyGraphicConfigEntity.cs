@@ -122,9 +122,8 @@ namespace OBTELIO.DAL.EntityClasses
 				// that same alias, so the two strings must stay identical.
 				relations.Add(GraphicConfigEntity.Relations.ObjectGroupEntityUsingGraphicConfigId, "GraphicConfigEntity__", "ObjectGroup_", JoinHint.None);
 				// The end side uses an empty alias because it is the entity actually being
-				// fetched. The cast to IRelation picks the Add overload that takes alias
-				// arguments.
-				relations.Add((IRelation)ObjectGroupEntity.Relations.LineEntityUsingLineId, "ObjectGroup_", string.Empty, JoinHint.None);
+				// fetched.
+				relations.Add(ObjectGroupEntity.Relations.LineEntityUsingLineId, "ObjectGroup_", string.Empty, JoinHint.None);
 				// ManyToMany tells the runtime that Line rows are reached through ObjectGroup
 				// rather than by a direct foreign key. The relation passed here is the aliased
 				// first hop, and the full join path is supplied by the relations argument.
@@ -144,7 +143,7 @@ namespace OBTELIO.DAL.EntityClasses
 				IEntityRelation relationReuseVariable = GraphicConfigEntity.Relations.PointEntityUsingGraphicConfigId;
 				relationReuseVariable.SetAliases(string.Empty, "Point_");
 				relations.Add(GraphicConfigEntity.Relations.PointEntityUsingGraphicConfigId, "GraphicConfigEntity__", "Point_", JoinHint.None);
-				relations.Add((IRelation)PointEntity.Relations.TextEntityUsingTextId, "Point_", string.Empty, JoinHint.None);
+				relations.Add(PointEntity.Relations.TextEntityUsingTextId, "Point_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyTextEntityFactory()), relationReuseVariable, (int) EntityType.GraphicConfigEntity, (int) EntityType.TextEntity, 0, null, null, relations, null, "TextCollectionViaPoint", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -161,7 +160,7 @@ namespace OBTELIO.DAL.EntityClasses
 				IEntityRelation relationReuseVariable = GraphicConfigEntity.Relations.ObjectGroupEntityUsingGraphicConfigId;
 				relationReuseVariable.SetAliases(string.Empty, "ObjectGroup_");
 				relations.Add(GraphicConfigEntity.Relations.ObjectGroupEntityUsingGraphicConfigId, "GraphicConfigEntity__", "ObjectGroup_", JoinHint.None);
-				relations.Add((IRelation)ObjectGroupEntity.Relations.TextEntityUsingTextId, "ObjectGroup_", string.Empty, JoinHint.None);
+				relations.Add(ObjectGroupEntity.Relations.TextEntityUsingTextId, "ObjectGroup_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyTextEntityFactory()), relationReuseVariable, (int) EntityType.GraphicConfigEntity, (int) EntityType.TextEntity, 0, null, null, relations, null, "TextCollectionViaObjectGroup", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
@@ -177,7 +176,7 @@ namespace OBTELIO.DAL.EntityClasses
 				IEntityRelation relationReuseVariable = GraphicConfigEntity.Relations.LineEntityUsingGraphicConfigId;
 				relationReuseVariable.SetAliases(string.Empty, "Line_");
 				relations.Add(GraphicConfigEntity.Relations.LineEntityUsingGraphicConfigId, "GraphicConfigEntity__", "Line_", JoinHint.None);
-				relations.Add((IRelation)LineEntity.Relations.TextEntityUsingTextId, "Line_", string.Empty, JoinHint.None);
+				relations.Add(LineEntity.Relations.TextEntityUsingTextId, "Line_", string.Empty, JoinHint.None);
 				return new PrefetchPathElement2(new EntityCollection(new MyTextEntityFactory()), relationReuseVariable, (int) EntityType.GraphicConfigEntity, (int) EntityType.TextEntity, 0, null, null, relations, null, "TextCollectionViaLine", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
