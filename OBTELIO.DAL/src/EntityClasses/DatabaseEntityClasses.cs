@@ -80,14 +80,14 @@ namespace OBTELIO.DAL.EntityClasses
             // the collection uses the My factory so prefetched rows come back as
             // MyGiayChungNhanEntity, and the name "GiayChungNhan" must match the property that
             // receives them.
-            get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), LoaiGiayChungNhanEntity.Relations.GiayChungNhanEntityUsingLoaiGiayChungNhanId, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany)); }
+            get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), LoaiGiayChungNhanEntity.Relations.GiayChungNhanEntityUsingLoaiGiayChungNhanId, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
         }
         /// <summary> The PrefetchPathElement to use for this class with the fetch logic.</summary>
         public static IPrefetchPathElement2 PrefetchPathSoHieuGiayChungNhanHienTai
         {
             // The relation name uses "LoGiayChungNhanId" as it stands in Relations; the element
             // name must match the SoHieuGiayChungNhanHienTai property.
-            get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoHieuGiayChungNhanHienTaiEntityFactory()), LoaiGiayChungNhanEntity.Relations.SoHieuGiayChungNhanHienTaiEntityUsingLoGiayChungNhanId, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.SoHieuGiayChungNhanHienTaiEntity, 0, null, null, null, null, "SoHieuGiayChungNhanHienTai", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany)); }
+            get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoHieuGiayChungNhanHienTaiEntityFactory()), LoaiGiayChungNhanEntity.Relations.SoHieuGiayChungNhanHienTaiEntityUsingLoGiayChungNhanId, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.SoHieuGiayChungNhanHienTaiEntity, 0, null, null, null, null, "SoHieuGiayChungNhanHienTai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
         }
         /// <summary> The PrefetchPathElement to use for this class with the fetch logic.</summary>
         public static IPrefetchPathElement2 PrefetchPathDotCapGiayCollectionViaGiayChungNhan {
@@ -112,7 +112,7 @@ namespace OBTELIO.DAL.EntityClasses
                 // GiayChungNhan instead of reading a direct foreign key; the name string must
                 // match the property that receives the results,
                 // DotCapGiayCollectionViaGiayChungNhan.
-                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDotCapGiayEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.DotCapGiayEntity, 0, null, null, relations, null, "DotCapGiayCollectionViaGiayChungNhan", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany)); 
+                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyDotCapGiayEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.DotCapGiayEntity, 0, null, null, relations, null, "DotCapGiayCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
             }
         }
         /// <summary> The PrefetchPathElement to use for this class with the fetch logic.</summary>
@@ -131,7 +131,7 @@ namespace OBTELIO.DAL.EntityClasses
 				
                 // The name must match the NguoiDungCollectionViaSoHieuGiayChungNhanHienTai
                 // property so fetched users land in that collection.
-                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNguoiDungEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.NguoiDungEntity, 0, null, null, relations, null, "NguoiDungCollectionViaSoHieuGiayChungNhanHienTai", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany)); 
+                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyNguoiDungEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.NguoiDungEntity, 0, null, null, relations, null, "NguoiDungCollectionViaSoHieuGiayChungNhanHienTai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
             }
         }
         /// <summary> The PrefetchPathElement to use for this class with the fetch logic.</summary>
@@ -147,7 +147,7 @@ namespace OBTELIO.DAL.EntityClasses
 				
                 // The name must match QuyetDinhCollectionViaGiayChungNhan so the fetched decisions
                 // fill that property.
-                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQuyetDinhEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, 0, null, null, relations, null, "QuyetDinhCollectionViaGiayChungNhan", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany)); 
+                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyQuyetDinhEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.QuyetDinhEntity, 0, null, null, relations, null, "QuyetDinhCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
             }
         }
         /// <summary> The PrefetchPathElement to use for this class with the fetch logic.</summary>
@@ -163,7 +163,7 @@ namespace OBTELIO.DAL.EntityClasses
 				
                 // The name must match SoHieuGiayChungNhanCollectionViaGiayChungNhan for the
                 // results to be merged into that collection.
-                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoHieuGiayChungNhanEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.SoHieuGiayChungNhanEntity, 0, null, null, relations, null, "SoHieuGiayChungNhanCollectionViaGiayChungNhan", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany)); 
+                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoHieuGiayChungNhanEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.SoHieuGiayChungNhanEntity, 0, null, null, relations, null, "SoHieuGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
             }
         }
         /// <summary> The PrefetchPathElement to use for this class with the fetch logic.</summary>
@@ -179,7 +179,7 @@ namespace OBTELIO.DAL.EntityClasses
 				
                 // The name must match SoVaoSoGiayChungNhanCollectionViaGiayChungNhan for the
                 // results to be merged into that collection.
-                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoVaoSoGiayChungNhanEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity, 0, null, null, relations, null, "SoVaoSoGiayChungNhanCollectionViaGiayChungNhan", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany)); 
+                return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySoVaoSoGiayChungNhanEntityFactory()), relation, (int)OBTELIO.DAL.EntityType.LoaiGiayChungNhanEntity, (int)OBTELIO.DAL.EntityType.SoVaoSoGiayChungNhanEntity, 0, null, null, relations, null, "SoVaoSoGiayChungNhanCollectionViaGiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
             }
         }
 
@@ -355,7 +355,7 @@ namespace OBTELIO.DAL.EntityClasses
         {
             // ManyToOne with no relation collection, so this reads the single certificate directly
             // through the GiayChungNhanId foreign key.
-            get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), ThongTinThayDoiEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)OBTELIO.DAL.EntityType.ThongTinThayDoiEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne)); }
+            get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyGiayChungNhanEntityFactory()), ThongTinThayDoiEntity.Relations.GiayChungNhanEntityUsingGiayChungNhanId, (int)OBTELIO.DAL.EntityType.ThongTinThayDoiEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, null, null, "GiayChungNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
         }
 
         /// <summary>Gets / sets related entity of type 'MyGiayChungNhanEntity' which has to be set using a fetch action earlier. If not set, NULL is returned.</summary>
@@ -442,7 +442,7 @@ namespace OBTELIO.DAL.EntityClasses
         {
             // The name "TaiSanKhac" must match the overriding TaiSanKhac property so prefetched
             // assets fill that collection.
-            get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyTaiSanKhacEntityFactory()), LoaiTaiSanKhacEntity.Relations.TaiSanKhacEntityUsingLoaiTaiSanKhacId, (int)OBTELIO.DAL.EntityType.LoaiTaiSanKhacEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacEntity, 0, null, null, null, null, "TaiSanKhac", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany)); }
+            get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MyTaiSanKhacEntityFactory()), LoaiTaiSanKhacEntity.Relations.TaiSanKhacEntityUsingLoaiTaiSanKhacId, (int)OBTELIO.DAL.EntityType.LoaiTaiSanKhacEntity, (int)OBTELIO.DAL.EntityType.TaiSanKhacEntity, 0, null, null, null, null, "TaiSanKhac", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
         }
 
         /// <summary>Related entities of type 'MyTaiSanKhacEntity', created through their own factory.</summary>
@@ -532,7 +532,7 @@ namespace OBTELIO.DAL.EntityClasses
         {
             // ManyToOne: each backup record points at one SaoLuu row through SaoLuuId, so no
             // intermediate relations are needed.
-            get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySaoLuuEntityFactory()), SaoLuuTaiSanKhacPhapLyEntity.Relations.SaoLuuEntityUsingSaoLuuId, (int)OBTELIO.DAL.EntityType.SaoLuuTaiSanKhacPhapLyEntity, (int)OBTELIO.DAL.EntityType.SaoLuuEntity, 0, null, null, null, null, "SaoLuu", (SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne)); }
+            get	{ return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(new MySaoLuuEntityFactory()), SaoLuuTaiSanKhacPhapLyEntity.Relations.SaoLuuEntityUsingSaoLuuId, (int)OBTELIO.DAL.EntityType.SaoLuuTaiSanKhacPhapLyEntity, (int)OBTELIO.DAL.EntityType.SaoLuuEntity, 0, null, null, null, null, "SaoLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
         }
 
         /// <summary>Gets / sets related entity of type 'MySaoLuuEntity' which has to be set using a fetch action earlier. If not set, NULL is returned.</summary>
