@@ -17,7 +17,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// "GiayChungNhanCollectionViaTrinhKy", must match the field that GetRelationsForField
 			// resolves. Otherwise the second hop of this many-to-many path is looked up under a
 			// different field from the one the fetched entities are merged into.
-			get { IEntityRelation relationToTraverse = Relations.TrinhKyEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "TrinhKy_"); return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.GiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.GiayChungNhanEntityFactory)))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, (IRelationCollection)GetRelationsForField("GiayChungNhanCollectionViaTrinhKy"), null, "GiayChungNhanCollectionViaTrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+			get { IEntityRelation relationToTraverse = Relations.TrinhKyEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "TrinhKy_"); return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.GiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.GiayChungNhanEntityFactory))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, GetRelationsForField("GiayChungNhanCollectionViaTrinhKy"), null, "GiayChungNhanCollectionViaTrinhKy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Gets an IPrefetchPathElement2 instance, which can be used to eagerly fetch the 'GiayChungNhan' entity collection which is related to this entity via a m:n relation: 'HoSoGiaoDich'->VanBanLuu->'GiayChungNhan'.</summary>
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// VanBanLuu. The alias "VanBanLuu_" keeps this intermediate join apart when several
 			// GiayChungNhan paths are added to one prefetch. The field name string identifies
 			// which of the three certificate collections gets filled.
-			get { IEntityRelation relationToTraverse = Relations.VanBanLuuEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "VanBanLuu_"); return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.GiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.GiayChungNhanEntityFactory)))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, (IRelationCollection)GetRelationsForField("GiayChungNhanCollectionViaVanBanLuu"), null, "GiayChungNhanCollectionViaVanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+			get { IEntityRelation relationToTraverse = Relations.VanBanLuuEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "VanBanLuu_"); return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.GiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.GiayChungNhanEntityFactory))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, GetRelationsForField("GiayChungNhanCollectionViaVanBanLuu"), null, "GiayChungNhanCollectionViaVanBanLuu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Gets an IPrefetchPathElement2 instance, which can be used to eagerly fetch the 'GiayChungNhan' entity collection which is related to this entity via a m:n relation: 'HoSoGiaoDich'->NhanVanBan->'GiayChungNhan'.</summary>
@@ -36,7 +36,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// This is the third route to GiayChungNhan, through NhanVanBan. The returned element
 			// carries its own alias and field name, so it can sit next to the other two
 			// certificate paths in a single prefetch.
-			get { IEntityRelation relationToTraverse = Relations.NhanVanBanEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "NhanVanBan_"); return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.GiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.GiayChungNhanEntityFactory)))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, (IRelationCollection)GetRelationsForField("GiayChungNhanCollectionViaNhanVanBan"), null, "GiayChungNhanCollectionViaNhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+			get { IEntityRelation relationToTraverse = Relations.NhanVanBanEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "NhanVanBan_"); return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.GiayChungNhanEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.GiayChungNhanEntityFactory))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayChungNhanEntity, 0, null, null, GetRelationsForField("GiayChungNhanCollectionViaNhanVanBan"), null, "GiayChungNhanCollectionViaNhanVanBan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Gets an IPrefetchPathElement2 instance, which can be used to eagerly fetch the 'GiayPhepDaoDuong' entity collection which is related to this entity via a m:n relation: 'HoSoGiaoDich'->ThanhPhanHoSo->'GiayPhepDaoDuong'.</summary>
@@ -46,7 +46,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// construction permits and people below. All three use the alias "ThanhPhanHoSo_".
 			// Each getter builds a new element, and the field name differs per path, so each fetch
 			// still fills its own collection.
-			get { IEntityRelation relationToTraverse = Relations.ThanhPhanHoSoEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "ThanhPhanHoSo_"); return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.GiayPhepDaoDuongEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.GiayPhepDaoDuongEntityFactory)))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayPhepDaoDuongEntity, 0, null, null, (IRelationCollection)GetRelationsForField("GiayPhepDaoDuongCollectionViaThanhPhanHoSo"), null, "GiayPhepDaoDuongCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+			get { IEntityRelation relationToTraverse = Relations.ThanhPhanHoSoEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "ThanhPhanHoSo_"); return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.GiayPhepDaoDuongEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.GiayPhepDaoDuongEntityFactory))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayPhepDaoDuongEntity, 0, null, null, GetRelationsForField("GiayPhepDaoDuongCollectionViaThanhPhanHoSo"), null, "GiayPhepDaoDuongCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Gets an IPrefetchPathElement2 instance, which can be used to eagerly fetch the 'GiayPhepXayDung' entity collection which is related to this entity via a m:n relation: 'HoSoGiaoDich'->ThanhPhanHoSo->'GiayPhepXayDung'.</summary>
@@ -56,7 +56,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// Only the target factory, the target entity type and the field name differ. Those
 			// three must change together, or the fetched rows are built as one type and merged
 			// into another type's field.
-			get { IEntityRelation relationToTraverse = Relations.ThanhPhanHoSoEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "ThanhPhanHoSo_"); return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.GiayPhepXayDungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.GiayPhepXayDungEntityFactory)))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, 0, null, null, (IRelationCollection)GetRelationsForField("GiayPhepXayDungCollectionViaThanhPhanHoSo"), null, "GiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+			get { IEntityRelation relationToTraverse = Relations.ThanhPhanHoSoEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "ThanhPhanHoSo_"); return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.GiayPhepXayDungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.GiayPhepXayDungEntityFactory))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayPhepXayDungEntity, 0, null, null, GetRelationsForField("GiayPhepXayDungCollectionViaThanhPhanHoSo"), null, "GiayPhepXayDungCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Gets an IPrefetchPathElement2 instance, which can be used to eagerly fetch the 'GiayToMau' entity collection which is related to this entity via a m:n relation: 'HoSoGiaoDich'->VanBanPhapLy->'GiayToMau'.</summary>
@@ -65,7 +65,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// The target is GiayToMau, reached through VanBanPhapLy. The collection is created
 			// from the GiayToMau factory, so the entities it fetches come out as GiayToMauEntity
 			// instances.
-			get { IEntityRelation relationToTraverse = Relations.VanBanPhapLyEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "VanBanPhapLy_"); return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.GiayToMauEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.GiayToMauEntityFactory)))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, 0, null, null, (IRelationCollection)GetRelationsForField("GiayToMauCollectionViaVanBanPhapLy"), null, "GiayToMauCollectionViaVanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+			get { IEntityRelation relationToTraverse = Relations.VanBanPhapLyEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "VanBanPhapLy_"); return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.GiayToMauEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.GiayToMauEntityFactory))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.GiayToMauEntity, 0, null, null, GetRelationsForField("GiayToMauCollectionViaVanBanPhapLy"), null, "GiayToMauCollectionViaVanBanPhapLy", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Gets an IPrefetchPathElement2 instance, which can be used to eagerly fetch the 'LuanChuyenHoSo' entity collection which is related to this entity via a m:n relation: 'HoSoGiaoDich'->DanhSachHoSoLuanChuyen->'LuanChuyenHoSo'.</summary>
@@ -74,7 +74,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// This path goes to LuanChuyenHoSo through the DanhSachHoSoLuanChuyen link. Its alias
 			// repeats the intermediate name with a trailing underscore, the same naming used by
 			// every many-to-many path in this class.
-			get { IEntityRelation relationToTraverse = Relations.DanhSachHoSoLuanChuyenEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "DanhSachHoSoLuanChuyen_"); return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.LuanChuyenHoSoEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.LuanChuyenHoSoEntityFactory)))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LuanChuyenHoSoEntity, 0, null, null, (IRelationCollection)GetRelationsForField("LuanChuyenHoSoCollectionViaDanhSachHoSoLuanChuyen"), null, "LuanChuyenHoSoCollectionViaDanhSachHoSoLuanChuyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+			get { IEntityRelation relationToTraverse = Relations.DanhSachHoSoLuanChuyenEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "DanhSachHoSoLuanChuyen_"); return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.LuanChuyenHoSoEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.LuanChuyenHoSoEntityFactory))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LuanChuyenHoSoEntity, 0, null, null, GetRelationsForField("LuanChuyenHoSoCollectionViaDanhSachHoSoLuanChuyen"), null, "LuanChuyenHoSoCollectionViaDanhSachHoSoLuanChuyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Gets an IPrefetchPathElement2 instance, which can be used to eagerly fetch the 'Nguoi' entity collection which is related to this entity via a m:n relation: 'HoSoGiaoDich'->ThanhPhanHoSo->'Nguoi'.</summary>
@@ -82,7 +82,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This path goes to Nguoi through ThanhPhanHoSo. It shares the intermediate relation
 			// and alias with the two permit paths.
-			get { IEntityRelation relationToTraverse = Relations.ThanhPhanHoSoEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "ThanhPhanHoSo_"); return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.NguoiEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.NguoiEntityFactory)))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, (IRelationCollection)GetRelationsForField("NguoiCollectionViaThanhPhanHoSo"), null, "NguoiCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+			get { IEntityRelation relationToTraverse = Relations.ThanhPhanHoSoEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "ThanhPhanHoSo_"); return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.NguoiEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.NguoiEntityFactory))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NguoiEntity, 0, null, null, GetRelationsForField("NguoiCollectionViaThanhPhanHoSo"), null, "NguoiCollectionViaThanhPhanHoSo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Gets an IPrefetchPathElement2 instance, which can be used to eagerly fetch the 'NguoiDung' entity collection which is related to this entity via a m:n relation: 'HoSoGiaoDich'->TrangThai->'NguoiDung'.</summary>
@@ -92,7 +92,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// templates in the next path. Both use the alias "TrangThai_". This entity also has a
 			// Boolean field named TrangThai. The string "NguoiDungCollectionViaTrangThai" names
 			// the related collection, not that field.
-			get { IEntityRelation relationToTraverse = Relations.TrangThaiEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "TrangThai_"); return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.NguoiDungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.NguoiDungEntityFactory)))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NguoiDungEntity, 0, null, null, (IRelationCollection)GetRelationsForField("NguoiDungCollectionViaTrangThai"), null, "NguoiDungCollectionViaTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+			get { IEntityRelation relationToTraverse = Relations.TrangThaiEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "TrangThai_"); return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.NguoiDungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.NguoiDungEntityFactory))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.NguoiDungEntity, 0, null, null, GetRelationsForField("NguoiDungCollectionViaTrangThai"), null, "NguoiDungCollectionViaTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Gets an IPrefetchPathElement2 instance, which can be used to eagerly fetch the 'TrangThaiMau' entity collection which is related to this entity via a m:n relation: 'HoSoGiaoDich'->TrangThai->'TrangThaiMau'.</summary>
@@ -100,7 +100,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This path reaches status templates through the same TrangThai link as the NguoiDung
 			// path. Only the target type and the field name differ between the two.
-			get { IEntityRelation relationToTraverse = Relations.TrangThaiEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "TrangThai_"); return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.TrangThaiMauEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.TrangThaiMauEntityFactory)))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TrangThaiMauEntity, 0, null, null, (IRelationCollection)GetRelationsForField("TrangThaiMauCollectionViaTrangThai"), null, "TrangThaiMauCollectionViaTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+			get { IEntityRelation relationToTraverse = Relations.TrangThaiEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "TrangThai_"); return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.TrangThaiMauEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.TrangThaiMauEntityFactory))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.TrangThaiMauEntity, 0, null, null, GetRelationsForField("TrangThaiMauCollectionViaTrangThai"), null, "TrangThaiMauCollectionViaTrangThai", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Gets an IPrefetchPathElement2 instance, which can be used to eagerly fetch the 'Xa' entity collection which is related to this entity via a m:n relation: 'HoSoGiaoDich'->Cpxd_DangKyCapPhepXayDung->'Xa'.</summary>
@@ -108,7 +108,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This path reaches Xa through Cpxd_DangKyCapPhepXayDung. It is separate from the
 			// entity's own XaId column, which holds a single commune value on this row.
-			get { IEntityRelation relationToTraverse = Relations.Cpxd_DangKyCapPhepXayDungEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_"); return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.XaEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.XaEntityFactory)))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, (IRelationCollection)GetRelationsForField("XaCollectionViaCpxd_DangKyCapPhepXayDung"), null, "XaCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
+			get { IEntityRelation relationToTraverse = Relations.Cpxd_DangKyCapPhepXayDungEntityUsingHoSoGiaoDichId; relationToTraverse.SetAliases(string.Empty, "Cpxd_DangKyCapPhepXayDung_"); return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection<OBTELIO.DAL.EntityClasses.XaEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.XaEntityFactory))), relationToTraverse, (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.XaEntity, 0, null, null, GetRelationsForField("XaCollectionViaCpxd_DangKyCapPhepXayDung"), null, "XaCollectionViaCpxd_DangKyCapPhepXayDung", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); }
 		}
 
 		/// <summary>Gets an IPrefetchPathElement2 instance, which can be used to eagerly fetch the 'Huyen' which is related to this entity via a relation of type 'm:1'</summary>
@@ -119,7 +119,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// relation. There is no intermediate alias and no extra relation collection, since no
 			// second hop exists. The collection is non-generic and is typed only by the Huyen
 			// factory.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.HuyenEntityFactory)))), (IEntityRelation)GetRelationsForField("Huyen")[0], (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, null, null, "Huyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.HuyenEntityFactory))), (IEntityRelation)GetRelationsForField("Huyen")[0], (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.HuyenEntity, 0, null, null, null, null, "Huyen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Gets an IPrefetchPathElement2 instance, which can be used to eagerly fetch the 'LoaiGiaoDich' which is related to this entity via a relation of type 'm:1'</summary>
@@ -127,7 +127,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This many-to-one path resolves its relation as element [0] for the field
 			// "LoaiGiaoDich". The FK column it relates to is presumably LoaiGiaoDichId below.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.LoaiGiaoDichEntityFactory)))), (IEntityRelation)GetRelationsForField("LoaiGiaoDich")[0], (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, null, null, "LoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.LoaiGiaoDichEntityFactory))), (IEntityRelation)GetRelationsForField("LoaiGiaoDich")[0], (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiGiaoDichEntity, 0, null, null, null, null, "LoaiGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Gets an IPrefetchPathElement2 instance, which can be used to eagerly fetch the 'LoaiHoSoGiaoDich' which is related to this entity via a relation of type 'm:1'</summary>
@@ -135,7 +135,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This many-to-one path goes to LoaiHoSoGiaoDich, using the first relation registered
 			// under that field name.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.LoaiHoSoGiaoDichEntityFactory)))), (IEntityRelation)GetRelationsForField("LoaiHoSoGiaoDich")[0], (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiHoSoGiaoDichEntity, 0, null, null, null, null, "LoaiHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.LoaiHoSoGiaoDichEntityFactory))), (IEntityRelation)GetRelationsForField("LoaiHoSoGiaoDich")[0], (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.LoaiHoSoGiaoDichEntity, 0, null, null, null, null, "LoaiHoSoGiaoDich", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Gets an IPrefetchPathElement2 instance, which can be used to eagerly fetch the 'MaTiepNhan' which is related to this entity via a relation of type 'm:1'</summary>
@@ -143,7 +143,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// This many-to-one path goes to the receipt-code entity MaTiepNhan. The string
 			// "MaTiepNhan" must stay identical to the field name used by GetRelationsForField.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.MaTiepNhanEntityFactory)))), (IEntityRelation)GetRelationsForField("MaTiepNhan")[0], (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.MaTiepNhanEntity, 0, null, null, null, null, "MaTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.MaTiepNhanEntityFactory))), (IEntityRelation)GetRelationsForField("MaTiepNhan")[0], (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.MaTiepNhanEntity, 0, null, null, null, null, "MaTiepNhan", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Gets an IPrefetchPathElement2 instance, which can be used to eagerly fetch the 'QuyTrinh' which is related to this entity via a relation of type 'm:1'</summary>
@@ -152,7 +152,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// This many-to-one path goes to the workflow QuyTrinh. The QuyTrinhId property below
 			// is nullable, so a dossier can exist without a workflow. Prefetching this path for
 			// such a row yields no related entity.
-			get { return new PrefetchPathElement2((IEntityCollection2)(new OBTELIO.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.QuyTrinhEntityFactory)))), (IEntityRelation)GetRelationsForField("QuyTrinh")[0], (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, null, null, "QuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new OBTELIO.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(OBTELIO.DAL.FactoryClasses.QuyTrinhEntityFactory))), (IEntityRelation)GetRelationsForField("QuyTrinh")[0], (int)OBTELIO.DAL.EntityType.HoSoGiaoDichEntity, (int)OBTELIO.DAL.EntityType.QuyTrinhEntity, 0, null, null, null, null, "QuyTrinh", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 
