@@ -24,7 +24,7 @@ namespace OBTELIO.DAL.EntityClasses
 				// put in it; reading this property does not load anything.
 				if(_loaiHanCheCollectionViaHanChe==null)
 				{
-					_loaiHanCheCollectionViaHanChe = new EntityCollection<LoaiHanCheEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(LoaiHanCheEntityFactory)));
+					_loaiHanCheCollectionViaHanChe = new EntityCollection<LoaiHanCheEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LoaiHanCheEntityFactory)));
 					// m:n collections reached through an intermediate entity are marked read-only,
 					// because adding here would have no intermediate row to persist. Changes must
 					// go through the intermediate entity's own collection instead.
@@ -42,7 +42,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				if(_loaiMucDichSuDungCollectionViaCauHinhBienDong==null)
 				{
-					_loaiMucDichSuDungCollectionViaCauHinhBienDong = new EntityCollection<LoaiMucDichSuDungEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(LoaiMucDichSuDungEntityFactory)));
+					_loaiMucDichSuDungCollectionViaCauHinhBienDong = new EntityCollection<LoaiMucDichSuDungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LoaiMucDichSuDungEntityFactory)));
 					// Read-only for the same reason as the other m:n lists: rows are changed
 					// through CauHinhBienDong, not here.
 					_loaiMucDichSuDungCollectionViaCauHinhBienDong.IsReadOnly = true;
@@ -59,7 +59,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				if(_nguoiCollectionViaNguoiTruocBienDong==null)
 				{
-					_nguoiCollectionViaNguoiTruocBienDong = new EntityCollection<NguoiEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(NguoiEntityFactory)));
+					_nguoiCollectionViaNguoiTruocBienDong = new EntityCollection<NguoiEntity>(EntityFactoryCache2.GetEntityFactory(typeof(NguoiEntityFactory)));
 					// Read-only because membership is held by NguoiTruocBienDong rows; add or
 					// remove those instead.
 					_nguoiCollectionViaNguoiTruocBienDong.IsReadOnly = true;
@@ -76,7 +76,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				if(_nguoiCollectionViaNguoiSauBienDong==null)
 				{
-					_nguoiCollectionViaNguoiSauBienDong = new EntityCollection<NguoiEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(NguoiEntityFactory)));
+					_nguoiCollectionViaNguoiSauBienDong = new EntityCollection<NguoiEntity>(EntityFactoryCache2.GetEntityFactory(typeof(NguoiEntityFactory)));
 					// Read-only because membership is held by NguoiSauBienDong rows; this list and
 					// the "Truoc" list are separate relations even though both contain
 					// NguoiEntity.
@@ -94,7 +94,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				if(_nhaCollectionViaNhaTruocBienDong==null)
 				{
-					_nhaCollectionViaNhaTruocBienDong = new EntityCollection<NhaEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(NhaEntityFactory)));
+					_nhaCollectionViaNhaTruocBienDong = new EntityCollection<NhaEntity>(EntityFactoryCache2.GetEntityFactory(typeof(NhaEntityFactory)));
 					// Read-only because membership is held by NhaTruocBienDong rows.
 					_nhaCollectionViaNhaTruocBienDong.IsReadOnly = true;
 				}
@@ -110,7 +110,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				if(_nhaCollectionViaNhaSauBienDong==null)
 				{
-					_nhaCollectionViaNhaSauBienDong = new EntityCollection<NhaEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(NhaEntityFactory)));
+					_nhaCollectionViaNhaSauBienDong = new EntityCollection<NhaEntity>(EntityFactoryCache2.GetEntityFactory(typeof(NhaEntityFactory)));
 					// Read-only because membership is held by NhaSauBienDong rows.
 					_nhaCollectionViaNhaSauBienDong.IsReadOnly = true;
 				}
@@ -126,7 +126,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				if(_qh_VungCollectionViaDonDangKy==null)
 				{
-					_qh_VungCollectionViaDonDangKy = new EntityCollection<Qh_VungEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(Qh_VungEntityFactory)));
+					_qh_VungCollectionViaDonDangKy = new EntityCollection<Qh_VungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(Qh_VungEntityFactory)));
 					// Read-only because membership is held by DonDangKy rows.
 					_qh_VungCollectionViaDonDangKy.IsReadOnly = true;
 				}
@@ -142,7 +142,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				if(_rungCollectionViaRungTruocBienDong==null)
 				{
-					_rungCollectionViaRungTruocBienDong = new EntityCollection<RungEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(RungEntityFactory)));
+					_rungCollectionViaRungTruocBienDong = new EntityCollection<RungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RungEntityFactory)));
 					// Read-only because membership is held by RungTruocBienDong rows.
 					_rungCollectionViaRungTruocBienDong.IsReadOnly = true;
 				}
@@ -158,7 +158,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				if(_rungCollectionViaRungSauBienDong==null)
 				{
-					_rungCollectionViaRungSauBienDong = new EntityCollection<RungEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(RungEntityFactory)));
+					_rungCollectionViaRungSauBienDong = new EntityCollection<RungEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RungEntityFactory)));
 					// Read-only because membership is held by RungSauBienDong rows.
 					_rungCollectionViaRungSauBienDong.IsReadOnly = true;
 				}
@@ -174,7 +174,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				if(_soBienDongCollectionViaChiTietSoBienDong==null)
 				{
-					_soBienDongCollectionViaChiTietSoBienDong = new EntityCollection<SoBienDongEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(SoBienDongEntityFactory)));
+					_soBienDongCollectionViaChiTietSoBienDong = new EntityCollection<SoBienDongEntity>(EntityFactoryCache2.GetEntityFactory(typeof(SoBienDongEntityFactory)));
 					// Read-only because membership is held by ChiTietSoBienDong rows.
 					_soBienDongCollectionViaChiTietSoBienDong.IsReadOnly = true;
 				}
@@ -190,7 +190,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				if(_taiSanKhacCollectionViaTaiSanKhacSauBienDong==null)
 				{
-					_taiSanKhacCollectionViaTaiSanKhacSauBienDong = new EntityCollection<TaiSanKhacEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(TaiSanKhacEntityFactory)));
+					_taiSanKhacCollectionViaTaiSanKhacSauBienDong = new EntityCollection<TaiSanKhacEntity>(EntityFactoryCache2.GetEntityFactory(typeof(TaiSanKhacEntityFactory)));
 					// Read-only because membership is held by TaiSanKhacSauBienDong rows.
 					_taiSanKhacCollectionViaTaiSanKhacSauBienDong.IsReadOnly = true;
 				}
@@ -206,7 +206,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				if(_taiSanKhacCollectionViaTaiSanKhacTruocBienDong==null)
 				{
-					_taiSanKhacCollectionViaTaiSanKhacTruocBienDong = new EntityCollection<TaiSanKhacEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(TaiSanKhacEntityFactory)));
+					_taiSanKhacCollectionViaTaiSanKhacTruocBienDong = new EntityCollection<TaiSanKhacEntity>(EntityFactoryCache2.GetEntityFactory(typeof(TaiSanKhacEntityFactory)));
 					// Read-only because membership is held by TaiSanKhacTruocBienDong rows.
 					_taiSanKhacCollectionViaTaiSanKhacTruocBienDong.IsReadOnly = true;
 				}
@@ -222,7 +222,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				if(_vanBanHanCheCollectionViaHanChe==null)
 				{
-					_vanBanHanCheCollectionViaHanChe = new EntityCollection<VanBanHanCheEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(VanBanHanCheEntityFactory)));
+					_vanBanHanCheCollectionViaHanChe = new EntityCollection<VanBanHanCheEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VanBanHanCheEntityFactory)));
 					// Read-only because membership is held by HanChe rows, which also back
 					// LoaiHanCheCollectionViaHanChe.
 					_vanBanHanCheCollectionViaHanChe.IsReadOnly = true;
@@ -239,7 +239,7 @@ namespace OBTELIO.DAL.EntityClasses
 			{
 				if(_xaCollectionViaCauHinhBienDong==null)
 				{
-					_xaCollectionViaCauHinhBienDong = new EntityCollection<XaEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(XaEntityFactory)));
+					_xaCollectionViaCauHinhBienDong = new EntityCollection<XaEntity>(EntityFactoryCache2.GetEntityFactory(typeof(XaEntityFactory)));
 					// Read-only because membership is held by CauHinhBienDong rows, which also
 					// back LoaiMucDichSuDungCollectionViaCauHinhBienDong.
 					_xaCollectionViaCauHinhBienDong.IsReadOnly = true;
