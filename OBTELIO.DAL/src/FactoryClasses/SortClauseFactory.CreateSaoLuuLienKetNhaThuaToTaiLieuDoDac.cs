@@ -20,7 +20,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The alias has to be the exact alias this entity was given in the query's relations.
 			// A clause whose alias matches no table in the FROM part makes the database reject the
 			// generated SQL when the query runs, not when the clause is built.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -34,7 +34,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The second argument, the persistence info, is null. With IEntityField2 fields the
 			// table and column names are resolved when the query is generated, so the clause
 			// carries only the field and the direction.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -48,7 +48,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Use this overload when the same entity is joined more than once under different
 			// aliases. The overload without an alias cannot say which of those copies to order by.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -59,10 +59,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SaoLuuLienKetTaiSanKhacThuaFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
-			// The cast chooses the SortClause constructor that takes an IEntityField2. If the
-			// factory result does not implement that interface, the cast throws
-			// InvalidCastException here rather than later in the query.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -76,7 +73,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias is compared as a plain string against the aliases in the relation set. A
 			// difference in spelling gives a reference to a table the query does not contain.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -89,7 +86,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Every call builds a new SortClause. Changing the direction of one returned clause
 			// therefore never affects a clause handed out by another call.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -103,7 +100,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Passing an alias here while the entity was joined without one ties the sort to a
 			// name the query never declares.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -117,7 +114,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The C# compiler picks this overload by the enum type of fieldToSort, and that type
 			// decides which entity's table is sorted. A field index cast to the wrong enum type
 			// still compiles and sorts a field of a different entity.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -131,7 +128,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The clause is one ORDER BY key. When it is added to a sort expression, its position
 			// among the other clauses sets its priority: the first clause added is compared first.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -144,7 +141,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// SortOperator only picks ascending or descending. Where NULL values land in the order
 			// is left to the database, because nothing here sets it.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -159,7 +156,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// This overload has the same shape as every other aliased overload in this class. Any
 			// change to how the field, persistence info or alias is passed has to be made in all
 			// of them, or sorting will behave differently per entity.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -173,7 +170,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// If the field is not unique, rows with equal values come back in an order the
 			// database chooses. For paging, add a clause on a unique field after this one so each
 			// page stays the same between calls.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -187,7 +184,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The aliased and unaliased overloads differ only in the last constructor argument.
 			// The field and the direction are built the same way in both.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -200,7 +197,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// With no alias, the field refers to the entity's own table name. That works only
 			// while the entity appears once in the query.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -214,7 +211,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The returned type is ISortClause, so callers depend only on the interface, not on
 			// the concrete SortClause.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -225,7 +222,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SaoLuuNhaPhapLyFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -239,7 +236,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias refers to an entity already present in the query. It does not add a join,
 			// so the relation that introduces the alias must be added separately.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -252,7 +249,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Each call goes through EntityFieldFactory, so the field definition comes from the
 			// generated entity metadata. The clause never names a column string directly.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -264,7 +261,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SaoLuuNoiDungThayDoiFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -277,7 +274,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A value of fieldToSort that is outside the enum's defined members still compiles.
 			// How it is handled is left to EntityFieldFactory.Create.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -289,7 +286,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SaoLuuRungFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -302,7 +299,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// An int used as fieldToSort needs an explicit cast to this enum type. Without the
 			// cast, overload resolution cannot pick an entity and the call does not compile.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -314,7 +311,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SaoLuuRungPhapLyFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -325,7 +322,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SaoLuuTaiSanKhacFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -339,7 +336,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// To sort by two fields of this entity, call this method twice and add both clauses to
 			// one sort expression in priority order.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -350,7 +347,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SaoLuuTaiSanKhacPhapLyFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -362,7 +359,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SaoLuuTaiSanKhacPhapLyFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -375,7 +372,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The clause is built before the query runs and holds no connection or result data. It
 			// can be kept and reused for several fetches of this entity.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -387,7 +384,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SaoLuuThongTinBoSungFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -400,7 +397,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Ascending and descending apply only to this field. Other clauses in the same sort
 			// expression keep their own direction.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -412,7 +409,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SaoLuuThuaDatFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -423,7 +420,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SaoLuuTrangBoSungGiayChungNhanFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -438,7 +435,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// If two tables joined without aliases expose a column with the same name, this
 			// overload keeps the sort tied to this entity's table, because the field carries its
 			// entity.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -449,7 +446,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SoBienDongFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -461,7 +458,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SoBienDongFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -474,7 +471,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Each field index enum holds only the fields of one entity. An index from another
 			// entity cannot be passed here without a cast.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -486,7 +483,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SoCapGiayChungNhanFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -497,7 +494,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SoDiaChinhFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -509,7 +506,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SoDiaChinhFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -522,7 +519,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This method only builds the ORDER BY key. Which rows are returned is set by the
 			// filter and relations the caller supplies alongside it.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -534,7 +531,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SoDoThuaDatFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -545,7 +542,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SoHieuGiayChungNhanFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -557,7 +554,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SoHieuGiayChungNhanFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -571,7 +568,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Sorting on a field that is not in the select list can be rejected by some databases
 			// when the query returns distinct rows. Check this before sorting a projection by this
 			// field.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -583,7 +580,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SoHieuGiayChungNhanHienTaiFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -594,7 +591,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SoMucKeFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -606,7 +603,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SoMucKeFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -617,7 +614,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SoTiepNhanFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -629,7 +626,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SoTiepNhanFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -640,7 +637,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SoVaoSoGiayChungNhanFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -652,7 +649,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(SoVaoSoGiayChungNhanFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -665,7 +662,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The direction is fixed when the clause is built. Reversing the order later means
 			// changing the clause's operator or building a new clause.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>
@@ -677,7 +674,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ISortClause for use in sorting by particular dbentity field in a specific direction</returns>
 		public static ISortClause Create(TaiKhoanDangNhapFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		
 		/// <summary>
@@ -690,7 +687,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// All overloads call the same constructor pattern. A new entity needs its own pair of
 			// overloads, one with and one without an alias, taking that entity's field index enum.
-			return new SortClause((IEntityField2)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 	}
 }
