@@ -430,10 +430,9 @@ namespace OBTELIO.DAL.EntityClasses
 		[System.ComponentModel.Browsable(false)]
 		public override int LLBLGenProEntityTypeValue
 		{
-			// This number identifies the entity type to the framework and must stay in step with
-			// the generated entity type enumeration; changing it alone would make the entity be
-			// treated as another type.
-			get { return 2; }
+			// This value identifies the entity type to the framework; changing it would make the
+			// entity be treated as another type.
+			get { return (int)EntityType.BienDongEntity; }
 		}
 		#endregion
 

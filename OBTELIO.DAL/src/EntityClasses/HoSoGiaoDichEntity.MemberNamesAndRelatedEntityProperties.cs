@@ -362,7 +362,7 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			// A fixed type value, the same for every instance. Code that maps type values to
 			// entity types depends on it staying unchanged.
-			get { return 94; }
+			get { return (int)EntityType.HoSoGiaoDichEntity; }
 		}
 	}
 }

@@ -267,7 +267,7 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <summary>Returns the value of the PK field which indicates the type of this entity. Only valid for entities which are in a form of inheritance, and only for subtypes.</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		[System.ComponentModel.Browsable(false)]
-		public override int LLBLGenProEntityTypeValue { get {return 162; } }
+		public override int LLBLGenProEntityTypeValue { get {return (int)OBTELIO.DAL.EntityType.NguoiDungEntity; } }
 
 		/// <summary>Names of the related entities and collections of this entity.</summary>
 		public static class MemberNames

@@ -585,7 +585,7 @@ namespace OBTELIO.DAL.EntityClasses
 		[Browsable(false)]
 		public override int LLBLGenProEntityTypeValue 
 		{ 
-			get { return 160;}
+			get { return (int)EntityType.NguoiEntity;}
 		}
 		#endregion
 	}

@@ -620,7 +620,7 @@ namespace OBTELIO.DAL.EntityClasses
 			// how the framework tells this entity type apart from the others, so it must stay as
 			// it is. Browsable(false) hides it from design-time property grids, and XmlIgnore
 			// leaves it out of XmlSerializer output.
-			get { return 199; }
+			get { return (int)EntityType.SaoLuuEntity; }
 		}
 	}
 }
