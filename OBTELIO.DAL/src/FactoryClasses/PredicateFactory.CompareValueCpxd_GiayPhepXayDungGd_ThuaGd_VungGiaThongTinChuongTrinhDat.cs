@@ -11,7 +11,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
 		public static FieldCompareValuePredicate CompareValue(Cpxd_GiayPhepXayDungFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 
 		/// <summary>Creates a new FieldCompareValuePredicate instance. Use this method to produce filter clauses for the field</summary>
@@ -21,7 +21,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
 		public static FieldCompareValuePredicate CompareValue(Gd_ThuaFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 
 		/// <summary>Creates a new FieldCompareValuePredicate instance. Use this method to produce filter clauses for the field</summary>
@@ -31,7 +31,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
 		public static FieldCompareValuePredicate CompareValue(Gd_VungGiaFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 
 		/// <summary>Creates a new FieldCompareValuePredicate instance. Use this method to produce filter clauses for the field</summary>
@@ -41,7 +41,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
 		public static FieldCompareValuePredicate CompareValue(ThongTinChuongTrinhDatFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 	}
 }

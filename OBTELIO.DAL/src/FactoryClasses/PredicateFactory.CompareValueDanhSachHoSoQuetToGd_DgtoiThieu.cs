@@ -19,7 +19,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// 0 converts to every enum type, so a call with a bare 0 matches many overloads and is
 			// ambiguous; pass a named enum member instead. The cast to IEntityFieldCore matches
 			// the predicate constructor's first parameter.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -32,7 +32,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// No alias and no negate flag are passed, so the predicate keeps the library defaults:
 			// it is not negated, and the field is not tied to a named entity instance. value is
 			// boxed into object and is not checked here against the DanToc field's type.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -46,7 +46,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// A bool in the fourth position selects this overload and becomes the negate flag, not
 			// the compared value. To compare a bool column, use the three-argument form, where
 			// true or false is the value.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -61,7 +61,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// also lands here, because null cannot convert to bool. For the field to bind to a
 			// named instance, the alias has to match the one given to that DanToc entity in the
 			// query.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -76,7 +76,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// This is the fullest DanToc form. The shorter overloads differ only in leaving alias
 			// or negate at their defaults, so a change to how the field is built should be made in
 			// all five places alike.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -89,7 +89,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The second constructor argument is null in every overload here, so the predicate
 			// carries no persistence info of its own. Only the field, operator, value, alias and
 			// negate flag vary between calls.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -103,7 +103,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// negate true turns the comparison into its opposite. For example, Equal with negate
 			// true selects DiaChi rows whose field differs from value. The flag is ignored for
 			// predicate kinds such as SKIP and TAKE.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -117,7 +117,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// An alias lets the same DiaChi table appear twice in one query, for example joined
 			// once for each of two roles. Each predicate must then carry the alias of the instance
 			// it is meant to filter.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -131,7 +131,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias and the negate flag are independent. An empty alias with negate true gives
 			// a negated predicate on the unaliased DiaChi field.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -144,7 +144,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The operator is passed through unchecked. Whether it suits the DiaDanh field's type,
 			// for example a range operator on a text column, only shows when the query is built or
 			// run.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -157,7 +157,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// value is taken as object, so a mismatch between the value's type and the DiaDanh
 			// column's type is not caught by the compiler. It surfaces only when the query runs.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -170,7 +170,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Nothing here inspects objectAlias. Whether an empty alias counts as none is left to
 			// the predicate it is handed to.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -184,7 +184,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This form passes every option explicitly. Callers that need neither alias nor
 			// negation can use the three-argument overload, which yields the same comparison.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -196,7 +196,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Nothing here checks a null value or adds special handling for it. It is handed to
 			// the predicate unchanged, together with the operator, for the DonDangKy field.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -210,7 +210,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// With negate, the comparison on the DonDangKy field is inverted as a whole. A negated
 			// GreaterThan keeps rows where the field is not greater than value, which is not the
 			// same as LessThan when values can be equal.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -223,7 +223,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias names which DonDangKy instance in the query this field belongs to. It does
 			// not rename the field or its column.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -237,7 +237,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Each call builds a new predicate, so the returned object can be changed or combined
 			// by the caller without touching other predicates made here.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -249,7 +249,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// DonDangKySauBienDong has its own field index enum. Its values select fields of that
 			// entity only and cannot be used in place of values from the DonDangKy enum.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -262,7 +262,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A bool in the fourth position always means negate here. A caller that wants the
 			// comparison value to be a bool has to use the three-argument overload.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -276,7 +276,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// When DonDangKySauBienDong is joined more than once, an alias is needed on every
 			// predicate for that entity. Without one, it is not clear which instance the field
 			// refers to.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -290,7 +290,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The full form with alias and negate. The arguments go to the constructor in the same
 			// order they are received: field, no persistence info, operator, value, alias, negate.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -302,7 +302,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// DonDangKyTruocBienDong is a separate entity from DonDangKySauBienDong, with its own
 			// index enum. A predicate built here filters only that entity's field.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -315,7 +315,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The negate flag is fixed when the predicate is built. The same condition and its
 			// opposite therefore need two separate calls.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -328,7 +328,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias goes to the predicate as given. It has to be spelled exactly as in the
 			// query's relations, since no lookup or normalisation happens here.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -342,7 +342,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// All five overloads for DonDangKyTruocBienDong build the field the same way. They
 			// differ only in how many of the optional constructor arguments they pass.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -355,7 +355,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The DongSoDiaChinh field is built from its index on every call, then cast to the
 			// interface the constructor expects. The enum value alone decides which field is
 			// compared.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -368,7 +368,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negation applies to the single comparison built here. When several predicates are
 			// combined, the flag affects only this one, not the group.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -381,7 +381,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Choose this overload when the DongSoDiaChinh entity is reached through an aliased
 			// relation. Without the alias, the field refers to the unaliased instance.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -395,7 +395,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Here both options are set. A call with an empty alias and negate false gives the
 			// same result as the three-argument form.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -408,7 +408,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// value may be any object. For example, a DateTime compared with GreaterEqual on a
 			// DotCapGiay date field selects rows on or after that moment. The value's type should
 			// match the column's type.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -421,7 +421,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The bool here is the negate flag. CompareValue(index, Equal, x, true) compares with
 			// x and then negates; it does not compare with true.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -435,7 +435,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The alias restricts the comparison to the named DotCapGiay instance. A predicate
 			// with a different alias filters a different instance, even when the field index is
 			// the same.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -449,7 +449,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Both options are passed through unchanged. No option is checked against the field,
 			// the operator or the other arguments.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -461,7 +461,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The plain DotDangKy form: field, operator and value only. Alias and negation take
 			// the constructor's defaults.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -475,7 +475,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Negating Equal on a DotDangKy field selects rows where the field differs from value.
 			// Whether rows with a null column are included follows how the database compares null,
 			// not anything here.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -488,7 +488,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias is stored with the predicate. It has to agree with the alias used for
 			// DotDangKy in the same query's relations.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -502,7 +502,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The full DotDangKy form. A change in how the field is built here has to be made in
 			// every overload, since each builds it separately.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -514,7 +514,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The DuLieuNhap field index selects the column. Any object value is accepted and
 			// compared with it using the given operator.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -527,7 +527,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A literal true or false in the fourth position picks this overload over the alias
 			// one. A string there picks the alias overload.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -540,7 +540,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Use this overload for the DuLieuNhap instance reached through an aliased join. An
 			// alias that is empty sets none, as the parameter note says.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -554,7 +554,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Five arguments make all options explicit, so this call shows in one place the exact
 			// predicate other code will get.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -566,7 +566,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// DuLieuXoa has its own index enum, which picks this overload. The built field belongs
 			// only to that entity.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -579,7 +579,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The negated DuLieuXoa comparison is built in one step. Wrapping a non-negated
 			// predicate afterwards would be a separate object.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -592,7 +592,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias ties the DuLieuXoa field to one named instance of that entity in the
 			// query. It has no other effect on the comparison.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -606,7 +606,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Alias and negate are both taken as given. Neither is checked or changed before the
 			// constructor call.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -618,7 +618,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The Duong field is created from its index on each call. The operator and value are
 			// forwarded unchanged to the predicate constructor.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -631,7 +631,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A bool fourth argument negates the Duong comparison, so Equal becomes a test for
 			// inequality.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -644,7 +644,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Use an alias when Duong appears more than once in the query. Each predicate then
 			// names the instance it filters.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -658,7 +658,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The full Duong form. Leaving alias empty and negate false gives the same predicate
 			// as the three-argument overload.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
 
 		/// <summary>Produces a ready to use FieldCompareValuePredicate objects bound to the field specified with operator to and value to compare with specified.</summary>
@@ -670,7 +670,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Gd_DgtoiThieuFieldIndex selects this overload. The field is built and cast in the
 			// same way as for the other entities, with no alias and no negation.
-			return new FieldCompareValuePredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 		#endregion
 	}

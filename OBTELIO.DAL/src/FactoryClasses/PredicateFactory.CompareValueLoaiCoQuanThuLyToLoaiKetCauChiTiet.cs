@@ -24,7 +24,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The cast to IEntityFieldCore selects the predicate constructor that takes a field
 			// plus separate persistence info. Null is passed for that info, so the predicate
 			// relies only on the field created here. No alias is set and negation stays off.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiCoQuanThuLy.x = Value", a comparison between a field and a value.</summary>
@@ -38,7 +38,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// A true negate turns the comparison into its opposite. For example, Equal with value
 			// 3 and negate true keeps rows whose field is not 3. A bool literal in fourth place
 			// binds to this overload and not to the alias overload.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiCoQuanThuLy.x = Value", a comparison between a field and a value.</summary>
@@ -52,7 +52,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The alias has to match the alias given to this entity in the query's relations, so
 			// that the field binds to that aliased table. A literal null in fourth place also
 			// lands here, because null converts to string but not to bool.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiCoQuanThuLy.x = Value", a comparison between a field and a value.</summary>
@@ -68,7 +68,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Equal, value 5 and negate true filter P.x and exclude the rows where it equals 5. A
 			// fresh field is created on every call, so the alias set here never carries over to
 			// another predicate.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiCoSoDinhGia.x = Value", a comparison between a field and a value.</summary>
@@ -82,7 +82,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// index with the same numeric value would target a different entity. Despite the "="
 			// in the summary, the operator emitted is operatorToUse, so GreaterThan gives "x >
 			// Value".
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiCoSoDinhGia.x = Value", a comparison between a field and a value.</summary>
@@ -96,7 +96,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Value is typed object, so the compiler never checks it against the field's type, and
 			// a mismatch is not caught here. Negate true reverses the chosen operator's result
 			// rather than changing the operator itself.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiCoSoDinhGia.x = Value", a comparison between a field and a value.</summary>
@@ -110,7 +110,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The three-argument form leaves the field unaliased. Use this form when
 			// LoaiCoSoDinhGia appears more than once in a query, so that each occurrence can be
 			// filtered separately by its own alias.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiCoSoDinhGia.x = Value", a comparison between a field and a value.</summary>
@@ -125,7 +125,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// When one table is joined twice under two aliases, build one predicate per alias.
 			// Each call creates its own field, so changing one predicate leaves the other
 			// untouched.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiDanhTuChung.x = Value", a comparison between a field and a value.</summary>
@@ -138,7 +138,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Same pattern for LoaiDanhTuChung. The field comes from this entity's factory and no
 			// persistence info is passed. The operator is taken from operatorToUse rather than
 			// being fixed to equality.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiDanhTuChung.x = Value", a comparison between a field and a value.</summary>
@@ -152,7 +152,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Passing negate false gives the same predicate as the three-argument overload.
 			// Passing true inverts it, so LesserThan with value 10 and negate true keeps the rows
 			// where the field is 10 or more.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiDanhTuChung.x = Value", a comparison between a field and a value.</summary>
@@ -165,7 +165,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias must equal the one used for LoaiDanhTuChung in the relation collection of
 			// the query. Only then does the comparison attach to the intended table instance.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiDanhTuChung.x = Value", a comparison between a field and a value.</summary>
@@ -179,7 +179,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This combines the alias and negate overloads. The argument order matters: the alias
 			// string comes before the bool, which mirrors the constructor it forwards to.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiDoiTuong.x = Value", a comparison between a field and a value.</summary>
@@ -192,7 +192,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The comparison targets LoaiDoiTuong because of the index enum type. Value goes
 			// through as object, so a boxed int, string or DateTime is accepted here without any
 			// compile-time check against the column.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiDoiTuong.x = Value", a comparison between a field and a value.</summary>
@@ -205,7 +205,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// With negate true, NotEqual behaves like Equal. For example, value 7 then keeps only
 			// the rows whose field is 7.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiDoiTuong.x = Value", a comparison between a field and a value.</summary>
@@ -218,7 +218,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Each call yields an independent predicate with its own field instance. Reusing the
 			// returned object in several filters shares that single instance, alias included.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiDoiTuong.x = Value", a comparison between a field and a value.</summary>
@@ -232,7 +232,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This combines alias and negation for LoaiDoiTuong. The alias is passed along without
 			// any check here, so a wrong alias shows up only when the query is built.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiDoiTuongDiaDanh.x = Value", a comparison between a field and a value.</summary>
@@ -245,7 +245,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// This overload targets LoaiDoiTuongDiaDanh, chosen by the index enum type. It has no
 			// alias and no negation. Null persistence info leaves the predicate with only what the
 			// created field holds.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiDoiTuongDiaDanh.x = Value", a comparison between a field and a value.</summary>
@@ -258,7 +258,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negate true inverts the result. GreaterEqual with value 100 and negate true keeps
 			// the rows below 100.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiDoiTuongDiaDanh.x = Value", a comparison between a field and a value.</summary>
@@ -271,7 +271,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias string binds to this overload. A null alias chosen by overload resolution
 			// also lands here, so callers must pass a real alias for it to have any effect.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiDoiTuongDiaDanh.x = Value", a comparison between a field and a value.</summary>
@@ -285,7 +285,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload has both alias and negation. The bool must follow the alias; swapping
 			// their positions would not compile, because no overload takes a bool before a string.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiaoDich.x = Value", a comparison between a field and a value.</summary>
@@ -297,7 +297,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload targets LoaiGiaoDich by the type of its field index. The emitted
 			// operator is operatorToUse and not necessarily the "=" shown in the summary.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiaoDich.x = Value", a comparison between a field and a value.</summary>
@@ -310,7 +310,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// With negate true the comparison is reversed. Equal with value 2 becomes a filter
 			// that drops the rows where the field is 2.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiaoDich.x = Value", a comparison between a field and a value.</summary>
@@ -323,7 +323,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias must match the one used for LoaiGiaoDich in the query's relations when
 			// that entity is joined under a name.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiaoDich.x = Value", a comparison between a field and a value.</summary>
@@ -337,7 +337,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload has both alias and negation. Each call builds a new field, so
 			// predicates made for different aliases of LoaiGiaoDich stay separate.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiayChungNhan.x = Value", a comparison between a field and a value.</summary>
@@ -349,7 +349,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload targets LoaiGiayChungNhan. No compile-time check ties value to the
 			// field's type, because the parameter is object.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiayChungNhan.x = Value", a comparison between a field and a value.</summary>
@@ -362,7 +362,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negate true reverses the operator's outcome. LesserEqual with value 0 and negate
 			// true keeps the rows greater than 0.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiayChungNhan.x = Value", a comparison between a field and a value.</summary>
@@ -375,7 +375,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// An alias is needed only when LoaiGiayChungNhan is referenced under a name in the
 			// relations. It must match that name for the field to bind to it.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiayChungNhan.x = Value", a comparison between a field and a value.</summary>
@@ -389,7 +389,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Alias and negation together. The alias is applied to the fresh field created for
 			// this call only.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiayPhepXayDung.x = Value", a comparison between a field and a value.</summary>
@@ -401,7 +401,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload targets LoaiGiayPhepXayDung through its field index enum. No
 			// persistence info is passed and no alias or negation is set.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiayPhepXayDung.x = Value", a comparison between a field and a value.</summary>
@@ -414,7 +414,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negate true inverts the comparison. NotEqual with value 1 and negate true keeps only
 			// the rows where the field is 1.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiayPhepXayDung.x = Value", a comparison between a field and a value.</summary>
@@ -427,7 +427,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias has to equal the one given to LoaiGiayPhepXayDung in the relations, so
 			// that the comparison refers to that table instance.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiayPhepXayDung.x = Value", a comparison between a field and a value.</summary>
@@ -441,7 +441,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload has both alias and negation. The bool comes last, matching the
 			// argument order of the constructor.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiayTo.x = Value", a comparison between a field and a value.</summary>
@@ -453,7 +453,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload targets LoaiGiayTo. The operator comes from operatorToUse, so the same
 			// method serves equality, range and inequality filters.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiayTo.x = Value", a comparison between a field and a value.</summary>
@@ -466,7 +466,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negate true reverses the chosen comparison. GreaterThan with value 5 and negate true
 			// keeps the rows at 5 or below.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiayTo.x = Value", a comparison between a field and a value.</summary>
@@ -479,7 +479,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias must match LoaiGiayTo's alias in the query's relations. A null literal in
 			// this position resolves to this overload and not to the negate one.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiGiayTo.x = Value", a comparison between a field and a value.</summary>
@@ -493,7 +493,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload has both alias and negation for LoaiGiayTo. A new field is created on
 			// each call.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiHanChe.x = Value", a comparison between a field and a value.</summary>
@@ -505,7 +505,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload targets LoaiHanChe, selected by the index enum type. The value is
 			// passed through as object without conversion here.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiHanChe.x = Value", a comparison between a field and a value.</summary>
@@ -518,7 +518,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negate true inverts the result. Equal with value 4 and negate true keeps the rows
 			// whose field is not 4.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiHanChe.x = Value", a comparison between a field and a value.</summary>
@@ -531,7 +531,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias binds the field to the LoaiHanChe instance that carries that alias in the
 			// relations.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiHanChe.x = Value", a comparison between a field and a value.</summary>
@@ -545,7 +545,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload has both alias and negation. Every call gives its own field, so the
 			// alias never leaks to other predicates.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiHoSoGiaoDich.x = Value", a comparison between a field and a value.</summary>
@@ -557,7 +557,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload targets LoaiHoSoGiaoDich. The summary's "=" is only notation, and
 			// operatorToUse decides the comparison.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiHoSoGiaoDich.x = Value", a comparison between a field and a value.</summary>
@@ -570,7 +570,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negate true reverses the comparison. LesserThan with value 3 and negate true keeps
 			// the rows at 3 or above.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiHoSoGiaoDich.x = Value", a comparison between a field and a value.</summary>
@@ -582,7 +582,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareValuePredicate CompareValue(LoaiHoSoGiaoDichFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias)
 		{
 			// The alias must match the one used for LoaiHoSoGiaoDich in the query's relations.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiHoSoGiaoDich.x = Value", a comparison between a field and a value.</summary>
@@ -596,7 +596,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload has both alias and negation, applied to a field created for this call
 			// only.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiKetCau.x = Value", a comparison between a field and a value.</summary>
@@ -608,7 +608,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload targets LoaiKetCau by index enum type. No alias or negation is set,
 			// and null persistence info is passed.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiKetCau.x = Value", a comparison between a field and a value.</summary>
@@ -621,7 +621,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negate true inverts the comparison. GreaterEqual with value 8 and negate true keeps
 			// the rows below 8.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiKetCau.x = Value", a comparison between a field and a value.</summary>
@@ -634,7 +634,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias must equal LoaiKetCau's alias in the relations. A bool in this position
 			// would pick the negate overload instead.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiKetCau.x = Value", a comparison between a field and a value.</summary>
@@ -648,7 +648,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload has both alias and negation. The alias string comes before the negate
 			// flag.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value, objectAlias, negate);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
  
 		/// <summary>Creates a new IPredicate object which represents: "LoaiKetCauChiTiet.x = Value", a comparison between a field and a value.</summary>
@@ -660,7 +660,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload targets LoaiKetCauChiTiet, a separate entity from LoaiKetCau and
 			// selected by its own index enum. No alias or negation is applied.
-			return new FieldCompareValuePredicate(((IEntityFieldCore)EntityFieldFactory.Create(indexOfField)), null, operatorToUse, value);
+			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
 	}
 }
