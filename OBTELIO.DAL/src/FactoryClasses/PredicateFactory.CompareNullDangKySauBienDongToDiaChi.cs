@@ -17,7 +17,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DangKySauBienDongFieldIndex indexOfField, string objectAlias)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DangKySauBienDongFieldIndex indexOfField, string objectAlias, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -35,7 +35,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DangKyTaiSanKhacFieldIndex indexOfField)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -44,7 +44,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DangKyTaiSanKhacFieldIndex indexOfField, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -53,7 +53,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DangKyTaiSanKhacFieldIndex indexOfField, string objectAlias)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -63,7 +63,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DangKyTaiSanKhacFieldIndex indexOfField, string objectAlias, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -71,7 +71,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DangKyThuaFieldIndex indexOfField)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -80,7 +80,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DangKyThuaFieldIndex indexOfField, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -89,7 +89,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DangKyThuaFieldIndex indexOfField, string objectAlias)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -99,7 +99,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DangKyThuaFieldIndex indexOfField, string objectAlias, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -107,7 +107,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DangKyTruocBienDongFieldIndex indexOfField)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -116,7 +116,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DangKyTruocBienDongFieldIndex indexOfField, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -125,7 +125,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DangKyTruocBienDongFieldIndex indexOfField, string objectAlias)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -135,7 +135,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DangKyTruocBienDongFieldIndex indexOfField, string objectAlias, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -143,7 +143,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucCoQuanCapGiayChungNhanFieldIndex indexOfField)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -152,7 +152,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucCoQuanCapGiayChungNhanFieldIndex indexOfField, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -161,7 +161,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucCoQuanCapGiayChungNhanFieldIndex indexOfField, string objectAlias)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -171,7 +171,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucCoQuanCapGiayChungNhanFieldIndex indexOfField, string objectAlias, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -179,7 +179,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucCoQuanPhatHanhGiayChungNhanFieldIndex indexOfField)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -188,7 +188,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucCoQuanPhatHanhGiayChungNhanFieldIndex indexOfField, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -197,7 +197,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucCoQuanPhatHanhGiayChungNhanFieldIndex indexOfField, string objectAlias)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -207,7 +207,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucCoQuanPhatHanhGiayChungNhanFieldIndex indexOfField, string objectAlias, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -215,7 +215,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucCoQuanSuDungGiayChungNhanFieldIndex indexOfField)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -224,7 +224,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucCoQuanSuDungGiayChungNhanFieldIndex indexOfField, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -233,7 +233,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucCoQuanSuDungGiayChungNhanFieldIndex indexOfField, string objectAlias)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -243,7 +243,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucCoQuanSuDungGiayChungNhanFieldIndex indexOfField, string objectAlias, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -251,7 +251,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucGhiChuTrang1FieldIndex indexOfField)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -260,7 +260,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucGhiChuTrang1FieldIndex indexOfField, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -269,7 +269,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucGhiChuTrang1FieldIndex indexOfField, string objectAlias)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -279,7 +279,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucGhiChuTrang1FieldIndex indexOfField, string objectAlias, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -287,7 +287,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucGhiChuTrang2FieldIndex indexOfField)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -296,7 +296,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucGhiChuTrang2FieldIndex indexOfField, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -305,7 +305,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucGhiChuTrang2FieldIndex indexOfField, string objectAlias)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -315,7 +315,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucGhiChuTrang2FieldIndex indexOfField, string objectAlias, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -323,7 +323,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucMaCapFieldIndex indexOfField)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -332,7 +332,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucMaCapFieldIndex indexOfField, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -341,7 +341,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucMaCapFieldIndex indexOfField, string objectAlias)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -351,7 +351,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucMaCapFieldIndex indexOfField, string objectAlias, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -359,7 +359,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucToBanDoFieldIndex indexOfField)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -368,7 +368,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucToBanDoFieldIndex indexOfField, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -377,7 +377,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucToBanDoFieldIndex indexOfField, string objectAlias)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -387,7 +387,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhMucToBanDoFieldIndex indexOfField, string objectAlias, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -395,7 +395,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhSachCongKhaiFieldIndex indexOfField)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -404,7 +404,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhSachCongKhaiFieldIndex indexOfField, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -413,7 +413,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhSachCongKhaiFieldIndex indexOfField, string objectAlias)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -423,7 +423,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhSachCongKhaiFieldIndex indexOfField, string objectAlias, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -431,7 +431,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhSachHoSoLuanChuyenFieldIndex indexOfField)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -440,7 +440,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhSachHoSoLuanChuyenFieldIndex indexOfField, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -449,7 +449,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhSachHoSoLuanChuyenFieldIndex indexOfField, string objectAlias)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -459,7 +459,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhSachHoSoLuanChuyenFieldIndex indexOfField, string objectAlias, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -467,7 +467,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhSachHoSoQuetFieldIndex indexOfField)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -476,7 +476,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhSachHoSoQuetFieldIndex indexOfField, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -485,7 +485,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhSachHoSoQuetFieldIndex indexOfField, string objectAlias)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -495,7 +495,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanhSachHoSoQuetFieldIndex indexOfField, string objectAlias, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -503,7 +503,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanTocFieldIndex indexOfField)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -512,7 +512,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanTocFieldIndex indexOfField, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -521,7 +521,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanTocFieldIndex indexOfField, string objectAlias)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -531,7 +531,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DanTocFieldIndex indexOfField, string objectAlias, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -539,7 +539,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DiaChiFieldIndex indexOfField)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance which makes it possible to supply either a == or a != linq operator in a query.</summary>
@@ -548,7 +548,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>New FieldCompareNullPredicate instance when used with a SqlStandardExpressionCreatorVisitor or SqlParameterStandardExpressionCreatorVisitor it will produce an IS [NOT] NULL construct.</returns>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(DiaChiFieldIndex indexOfField, bool negate)
 		{
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(((IEntityFieldCore)(EntityFieldFactory.Create(indexOfField))), null, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 	}
 }
