@@ -37,7 +37,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// is. Each method in this class repeats this cast. If one method drops it while the
 			// rest keep it, that method may bind to a different constructor, and its filters would
 			// no longer be built the same way as the others.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -47,7 +47,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(BenBaoLanhFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		#endregion BenBaoLanh
 
@@ -65,7 +65,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// field to a column is left to whatever turns the predicate into SQL. Every method
 			// here builds its field the same way, so a change to this pattern has to be made in
 			// all of them to keep the filters consistent.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -80,7 +80,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// neither the plain form nor the negated form. So negating does not return the
 			// complement of the plain filter when NULLs are present. Rows with a NULL field need
 			// their own IS NULL predicate.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -93,7 +93,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// to the bool one, because null does not convert to bool. So CompareExpression(index,
 			// op, expr, null) builds a non-negated predicate with a null alias. It does not fail
 			// to compile as an ambiguous call.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -107,7 +107,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// two parameter types differ, a call with them swapped fails to compile rather than
 			// silently changing meaning. Negation applies only to this one comparison, not to any
 			// other predicate it is later combined with.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		#endregion BienDong
 
@@ -125,7 +125,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// ever builds fields of its own record type. Casting an arbitrary integer to the enum
 			// bypasses this check, and the result then depends on what EntityFieldFactory.Create
 			// does with that value.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -138,7 +138,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The flag decides only whether NOT wraps the comparison. The field, operator and
 			// expression are built exactly as in the overload without the flag. Passing a flag
 			// computed at runtime avoids branching between two calls.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -151,7 +151,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// a self-join. The predicate then compares the field of the occurrence carrying that
 			// alias. The alias must match the one given to that occurrence elsewhere in the same
 			// query, or the predicate refers to an occurrence the query does not contain.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -165,7 +165,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// field-versus-expression comparison of the aliased occurrence. For example, when
 			// combined with another predicate by AND, the result is NOT (a.field op expr) AND
 			// other, not NOT of the whole conjunction.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		#endregion BienDongBanDo
 
@@ -182,7 +182,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// LessThan, the filter keeps rows where the field is below the expression, not the
 			// reverse. Swapping the operand order therefore means choosing the mirrored operator,
 			// such as GreaterThan for LessThan.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -192,7 +192,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(CauGiaoThongFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -205,7 +205,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// example, with GreaterThan against another field times 2, a row where this field is 5
 			// and the other is 3 gives 5 > 6, which is false, so the row is left out. A row where
 			// they are 7 and 3 gives 7 > 6 and is kept.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -215,7 +215,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(CauGiaoThongFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		#endregion CauGiaoThong
 
@@ -232,7 +232,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// to a predicate expression or change it without affecting predicates built by earlier
 			// or later calls. Holding one instance and reusing it across queries shares any such
 			// change between those queries.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -242,7 +242,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(CauHinhFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -254,7 +254,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Equal against an expression that evaluates to NULL never matches in SQL, because
 			// NULL = NULL is not true. Testing for a missing value therefore needs a
 			// null-comparison predicate, not this method with an expression that yields NULL.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -264,7 +264,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(CauHinhFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		#endregion CauHinh
 
@@ -277,7 +277,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(CauHinhBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -287,7 +287,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(CauHinhBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -300,7 +300,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// objectAlias to the constructor. The field index, operator and expression are handled
 			// the same way, so a filter moved onto an aliased occurrence keeps its meaning apart
 			// from which occurrence it targets.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -310,7 +310,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(CauHinhBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		#endregion CauHinhBienDong
 
@@ -323,7 +323,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(CertificateConfigFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -333,7 +333,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(CertificateConfigFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -345,7 +345,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The operator is passed through unchanged, so the expression must produce a value
 			// comparable with the field's type. A mismatch, such as comparing a text field with a
 			// numeric expression, is not caught here and surfaces only when the query runs.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -355,7 +355,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(CertificateConfigFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		#endregion CertificateConfig
 
@@ -368,7 +368,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(ChiTietDanhSachCongKhaiFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -378,7 +378,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(ChiTietDanhSachCongKhaiFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -387,7 +387,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(ChiTietDanhSachCongKhaiFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -397,7 +397,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(ChiTietDanhSachCongKhaiFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		#endregion ChiTietDanhSachCongKhai
 
@@ -413,7 +413,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The expression is evaluated per row by the database when the query runs, not when
 			// this method is called. Values that are meant to be fixed at call time have to be
 			// placed in the expression as values rather than as fields.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -423,7 +423,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(ChiTietGiaoDichBaoDamFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -432,7 +432,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(ChiTietGiaoDichBaoDamFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -442,7 +442,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(ChiTietGiaoDichBaoDamFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		#endregion ChiTietGiaoDichBaoDam
 
@@ -458,7 +458,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The same four overload shapes appear for each record type, differing only in the
 			// enum type of indexOfField. Adding a parameter to one shape means adding it to every
 			// region, or callers of one record type get overloads the others lack.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -468,7 +468,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(ChiTietSoBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -477,7 +477,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(ChiTietSoBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -487,7 +487,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(ChiTietSoBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		#endregion ChiTietSoBienDong
 
@@ -503,7 +503,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Overloads with the same parameter list and a different field index enum do not
 			// conflict, because resolution is by the static enum type. Passing an untyped integer
 			// instead of an enum value does not select any of these methods.
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -513,7 +513,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(ChiTietSoCapGiayChungNhanFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>
 		/// <param name="indexOfField">Field Index of the field to compare with the expression</param>
@@ -522,7 +522,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(ChiTietSoCapGiayChungNhanFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
-			return new FieldCompareExpressionPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		#endregion ChiTietSoCapGiayChungNhan
 		#endregion CompareExpression creators

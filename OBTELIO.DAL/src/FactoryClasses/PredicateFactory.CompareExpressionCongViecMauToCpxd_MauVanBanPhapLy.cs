@@ -28,7 +28,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// is the field's persistence info, left unset, so the predicate holds only the field,
 			// the operator and the expression. For this entity a plain, non-negated comparison is
 			// made by passing negate as false.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -42,7 +42,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// objectAlias is passed on as given; nothing here checks it for null or empty text. No
 			// negate argument is passed, so this form leaves negation to the constructor's own
 			// default.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -57,7 +57,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// negate true inverts the whole comparison, so the row matches when "field operator
 			// expression" does not hold. For example, an equality test becomes a not-equal test.
 			// The alias is applied in the same way as in the alias-only form.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		#endregion
@@ -74,7 +74,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// This is the simplest form. It passes no alias and no negate flag, so the field is
 			// compared under its plain entity name. Each call builds a fresh field from the index
 			// rather than reusing a field held by the factory.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Creates a new CompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given expression as a value.</summary>
@@ -88,7 +88,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// With negate false, this builds the same comparison as the three-argument form above.
 			// The field argument is cast to IEntityFieldCore to match the constructor's field
 			// parameter.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -101,7 +101,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Use this form when the entity appears more than once in a query and the comparison
 			// must refer to one particular occurrence. The alias text is not validated here.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -115,7 +115,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Alias and negation are independent. Any combination of a given alias with true or
 			// false yields a distinct filter.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		#endregion
@@ -131,7 +131,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The filter is built the same way as for the other entities. Only the enum type,
 			// Cpxd_ChungNhanSoNhaFieldIndex, binds it to this entity's fields.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Creates a new CompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given expression as a value.</summary>
@@ -144,7 +144,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Passing negate as true flips the result of the comparison rather than the operator
 			// alone. The operator value itself is stored unchanged.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -157,7 +157,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias string is passed through untouched. Trimming or changing its case is left
 			// to the caller.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -172,7 +172,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// All five arguments are forwarded in the constructor's order: field, persistence
 			// info, operator, expression, alias, negate. Swapping the alias and expression
 			// positions would not compile, because their types differ.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		#endregion
@@ -188,7 +188,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Compares a field of Cpxd_CongTyThietKeXayDung against the expression with no alias
 			// or negation. A null expression is forwarded as it is, with no check here.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Creates a new CompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given expression as a value.</summary>
@@ -201,7 +201,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A negated comparison for this entity. This is equivalent to wrapping the non-negated
 			// form in a NOT.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -214,7 +214,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias names the entity occurrence the field belongs to in the query. Its meaning
 			// depends on the aliases the same query declares.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -228,7 +228,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Combines the alias with the negate flag. With negate false, the result matches the
 			// alias-only overload above in everything but the explicit flag.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		#endregion
@@ -244,7 +244,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// For Cpxd_DangKyCapPhepXayDung fields, the enum member chosen fixes which column is
 			// compared. The expression supplies the other side of the comparison.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Creates a new CompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given expression as a value.</summary>
@@ -257,7 +257,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negation is fixed when the predicate is created. To get the opposite filter, build a
 			// new predicate with the other flag value.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -270,7 +270,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias lets the same Cpxd_DangKyCapPhepXayDung field be filtered separately for
 			// each joined occurrence, with each occurrence identified by its own alias.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -284,7 +284,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Full form for this entity: alias and negate flag together. The operator still
 			// applies between the field and the expression before negation.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		#endregion
@@ -300,7 +300,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Compares a Cpxd_DangKyChungNhanSoNha field against the expression. No alias is set
 			// and no negation flag is passed.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Creates a new CompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given expression as a value.</summary>
@@ -312,7 +312,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareExpressionPredicate CompareExpression(Cpxd_DangKyChungNhanSoNhaFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
 			// Use this form to exclude the rows that the plain comparison would match.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -325,7 +325,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Aliased form for this entity. An alias that does not match one declared in the same
 			// query gives a comparison against an unknown name.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -339,7 +339,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Alias plus negation for Cpxd_DangKyChungNhanSoNha. Both values are stored on the
 			// predicate exactly as given.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		#endregion
@@ -355,7 +355,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Plain comparison on a Cpxd_GiayPhepXayDung field. A new field object is created per
 			// call, so predicates built from the same index do not share a field instance.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Creates a new CompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given expression as a value.</summary>
@@ -368,7 +368,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negated comparison on a Cpxd_GiayPhepXayDung field. The negate flag covers the
 			// operator and the expression together.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -381,7 +381,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Aliased comparison for this entity. The alias is passed after the expression, in the
 			// same order as for the other entities.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -395,7 +395,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Alias and negation together for Cpxd_GiayPhepXayDung. This is the most specific
 			// overload for this field index type.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		#endregion
@@ -411,7 +411,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Link-entity fields are compared in the same way as the other entities. The enum type
 			// alone selects this overload.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Creates a new CompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given expression as a value.</summary>
@@ -424,7 +424,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negated form for the link entity. It is useful for keeping only the rows that do not
 			// satisfy the comparison.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -437,7 +437,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Aliased form for the link entity. This matters when the entity is joined more than
 			// once in one query.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -450,7 +450,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareExpressionPredicate CompareExpression(Cpxd_LienKetHoSoGiaoDichMauVanBanPhapLyFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
 			// Alias plus negation for the link entity. Both are forwarded unchanged.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		#endregion
@@ -466,7 +466,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Plain comparison on a Cpxd_LoaiCongTrinh field. The persistence info is again left
 			// null.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Creates a new CompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given expression as a value.</summary>
@@ -478,7 +478,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareExpressionPredicate CompareExpression(Cpxd_LoaiCongTrinhFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
 			// Negated comparison on a Cpxd_LoaiCongTrinh field.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -491,7 +491,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Aliased comparison on a Cpxd_LoaiCongTrinh field. The alias text is not checked
 			// here.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -504,7 +504,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareExpressionPredicate CompareExpression(Cpxd_LoaiCongTrinhFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
 			// Alias and negation for Cpxd_LoaiCongTrinh.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		#endregion
@@ -519,7 +519,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareExpressionPredicate CompareExpression(Cpxd_LoaiMauVanBanPhapLyFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith)
 		{
 			// Plain comparison on a Cpxd_LoaiMauVanBanPhapLy field.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		/// <summary>Creates a new CompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given expression as a value.</summary>
@@ -531,7 +531,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareExpressionPredicate CompareExpression(Cpxd_LoaiMauVanBanPhapLyFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
 			// Negated comparison on a Cpxd_LoaiMauVanBanPhapLy field.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -543,7 +543,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareExpressionPredicate CompareExpression(Cpxd_LoaiMauVanBanPhapLyFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
 			// Aliased comparison on a Cpxd_LoaiMauVanBanPhapLy field.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 
 		/// <summary>Creates a new FieldCompareExpressionPredicate which filters using the given operator using a Field which has the fieldname field as its fieldname and uses a given aliased field expression as a value.</summary>
@@ -556,7 +556,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareExpressionPredicate CompareExpression(Cpxd_LoaiMauVanBanPhapLyFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
 			// Alias and negation for Cpxd_LoaiMauVanBanPhapLy, forwarded in constructor order.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 
 		#endregion
@@ -572,7 +572,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// For this entity only the unaliased, non-negated form is declared. A call that adds
 			// an alias or a negate flag with a Cpxd_MauVanBanPhapLyFieldIndex will not compile.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 
 		#endregion

@@ -22,7 +22,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// expressionToCompareWith keep whatever alias they were built with. A bare null passed
 			// as the fourth argument binds to this overload and not to the bool one, because null
 			// converts to string but not to bool.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -38,7 +38,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// whose field is NULL matches neither the plain nor the negated form, so a negated
 			// filter still leaves those rows out. Callers who want them must add their own null
 			// test.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.<br/></summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -52,7 +52,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// the constructor taking that type is chosen. Across this class the overload is picked
 			// only by the enum type of indexOfField. A literal 0 there is therefore ambiguous and
 			// will not compile, since the constant 0 converts to every enum type.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.<br/></summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -65,7 +65,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// With negate false the comparison is not wrapped, so a flag computed at run time can
 			// be passed straight through without choosing between this overload and the
 			// three-argument one.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -77,7 +77,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A field index from this enum can only target the entity it belongs to. The alias
 			// changes only which joined instance of that entity is meant.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -88,7 +88,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ready to use FieldCompareExpressionPredicate </returns>
 		public static FieldCompareExpressionPredicate CompareExpression(LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -100,7 +100,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The operands are always in the order field, operator, expression, so the field
 			// stands on the left. GreaterThan with a constant 5 means field > 5. To put the
 			// expression on the left, flip the operator: 5 > field is written as LessThan with 5.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -114,7 +114,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// LessThan with negate true gives NOT (field < expression), which matches the same
 			// rows as field >= expression when both sides have a value, and matches nothing when
 			// either side is NULL.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -127,7 +127,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The alias string is taken exactly as given and is not trimmed or case-adjusted. It
 			// must therefore match the alias used in the relations character for character as the
 			// library compares them.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -142,7 +142,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// field reads, and the negation then wraps the comparison made against that instance.
 			// Swapping the alias never changes which table the field belongs to; that is fixed by
 			// the enum value.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -154,7 +154,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Every overload builds its predicate with new, so no two calls ever return the same
 			// predicate object. Changing one returned predicate leaves predicates from other calls
 			// untouched.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -167,7 +167,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// NotEqual combined with negate true gives NOT (field <> expression). For non-null
 			// values that selects the same rows as Equal without negation, but the two forms are
 			// built as different predicates.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -179,7 +179,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The class holds no state and every member is static, so one call never depends on
 			// the order or outcome of another.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -193,7 +193,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Nothing is checked here. An operator that does not suit the field's type, a null
 			// expression or a null alias goes to the constructor as given, and any complaint comes
 			// from the library or the database when the query runs.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.<br/></summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -204,7 +204,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Overloads for LienKetThuaDatThongTinChuongTrinhDatFieldIndex follow the same four
 			// shapes as the other entities: plain, negated, aliased, and aliased and negated.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.<br/></summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -216,7 +216,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// As with the other negated overloads, the flag wraps the comparison as a whole,
 			// including any prefix the predicate adds, not just the operator.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -228,7 +228,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// An aliased predicate only matches rows when the query that uses it also declares the
 			// same alias for this entity in its relations.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -242,7 +242,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The alias is applied first when the field is resolved, and negation wraps the
 			// resulting comparison. Changing either argument does not alter the meaning of the
 			// other.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -253,7 +253,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The enum value picks both the entity and the column. Passing a value cast from an
 			// integer outside the enum's defined members is not rejected here.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -266,7 +266,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// A predicate built with negate true can be combined with others like any other
 			// predicate. The NOT stays attached to this one comparison and does not spread over
 			// the combined filter.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -279,7 +279,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The alias must belong to an instance of the entity that owns
 			// LienKetTrangThaiFieldIndex. An alias set up for another entity does not redirect
 			// this field to that table.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -292,7 +292,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Aliasing and negation together give NOT (alias.field op expression). Only the
 			// comparison against the aliased instance is inverted.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.<br/></summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -303,7 +303,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The three-argument form sets no alias and no negation. The field reads the entity as
 			// joined without an alias, and the comparison is used as written.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.<br/></summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -315,7 +315,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The negate parameter is positional. Passing true where an alias overload was meant
 			// still compiles here, because the fourth argument of this overload is a bool.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -327,7 +327,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// When LienKetTrangThaiMau is joined more than once, only the aliased overloads can
 			// tell the instances apart. The unaliased ones read the instance without an alias.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -340,7 +340,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The arguments are handed to the constructor in the same order as they are received,
 			// so the alias and the negate flag cannot be swapped by mistake inside this method.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -351,7 +351,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The expression side can be any IExpression, so the field may be compared with a
 			// computed value or with another field rather than only with a constant.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -363,7 +363,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negation is fixed when the predicate is constructed. Building the opposite filter
 			// later means calling again with the other flag value.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -376,7 +376,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The objectAlias refers to the entity that owns LienKetTrangThaiNghiepVuFieldIndex.
 			// Fields of other entities used inside the expression need their own aliases set where
 			// that expression is built.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -387,7 +387,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ready to use FieldCompareExpressionPredicate </returns>
 		public static FieldCompareExpressionPredicate CompareExpression(LienKetTrangThaiNghiepVuFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -398,7 +398,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// For LineFieldIndex the same rules hold: the field stays on the left, the operator is
 			// applied as given, and the expression is compared as it stands.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -411,7 +411,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Equal with negate true on a nullable column excludes NULL rows from both the matched
 			// and the unmatched sets, so the plain and negated filters together can cover fewer
 			// rows than the whole table.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -421,7 +421,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ready to use FieldCompareExpressionPredicate </returns>
 		public static FieldCompareExpressionPredicate CompareExpression(LineFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -432,7 +432,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ready to use FieldCompareExpressionPredicate </returns>
 		public static FieldCompareExpressionPredicate CompareExpression(LineFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -443,7 +443,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// LoaiBienDongFieldIndex overloads are chosen by that enum type alone. The
 			// ComparisonOperator and IExpression arguments play no part in selecting the overload.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -453,7 +453,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ready to use FieldCompareExpressionPredicate </returns>
 		public static FieldCompareExpressionPredicate CompareExpression(LoaiBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -463,7 +463,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ready to use FieldCompareExpressionPredicate </returns>
 		public static FieldCompareExpressionPredicate CompareExpression(LoaiBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -474,7 +474,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ready to use FieldCompareExpressionPredicate </returns>
 		public static FieldCompareExpressionPredicate CompareExpression(LoaiBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -485,7 +485,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// For LoaiCapCongTrinhFieldIndex, passing an enum value of a different entity does not
 			// compile, because the enum types do not convert into each other.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -497,7 +497,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// As elsewhere, true inverts the comparison as a whole. LessThanOrEqual with negate
 			// true matches the rows where field > expression when both sides have a value.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate object which targets the field of the indexOfField param or a schema element connected to it.</summary>
 		/// <param name="indexOfField">Index of the field the expression should target.</param>
@@ -509,7 +509,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The aliased form targets one named instance of LoaiCapCongTrinh. This alias is
 			// needed whenever that entity appears in the query under a name.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 	}
 }

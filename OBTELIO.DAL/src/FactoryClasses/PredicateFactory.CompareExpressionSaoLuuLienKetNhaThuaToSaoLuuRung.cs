@@ -21,7 +21,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// from EntityFieldFactory.Create did not implement that interface, the cast would
 			// throw InvalidCastException here, when the predicate is built, rather than later when
 			// the query runs.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -35,7 +35,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The alias has to be the same string given to this entity in the relations of the
 			// query the predicate is added to. Only then does the comparison refer to that
 			// particular occurrence of the table when the table is joined more than once.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -51,7 +51,7 @@ namespace OBTELIO.DAL.FactoryClasses
 					// comparison built on that aliased field. For example, alias A, operator Equal
 					// and negate true give NOT (A.field = expression), not a comparison against an
 					// unaliased occurrence of the table.
-					return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+					return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 				
 				
@@ -63,7 +63,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuLienKetRungThuaFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith)
 		{
 			// No negate argument is passed, so this comparison is built without a NOT prefix.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -79,7 +79,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// expression). It matches rows where the field is equal to or below the expression. It
 			// does not match rows where either side is NULL, because NOT of an unknown result is
 			// still unknown.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -90,7 +90,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuLienKetRungThuaFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -102,7 +102,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuLienKetRungThuaFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-					return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+					return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 				
 				
@@ -118,7 +118,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// EntityFieldFactory.Create overload runs and so which archived table the field
 			// belongs to. An integer cast to the wrong field index enum would still compile and
 			// pick that enum's table.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -129,7 +129,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuLienKetTaiSanKhacThuaFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -140,7 +140,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuLienKetTaiSanKhacThuaFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -152,7 +152,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuLienKetTaiSanKhacThuaFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-					return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+					return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 				
 				
@@ -166,7 +166,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The field is always the left operand and the expression the right one. LessThan
 			// therefore means field < expression, and swapping the meaning needs the opposite
 			// operator, not a different argument order.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -180,7 +180,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// A literal true or false passed as the fourth argument resolves to this negate
 			// overload. A string resolves to the alias overload below, because bool and string
 			// have no conversion between them.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -193,7 +193,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload sets an alias but passes no negate flag, so the aliased comparison is
 			// built without a NOT prefix.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -205,7 +205,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNguoiFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-					return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+					return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 				
 				
@@ -219,7 +219,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The expression may itself refer to fields of other entities. In that case those
 			// entities must also be joined in the query that uses this predicate, or the
 			// comparison refers to a table the query does not select from.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -230,7 +230,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNguoiDonDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -244,7 +244,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// A null literal as the fourth argument resolves to this alias overload. A null
 			// literal converts to string but not to bool, so the call is not ambiguous with the
 			// negate overload.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -256,7 +256,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNguoiDonDangKyFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-					return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+					return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 				
 				
@@ -267,7 +267,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNguoiPhapLyFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -278,7 +278,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNguoiPhapLyFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -289,7 +289,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNguoiPhapLyFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -301,7 +301,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNguoiPhapLyFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-					return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+					return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 				
 				
@@ -314,7 +314,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Each call builds a new predicate object. Setting Negate or other properties on the
 			// returned predicate afterwards affects only the query it is added to.
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -325,7 +325,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNguonGocGiaoDatFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -336,7 +336,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNguonGocGiaoDatFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -350,7 +350,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 					// Passing negate false here gives the same comparison as the alias-only
 					// overload, since the NOT prefix is added only when the flag is true.
-					return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+					return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 				
 				
@@ -361,7 +361,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNhaFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -372,7 +372,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNhaFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -383,7 +383,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNhaFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -395,7 +395,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNhaFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-					return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+					return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 				
 				
@@ -406,7 +406,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNhaPhapLyFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -417,7 +417,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNhaPhapLyFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -428,7 +428,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNhaPhapLyFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -440,7 +440,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNhaPhapLyFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-					return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+					return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 				
 				
@@ -451,7 +451,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNoiDungThayDoiFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -462,7 +462,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNoiDungThayDoiFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -473,7 +473,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNoiDungThayDoiFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -485,7 +485,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuNoiDungThayDoiFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias, bool negate)
 		{
-					return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
+					return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias, negate);
 		}
 				
 				
@@ -496,7 +496,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuRungFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);
 		}
 		
 		/// <summary>Create a new FieldCompareExpressionPredicate instance</summary>
@@ -507,7 +507,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuRungFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			return new FieldCompareExpressionPredicate((IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
+			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 				
 				
