@@ -29,352 +29,352 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDangKyRungFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDangKyRungFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDangKyRungFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDangKyThuaFieldIndex indexOfField, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern);
+				EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDangKyThuaFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDangKyThuaFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDangKyThuaFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDanhSachChungFieldIndex indexOfField, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern);
+				EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDanhSachChungFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDanhSachChungFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDanhSachChungFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDiaDanhFieldIndex indexOfField, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern);
+				EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDiaDanhFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDiaDanhFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDiaDanhFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDonViHanhChinhFieldIndex indexOfField, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern);
+				EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDonViHanhChinhFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDonViHanhChinhFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryDonViHanhChinhFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryEditThongTinQuaTrinhFieldIndex indexOfField, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern);
+				EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryEditThongTinQuaTrinhFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryEditThongTinQuaTrinhFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryEditThongTinQuaTrinhFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryEditThongTinThuaFieldIndex indexOfField, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern);
+				EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryEditThongTinThuaFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryEditThongTinThuaFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryEditThongTinThuaFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryHoSoGiaoDichFieldIndex indexOfField, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern);
+				EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryHoSoGiaoDichFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryHoSoGiaoDichFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryHoSoGiaoDichFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNguoiFieldIndex indexOfField, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern);
+				EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNguoiFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNguoiFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNguoiFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNguoiGiayChungNhanFieldIndex indexOfField, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern);
+				EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNguoiGiayChungNhanFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNguoiGiayChungNhanFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNguoiGiayChungNhanFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNguoiPhapLyFieldIndex indexOfField, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern);
+				EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNguoiPhapLyFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNguoiPhapLyFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNguoiPhapLyFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNhaCanHoFieldIndex indexOfField, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern);
+				EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNhaCanHoFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNhaCanHoFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNhaCanHoFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNhaGiayChungNhanFieldIndex indexOfField, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern);
+				EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNhaGiayChungNhanFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNhaGiayChungNhanFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryNhaGiayChungNhanFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryThuaGiayChungNhanFieldIndex indexOfField, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern);
+				EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryThuaGiayChungNhanFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryThuaGiayChungNhanFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryThuaGiayChungNhanFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryTrangSoDiaChinhFieldIndex indexOfField, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern);
+				EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryTrangSoDiaChinhFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryTrangSoDiaChinhFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryTrangSoDiaChinhFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryTrangThaiXuLyFieldIndex indexOfField, string pattern)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern);
+				EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate Like(QryTrangThaiXuLyFieldIndex indexOfField, string pattern, bool negate)
 		{
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldLikePredicate(
-				(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, pattern, negate);
+				EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		#pragma warning restore 1591
 	}
