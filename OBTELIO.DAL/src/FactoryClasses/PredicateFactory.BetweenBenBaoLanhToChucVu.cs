@@ -11,7 +11,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// bound first: bounds 10 and 5 test "field >= 10 and field <= 5", which no row meets.
 			// A row whose field is NULL never matches. Both bounds are plain objects, so nothing
 			// here checks them against the field's type.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the BenBaoLanh Entity.</summary>
@@ -21,7 +21,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// drop 5 and 10. Rows with a NULL field match neither form, so the two forms together
 			// can still miss rows. negate false gives the same filter as the three-argument
 			// overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the BenBaoLanh Entity.</summary>
@@ -30,7 +30,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// objectAlias must equal the alias given to this entity elsewhere in the query. It is
 			// needed when the same entity appears more than once, so the field is tied to the
 			// right occurrence.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the BenBaoLanh Entity.</summary>
@@ -38,7 +38,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Alias comes before negate in the argument list. No overload takes them in the other
 			// order.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
 		}
 		#endregion
 		
@@ -48,7 +48,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The BienDongFieldIndex type alone selects this overload. An index from another
 			// entity's enum lands in that entity's region, never here.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the BienDong Entity.</summary>
@@ -56,7 +56,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The negated range keeps values below the lower bound and above the upper one. For
 			// text fields the database collation decides that order.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the BienDong Entity.</summary>
@@ -64,7 +64,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Without an alias the field is bound to the entity's plain table name. That reference
 			// is ambiguous once the entity is joined to itself.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the BienDong Entity.</summary>
@@ -72,7 +72,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A null objectAlias cannot convert to bool, so it always resolves to a string-alias
 			// overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
 		}
 		#endregion
 		
@@ -82,7 +82,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The cast to IEntityFieldCore selects the predicate constructor that takes the field
 			// first. The null fills the second slot, so the bounds sit third and fourth.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the BienDongBanDo Entity.</summary>
@@ -90,7 +90,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// negate flips only the range test. It does not change how the field or bounds are
 			// bound.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the BienDongBanDo Entity.</summary>
@@ -98,7 +98,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Same range rule as the other overloads: both ends are inclusive and the lower bound
 			// goes first.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the BienDongBanDo Entity.</summary>
@@ -106,7 +106,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Aliased and negated: bounds 1 and 3 under the alias keep 0 and 4 for that occurrence
 			// only.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
 		}
 		#endregion
 		
@@ -116,7 +116,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// On a date and time field an upper bound at midnight keeps only rows at exactly
 			// midnight on that day. Later times on the same day fall outside the range.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the CauGiaoThong Entity.</summary>
@@ -124,7 +124,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negating a date range keeps rows strictly before the start and strictly after the
 			// end.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the CauGiaoThong Entity.</summary>
@@ -132,7 +132,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias string is passed as given. Its case and spelling must match the alias used
 			// in the query's relations.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the CauGiaoThong Entity.</summary>
@@ -140,7 +140,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The argument order here matches every other region, so callers can switch entity
 			// enums without reordering arguments.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
 		}
 		#endregion
 		
@@ -150,7 +150,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// For text fields the order comes from the database collation. Bounds "A" and "C" keep
 			// "B" and "C" but not "Ca", because "Ca" sorts after "C".
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the CauHinh Entity.</summary>
@@ -158,7 +158,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// With text bounds "A" and "C", the negated form keeps "Ca" and "D". It still drops
 			// NULL.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the CauHinh Entity.</summary>
@@ -166,7 +166,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias only qualifies the field. The bounds stay parameter values and are never
 			// read as column names.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the CauHinh Entity.</summary>
@@ -174,7 +174,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Both options combined. Each call builds a new predicate, so changing one leaves the
 			// others alone.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
 		}
 		#endregion
 		
@@ -183,7 +183,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(CauHinhBienDongFieldIndex indexOfField, object valueBegin, object valueEnd) 
 		{
 			// Equal bounds act as an equality test: bounds 7 and 7 keep only 7.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the CauHinhBienDong Entity.</summary>
@@ -191,7 +191,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negating equal bounds keeps every non-NULL value except that one: bounds 7 and 7
 			// keep 6 and 8.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the CauHinhBienDong Entity.</summary>
@@ -199,7 +199,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// An empty alias string is still a string, so this overload is chosen over the bool
 			// one.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the CauHinhBienDong Entity.</summary>
@@ -207,7 +207,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias must match the occurrence whose range is being tested, not the one it is
 			// joined to.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
 		}
 		#endregion
 		
@@ -217,21 +217,21 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A NULL bound makes the comparison unknown under SQL rules. With bounds NULL and 10,
 			// no row matches.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the CertificateConfig Entity.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(CertificateConfigFieldIndex indexOfField, object valueBegin, object valueEnd, bool negate) 
 		{
 			// A NULL bound also empties the negated form, because NOT of unknown is still unknown.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the CertificateConfig Entity.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(CertificateConfigFieldIndex indexOfField, object valueBegin, object valueEnd, string objectAlias) 
 		{
 			// This is the same range test as the unaliased form, applied to the named occurrence.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the CertificateConfig Entity.</summary>
@@ -239,7 +239,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Returns the predicate without attaching it. The caller adds it to a filter and
 			// chooses And or Or there.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
 		}
 		#endregion
 		
@@ -249,7 +249,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Bounds of a different numeric type than the field are left for the database to
 			// convert. Nothing here converts them.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChiTietDanhSachCongKhai Entity.</summary>
@@ -257,14 +257,14 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// On a whole-number field, bounds 1.5 and 3.5 keep 2 and 3, and the negated form keeps
 			// 1 and 4.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChiTietDanhSachCongKhai Entity.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ChiTietDanhSachCongKhaiFieldIndex indexOfField, object valueBegin, object valueEnd, string objectAlias) 
 		{
 			// Aliasing matters when list details are joined to themselves to compare two rows.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChiTietDanhSachCongKhai Entity.</summary>
@@ -272,7 +272,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negation applies after the alias is resolved, so only the aliased occurrence is
 			// inverted.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
 		}
 		#endregion
 		
@@ -282,7 +282,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Both bounds are inclusive. Adjacent ranges such as 1 to 5 and 5 to 10 both take 5,
 			// so they overlap.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChiTietGiaoDichBaoDam Entity.</summary>
@@ -290,7 +290,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Joining "not 1 to 5" and "not 6 to 10" with And keeps values outside both ranges.
 			// Joining them with Or keeps every value.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChiTietGiaoDichBaoDam Entity.</summary>
@@ -298,7 +298,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Give the alias the same value used for this entity's relation. Otherwise the filter
 			// refers to an occurrence the query does not contain.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChiTietGiaoDichBaoDam Entity.</summary>
@@ -306,7 +306,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Argument order is field, bounds, alias, negate. Swapping the bounds still compiles
 			// but empties the range.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
 		}
 		#endregion
 		
@@ -316,21 +316,21 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The two bounds are separate arguments. To get an open-ended range, use a comparison
 			// predicate rather than a NULL bound.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChiTietSoBienDong Entity.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ChiTietSoBienDongFieldIndex indexOfField, object valueBegin, object valueEnd, bool negate) 
 		{
 			// The negated open-ended case has the same NULL problem: a NULL bound leaves nothing.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChiTietSoBienDong Entity.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ChiTietSoBienDongFieldIndex indexOfField, object valueBegin, object valueEnd, string objectAlias) 
 		{
 			// This is the unaliased range test, bound to the named occurrence.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChiTietSoBienDong Entity.</summary>
@@ -338,7 +338,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The combined form follows the same inclusive-bound and NULL rules as the simpler
 			// overloads.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
 		}
 		#endregion
 		
@@ -348,14 +348,14 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Both bounds are inclusive here as well. Keep the bounds in rising order for the
 			// field's type.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChiTietSoCapGiayChungNhan Entity.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ChiTietSoCapGiayChungNhanFieldIndex indexOfField, object valueBegin, object valueEnd, bool negate) 
 		{
 			// The negated form keeps only values strictly outside the bounds.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChiTietSoCapGiayChungNhan Entity.</summary>
@@ -363,14 +363,14 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// An alias is required when one query filters two occurrences of this entity by
 			// different ranges.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChiTietSoCapGiayChungNhan Entity.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ChiTietSoCapGiayChungNhanFieldIndex indexOfField, object valueBegin, object valueEnd, string objectAlias, bool negate) 
 		{
 			// Each aliased, negated predicate applies only to the occurrence it names.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
 		}
 		#endregion
 		
@@ -379,28 +379,28 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ChiTietSoMucKeFieldIndex indexOfField, object valueBegin, object valueEnd) 
 		{
 			// As with every overload here, equal bounds reduce the test to equality.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChiTietSoMucKe Entity.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ChiTietSoMucKeFieldIndex indexOfField, object valueBegin, object valueEnd, bool negate) 
 		{
 			// Negated equal bounds keep every non-NULL value except that one.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChiTietSoMucKe Entity.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ChiTietSoMucKeFieldIndex indexOfField, object valueBegin, object valueEnd, string objectAlias) 
 		{
 			// The alias must match one declared for this entity in the query.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChiTietSoMucKe Entity.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ChiTietSoMucKeFieldIndex indexOfField, object valueBegin, object valueEnd, string objectAlias, bool negate) 
 		{
 			// Field, bounds, alias and negate are in the same order as in every other region.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
 		}
 		#endregion
 		
@@ -409,14 +409,14 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ChucEldaviaFieldIndex indexOfField, object valueBegin, object valueEnd) 
 		{
 			// Inclusive bounds again: bounds 2 and 4 keep 2, 3 and 4.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChucEldavia Entity.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ChucEldaviaFieldIndex indexOfField, object valueBegin, object valueEnd, bool negate) 
 		{
 			// Bounds 2 and 4 negated keep 1 and 5, and drop NULL.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChucEldavia Entity.</summary>
@@ -424,14 +424,14 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Aliasing has no effect on the bounds. It only decides which occurrence's field is
 			// compared.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChucEldavia Entity.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ChucEldaviaFieldIndex indexOfField, object valueBegin, object valueEnd, string objectAlias, bool negate) 
 		{
 			// Both options combined, with the same ordering and NULL rules.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
 		}
 		#endregion
 		
@@ -441,21 +441,21 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// ChucVuFieldIndex selects this overload. The bounds follow the same inclusive,
 			// lower-first rule.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChucVu Entity.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ChucVuFieldIndex indexOfField, object valueBegin, object valueEnd, bool negate) 
 		{
 			// Negation excludes the bounds themselves: bounds 2 and 4 drop 2 and 4.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, negate);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChucVu Entity.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(ChucVuFieldIndex indexOfField, object valueBegin, object valueEnd, string objectAlias) 
 		{
 			// The alias must match the one this entity carries in the query's relations.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias);
 		}
 		
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the ChucVu Entity.</summary>
@@ -463,7 +463,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This is the last overload of the set. Aliased and negated, with the same argument
 			// order as the others.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd, objectAlias, negate);
 		}
 		#endregion
 	}
