@@ -20,7 +20,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// declares. The null second argument leaves the clause's persistence info unset. The
 			// clause holds only the field and the sort direction, and every call builds a new
 			// clause.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -36,7 +36,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// entity to sort on. It must be the same string the entity carries elsewhere in the
 			// query, for example in its relations. When one entity joins twice under two aliases,
 			// a different string does not refer to the intended occurrence.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -48,7 +48,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Unaliased sort on a NguoiSauBienDong field. Use it when that entity appears once in
 			// the query. Persistence info is left null, as in every overload here.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -62,7 +62,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias must equal the one given to NguoiSauBienDong in the query's relations.
 			// Otherwise the sort does not point at that aliased occurrence.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -74,7 +74,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Unaliased sort on a NguoiTruocBienDong field. The field comes from the enum value
 			// alone, so the same index always yields a sort on the same column.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -88,7 +88,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Pass the same alias used for NguoiTruocBienDong in this query's relations. This
 			// matters when the entity is joined more than once.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -100,7 +100,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Unaliased sort on a NguoiVungQuyHoach field. A new clause is returned per call, so
 			// adding it to one sort expression does not reuse an instance held by another.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -114,7 +114,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias selects which NguoiVungQuyHoach occurrence is sorted. It must match the
 			// relation alias exactly.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -126,7 +126,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Unaliased sort on a NguonGocGiaoDat field, ascending or descending as operatorToUse
 			// says.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -140,7 +140,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// For NguonGocGiaoDat joined under an alias, give that same alias here so the ordering
 			// targets it.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -152,7 +152,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Unaliased sort on a Nha field. Use the aliased overload instead when Nha occurs more
 			// than once in the query.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -165,7 +165,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(NhaFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// objectAlias must be the alias given to Nha in the query's relations.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -177,7 +177,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Unaliased sort on a NhanVanBan field. The persistence info stays null here as
 			// elsewhere.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -191,7 +191,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Alias variant for NhanVanBan. The string must match the alias used for that entity
 			// in the same query.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -202,7 +202,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(NhaPhapLyFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a NhaPhapLy field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -216,7 +216,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// For an aliased NhaPhapLy, give its query alias here so the sort binds to that
 			// occurrence.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -227,7 +227,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(NhaSauBienDongFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a NhaSauBienDong field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -240,7 +240,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(NhaSauBienDongFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// Alias variant for NhaSauBienDong. The alias must match its relation alias.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -251,7 +251,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(NhaTruocBienDongFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a NhaTruocBienDong field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -265,7 +265,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Alias variant for NhaTruocBienDong. Use it when that entity is joined more than
 			// once.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -276,7 +276,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(NhomNguoiDungFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a NhomNguoiDung field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -289,7 +289,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(NhomNguoiDungFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// Alias variant for NhomNguoiDung. The string must equal the alias used in the query.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -300,7 +300,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(NoiDungThayDoiFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a NoiDungThayDoi field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -313,7 +313,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(NoiDungThayDoiFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// Alias variant for NoiDungThayDoi.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -324,7 +324,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(NoNghiaVuTaiChinhFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a NoNghiaVuTaiChinh field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -337,7 +337,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(NoNghiaVuTaiChinhFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// Alias variant for NoNghiaVuTaiChinh. It binds the sort to the aliased occurrence.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -348,7 +348,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(ObjectGroupFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on an ObjectGroup field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -361,7 +361,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(ObjectGroupFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// Alias variant for ObjectGroup.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -372,7 +372,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(PhanQuyenNguoiDungChucEldaviaFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a PhanQuyenNguoiDungChucEldavia field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -386,7 +386,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Alias variant for PhanQuyenNguoiDungChucEldavia. The alias must match the relation
 			// alias.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -397,7 +397,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(PhanQuyenNguoiDungTrangThaiFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a PhanQuyenNguoiDungTrangThai field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -410,7 +410,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(PhanQuyenNguoiDungTrangThaiFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// Alias variant for PhanQuyenNguoiDungTrangThai.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -421,7 +421,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(PhanQuyenNhomNguoiDungFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a PhanQuyenNhomNguoiDung field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -434,7 +434,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(PhanQuyenNhomNguoiDungFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// Alias variant for PhanQuyenNhomNguoiDung.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -445,7 +445,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(PhanQuyenPhongBanTrangThaiFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a PhanQuyenPhongBanTrangThai field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -458,7 +458,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(PhanQuyenPhongBanTrangThaiFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// Alias variant for PhanQuyenPhongBanTrangThai.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -469,7 +469,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(PhongFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a Phong field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -482,7 +482,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(PhongFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// Alias variant for Phong. Use it when rooms are joined under an alias.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -493,7 +493,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(PointFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a Point field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -506,7 +506,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(PointFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// Alias variant for Point.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -517,7 +517,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(Qh_ThuaFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a Qh_Thua field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -530,7 +530,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(Qh_ThuaFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// Alias variant for Qh_Thua. The alias must match the one used in the query.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -541,7 +541,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(Qh_VungFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a Qh_Vung field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -554,7 +554,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(Qh_VungFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// Alias variant for Qh_Vung.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -565,7 +565,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(QuanLySoPhatHanhFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a QuanLySoPhatHanh field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -578,7 +578,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(QuanLySoPhatHanhFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// Alias variant for QuanLySoPhatHanh.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -589,7 +589,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(QuanLySoThuaFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a QuanLySoThua field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -602,7 +602,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(QuanLySoThuaFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// Alias variant for QuanLySoThua.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -613,7 +613,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(QuaTrinhXuLyFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a QuaTrinhXuLy field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -627,7 +627,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Alias variant for QuaTrinhXuLy. It is needed when processing history is joined more
 			// than once.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -638,7 +638,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(QuaTrinhXuLyDongBoFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a QuaTrinhXuLyDongBo field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -651,7 +651,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(QuaTrinhXuLyDongBoFieldIndex fieldToSort, SortOperator operatorToUse, string objectAlias)
 		{
 			// Alias variant for QuaTrinhXuLyDongBo.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -662,7 +662,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static ISortClause Create(QuocTichFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
 			// Unaliased sort on a QuocTich field.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 
 		///<summary>
@@ -676,7 +676,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Alias variant for QuocTich. The string must match the nationality entity's alias in
 			// the query.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}
 		///<summary>
 		/// Creates a new ISortClause object
@@ -688,7 +688,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Unaliased sort on a QuyChu field. It builds the clause the same way as the other
 			// unaliased overloads.
-			return new SortClause((IEntityFieldCore)EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
+			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);
 		}
 	}
 }

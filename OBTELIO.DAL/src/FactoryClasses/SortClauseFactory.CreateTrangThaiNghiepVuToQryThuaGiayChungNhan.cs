@@ -19,7 +19,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// entity. The explicit cast to IEntityFieldCore gives the argument the static type the
 			// SortClause constructor expects. The null second argument means this factory hands no
 			// persistence information to the clause.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -34,7 +34,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// more than once in a query. For example, if it is joined twice under "A" and "B", a
 			// clause built with "B" orders by the column of the second instance only. The alias
 			// should be the same string given to that entity in the query's relations.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -46,7 +46,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The index is handed to EntityFieldFactory without a range check here. A cast value
 			// outside the enum's named members still compiles, so what happens with it is up to
 			// EntityFieldFactory.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -58,7 +58,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This is the aliased form for TrichLucBanDoFieldIndex. The alias string is passed
 			// through unchanged, so its spelling and case must match the alias used in the query.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -69,7 +69,7 @@ namespace OBTELIO.DAL.FactoryClasses
 	
 			// The operatorToUse value is passed straight to SortClause, so ascending or descending
 			// order is fixed when the clause is built.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -81,7 +81,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This is the aliased form for TrinhKyFieldIndex. It is a separate overload, not a
 			// default parameter, because the target runtime predates optional parameters.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -92,7 +92,7 @@ namespace OBTELIO.DAL.FactoryClasses
 	
 			// A new SortClause is built on each call. A clause can be added to a sort expression
 			// and then changed there without affecting clauses returned by other calls.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -104,7 +104,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This is the aliased form for VanBanHanCheFieldIndex. Callers sorting on two aliased
 			// instances of this entity need one call per alias.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -115,7 +115,7 @@ namespace OBTELIO.DAL.FactoryClasses
 	
 			// Sorting on several VanBanLuu fields takes one call per field. The order in which the
 			// clauses are added to the sort expression gives their precedence.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -127,7 +127,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This is the aliased form for VanBanLuuFieldIndex. The only difference from the
 			// overload above is that objectAlias goes to the four-argument SortClause constructor.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -138,7 +138,7 @@ namespace OBTELIO.DAL.FactoryClasses
 	
 			// The field comes from EntityFieldFactory rather than from an entity instance, so no
 			// entity object has to exist to build this clause.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -150,7 +150,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This is the aliased form for VanBanPhapLyFieldIndex. It follows the same rule on
 			// matching the alias to the query's relations.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -161,7 +161,7 @@ namespace OBTELIO.DAL.FactoryClasses
 	
 			// This is the XaFieldIndex overload. The sort is on a single column of that entity,
 			// chosen by the enum member passed in.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -173,7 +173,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This is the aliased form for XaFieldIndex. It is needed when this entity is reached
 			// along more than one relation path in the same query.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -185,7 +185,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// This is the XaTruyCapFieldIndex overload. It is distinct from the XaFieldIndex one
 			// above only by enum type, so passing the wrong enum silently sorts on the other
 			// entity.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -197,7 +197,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This is the aliased form for XaTruyCapFieldIndex. The alias is passed through as
 			// given.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -208,7 +208,7 @@ namespace OBTELIO.DAL.FactoryClasses
 	
 			// This is the XuLyVanBanHanCheFieldIndex overload. Apart from the enum it takes, its
 			// body is identical to every other two-argument Create here.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -219,7 +219,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.XuLyVanBanHanCheFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for XuLyVanBanHanCheFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -230,7 +230,7 @@ namespace OBTELIO.DAL.FactoryClasses
 	
 			// This is the YkienXacNhanFieldIndex overload. The IEntityFieldCore cast here has the
 			// same purpose as in the first overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -241,7 +241,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.YkienXacNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for YkienXacNhanFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -252,7 +252,7 @@ namespace OBTELIO.DAL.FactoryClasses
 	
 			// The Qry overloads from here on follow exactly the same pattern: a field from
 			// EntityFieldFactory, null persistence info, and the given operator.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -264,7 +264,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This is the aliased form for QryChiTietSoMucKeFieldIndex. Its alias must match the
 			// name this element is given in the query.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -274,7 +274,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryDaMucDichSuDungFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -285,7 +285,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDaMucDichSuDungFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDaMucDichSuDungFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -295,7 +295,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryDangKyCongTrinhFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -306,7 +306,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDangKyCongTrinhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDangKyCongTrinhFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -316,7 +316,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryDangKyNhaFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -327,7 +327,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDangKyNhaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDangKyNhaFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -337,7 +337,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryDangKyRungFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -348,7 +348,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDangKyRungFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDangKyRungFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -358,7 +358,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryDangKyThuaFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -369,7 +369,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDangKyThuaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDangKyThuaFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -379,7 +379,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryDanhSachChungFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -390,7 +390,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDanhSachChungFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDanhSachChungFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -400,7 +400,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryDiaDanhFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -411,7 +411,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDiaDanhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDiaDanhFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -421,7 +421,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryDonViHanhChinhFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -432,7 +432,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryDonViHanhChinhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryDonViHanhChinhFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -442,7 +442,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryEditThongTinQuaTrinhFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -453,7 +453,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryEditThongTinQuaTrinhFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryEditThongTinQuaTrinhFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -463,7 +463,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryEditThongTinThuaFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -474,7 +474,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryEditThongTinThuaFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryEditThongTinThuaFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -484,7 +484,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryHoSoGiaoDichFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -495,7 +495,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryHoSoGiaoDichFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryHoSoGiaoDichFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -505,7 +505,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryNguoiFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -516,7 +516,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryNguoiFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryNguoiFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -526,7 +526,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryNguoiGiayChungNhanFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -537,7 +537,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryNguoiGiayChungNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryNguoiGiayChungNhanFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -547,7 +547,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryNguoiPhapLyFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -558,7 +558,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryNguoiPhapLyFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryNguoiPhapLyFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -568,7 +568,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryNhaCanHoFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -579,7 +579,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryNhaCanHoFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryNhaCanHoFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -589,7 +589,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 	
 			// This is the QryNhaGiayChungNhanFieldIndex overload.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity.</summary>
@@ -600,7 +600,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.QryNhaGiayChungNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse, string objectAlias)
 		{
 			// This is the aliased form for QryNhaGiayChungNhanFieldIndex.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse, objectAlias);
 		}	
 		/// <summary>Creates a new SortClause object using field information as sorting data. Intended for the most often used scenario: sorting on an attribute / field of an entity. </summary>
 		/// <param name="fieldToSort">The field to sort on.</param>
@@ -612,7 +612,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// This is the QryThuaGiayChungNhanFieldIndex overload. It has no aliased counterpart,
 			// so a sort on an aliased instance of this element cannot be built through this
 			// factory.
-			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause((SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
+			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 	}
 }
