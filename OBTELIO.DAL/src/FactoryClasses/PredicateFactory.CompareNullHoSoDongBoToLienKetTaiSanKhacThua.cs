@@ -20,7 +20,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// null selects the overload whose second parameter is IFieldPersistenceInfo, so no
 			// persistence info is given and the predicate holds only the field built from the
 			// index.
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the HoSoDongBoEntity</param>
@@ -31,7 +31,7 @@ namespace OBTELIO.DAL.FactoryClasses
 				// The flag is passed through unchanged. False gives the same IS NULL test as the
 				// one-argument overload and true gives IS NOT NULL, so the direction can come from
 				// a runtime value instead of a choice between two calls.
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 			}
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 		/// <param name="indexOfField">field of the HoSoDongBoEntity</param>
@@ -42,7 +42,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The alias ties the tested field to one occurrence of the entity in the query. This
 			// matters when the same entity appears more than once, and the alias has to be the one
 			// used for that occurrence in the query's relations.
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the HoSoDongBoEntity</param>
@@ -53,7 +53,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			{
 				// The arguments come in a fixed order: the alias picks which occurrence of the
 				// entity is tested, and negate picks IS NULL (false) or IS NOT NULL (true).
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 			}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
@@ -64,7 +64,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// A constant zero converts implicitly to every enum type, so CompareNull(0) matches
 			// all the one-argument overloads in this class and does not compile. Pass a named
 			// HoSoGiaoDichFieldIndex value, or cast an integer to that enum.
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the HoSoGiaoDichEntity</param>
@@ -75,7 +75,7 @@ namespace OBTELIO.DAL.FactoryClasses
 				// The enum type of the first argument alone decides the entity. A
 				// HoSoDongBoFieldIndex value passed here by mistake would not compile, because
 				// enums do not convert into each other implicitly.
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 			}
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 		/// <param name="indexOfField">field of the HoSoGiaoDichEntity</param>
@@ -86,7 +86,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// A bare null as the second argument binds to this alias overload, because null
 			// converts to string but not to bool. It never reaches the negate overload above, so
 			// the test stays IS NULL.
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the HoSoGiaoDichEntity</param>
@@ -95,7 +95,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(HoSoGiaoDichFieldIndex indexOfField, string objectAlias, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 			}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
@@ -106,7 +106,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Each call returns a newly constructed predicate. Changing one returned predicate,
 			// for example its negation, does not alter predicates returned by earlier calls for
 			// the same field.
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the HoSoGiaoDichLuuEntity</param>
@@ -116,7 +116,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			{
 				// Passing false builds the same condition as the one-argument HoSoGiaoDichLuu
 				// overload, an IS NULL test on the chosen field.
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 			}
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 		/// <param name="indexOfField">field of the HoSoGiaoDichLuuEntity</param>
@@ -124,7 +124,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(HoSoGiaoDichLuuFieldIndex indexOfField, string objectAlias) 
 		{
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the HoSoGiaoDichLuuEntity</param>
@@ -136,7 +136,7 @@ namespace OBTELIO.DAL.FactoryClasses
 				// CompareNull(indexOfField, null, true) also compiles and binds here, since the
 				// alias parameter is a string. It is the only way to pass a negate flag together
 				// with an alias argument.
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 			}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
@@ -146,7 +146,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload is built the same way as the HoSoDongBo ones: the field comes from
 			// EntityFieldFactory.Create, no persistence info is given, and the test is IS NULL.
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the HoSoQuetEntity</param>
@@ -154,7 +154,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(HoSoQuetFieldIndex indexOfField, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 			}
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 		/// <param name="indexOfField">field of the HoSoQuetEntity</param>
@@ -162,7 +162,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(HoSoQuetFieldIndex indexOfField, string objectAlias) 
 		{
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the HoSoQuetEntity</param>
@@ -173,7 +173,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			{
 				// The alias and negate here have the same roles as in the other four-argument
 				// overloads. The alias selects the occurrence, and true gives IS NOT NULL.
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 			}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
@@ -183,7 +183,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// With no negate argument the predicate is not inverted, so rows match only when the
 			// chosen Huyen field is NULL.
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the HuyenEntity</param>
@@ -191,7 +191,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(HuyenFieldIndex indexOfField, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 			}
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 		/// <param name="indexOfField">field of the HuyenEntity</param>
@@ -199,7 +199,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(HuyenFieldIndex indexOfField, string objectAlias) 
 		{
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the HuyenEntity</param>
@@ -208,7 +208,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(HuyenFieldIndex indexOfField, string objectAlias, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 			}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
@@ -216,7 +216,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(KienTrucKhuVucFieldIndex indexOfField) 
 		{
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the KienTrucKhuVucEntity</param>
@@ -224,7 +224,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(KienTrucKhuVucFieldIndex indexOfField, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 			}
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 		/// <param name="indexOfField">field of the KienTrucKhuVucEntity</param>
@@ -235,7 +235,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Without an alias the predicate refers to the entity as it appears unaliased in the
 			// query. When KienTrucKhuVuc is joined in more than once, this overload with an alias
 			// is needed to say which occurrence is meant.
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the KienTrucKhuVucEntity</param>
@@ -244,7 +244,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(KienTrucKhuVucFieldIndex indexOfField, string objectAlias, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 			}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
@@ -255,7 +255,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The enum value chosen here is the only input. Every other part of the predicate is
 			// fixed by this method, so two calls with the same LichSuNguoiDung field build equal
 			// conditions.
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LichSuNguoiDungEntity</param>
@@ -263,7 +263,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LichSuNguoiDungFieldIndex indexOfField, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 			}
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 		/// <param name="indexOfField">field of the LichSuNguoiDungEntity</param>
@@ -271,7 +271,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(LichSuNguoiDungFieldIndex indexOfField, string objectAlias) 
 		{
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LichSuNguoiDungEntity</param>
@@ -280,7 +280,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LichSuNguoiDungFieldIndex indexOfField, string objectAlias, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 			}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
@@ -288,7 +288,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(LienKetCongTrinhXayDungThuaFieldIndex indexOfField) 
 		{
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetCongTrinhXayDungThuaEntity</param>
@@ -298,7 +298,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			{
 				// Negate true gives IS NOT NULL, which for this link entity matches the rows where
 				// the chosen field holds a value.
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 			}
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 		/// <param name="indexOfField">field of the LienKetCongTrinhXayDungThuaEntity</param>
@@ -306,7 +306,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(LienKetCongTrinhXayDungThuaFieldIndex indexOfField, string objectAlias) 
 		{
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetCongTrinhXayDungThuaEntity</param>
@@ -315,7 +315,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LienKetCongTrinhXayDungThuaFieldIndex indexOfField, string objectAlias, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 			}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
@@ -325,7 +325,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload is built the same way as the others in the class. It takes only the
 			// field index, passes no persistence info, and tests IS NULL.
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetDiaChiEntity</param>
@@ -333,7 +333,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LienKetDiaChiFieldIndex indexOfField, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 			}
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 		/// <param name="indexOfField">field of the LienKetDiaChiEntity</param>
@@ -341,7 +341,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(LienKetDiaChiFieldIndex indexOfField, string objectAlias) 
 		{
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetDiaChiEntity</param>
@@ -350,7 +350,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LienKetDiaChiFieldIndex indexOfField, string objectAlias, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 			}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
@@ -358,7 +358,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(LienKetLoaiGiaoDichGiayToMauFieldIndex indexOfField) 
 		{
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetLoaiGiaoDichGiayToMauEntity</param>
@@ -366,7 +366,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LienKetLoaiGiaoDichGiayToMauFieldIndex indexOfField, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 			}
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 		/// <param name="indexOfField">field of the LienKetLoaiGiaoDichGiayToMauEntity</param>
@@ -376,7 +376,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A bare null alias binds here and not to the negate overload, by the same
 			// string-versus-bool rule as the other two-argument overloads.
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetLoaiGiaoDichGiayToMauEntity</param>
@@ -385,7 +385,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LienKetLoaiGiaoDichGiayToMauFieldIndex indexOfField, string objectAlias, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 			}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
@@ -395,7 +395,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A constant zero in place of the LienKetNhaThua field index is ambiguous across all
 			// the one-argument overloads, so pass a named enum value.
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetNhaThuaEntity</param>
@@ -403,7 +403,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LienKetNhaThuaFieldIndex indexOfField, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 			}
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 		/// <param name="indexOfField">field of the LienKetNhaThuaEntity</param>
@@ -411,7 +411,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(LienKetNhaThuaFieldIndex indexOfField, string objectAlias) 
 		{
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetNhaThuaEntity</param>
@@ -420,7 +420,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LienKetNhaThuaFieldIndex indexOfField, string objectAlias, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 			}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
@@ -431,7 +431,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// LienKetQuyTrinhLoaiGiaoDichFieldIndex and LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex
 			// are separate enum types. Each value reaches only its own overload, even where the
 			// member names look alike.
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetQuyTrinhLoaiGiaoDichEntity</param>
@@ -439,7 +439,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LienKetQuyTrinhLoaiGiaoDichFieldIndex indexOfField, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 			}
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 		/// <param name="indexOfField">field of the LienKetQuyTrinhLoaiGiaoDichEntity</param>
@@ -447,7 +447,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(LienKetQuyTrinhLoaiGiaoDichFieldIndex indexOfField, string objectAlias) 
 		{
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetQuyTrinhLoaiGiaoDichEntity</param>
@@ -456,7 +456,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LienKetQuyTrinhLoaiGiaoDichFieldIndex indexOfField, string objectAlias, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 			}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
@@ -464,7 +464,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex indexOfField) 
 		{
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetQuyTrinhLoaiHoSoGiaoDichEntity</param>
@@ -472,7 +472,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex indexOfField, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 			}
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 		/// <param name="indexOfField">field of the LienKetQuyTrinhLoaiHoSoGiaoDichEntity</param>
@@ -480,7 +480,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex indexOfField, string objectAlias) 
 		{
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetQuyTrinhLoaiHoSoGiaoDichEntity</param>
@@ -489,7 +489,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex indexOfField, string objectAlias, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 			}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
@@ -499,7 +499,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload is built the same way as the others in the class: the field comes from
 			// EntityFieldFactory.Create, no persistence info is given, and the test is IS NULL.
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetRungThuaEntity</param>
@@ -507,7 +507,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LienKetRungThuaFieldIndex indexOfField, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 			}
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 		/// <param name="indexOfField">field of the LienKetRungThuaEntity</param>
@@ -515,7 +515,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(LienKetRungThuaFieldIndex indexOfField, string objectAlias) 
 		{
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetRungThuaEntity</param>
@@ -524,7 +524,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LienKetRungThuaFieldIndex indexOfField, string objectAlias, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 			}
 
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
@@ -535,7 +535,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// All four LienKetTaiSanKhacThua overloads differ only in the optional alias and
 			// negate arguments. The field index is always the first argument and is always
 			// required.
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetTaiSanKhacThuaEntity</param>
@@ -543,7 +543,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			/// <returns>Created FieldCompareNullPredicate instance</returns>
 			public static FieldCompareNullPredicate CompareNull(LienKetTaiSanKhacThuaFieldIndex indexOfField, bool negate) 
 			{
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 			}
 		/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 		/// <param name="indexOfField">field of the LienKetTaiSanKhacThuaEntity</param>
@@ -551,7 +551,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(LienKetTaiSanKhacThuaFieldIndex indexOfField, string objectAlias) 
 		{
-			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias);
+			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias);
 		}
 			/// <summary>Creates a new FieldCompareNullPredicate instance</summary>
 			/// <param name="indexOfField">field of the LienKetTaiSanKhacThuaEntity</param>
@@ -562,7 +562,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			{
 				// The alias comes before negate here, as in every four-argument overload in this
 				// class, so swapping them does not compile.
-				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate);
+				return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate);
 			}
 	}
 }

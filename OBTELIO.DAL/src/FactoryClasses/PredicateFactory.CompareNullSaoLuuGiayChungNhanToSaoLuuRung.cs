@@ -13,12 +13,12 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuHangMucCongTrinhXayDungFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuHangMucCongTrinhXayDungFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="negate">Flag to negate the predicate.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuHangMucCongTrinhXayDungFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, negate); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuHangMucCongTrinhXayDungFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="objectAlias">The object alias.</param>
@@ -33,12 +33,12 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuHangMucNhaFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuHangMucNhaFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="negate">Flag to negate the predicate.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuHangMucNhaFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, negate); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuHangMucNhaFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="objectAlias">The object alias.</param>
@@ -53,12 +53,12 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetCongTrinhXayDungThuaFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetCongTrinhXayDungThuaFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="negate">Flag to negate the predicate.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetCongTrinhXayDungThuaFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, negate); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetCongTrinhXayDungThuaFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="objectAlias">The object alias.</param>
@@ -73,12 +73,12 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetDiaChiFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetDiaChiFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="negate">Flag to negate the predicate.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetDiaChiFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, negate); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetDiaChiFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="objectAlias">The object alias.</param>
@@ -93,12 +93,12 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetNhaThuaFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetNhaThuaFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="negate">Flag to negate the predicate.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetNhaThuaFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, negate); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetNhaThuaFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="objectAlias">The object alias.</param>
@@ -113,12 +113,12 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetRungThuaFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetRungThuaFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="negate">Flag to negate the predicate.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetRungThuaFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, negate); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetRungThuaFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="objectAlias">The object alias.</param>
@@ -133,12 +133,12 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetTaiSanKhacThuaFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetTaiSanKhacThuaFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="negate">Flag to negate the predicate.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetTaiSanKhacThuaFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, negate); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuLienKetTaiSanKhacThuaFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="objectAlias">The object alias.</param>
@@ -153,12 +153,12 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguoiFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguoiFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="negate">Flag to negate the predicate.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguoiFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, negate); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguoiFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="objectAlias">The object alias.</param>
@@ -173,12 +173,12 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguoiDonDangKyFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguoiDonDangKyFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="negate">Flag to negate the predicate.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguoiDonDangKyFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, negate); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguoiDonDangKyFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="objectAlias">The object alias.</param>
@@ -193,12 +193,12 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguoiPhapLyFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguoiPhapLyFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="negate">Flag to negate the predicate.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguoiPhapLyFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, negate); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguoiPhapLyFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="objectAlias">The object alias.</param>
@@ -213,12 +213,12 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguonGocGiaoDatFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguonGocGiaoDatFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="negate">Flag to negate the predicate.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguonGocGiaoDatFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, negate); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNguonGocGiaoDatFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="objectAlias">The object alias.</param>
@@ -233,12 +233,12 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNhaFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNhaFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="negate">Flag to negate the predicate.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNhaFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, negate); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNhaFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="objectAlias">The object alias.</param>
@@ -253,12 +253,12 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNhaPhapLyFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNhaPhapLyFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="negate">Flag to negate the predicate.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNhaPhapLyFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, negate); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNhaPhapLyFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="objectAlias">The object alias.</param>
@@ -273,12 +273,12 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNoiDungThayDoiFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNoiDungThayDoiFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="negate">Flag to negate the predicate.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNoiDungThayDoiFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, negate); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuNoiDungThayDoiFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="objectAlias">The object alias.</param>
@@ -293,12 +293,12 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuRungFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuRungFieldIndex indexOfField) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null); }
 		/// <summary>CompareValue a FieldCompareNullPredicate instance based on the ordinal number of the field in the entity.</summary>
 		/// <param name="indexOfField">The index of the field.</param>
 		/// <param name="negate">Flag to negate the predicate.</param>
 		/// <returns>Generated FieldCompareNullPredicate instance</returns>
-		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuRungFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, negate); }
+		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate CompareNull(SaoLuuRungFieldIndex indexOfField, bool negate) { return new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate); }
 		#endregion
 	}
 }
