@@ -27,7 +27,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The values array goes through unchecked. Calling with no values gives an empty
 			// array, while passing null explicitly gives a null array. A single object[] argument
 			// becomes the values array itself, so new object[] { 1, 5 } supplies two values.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCheDoMienGiamField.Iid</summary>
@@ -43,7 +43,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// to object. CompareRange(index, true, 5) gives negate true and values [5].
 			// CompareRange(index, true) gives negate true and an empty values array, not a
 			// one-value comparison on true.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, negate, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCheDoMienGiamField.Iid</summary>
@@ -59,7 +59,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// CompareRange(index, "a", "b") gives alias "a" and values ["b"]. CompareRange(index,
 			// "a") gives alias "a" and an empty values array. To compare against strings without
 			// an alias, cast the first one to object.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCheDoMienGiamField.Iid</summary>
@@ -74,7 +74,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The order is alias, then negate, then values. (index, "a", true, 3) gives alias "a",
 			// negate true and values [3], while (index, "a", true) leaves values empty.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate, values);
 		}
 
 		#endregion Class API for LoaiCheDoMienGiamField
@@ -93,7 +93,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// summary does not limit it. Only calls whose extra arguments are not statically
 			// string or bool reach here, so (index, (object)"a") gives values ["a"], whereas
 			// (index, "a") goes to the alias overload.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCheDoNoField.Ten</summary>
@@ -107,7 +107,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// negate and values are forwarded unchanged. A bool meant as a compared value would be
 			// taken as the flag, so (index, false, true) is negate false with values [true].
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, negate, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCheDoNoField.Ten</summary>
@@ -123,7 +123,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// meant as a comparison value, because string to string beats string to object in
 			// overload resolution. For example, (index, "x", "y") yields alias "x" with the single
 			// value "y".
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCheDoNoField.Ten</summary>
@@ -138,7 +138,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Both a string and a bool in leading positions select this overload. A string bound
 			// or bool bound meant as a value must be typed object.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate, values);
 		}
 
 		#endregion Class API for LoaiCheDoNoField
@@ -156,7 +156,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The typed null selects the constructor that takes IFieldPersistenceInfo. The values
 			// array is forwarded as is, and passing an object[] directly uses it as the array
 			// rather than wrapping it as one element.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiChungTuField.Iid</summary>
@@ -170,7 +170,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The flag is passed straight through without interpretation here. Calling (index,
 			// true, 1, 9) gives a negated predicate over the two values 1 and 9.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, negate, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiChungTuField.Iid</summary>
@@ -186,7 +186,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// CompareRange(index, "p") therefore builds a predicate with alias "p" and zero values
 			// rather than one value "p". Neither the alias nor the value count is checked before
 			// the constructor call.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiChungTuField.Iid</summary>
@@ -201,7 +201,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias, flag and values are forwarded unchanged, and no count or alias check is
 			// made here.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate, values);
 		}
 
 		#endregion Class API for LoaiChungTuField
@@ -218,7 +218,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// No values gives an empty array rather than null. The count limits in the summary are
 			// not enforced in this method.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCongEldaviaNhaCongTrinhField.Iid</summary>
@@ -232,7 +232,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Any bool in the second position is the negate flag. A bool range bound therefore has
 			// to be typed object to reach the plain overload.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, negate, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCongEldaviaNhaCongTrinhField.Iid</summary>
@@ -247,7 +247,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// objectAlias is forwarded as given, and null or empty strings are not rejected here.
 			// A call such as (index, "a", "b", "c") gives alias "a" and a values array of length
 			// two, ["b", "c"].
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCongEldaviaNhaCongTrinhField.Iid</summary>
@@ -261,7 +261,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareRangePredicate CompareRange(LoaiCongEldaviaNhaCongTrinhFieldIndex indexOfField, string objectAlias, bool negate, params object[] values)
 		{
 			// (index, "s", false, x, y) gives alias "s", negate false and values [x, y].
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate, values);
 		}
 
 		#endregion Class API for LoaiCongEldaviaNhaCongTrinhField
@@ -278,7 +278,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A string or bool second argument binds to another overload, so this one receives
 			// only non-string, non-bool values, or values cast to object.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCoQuanCapField.Iid</summary>
@@ -292,7 +292,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// negate is forwarded as given. With (index, true) the values array is empty rather
 			// than null, because params always builds an array when no values are listed.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, negate, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCoQuanCapField.Iid</summary>
@@ -307,7 +307,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Calls like (index, "first", 7) bind here with alias "first" and values [7]. A string
 			// meant as the lower bound must be boxed as object to reach the plain overload
 			// instead.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCoQuanCapField.Iid</summary>
@@ -322,7 +322,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A null alias is passed through untested. An empty values array results when nothing
 			// follows the flag.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate, values);
 		}
 
 		#endregion Class API for LoaiCoQuanCapField
@@ -339,7 +339,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The field comes from indexOfField, and the null persistence info is typed to pick
 			// the intended constructor. Values are forwarded unchecked.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCoQuanPheDuyetField.Iid</summary>
@@ -353,7 +353,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The second argument binds as negate whenever it is statically bool. For example,
 			// (index, false, 3) gives negate false with values [3].
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, negate, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCoQuanPheDuyetField.Iid</summary>
@@ -368,7 +368,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// This overload wins over the plain one whenever the second argument's static type is
 			// string. The result is alias "s" with no values for (index, "s"), and alias "s" with
 			// values [t] for (index, "s", t).
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCoQuanPheDuyetField.Iid</summary>
@@ -383,7 +383,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// All four arguments go to the constructor as given, with persistence info typed null
 			// to pick this overload.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate, values);
 		}
 
 		#endregion Class API for LoaiCoQuanPheDuyetField
@@ -400,7 +400,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// With (index, 1, 10) the values array is [1, 10]. With (index) it is empty, and the
 			// count is left to the predicate to check.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCoQuanThuLyField.Iid</summary>
@@ -414,7 +414,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// negate and values go to the constructor unchanged. No count check on values happens
 			// before the predicate is built.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, negate, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCoQuanThuLyField.Iid</summary>
@@ -429,7 +429,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The alias and values are handed to the constructor unchanged. Any string in the
 			// second position becomes the alias, so string range bounds need an object-typed first
 			// argument to avoid being consumed here.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCoQuanThuLyField.Iid</summary>
@@ -443,7 +443,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareRangePredicate CompareRange(LoaiCoQuanThuLyFieldIndex indexOfField, string objectAlias, bool negate, params object[] values)
 		{
 			// Calling (index, "t", true) builds a negated, aliased predicate with no values.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate, values);
 		}
 
 		#endregion Class API for LoaiCoQuanThuLyField
@@ -460,7 +460,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// An explicit null argument passes a null values array, not an array holding null. Use
 			// (index, (object)null) for a single null value.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCoSoDinhGiaField.Iid</summary>
@@ -474,7 +474,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A bool argument selects this overload over the plain one. (index, true, a, b) yields
 			// negate true and values [a, b].
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, negate, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCoSoDinhGiaField.Iid</summary>
@@ -489,7 +489,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// The second argument, when statically a string, is read as the alias. With (index,
 			// "lo", "hi") the predicate gets alias "lo" and the single value "hi", not a two-value
 			// range.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiCoSoDinhGiaField.Iid</summary>
@@ -503,7 +503,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareRangePredicate CompareRange(LoaiCoSoDinhGiaFieldIndex indexOfField, string objectAlias, bool negate, params object[] values)
 		{
 			// The alias and flag are not validated here, and the values are forwarded unchanged.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate, values);
 		}
 
 		#endregion Class API for LoaiCoSoDinhGiaField
@@ -520,7 +520,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A string value reaches this overload only if it is cast to object, because otherwise
 			// it binds as the alias.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiDanhTuChungField.Iid</summary>
@@ -534,7 +534,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The flag is forwarded unchanged, and the values array may be empty if only the flag
 			// is supplied.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, negate, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiDanhTuChungField.Iid</summary>
@@ -548,7 +548,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A string second argument binds here as objectAlias, for example (index, "q", 1, 2)
 			// gives alias "q" with values [1, 2]. The value count is not checked at this point.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiDanhTuChungField.Iid</summary>
@@ -563,7 +563,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The leading string and bool are consumed as alias and negate, so only later
 			// arguments become values.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate, values);
 		}
 
 		#endregion Class API for LoaiDanhTuChungField
@@ -580,7 +580,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The values array is handed over unchanged, and an object[] argument is used as the
 			// whole array.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiDoiTuongField.Iid</summary>
@@ -594,7 +594,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// With (index, true, x) the result is negate true and values [x]. A bool meant as a
 			// value needs to be typed object.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, negate, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiDoiTuongField.Iid</summary>
@@ -608,7 +608,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias is passed through unchecked. A lone string argument makes an alias with an
 			// empty values array, not a one-value range.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiDoiTuongField.Iid</summary>
@@ -622,7 +622,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareRangePredicate CompareRange(LoaiDoiTuongFieldIndex indexOfField, string objectAlias, bool negate, params object[] values)
 		{
 			// (index, "a", true, 1, 2) gives alias "a", negate true and values [1, 2].
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate, values);
 		}
 
 		#endregion Class API for LoaiDoiTuongField
@@ -639,7 +639,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Boxing a bool to object is needed to compare on it here; otherwise the bool binds as
 			// negate.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiDoiTuongDiaDanhField.Iid</summary>
@@ -653,7 +653,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// negate is passed through unchanged. Any count rules on values are left to the
 			// predicate constructor.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, negate, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiDoiTuongDiaDanhField.Iid</summary>
@@ -667,7 +667,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// String-typed second arguments are taken as the alias. A string bound must be cast to
 			// object to land in the values array instead.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiDoiTuongDiaDanhField.Iid</summary>
@@ -682,7 +682,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Everything is forwarded as given, and the value count rules are left to the
 			// predicate constructor.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate, values);
 		}
 
 		#endregion Class API for LoaiDoiTuongDiaDanhField
@@ -699,7 +699,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The typed null fixes the constructor choice, and no persistence info is supplied.
 			// Values pass through without a count check.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiGiaoDichField.Iid</summary>
@@ -713,7 +713,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A bool in the second position is read as negate, so (index, false) carries no values
 			// at all.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, negate, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiGiaoDichField.Iid</summary>
@@ -727,7 +727,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Here (index, "a", x) means alias "a" and values [x]. A null or empty alias is
 			// forwarded without any test.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiGiaoDichField.Iid</summary>
@@ -742,7 +742,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A string followed by a bool binds here. Both are taken as alias and flag, never as
 			// values.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate, values);
 		}
 
 		#endregion Class API for LoaiGiaoDichField
@@ -759,7 +759,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Calling with only the index yields an empty values array. No check is made at this
 			// point.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiGiayChungNhanField.Iid</summary>
@@ -772,7 +772,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareRangePredicate CompareRange(LoaiGiayChungNhanFieldIndex indexOfField, bool negate, params object[] values)
 		{
 			// The flag and the values are forwarded as given, and no count check is made here.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, negate, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiGiayChungNhanField.Iid</summary>
@@ -786,7 +786,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// A leading string is consumed as objectAlias, so (index, "m", "n") compares only
 			// against "n" under alias "m".
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiGiayChungNhanField.Iid</summary>
@@ -801,7 +801,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias, flag and values are passed through unchanged, with no checks at this
 			// point.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate, values);
 		}
 
 		#endregion Class API for LoaiGiayChungNhanField
@@ -818,7 +818,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The field is taken from indexOfField. String-typed or bool-typed second arguments go
 			// to the alias or negate overloads instead of this one.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiGiayPhepXayDungField.Iid</summary>
@@ -831,7 +831,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareRangePredicate CompareRange(LoaiGiayPhepXayDungFieldIndex indexOfField, bool negate, params object[] values)
 		{
 			// A statically bool second argument lands here as negate rather than as a range bound.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, negate, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiGiayPhepXayDungField.Iid</summary>
@@ -845,7 +845,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// The alias is forwarded unchanged. Any first extra argument typed string ends up here
 			// as the alias rather than as a bound.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiGiayPhepXayDungField.Iid</summary>
@@ -860,7 +860,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Only arguments after the bool flag become values. For example, (index, "a", false,
 			// 4) gives values [4].
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate, values);
 		}
 
 		#endregion Class API for LoaiGiayPhepXayDungField
@@ -877,7 +877,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Values are forwarded unchanged. Calling (index, (object)"x") compares on "x", while
 			// (index, "x") does not reach this method.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
 		/// <summary>Create an instance of range predicate for field LoaiGiayToField.Iid</summary>
@@ -891,7 +891,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// negate is forwarded unchanged. (index, true, 2) gives a negated predicate over the
 			// single value 2.
-			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, negate, values);
+			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, negate, values);
 		}
 
 		#endregion Class API for LoaiGiayToField
