@@ -24,7 +24,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// wildcards. With standard SQL LIKE, "12%" matches "1205" and "12" but not "0120",
 			// while "%12%" matches all three. A caller who wants a partial match must write the
 			// wildcards into the pattern.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -35,7 +35,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// pattern are left out. Under SQL LIKE semantics a NULL value matches neither the
 			// pattern nor its negation. Negating therefore does not bring back rows where this
 			// field is NULL, and those rows need a separate null test if they are wanted.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -46,7 +46,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// compiles, and the alias text is then used as the pattern. The alias is what
 			// separates two occurrences of the same entity in one query, so it has to be the alias
 			// given to this entity in that query's relations.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -55,7 +55,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// This overload combines the alias and negation forms. Alias still comes before
 			// pattern, and NULL values are still excluded whether or not the test is negated.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -66,7 +66,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// where another's is expected without an explicit cast. A cast integer still compiles
 			// and produces whatever field that number denotes in the target enum's entity, which
 			// can be a different column than intended.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -75,7 +75,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Negated form for DangKySauBienDong, under the same NULL rule as the first negated
 			// overload.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -83,14 +83,14 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldLikePredicate Like(DangKySauBienDongFieldIndex indexOfField, string objectAlias, string pattern)
 		{
 			// Aliased form for DangKySauBienDong. The alias is given before the pattern here too.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DangKySauBienDongFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -99,28 +99,28 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Same four shapes for DangKyTaiSanKhac. Only the enum type changes, and it alone
 			// decides which entity the field is taken from.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DangKyTaiSanKhacFieldIndex indexOfField, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DangKyTaiSanKhacFieldIndex indexOfField, string objectAlias, string pattern)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DangKyTaiSanKhacFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -129,28 +129,28 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Same four shapes for DangKyThua. The field comes from DangKyThuaFieldIndex, so only
 			// members of that enum are accepted.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DangKyThuaFieldIndex indexOfField, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DangKyThuaFieldIndex indexOfField, string objectAlias, string pattern)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DangKyThuaFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -160,28 +160,28 @@ namespace OBTELIO.DAL.FactoryClasses
 			// DangKyTruocBienDong has its own overloads, separate from DangKySauBienDong above.
 			// The two enums are distinct types, so an index of one is rejected where the other is
 			// expected.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DangKyTruocBienDongFieldIndex indexOfField, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DangKyTruocBienDongFieldIndex indexOfField, string objectAlias, string pattern)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DangKyTruocBienDongFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -192,28 +192,28 @@ namespace OBTELIO.DAL.FactoryClasses
 			// DanhMucCoQuanSuDungGiayChungNhan each get their own four overloads. Their enums are
 			// separate types, so picking the wrong enum fails to compile rather than matching the
 			// wrong table.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucCoQuanCapGiayChungNhanFieldIndex indexOfField, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucCoQuanCapGiayChungNhanFieldIndex indexOfField, string objectAlias, string pattern)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucCoQuanCapGiayChungNhanFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -221,28 +221,28 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldLikePredicate Like(DanhMucCoQuanPhatHanhGiayChungNhanFieldIndex indexOfField, string pattern)
 		{
 			// Same four shapes for DanhMucCoQuanPhatHanhGiayChungNhan, built from its own enum.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucCoQuanPhatHanhGiayChungNhanFieldIndex indexOfField, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucCoQuanPhatHanhGiayChungNhanFieldIndex indexOfField, string objectAlias, string pattern)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucCoQuanPhatHanhGiayChungNhanFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -250,28 +250,28 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldLikePredicate Like(DanhMucCoQuanSuDungGiayChungNhanFieldIndex indexOfField, string pattern)
 		{
 			// Same four shapes for DanhMucCoQuanSuDungGiayChungNhan, built from its own enum.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucCoQuanSuDungGiayChungNhanFieldIndex indexOfField, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucCoQuanSuDungGiayChungNhanFieldIndex indexOfField, string objectAlias, string pattern)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucCoQuanSuDungGiayChungNhanFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -280,28 +280,28 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// DanhMucGhiChuTrang1 and DanhMucGhiChuTrang2 have separate enums. A member of one is
 			// not accepted by the overloads of the other, even where the member names are alike.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucGhiChuTrang1FieldIndex indexOfField, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucGhiChuTrang1FieldIndex indexOfField, string objectAlias, string pattern)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucGhiChuTrang1FieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -310,28 +310,28 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Same four shapes for DanhMucGhiChuTrang2. Its field comes only from
 			// DanhMucGhiChuTrang2FieldIndex.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucGhiChuTrang2FieldIndex indexOfField, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucGhiChuTrang2FieldIndex indexOfField, string objectAlias, string pattern)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucGhiChuTrang2FieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -340,28 +340,28 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Same four shapes for DanhMucMaCap. The pattern is passed on unchanged, so any
 			// wildcards are the caller's.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucMaCapFieldIndex indexOfField, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucMaCapFieldIndex indexOfField, string objectAlias, string pattern)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucMaCapFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -370,28 +370,28 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Same four shapes for DanhMucToBanDo. A like test works on the column's text, so
 			// matching a numeric column depends on how the database converts it.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucToBanDoFieldIndex indexOfField, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucToBanDoFieldIndex indexOfField, string objectAlias, string pattern)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhMucToBanDoFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -399,28 +399,28 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldLikePredicate Like(DanhSachCongKhaiFieldIndex indexOfField, string pattern)
 		{
 			// Same four shapes for DanhSachCongKhai.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhSachCongKhaiFieldIndex indexOfField, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhSachCongKhaiFieldIndex indexOfField, string objectAlias, string pattern)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhSachCongKhaiFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -428,28 +428,28 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldLikePredicate Like(DanhSachHoSoLuanChuyenFieldIndex indexOfField, string pattern)
 		{
 			// Same four shapes for DanhSachHoSoLuanChuyen.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhSachHoSoLuanChuyenFieldIndex indexOfField, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhSachHoSoLuanChuyenFieldIndex indexOfField, string objectAlias, string pattern)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhSachHoSoLuanChuyenFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
@@ -459,28 +459,28 @@ namespace OBTELIO.DAL.FactoryClasses
 			// Same four shapes for DanhSachHoSoQuet. A new overload group for another entity has
 			// to follow the same argument order: field, then alias if any, then pattern, then
 			// negate if any.
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhSachHoSoQuetFieldIndex indexOfField, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, pattern, negate);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhSachHoSoQuetFieldIndex indexOfField, string objectAlias, string pattern)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern);
 		}
 		
 		/// <summary>Creates a new FieldLikePredicate object which represents the like expression on the field of the entity.</summary>
 		/// <returns>Ready to use FieldLikePredicate object.</returns>
 		public static FieldLikePredicate Like(DanhSachHoSoQuetFieldIndex indexOfField, string objectAlias, string pattern, bool negate)
 		{
-			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), (IFieldPersistenceInfo)null, objectAlias, pattern, negate);
+			return new FieldLikePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, pattern, negate);
 		}
 	}
 }
