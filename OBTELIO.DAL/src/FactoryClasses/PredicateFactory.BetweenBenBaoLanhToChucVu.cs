@@ -80,7 +80,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>Creates a new 'Between' predicate instance for the field IndexOfField of the BienDongBanDo Entity.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate Between(BienDongBanDoFieldIndex indexOfField, object valueBegin, object valueEnd) 
 		{
-			// The cast to IEntityFieldCore selects the predicate constructor that takes the field
+			// The predicate constructor takes the field
 			// first. The null fills the second slot, so the bounds sit third and fourth.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.FieldBetweenPredicate(EntityFieldFactory.Create(indexOfField), null, valueBegin, valueEnd);
 		}

@@ -32,11 +32,6 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use FieldCompareExpressionPredicate instance</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(BenBaoLanhFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, string objectAlias)
 		{
-			// The explicit cast to IEntityFieldCore fixes which FieldCompareExpressionPredicate
-			// constructor is bound, whatever the static return type of EntityFieldFactory.Create
-			// is. Each method in this class repeats this cast. If one method drops it while the
-			// rest keep it, that method may bind to a different constructor, and its filters would
-			// no longer be built the same way as the others.
 			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, objectAlias);
 		}
 		/// <summary>Creates a new FieldCompareExpressionPredicate instance </summary>

@@ -86,8 +86,6 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareExpressionPredicate CompareExpression(Cpxd_BanVeHienTrangFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
 			// With negate false, this builds the same comparison as the three-argument form above.
-			// The field argument is cast to IEntityFieldCore to match the constructor's field
-			// parameter.
 			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 

@@ -48,8 +48,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static FieldCompareExpressionPredicate CompareExpression(LienKetQuyTrinhLoaiHoSoGiaoDichFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith)
 		{
 			// The null second argument leaves the field's persistence info unset when the
-			// predicate is built. The cast types the field argument as IEntityFieldCore so that
-			// the constructor taking that type is chosen. Across this class the overload is picked
+			// predicate is built. Across this class the overload is picked
 			// only by the enum type of indexOfField. A literal 0 there is therefore ambiguous and
 			// will not compile, since the constant 0 converts to every enum type.
 			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith);

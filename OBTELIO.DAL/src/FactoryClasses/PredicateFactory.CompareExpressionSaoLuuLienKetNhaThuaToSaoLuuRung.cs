@@ -17,10 +17,6 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Ready to use predicate with all the information to use in an ORM query.</returns>
 		public static FieldCompareExpressionPredicate CompareExpression(SaoLuuLienKetNhaThuaFieldIndex indexOfField, ComparisonOperator operatorToUse, IExpression expressionToCompareWith, bool negate)
 		{
-			// The explicit cast selects the constructor that takes IEntityFieldCore. If the object
-			// from EntityFieldFactory.Create did not implement that interface, the cast would
-			// throw InvalidCastException here, when the predicate is built, rather than later when
-			// the query runs.
 			return new FieldCompareExpressionPredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, expressionToCompareWith, negate);
 		}
 		

@@ -76,9 +76,6 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>new predicate reference.</returns>
 		public static FieldCompareNullPredicate CompareNull(LoaiDanhTuChungFieldIndex indexOfField, bool negate)
 		{
-			// The cast to IEntityFieldCore selects the constructor overload that takes a field and
-			// persistence argument. That constructor is the one every method in this class relies
-			// on.
 			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null, negate);
 		}
 		

@@ -17,8 +17,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 			// Each overload is picked at compile time by the enum type of indexOfField. A literal
 			// 0 converts to every enum type, so a call with a bare 0 matches many overloads and is
-			// ambiguous; pass a named enum member instead. The cast to IEntityFieldCore matches
-			// the predicate constructor's first parameter.
+			// ambiguous; pass a named enum member instead.
 			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value, objectAlias, negate);
 		}
 
@@ -352,8 +351,8 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
 		public static FieldCompareValuePredicate CompareValue(DongSoDiaChinhFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
-			// The DongSoDiaChinh field is built from its index on every call, then cast to the
-			// interface the constructor expects. The enum value alone decides which field is
+			// The DongSoDiaChinh field is built from its index on every call.
+			// The enum value alone decides which field is
 			// compared.
 			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}
@@ -668,7 +667,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>ready to use FieldCompareValuePredicate</returns>
 		public static FieldCompareValuePredicate CompareValue(Gd_DgtoiThieuFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
-			// Gd_DgtoiThieuFieldIndex selects this overload. The field is built and cast in the
+			// Gd_DgtoiThieuFieldIndex selects this overload. The field is built in the
 			// same way as for the other entities, with no alias and no negation.
 			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
 		}

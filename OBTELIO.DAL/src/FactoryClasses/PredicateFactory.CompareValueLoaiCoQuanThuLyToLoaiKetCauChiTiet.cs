@@ -21,7 +21,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>The defined predicate object: LoaiCoQuanThuLy.x = Value.</returns>
 		public static FieldCompareValuePredicate CompareValue(LoaiCoQuanThuLyFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
 		{
-			// The cast to IEntityFieldCore selects the predicate constructor that takes a field
+			// The predicate constructor takes a field
 			// plus separate persistence info. Null is passed for that info, so the predicate
 			// relies only on the field created here. No alias is set and negation stays off.
 			return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);

@@ -23,8 +23,7 @@ namespace OBTELIO.DAL.FactoryClasses
         /// <remarks>In some cases it is necessary to negate the FieldCompareValuePredicat, negate is used in that case.</remarks>
         public static FieldCompareValuePredicate CompareValue(NgayNghiFieldIndex indexOfField, ComparisonOperator operatorToUse, object value, string objectAlias, bool negate)
         {
-            // The cast fixes the static type to IEntityFieldCore, so overload resolution binds to
-            // the constructor that takes that interface. The null second argument fills the
+            // The null second argument fills the
             // persistence info slot, which nothing here supplies. With negate true and GreaterThan
             // against 5, rows whose field is 5 or less match. Under SQL rules, rows where the
             // column is NULL match neither form.
@@ -91,8 +90,7 @@ namespace OBTELIO.DAL.FactoryClasses
         /// <param name="value">Value object to compare against.</param>
         public static FieldCompareValuePredicate CompareValue(NguoiFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
         {
-            // The cast only changes the static type used to pick the constructor. It does not
-            // alter the field created from the index. The predicate is not negated.
+            // The predicate is not negated.
             return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
         }
 
@@ -391,7 +389,7 @@ namespace OBTELIO.DAL.FactoryClasses
         /// <param name="value">Value object to compare against.</param>
         public static FieldCompareValuePredicate CompareValue(NguoiTruocBienDongFieldIndex indexOfField, ComparisonOperator operatorToUse, object value)
         {
-            // Not aliased and not negated. The cast only steers constructor overload resolution.
+            // Not aliased and not negated.
             return new FieldCompareValuePredicate(EntityFieldFactory.Create(indexOfField), null, operatorToUse, value);
         }
 

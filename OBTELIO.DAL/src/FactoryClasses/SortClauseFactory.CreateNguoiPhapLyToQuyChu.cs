@@ -15,9 +15,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		///<returns>ISortClause ready to use</returns>
 		public static ISortClause Create(NguoiPhapLyFieldIndex fieldToSort, SortOperator operatorToUse)
 		{
-			// The cast fixes the static type to IEntityFieldCore, so C# overload resolution picks
-			// the SortClause constructor for that interface whatever field type the factory
-			// declares. The null second argument leaves the clause's persistence info unset. The
+			// The null second argument leaves the clause's persistence info unset. The
 			// clause holds only the field and the sort direction, and every call builds a new
 			// clause.
 			return new SortClause(EntityFieldFactory.Create(fieldToSort),null,operatorToUse);

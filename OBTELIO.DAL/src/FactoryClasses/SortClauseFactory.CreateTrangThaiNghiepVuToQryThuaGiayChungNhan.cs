@@ -16,8 +16,7 @@ namespace OBTELIO.DAL.FactoryClasses
 			// through EntityFieldFactory, and that field is wrapped in a new SortClause. Only the
 			// static enum type decides which overload runs. An integer index must be cast to the
 			// FieldIndex enum of the intended entity, or the sort lands on a field of a different
-			// entity. The explicit cast to IEntityFieldCore gives the argument the static type the
-			// SortClause constructor expects. The null second argument means this factory hands no
+			// entity. The null second argument means this factory hands no
 			// persistence information to the clause.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
@@ -228,8 +227,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.ISortClause Create(OBTELIO.DAL.FactoryClasses.YkienXacNhanFieldIndex fieldToSort, SD.LLBLGen.Pro.ORMSupportClasses.SortOperator operatorToUse)
 		{
 	
-			// This is the YkienXacNhanFieldIndex overload. The IEntityFieldCore cast here has the
-			// same purpose as in the first overload.
+			// This is the YkienXacNhanFieldIndex overload.
 			return new SD.LLBLGen.Pro.ORMSupportClasses.SortClause(EntityFieldFactory.Create(fieldToSort), null, operatorToUse);
 		}
 		
