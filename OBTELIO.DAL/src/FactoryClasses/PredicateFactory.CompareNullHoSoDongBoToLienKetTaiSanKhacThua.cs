@@ -16,8 +16,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <returns>Created FieldCompareNullPredicate instance</returns>
 		public static FieldCompareNullPredicate CompareNull(HoSoDongBoFieldIndex indexOfField) 
 		{
-			// The casts decide which FieldCompareNullPredicate constructor is bound. The typed
-			// null selects the overload whose second parameter is IFieldPersistenceInfo, so no
+			// The second argument is null, so no
 			// persistence info is given and the predicate holds only the field built from the
 			// index.
 			return new FieldCompareNullPredicate(EntityFieldFactory.Create(indexOfField), null);

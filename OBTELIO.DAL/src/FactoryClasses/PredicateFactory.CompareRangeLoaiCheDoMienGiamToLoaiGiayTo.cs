@@ -22,8 +22,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <remarks>This Predicate will be generated using the IFieldCore object of the field specified in the fieldIndex. </remarks>
 		public static FieldCompareRangePredicate CompareRange(LoaiCheDoMienGiamFieldIndex indexOfField, params object[] values)
 		{
-			// The cast on null fixes its static type, so the compiler binds to the constructor
-			// taking IFieldPersistenceInfo in this position, and no persistence info is attached.
+			// The null second argument attaches no persistence info.
 			// The values array goes through unchecked. Calling with no values gives an empty
 			// array, while passing null explicitly gives a null array. A single object[] argument
 			// becomes the values array itself, so new object[] { 1, 5 } supplies two values.
@@ -153,7 +152,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <remarks>This Predicate will be generated using the IFieldCore object of the field specified in the fieldIndex. </remarks>
 		public static FieldCompareRangePredicate CompareRange(LoaiChungTuFieldIndex indexOfField, params object[] values)
 		{
-			// The typed null selects the constructor that takes IFieldPersistenceInfo. The values
+			// The null second argument passes no persistence info. The values
 			// array is forwarded as is, and passing an object[] directly uses it as the array
 			// rather than wrapping it as one element.
 			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
@@ -337,8 +336,8 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <remarks>This Predicate will be generated using the IFieldCore object of the field specified in the fieldIndex. </remarks>
 		public static FieldCompareRangePredicate CompareRange(LoaiCoQuanPheDuyetFieldIndex indexOfField, params object[] values)
 		{
-			// The field comes from indexOfField, and the null persistence info is typed to pick
-			// the intended constructor. Values are forwarded unchecked.
+			// The field comes from indexOfField, and the persistence info is null.
+			// Values are forwarded unchecked.
 			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}
 
@@ -381,8 +380,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <remarks>This Predicate will be generated using the IFieldCore object of the field specified in the fieldIndex. </remarks>
 		public static FieldCompareRangePredicate CompareRange(LoaiCoQuanPheDuyetFieldIndex indexOfField, string objectAlias, bool negate, params object[] values)
 		{
-			// All four arguments go to the constructor as given, with persistence info typed null
-			// to pick this overload.
+			// All four arguments go to the constructor as given, with null persistence info.
 			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, objectAlias, negate, values);
 		}
 
@@ -697,7 +695,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <remarks>This Predicate will be generated using the IFieldCore object of the field specified in the fieldIndex. </remarks>
 		public static FieldCompareRangePredicate CompareRange(LoaiGiaoDichFieldIndex indexOfField, params object[] values)
 		{
-			// The typed null fixes the constructor choice, and no persistence info is supplied.
+			// No persistence info is supplied.
 			// Values pass through without a count check.
 			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
 		}

@@ -19,8 +19,7 @@ namespace OBTELIO.DAL.FactoryClasses
 		/// <summary>Creates a new <see cref="FieldCompareRangePredicate"/></summary>
 		public static FieldCompareRangePredicate CompareRange(TaiSanKhacPhapLyFieldIndex indexOfField, params object[] values)
 		{
-			// The cast gives the null a static type, so it can only bind to the persistence-info
-			// parameter and cannot be read as the values array or as one of its elements. No
+			// The second argument is null, so no
 			// persistence info is set here; the predicate holds just the field built from the
 			// index.
 			return new FieldCompareRangePredicate(EntityFieldFactory.Create(indexOfField), null, values);
