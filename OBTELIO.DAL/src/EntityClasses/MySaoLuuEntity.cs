@@ -5,7 +5,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using OBTELIO.DAL;
 using OBTELIO.DAL.FactoryClasses;
 using OBTELIO.DAL.HelperClasses;
-using OBTELIO.DAL.FactoryClasses;
 
 namespace OBTELIO.DAL.EntityClasses
 {

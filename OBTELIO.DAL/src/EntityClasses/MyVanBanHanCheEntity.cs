@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
-using SD.LLBLGen.Pro.ORMSupportClasses;
 using OBTELIO.DAL;
 using OBTELIO.DAL.HelperClasses;
 using OBTELIO.DAL.RelationClasses;
