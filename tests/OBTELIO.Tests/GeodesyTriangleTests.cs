@@ -32,13 +32,9 @@ namespace OBTELIO.Tests
             Assert.Equal(5.0, t.Edges["BA"], 9);
             Assert.Equal(Math.Atan2(4, 3), t.Angles["A"].Rad, 9);
             Assert.Equal(Math.Atan2(3, 4), t.Angles["B"].Rad, 9);
-        }
 
-        // A = 30 between AB = 4 and CA = 10 leaves B obtuse, near 133 degrees.
-        [Fact]
-        public void OneAngleAndItsTwoEdgesKeepAnObtuseAngle()
-        {
-            Triangle t = new Triangle("A", "B", "C");
+            // A = 30 between AB = 4 and CA = 10 leaves B obtuse, near 133 degrees.
+            t = new Triangle("A", "B", "C");
             t.Angles["A"].DecimalDeg = 30;
             t.Edges["AB"] = 4;
             t.Edges["CA"] = 10;
