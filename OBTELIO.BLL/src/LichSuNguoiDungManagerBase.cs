@@ -1,6 +1,4 @@
-using System;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using OBTELIO.DAL.EntityClasses;
 
 namespace OBTELIO.BLL
 {
