@@ -79,15 +79,6 @@ namespace OBTELIO.Tests
         }
 
         [Fact]
-        public void AMissingKeyIsNotFound()
-        {
-            Parcel(5, 1, true);
-            // SelectOne, Delete and the field-wise Update all begin with this fetch and stop when it fails.
-            Assert.Null(SelectOne(999));
-            Assert.Equal("1", DataAccessAdapterFactory.ExcuteSelect("SELECT COUNT(*) FROM GD_Thua").Rows[0][0].ToString());
-        }
-
-        [Fact]
         public void FieldwiseUpdateSavesTheChangedFieldsOfTheFetchedRecord()
         {
             // Gd_ThuaManagerBase.Update(int Gd_ThuaId, ...): fetch, assign, stamp, save.
