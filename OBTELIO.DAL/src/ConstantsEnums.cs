@@ -133,8 +133,7 @@ namespace OBTELIO.DAL
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ChiTietSoCapGiayChungNhan.</summary>
 	public enum ChiTietSoCapGiayChungNhanFieldIndex
 	{
-		GiayChungNhanId,
-		SoCapGiayChungNhanId
+		GiayChungNhanId
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: ChiTietSoMucKe.</summary>
@@ -685,8 +684,7 @@ namespace OBTELIO.DAL
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: DangKyNguoiDungSoTiepNhan.</summary>
 	public enum DangKyNguoiDungSoTiepNhanFieldIndex
 	{
-		NguoiDungId,
-		SoTiepNhanId
+		NguoiDungId
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: DangKyNha.</summary>
@@ -702,8 +700,7 @@ namespace OBTELIO.DAL
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: DangKyNhom.</summary>
 	public enum DangKyNhomFieldIndex
 	{
-		NguoiDungId,
-		NhomNguoiDungId
+		NguoiDungId
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: DangKyRung.</summary>
@@ -799,8 +796,7 @@ namespace OBTELIO.DAL
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: DanhSachHoSoLuanChuyen.</summary>
 	public enum DanhSachHoSoLuanChuyenFieldIndex
 	{
-		HoSoGiaoDichId,
-		LuanChuyenHoSoId
+		HoSoGiaoDichId
 	}
 
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: DanhSachHoSoQuet.</summary>

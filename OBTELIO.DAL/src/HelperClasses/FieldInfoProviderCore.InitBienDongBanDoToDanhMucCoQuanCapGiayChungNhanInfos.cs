@@ -60,7 +60,6 @@ namespace OBTELIO.DAL.HelperClasses
 		private void InitChiTietSoCapGiayChungNhanEntityInfos()
 		{
 			this.AddElementFieldInfo("ChiTietSoCapGiayChungNhanEntity", "GiayChungNhanId", typeof(System.Nullable<System.Int32>), false, true, false, true, (int)ChiTietSoCapGiayChungNhanFieldIndex.GiayChungNhanId, 0, 0, 10);
-			this.AddElementFieldInfo("ChiTietSoCapGiayChungNhanEntity", "SoCapGiayChungNhanId", typeof(System.Nullable<System.Int32>), false, true, false, true, (int)ChiTietSoCapGiayChungNhanFieldIndex.SoCapGiayChungNhanId, 0, 0, 10);
 		}
 
 		/// <summary>Inits ElementFieldInfo objects for the ChiTietSoMucKeEntity type</summary>
@@ -421,7 +420,6 @@ namespace OBTELIO.DAL.HelperClasses
 		private void InitDangKyNguoiDungSoTiepNhanEntityInfos()
 		{
 			this.AddElementFieldInfo("DangKyNguoiDungSoTiepNhanEntity", "NguoiDungId", typeof(System.Nullable<System.Int32>), false, true, false, true, (int)DangKyNguoiDungSoTiepNhanFieldIndex.NguoiDungId, 0, 0, 10);
-			this.AddElementFieldInfo("DangKyNguoiDungSoTiepNhanEntity", "SoTiepNhanId", typeof(System.Nullable<System.Int32>), false, true, false, true, (int)DangKyNguoiDungSoTiepNhanFieldIndex.SoTiepNhanId, 0, 0, 10);
 		}
 
 		/// <summary>Inits ElementFieldInfo objects for the DangKyNhaEntity type</summary>
@@ -438,7 +436,6 @@ namespace OBTELIO.DAL.HelperClasses
 		private void InitDangKyNhomEntityInfos()
 		{
 			this.AddElementFieldInfo("DangKyNhomEntity", "NguoiDungId", typeof(System.Nullable<System.Int32>), false, true, false, true, (int)DangKyNhomFieldIndex.NguoiDungId, 0, 0, 10);
-			this.AddElementFieldInfo("DangKyNhomEntity", "NhomNguoiDungId", typeof(System.Nullable<System.Int32>), false, true, false, true, (int)DangKyNhomFieldIndex.NhomNguoiDungId, 0, 0, 10);
 		}
 
 		/// <summary>Inits ElementFieldInfo objects for the DangKyRungEntity type</summary>

@@ -50,7 +50,6 @@ namespace OBTELIO.DAL.HelperClasses
 		private void InitDanhSachHoSoLuanChuyenEntityInfos()
 		{
 			this.AddElementFieldInfo("DanhSachHoSoLuanChuyenEntity", "HoSoGiaoDichId", typeof(System.Nullable<System.Int32>), false, true, false, true, (int)DanhSachHoSoLuanChuyenFieldIndex.HoSoGiaoDichId, 0, 0, 10);
-			this.AddElementFieldInfo("DanhSachHoSoLuanChuyenEntity", "LuanChuyenHoSoId", typeof(System.Nullable<System.Int32>), false, true, false, true, (int)DanhSachHoSoLuanChuyenFieldIndex.LuanChuyenHoSoId, 0, 0, 10);
 		}
 
 		/// <summary>Inits ElementFieldInfo objects for the DanhSachHoSoQuetEntity type</summary>
