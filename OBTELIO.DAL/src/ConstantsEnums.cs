@@ -822,8 +822,6 @@ namespace OBTELIO.DAL
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: DiaDanh.</summary>
 	public enum DiaDanhFieldIndex
 	{
-		LoaiDanhTuChungId,
-		LoaiDoiTuongDiaDanhId,
 		XaId
 	}
 
@@ -3514,7 +3512,6 @@ namespace OBTELIO.DAL.FactoryClasses
 	public enum NguonGocGiaoDatFieldIndex
 	{
 		DaMucDichSuDungId,
-		LoaiNguonGocSuDungDatId,
 		ThuaDatId
 	}
 

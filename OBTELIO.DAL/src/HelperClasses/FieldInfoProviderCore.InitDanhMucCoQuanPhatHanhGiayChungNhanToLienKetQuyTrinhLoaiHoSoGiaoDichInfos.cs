@@ -75,8 +75,6 @@ namespace OBTELIO.DAL.HelperClasses
 		/// <summary>Inits ElementFieldInfo objects for the DiaDanhEntity type</summary>
 		private void InitDiaDanhEntityInfos()
 		{
-			this.AddElementFieldInfo("DiaDanhEntity", "LoaiDanhTuChungId", typeof(System.Nullable<System.Int32>), false, true, false, true, (int)DiaDanhFieldIndex.LoaiDanhTuChungId, 0, 0, 10);
-			this.AddElementFieldInfo("DiaDanhEntity", "LoaiDoiTuongDiaDanhId", typeof(System.Nullable<System.Int32>), false, true, false, true, (int)DiaDanhFieldIndex.LoaiDoiTuongDiaDanhId, 0, 0, 10);
 			this.AddElementFieldInfo("DiaDanhEntity", "XaId", typeof(System.Nullable<System.Int32>), false, true, false, true, (int)DiaDanhFieldIndex.XaId, 0, 0, 10);
 		}
 

@@ -218,7 +218,6 @@ namespace OBTELIO.DAL.HelperClasses
 		private void InitNguonGocGiaoDatEntityInfos()
 		{
 			this.AddElementFieldInfo("NguonGocGiaoDatEntity", "DaMucDichSuDungId", typeof(System.Nullable<System.Int32>), false, true, false, true, (int)NguonGocGiaoDatFieldIndex.DaMucDichSuDungId, 0, 0, 10);
-			this.AddElementFieldInfo("NguonGocGiaoDatEntity", "LoaiNguonGocSuDungDatId", typeof(System.Nullable<System.Int32>), false, true, false, true, (int)NguonGocGiaoDatFieldIndex.LoaiNguonGocSuDungDatId, 0, 0, 10);
 			this.AddElementFieldInfo("NguonGocGiaoDatEntity", "ThuaDatId", typeof(System.Nullable<System.Int32>), false, true, false, true, (int)NguonGocGiaoDatFieldIndex.ThuaDatId, 0, 0, 10);
 		}
 
