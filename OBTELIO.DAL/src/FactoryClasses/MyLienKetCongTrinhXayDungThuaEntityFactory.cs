@@ -7,13 +7,6 @@ namespace OBTELIO.DAL.FactoryClasses
 	public class MyLienKetCongTrinhXayDungThuaEntityFactory : LienKetCongTrinhXayDungThuaEntityFactory
 	{
 		/// <summary>Creates a new 'LienKetCongTrinhXayDungThuaEntity' instance.</summary>
-		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLienKetCongTrinhXayDungThuaEntity' object.</returns>
-		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
-		{
-			return Create(CreateFields());
-		}
-		
-		/// <summary>Creates a new 'LienKetCongTrinhXayDungThuaEntity' instance.</summary>
 		/// <param name="fields">Fields object to set into the new entity.</param>
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyLienKetCongTrinhXayDungThuaEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)

@@ -7,13 +7,6 @@ namespace OBTELIO.DAL.FactoryClasses
 	public class MyPhanQuyenNguoiDungTrangThaiEntityFactory : PhanQuyenNguoiDungTrangThaiEntityFactory
 	{
 		/// <summary>Creates a new 'PhanQuyenNguoiDungTrangThaiEntity' instance.</summary>
-		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyPhanQuyenNguoiDungTrangThaiEntity' object.</returns>
-		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
-		{
-			return Create(CreateFields());
-		}
-		
-		/// <summary>Creates a new 'PhanQuyenNguoiDungTrangThaiEntity' instance.</summary>
 		/// <param name="fields">Fields object to set into the new entity.</param>
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyPhanQuyenNguoiDungTrangThaiEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)

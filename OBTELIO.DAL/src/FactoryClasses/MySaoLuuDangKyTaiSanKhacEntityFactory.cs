@@ -7,13 +7,6 @@ namespace OBTELIO.DAL.FactoryClasses
 	public class MySaoLuuDangKyTaiSanKhacEntityFactory : SaoLuuDangKyTaiSanKhacEntityFactory
 	{
 		/// <summary>Creates a new 'SaoLuuDangKyTaiSanKhacEntity' instance.</summary>
-		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MySaoLuuDangKyTaiSanKhacEntity' object.</returns>
-		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
-		{
-			return Create(CreateFields());
-		}
-		
-		/// <summary>Creates a new 'SaoLuuDangKyTaiSanKhacEntity' instance.</summary>
 		/// <param name="fields">Fields object to set into the new entity.</param>
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MySaoLuuDangKyTaiSanKhacEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)

@@ -7,13 +7,6 @@ namespace OBTELIO.DAL.FactoryClasses
 	public class MySaoLuuDangKyThuaEntityFactory : SaoLuuDangKyThuaEntityFactory
 	{
 		/// <summary>Creates a new 'SaoLuuDangKyThuaEntity' instance.</summary>
-		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MySaoLuuDangKyThuaEntity' object.</returns>
-		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
-		{
-			return Create(CreateFields());
-		}
-		
-		/// <summary>Creates a new 'SaoLuuDangKyThuaEntity' instance.</summary>
 		/// <param name="fields">Fields object to set into the new entity.</param>
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MySaoLuuDangKyThuaEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)

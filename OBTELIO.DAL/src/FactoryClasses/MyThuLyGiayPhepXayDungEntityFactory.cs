@@ -7,13 +7,6 @@ namespace OBTELIO.DAL.FactoryClasses
 	public class MyThuLyGiayPhepXayDungEntityFactory : ThuLyGiayPhepXayDungEntityFactory
 	{
 		/// <summary>Creates a new 'ThuLyGiayPhepXayDungEntity' instance.</summary>
-		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyThuLyGiayPhepXayDungEntity' object.</returns>
-		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
-		{
-			return Create(CreateFields());
-		}
-		
-		/// <summary>Creates a new 'ThuLyGiayPhepXayDungEntity' instance.</summary>
 		/// <param name="fields">Fields object to set into the new entity.</param>
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyThuLyGiayPhepXayDungEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
