@@ -17,6 +17,13 @@ namespace OBTELIO.DAL.FactoryClasses
 			_typeOfEntity = typeOfEntity;
 		}
 
+		/// <summary>Creates a new, empty entity from a new set of the entity's fields.</summary>
+		/// <returns>A new, empty entity</returns>
+		public override IEntity2 Create()
+		{
+			return Create(CreateFields());
+		}
+
 		/// <summary>Creates, using the generated EntityFieldsFactory, the IEntityFields2 object for the entity to create.</summary>
 		/// <returns>Empty IEntityFields2 object.</returns>
 		public override IEntityFields2 CreateFields()
