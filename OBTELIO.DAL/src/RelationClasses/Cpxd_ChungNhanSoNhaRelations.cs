@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using OBTELIO.DAL.FactoryClasses;
 using OBTELIO.DAL.HelperClasses;
 
 namespace OBTELIO.DAL.RelationClasses

@@ -1,6 +1,4 @@
-using System.Collections.Generic;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using OBTELIO.DAL.FactoryClasses;
 using OBTELIO.DAL.HelperClasses;
 
 namespace OBTELIO.DAL.RelationClasses

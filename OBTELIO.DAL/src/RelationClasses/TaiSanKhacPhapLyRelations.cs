@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using OBTELIO.DAL.FactoryClasses;
 using OBTELIO.DAL.HelperClasses;
