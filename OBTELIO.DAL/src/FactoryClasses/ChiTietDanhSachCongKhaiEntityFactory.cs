@@ -12,12 +12,6 @@ namespace OBTELIO.DAL.FactoryClasses
 		{
 		}
 
-		/// <summary>Creates a new, empty entity</summary>
-		/// <returns>A new, empty entity</returns>
-		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
-		{
-			return new OBTELIO.DAL.EntityClasses.ChiTietDanhSachCongKhaiEntity();
-		}
 		/// <summary>Creates a new entity using the fieldcollection passed in.</summary>
 		/// <returns>A new entity</returns>
 		/// <param name="fields">A filled list of fields to create the entity with.</param>

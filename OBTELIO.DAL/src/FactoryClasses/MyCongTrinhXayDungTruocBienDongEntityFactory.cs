@@ -7,13 +7,6 @@ namespace OBTELIO.DAL.FactoryClasses
 	public class MyCongTrinhXayDungTruocBienDongEntityFactory : CongTrinhXayDungTruocBienDongEntityFactory
 	{
 		/// <summary>Creates a new 'CongTrinhXayDungTruocBienDongEntity' instance.</summary>
-		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyCongTrinhXayDungTruocBienDongEntity' object.</returns>
-		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
-		{
-			return new OBTELIO.DAL.EntityClasses.MyCongTrinhXayDungTruocBienDongEntity();
-		}
-		
-		/// <summary>Creates a new 'CongTrinhXayDungTruocBienDongEntity' instance.</summary>
 		/// <param name="fields">Fields object to set into the new entity.</param>
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyCongTrinhXayDungTruocBienDongEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)

@@ -7,13 +7,6 @@ namespace OBTELIO.DAL.FactoryClasses
 	public class MyCpxd_BanVeHienTrangEntityFactory : Cpxd_BanVeHienTrangEntityFactory
 	{
 		/// <summary>Creates a new 'Cpxd_BanVeHienTrangEntity' instance.</summary>
-		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyCpxd_BanVeHienTrangEntity' object.</returns>
-		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
-		{
-			return new OBTELIO.DAL.EntityClasses.MyCpxd_BanVeHienTrangEntity();
-		}
-		
-		/// <summary>Creates a new 'Cpxd_BanVeHienTrangEntity' instance.</summary>
 		/// <param name="fields">Fields object to set into the new entity.</param>
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyCpxd_BanVeHienTrangEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)

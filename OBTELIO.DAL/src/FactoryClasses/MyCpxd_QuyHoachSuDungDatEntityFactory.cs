@@ -7,13 +7,6 @@ namespace OBTELIO.DAL.FactoryClasses
 	public class MyCpxd_QuyHoachSuDungDatEntityFactory : Cpxd_QuyHoachSuDungDatEntityFactory
 	{
 		/// <summary>Creates a new 'Cpxd_QuyHoachSuDungDatEntity' instance.</summary>
-		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyCpxd_QuyHoachSuDungDatEntity' object.</returns>
-		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
-		{
-			return new OBTELIO.DAL.EntityClasses.MyCpxd_QuyHoachSuDungDatEntity();
-		}
-		
-		/// <summary>Creates a new 'Cpxd_QuyHoachSuDungDatEntity' instance.</summary>
 		/// <param name="fields">Fields object to set into the new entity.</param>
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyCpxd_QuyHoachSuDungDatEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)

@@ -7,13 +7,6 @@ namespace OBTELIO.DAL.FactoryClasses
 	public class MyPhanQuyenNguoiDungChucEldaviaEntityFactory : PhanQuyenNguoiDungChucEldaviaEntityFactory
 	{
 		/// <summary>Creates a new 'PhanQuyenNguoiDungChucEldaviaEntity' instance.</summary>
-		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyPhanQuyenNguoiDungChucEldaviaEntity' object.</returns>
-		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
-		{
-			return new OBTELIO.DAL.EntityClasses.MyPhanQuyenNguoiDungChucEldaviaEntity();
-		}
-		
-		/// <summary>Creates a new 'PhanQuyenNguoiDungChucEldaviaEntity' instance.</summary>
 		/// <param name="fields">Fields object to set into the new entity.</param>
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyPhanQuyenNguoiDungChucEldaviaEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)

@@ -7,13 +7,6 @@ namespace OBTELIO.DAL.FactoryClasses
 	public class MyThongTinBoSungEntityFactory : ThongTinBoSungEntityFactory
 	{
 		/// <summary>Creates a new 'ThongTinBoSungEntity' instance.</summary>
-		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyThongTinBoSungEntity' object.</returns>
-		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create()
-		{
-			return new OBTELIO.DAL.EntityClasses.MyThongTinBoSungEntity();
-		}
-		
-		/// <summary>Creates a new 'ThongTinBoSungEntity' instance.</summary>
 		/// <param name="fields">Fields object to set into the new entity.</param>
 		/// <returns>A new, empty 'OBTELIO.DAL.EntityClasses.MyThongTinBoSungEntity' object.</returns>
 		public override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 Create(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
