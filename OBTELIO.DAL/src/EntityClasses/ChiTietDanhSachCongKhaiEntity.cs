@@ -95,9 +95,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiMucDichSuDung":
-					DesetupSyncLoaiMucDichSuDung(false, true);
-					break;
 				default:
 					break;
 			}

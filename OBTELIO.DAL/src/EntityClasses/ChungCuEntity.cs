@@ -116,9 +116,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "Nguoi":
-					DesetupSyncNguoi(false, true);
-					break;
 				case "LienKetDiaChi":
 					base.PerformRelatedEntityRemoval(this.LienKetDiaChi, relatedEntity, signalRelatedEntityManyToOne);
 					break;

@@ -124,9 +124,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiCongEldaviaNhaCongTrinh":
-					DesetupSyncLoaiCongEldaviaNhaCongTrinh(false, true);
-					break;
 				case "CongTrinhXayDungSauBienDong":
 					base.PerformRelatedEntityRemoval(this.CongTrinhXayDungSauBienDong, relatedEntity, signalRelatedEntityManyToOne);
 					break;

@@ -97,12 +97,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "BienDong":
-					DesetupSyncBienDong(false, true);
-					break;
-				case "CongTrinhXayDung":
-					DesetupSyncCongTrinhXayDung(false, true);
-					break;
 				default:
 					break;
 			}

@@ -113,21 +113,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "Cpxd_BanVeHienTrang":
-					DesetupSyncCpxd_BanVeHienTrang(false, true);
-					break;
-				case "Cpxd_PhapLyGiayPhepXayDung":
-					DesetupSyncCpxd_PhapLyGiayPhepXayDung(false, true);
-					break;
-				case "Cpxd_QuyHoachSuDungDat":
-					DesetupSyncCpxd_QuyHoachSuDungDat(false, true);
-					break;
-				case "HoSoGiaoDich":
-					DesetupSyncHoSoGiaoDich(false, true);
-					break;
-				case "Xa":
-					DesetupSyncXa(false, true);
-					break;
 				default:
 					break;
 			}

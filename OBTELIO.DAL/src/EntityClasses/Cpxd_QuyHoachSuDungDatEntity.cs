@@ -102,9 +102,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiMucDichSuDung":
-					DesetupSyncLoaiMucDichSuDung(false, true);
-					break;
 				case "Cpxd_DangKyCapPhepXayDung":
 					base.PerformRelatedEntityRemoval(this.Cpxd_DangKyCapPhepXayDung, relatedEntity, signalRelatedEntityManyToOne);
 					break;

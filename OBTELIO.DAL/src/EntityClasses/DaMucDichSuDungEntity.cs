@@ -121,15 +121,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "GiaDat":
-					DesetupSyncGiaDat(false, true);
-					break;
-				case "LoaiMucDichSuDung":
-					DesetupSyncLoaiMucDichSuDung(false, true);
-					break;
-				case "ThuaDat":
-					DesetupSyncThuaDat(false, true);
-					break;
 				case "DaMucDichSuDungTruocBienDong":
 					base.PerformRelatedEntityRemoval(this.DaMucDichSuDungTruocBienDong, relatedEntity, signalRelatedEntityManyToOne);
 					break;

@@ -107,18 +107,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "DonDangKy":
-					DesetupSyncDonDangKy(false, true);
-					break;
-				case "GiayChungNhan":
-					DesetupSyncGiayChungNhan(false, true);
-					break;
-				case "Nguoi":
-					DesetupSyncNguoi(false, true);
-					break;
-				case "Nha":
-					DesetupSyncNha(false, true);
-					break;
 				default:
 					break;
 			}

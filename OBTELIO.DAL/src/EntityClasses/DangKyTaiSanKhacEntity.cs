@@ -105,18 +105,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "DonDangKy":
-					DesetupSyncDonDangKy(false, true);
-					break;
-				case "GiayChungNhan":
-					DesetupSyncGiayChungNhan(false, true);
-					break;
-				case "Nguoi":
-					DesetupSyncNguoi(false, true);
-					break;
-				case "TaiSanKhac":
-					DesetupSyncTaiSanKhac(false, true);
-					break;
 				default:
 					break;
 			}

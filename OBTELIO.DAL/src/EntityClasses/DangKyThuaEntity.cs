@@ -109,21 +109,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "DaMucDichSuDung":
-					DesetupSyncDaMucDichSuDung(false, true);
-					break;
-				case "DanhMucMaCap":
-					DesetupSyncDanhMucMaCap(false, true);
-					break;
-				case "DonDangKy":
-					DesetupSyncDonDangKy(false, true);
-					break;
-				case "GiayChungNhan":
-					DesetupSyncGiayChungNhan(false, true);
-					break;
-				case "Nguoi":
-					DesetupSyncNguoi(false, true);
-					break;
 				default:
 					break;
 			}

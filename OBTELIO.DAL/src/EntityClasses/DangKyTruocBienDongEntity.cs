@@ -93,9 +93,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "BienDong":
-					DesetupSyncBienDong(false, true);
-					break;
 				default:
 					break;
 			}

@@ -94,9 +94,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "Xa":
-					DesetupSyncXa(false, true);
-					break;
 				default:
 					break;
 			}

@@ -104,9 +104,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "ToDanPho":
-					DesetupSyncToDanPho(false, true);
-					break;
 				case "LienKetDiaChi":
 					base.PerformRelatedEntityRemoval(this.LienKetDiaChi, relatedEntity, signalRelatedEntityManyToOne);
 					break;

@@ -133,12 +133,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "BienDong":
-					DesetupSyncBienDong(false, true);
-					break;
-				case "Qh_Vung":
-					DesetupSyncQh_Vung(false, true);
-					break;
 				case "DangKyCongTrinh":
 					base.PerformRelatedEntityRemoval(this.DangKyCongTrinh, relatedEntity, signalRelatedEntityManyToOne);
 					break;

@@ -104,9 +104,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "Huyen":
-					DesetupSyncHuyen(false, true);
-					break;
 				case "LienKetLoaiGiaoDichGiayToMau":
 					base.PerformRelatedEntityRemoval(this.LienKetLoaiGiaoDichGiayToMau, relatedEntity, signalRelatedEntityManyToOne);
 					break;

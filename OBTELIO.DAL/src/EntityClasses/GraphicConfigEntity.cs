@@ -119,15 +119,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "GiayChungNhan":
-					DesetupSyncGiayChungNhan(false, true);
-					break;
-				case "Nha":
-					DesetupSyncNha(false, true);
-					break;
-				case "ThuaDat":
-					DesetupSyncThuaDat(false, true);
-					break;
 				case "Line":
 					base.PerformRelatedEntityRemoval(this.Line, relatedEntity, signalRelatedEntityManyToOne);
 					break;

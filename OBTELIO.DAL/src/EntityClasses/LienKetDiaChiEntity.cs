@@ -117,27 +117,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "ChungCu":
-					DesetupSyncChungCu(false, true);
-					break;
-				case "CongTrinhXayDung":
-					DesetupSyncCongTrinhXayDung(false, true);
-					break;
-				case "DiaChi":
-					DesetupSyncDiaChi(false, true);
-					break;
-				case "Nha":
-					DesetupSyncNha(false, true);
-					break;
-				case "Rung":
-					DesetupSyncRung(false, true);
-					break;
-				case "TaiSanKhac":
-					DesetupSyncTaiSanKhac(false, true);
-					break;
-				case "ThuaDat":
-					DesetupSyncThuaDat(false, true);
-					break;
 				default:
 					break;
 			}

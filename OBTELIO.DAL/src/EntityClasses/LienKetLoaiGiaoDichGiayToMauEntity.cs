@@ -97,12 +97,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "GiayToMau":
-					DesetupSyncGiayToMau(false, true);
-					break;
-				case "LoaiGiaoDich":
-					DesetupSyncLoaiGiaoDich(false, true);
-					break;
 				default:
 					break;
 			}

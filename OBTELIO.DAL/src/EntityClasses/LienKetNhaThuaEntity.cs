@@ -101,15 +101,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "ChungCu":
-					DesetupSyncChungCu(false, true);
-					break;
-				case "Nha":
-					DesetupSyncNha(false, true);
-					break;
-				case "ThuaDat":
-					DesetupSyncThuaDat(false, true);
-					break;
 				default:
 					break;
 			}

@@ -94,9 +94,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "ThuaDat":
-					DesetupSyncThuaDat(false, true);
-					break;
 				default:
 					break;
 			}

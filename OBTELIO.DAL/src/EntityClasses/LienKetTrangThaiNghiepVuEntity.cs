@@ -97,12 +97,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "TrangThaiMau":
-					DesetupSyncTrangThaiMau(false, true);
-					break;
-				case "TrangThaiNghiepVu":
-					DesetupSyncTrangThaiNghiepVu(false, true);
-					break;
 				default:
 					break;
 			}

@@ -100,9 +100,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "GraphicConfig":
-					DesetupSyncGraphicConfig(false, true);
-					break;
 				case "ObjectGroup":
 					base.PerformRelatedEntityRemoval(this.ObjectGroup, relatedEntity, signalRelatedEntityManyToOne);
 					break;

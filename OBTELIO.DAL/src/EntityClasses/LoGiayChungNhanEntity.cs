@@ -101,9 +101,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "DanhMucCoQuanPhatHanhGiayChungNhan":
-					DesetupSyncDanhMucCoQuanPhatHanhGiayChungNhan(false, true);
-					break;
 				case "QuanLySoPhatHanh":
 					base.PerformRelatedEntityRemoval(this.QuanLySoPhatHanh, relatedEntity, signalRelatedEntityManyToOne);
 					break;

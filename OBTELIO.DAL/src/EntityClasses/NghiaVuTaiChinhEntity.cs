@@ -111,18 +111,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "GiayChungNhan":
-					DesetupSyncGiayChungNhan(false, true);
-					break;
-				case "LoaiCheDoMienGiam":
-					DesetupSyncLoaiCheDoMienGiam(false, true);
-					break;
-				case "LoaiCheDoNo":
-					DesetupSyncLoaiCheDoNo(false, true);
-					break;
-				case "LoaiNghiaVuTaiChinh":
-					DesetupSyncLoaiNghiaVuTaiChinh(false, true);
-					break;
 				case "ThucHienNghiaVuTaiChinh":
 					base.PerformRelatedEntityRemoval(this.ThucHienNghiaVuTaiChinh, relatedEntity, signalRelatedEntityManyToOne);
 					break;

@@ -137,12 +137,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "ChungCu":
-					DesetupSyncChungCu(false, true);
-					break;
-				case "LoaiCongEldaviaNhaCongTrinh":
-					DesetupSyncLoaiCongEldaviaNhaCongTrinh(false, true);
-					break;
 				case "DangKyNha":
 					base.PerformRelatedEntityRemoval(this.DangKyNha, relatedEntity, signalRelatedEntityManyToOne);
 					break;

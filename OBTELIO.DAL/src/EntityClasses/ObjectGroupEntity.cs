@@ -98,12 +98,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "GraphicConfig":
-					DesetupSyncGraphicConfig(false, true);
-					break;
-				case "Line":
-					DesetupSyncLine(false, true);
-					break;
 				default:
 					break;
 			}

@@ -94,9 +94,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "NguoiDung":
-					DesetupSyncNguoiDung(false, true);
-					break;
 				default:
 					break;
 			}

@@ -97,12 +97,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "Phong":
-					DesetupSyncPhong(false, true);
-					break;
-				case "TrangThaiMau":
-					DesetupSyncTrangThaiMau(false, true);
-					break;
 				default:
 					break;
 			}

@@ -94,9 +94,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "GraphicConfig":
-					DesetupSyncGraphicConfig(false, true);
-					break;
 				default:
 					break;
 			}

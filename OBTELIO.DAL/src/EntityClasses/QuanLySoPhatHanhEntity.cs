@@ -109,21 +109,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "DanhMucCoQuanCapGiayChungNhan":
-					DesetupSyncDanhMucCoQuanCapGiayChungNhan(false, true);
-					break;
-				case "DanhMucCoQuanPhatHanhGiayChungNhan":
-					DesetupSyncDanhMucCoQuanPhatHanhGiayChungNhan(false, true);
-					break;
-				case "DanhMucCoQuanSuDungGiayChungNhan":
-					DesetupSyncDanhMucCoQuanSuDungGiayChungNhan(false, true);
-					break;
-				case "LoGiayChungNhan":
-					DesetupSyncLoGiayChungNhan(false, true);
-					break;
-				case "NguoiDung":
-					DesetupSyncNguoiDung(false, true);
-					break;
 				default:
 					break;
 			}

@@ -113,12 +113,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "Huyen":
-					DesetupSyncHuyen(false, true);
-					break;
-				case "LoaiQuyTrinh":
-					DesetupSyncLoaiQuyTrinh(false, true);
-					break;
 				case "HoSoGiaoDich":
 					base.PerformRelatedEntityRemoval(this.HoSoGiaoDich, relatedEntity, signalRelatedEntityManyToOne);
 					break;

@@ -108,9 +108,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiQuyetDinh":
-					DesetupSyncLoaiQuyetDinh(false, true);
-					break;
 				case "BienDong":
 					base.PerformRelatedEntityRemoval(this.BienDong, relatedEntity, signalRelatedEntityManyToOne);
 					break;

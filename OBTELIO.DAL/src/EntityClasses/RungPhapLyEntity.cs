@@ -97,12 +97,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "GiayChungNhan":
-					DesetupSyncGiayChungNhan(false, true);
-					break;
-				case "Rung":
-					DesetupSyncRung(false, true);
-					break;
 				default:
 					break;
 			}

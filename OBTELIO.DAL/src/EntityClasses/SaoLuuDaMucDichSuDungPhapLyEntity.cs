@@ -93,9 +93,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "SaoLuu":
-					DesetupSyncSaoLuu(false, true);
-					break;
 				default:
 					break;
 			}

@@ -105,12 +105,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiCoQuanPheDuyet":
-					DesetupSyncLoaiCoQuanPheDuyet(false, true);
-					break;
-				case "LoaiDoiTuong":
-					DesetupSyncLoaiDoiTuong(false, true);
-					break;
 				case "GiayChungNhan":
 					base.PerformRelatedEntityRemoval(this.GiayChungNhan, relatedEntity, signalRelatedEntityManyToOne);
 					break;

@@ -101,9 +101,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "Xa":
-					DesetupSyncXa(false, true);
-					break;
 				case "GiayChungNhan":
 					base.PerformRelatedEntityRemoval(this.GiayChungNhan, relatedEntity, signalRelatedEntityManyToOne);
 					break;

@@ -116,9 +116,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "LoaiTaiSanKhac":
-					DesetupSyncLoaiTaiSanKhac(false, true);
-					break;
 				case "DangKyTaiSanKhac":
 					base.PerformRelatedEntityRemoval(this.DangKyTaiSanKhac, relatedEntity, signalRelatedEntityManyToOne);
 					break;

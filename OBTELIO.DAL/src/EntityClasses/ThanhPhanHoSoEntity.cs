@@ -113,24 +113,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "GiaHanGiayPhepXayDung":
-					DesetupSyncGiaHanGiayPhepXayDung(false, true);
-					break;
-				case "GiayChungNhan":
-					DesetupSyncGiayChungNhan(false, true);
-					break;
-				case "GiayPhepDaoDuong":
-					DesetupSyncGiayPhepDaoDuong(false, true);
-					break;
-				case "GiayPhepXayDung":
-					DesetupSyncGiayPhepXayDung(false, true);
-					break;
-				case "HoSoGiaoDich":
-					DesetupSyncHoSoGiaoDich(false, true);
-					break;
-				case "Nguoi":
-					DesetupSyncNguoi(false, true);
-					break;
 				default:
 					break;
 			}

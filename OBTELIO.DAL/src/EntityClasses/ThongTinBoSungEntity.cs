@@ -93,9 +93,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "Nguoi":
-					DesetupSyncNguoi(false, true);
-					break;
 				default:
 					break;
 			}

@@ -93,9 +93,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "GiayChungNhan":
-					DesetupSyncGiayChungNhan(false, true);
-					break;
 				default:
 					break;
 			}

@@ -93,9 +93,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "HoSoGiaoDich":
-					DesetupSyncHoSoGiaoDich(false, true);
-					break;
 				default:
 					break;
 			}

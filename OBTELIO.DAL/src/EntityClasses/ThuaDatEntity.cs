@@ -124,9 +124,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "Xa":
-					DesetupSyncXa(false, true);
-					break;
 				case "DaMucDichSuDung":
 					base.PerformRelatedEntityRemoval(this.DaMucDichSuDung, relatedEntity, signalRelatedEntityManyToOne);
 					break;

@@ -94,9 +94,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "NghiaVuTaiChinh":
-					DesetupSyncNghiaVuTaiChinh(false, true);
-					break;
 				default:
 					break;
 			}

@@ -99,9 +99,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "Xa":
-					DesetupSyncXa(false, true);
-					break;
 				case "DiaChi":
 					base.PerformRelatedEntityRemoval(this.DiaChi, relatedEntity, signalRelatedEntityManyToOne);
 					break;

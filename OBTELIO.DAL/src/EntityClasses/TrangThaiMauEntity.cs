@@ -111,9 +111,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "QuyTrinh":
-					DesetupSyncQuyTrinh(false, true);
-					break;
 				case "LienKetTrangThaiNghiepVu":
 					base.PerformRelatedEntityRemoval(this.LienKetTrangThaiNghiepVu, relatedEntity, signalRelatedEntityManyToOne);
 					break;

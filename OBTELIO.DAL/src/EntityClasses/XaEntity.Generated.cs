@@ -141,9 +141,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "Huyen":
-					DesetupSyncHuyen(false, true);
-					break;
 				case "Cpxd_DangKyCapPhepXayDung":
 					base.PerformRelatedEntityRemoval(this.Cpxd_DangKyCapPhepXayDung, relatedEntity, signalRelatedEntityManyToOne);
 					break;

@@ -101,15 +101,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "Huyen":
-					DesetupSyncHuyen(false, true);
-					break;
-				case "NguoiDung":
-					DesetupSyncNguoiDung(false, true);
-					break;
-				case "Xa":
-					DesetupSyncXa(false, true);
-					break;
 				default:
 					break;
 			}

@@ -93,9 +93,6 @@ namespace OBTELIO.DAL.EntityClasses
 		{
 			switch(fieldName)
 			{
-				case "VanBanHanChe":
-					DesetupSyncVanBanHanChe(false, true);
-					break;
 				default:
 					break;
 			}
