@@ -98,20 +98,6 @@ namespace OBTELIO.DAL.EntityClasses
 			}
 		}
 
-		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
-		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
-		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
-		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
-		{
-			switch(fieldName)
-			{
-				default:
-					break;
-			}
-		}
-
 		/// <summary>Creates the Fields object for this type. Used in the constructor to initialize the fields object.</summary>
 		protected virtual IEntityFields2 CreateFields()
 		{
