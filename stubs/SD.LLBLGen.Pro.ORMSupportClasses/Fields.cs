@@ -148,7 +148,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 	/// <summary>The persistence info registered for one field: table, column, identity.</summary>
 	[Serializable]
-	public sealed class FieldPersistenceInfo : IFieldPersistenceInfo
+	public sealed class FieldPersistenceInfo
 	{
 		internal FieldPersistenceInfo(string tableName, string columnName, bool isIdentity)
 		{
