@@ -127,13 +127,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public bool IsDirty
 		{
 			get { return _fields != null && _fields.IsDirty; }
-			set
-			{
-				if(_fields != null)
-				{
-					_fields.IsDirty = value;
-				}
-			}
 		}
 
 		public IValidator Validator { get; set; }
