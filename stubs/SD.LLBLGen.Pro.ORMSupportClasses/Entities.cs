@@ -31,9 +31,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public interface IEntityFactory2
 	{
 		IEntityFields2 CreateFields();
-		IEntity2 Create();
 		IEntity2 Create(IEntityFields2 fields);
-		IEntityCollection2 CreateEntityCollection();
 	}
 
 	/// <summary>Base of the project's EntityFactoryBase2.</summary>
