@@ -161,15 +161,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			int maxNumberOfItemsToReturn, ISortExpression sortClauses, bool allowDuplicates)
 		{
 			string element = ElementOf(fieldCollectionToFetch);
-			List<IEntityField2> fields = new List<IEntityField2>();
 			foreach(IEntityField2 field in fieldCollectionToFetch)
-			{
-				if(field != null)
-				{
-					fields.Add(field);
-				}
-			}
-			foreach(IEntityField2 field in fields)
 			{
 				if(!dataTableToFill.Columns.Contains(field.Name))
 				{
@@ -187,9 +179,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 					while(reader.Read())
 					{
 						DataRow row = dataTableToFill.NewRow();
-						for(int i = 0; i < fields.Count; i++)
+						for(int i = 0; i < fieldCollectionToFetch.Count; i++)
 						{
-							DataColumn column = dataTableToFill.Columns[fields[i].Name];
+							DataColumn column = dataTableToFill.Columns[fieldCollectionToFetch[i].Name];
 							object value = ValueConverter.FromDb(reader.GetValue(i), column.DataType);
 							row[column] = value ?? DBNull.Value;
 						}
@@ -245,10 +237,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 					IEntityField2 identityField = null;
 					foreach(IEntityField2 field in fields)
 					{
-						if(field == null)
-						{
-							continue;
-						}
 						FieldPersistenceInfo info = context.GetPersistenceInfo(field);
 						if(info.IsIdentity)
 						{
@@ -359,17 +347,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		private static string ElementOf(IEntityFields2 fields)
 		{
-			if(fields != null)
-			{
-				foreach(EntityField2 field in fields)
-				{
-					if(field != null)
-					{
-						return field.ElementName;
-					}
-				}
-			}
-			throw new InvalidOperationException("The fields are empty: no element to work on.");
+			return ((EntityField2)fields[0]).ElementName;
 		}
 
 		private static string Limit(int maxNumberOfItemsToReturn)
@@ -382,25 +360,16 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			List<string> columns = new List<string>();
 			foreach(IEntityField2 field in fields)
 			{
-				if(field != null)
-				{
-					columns.Add(context.Column(field, null) + (named ? " AS " + QueryContext.Quote(field.Name) : string.Empty));
-				}
+				columns.Add(context.Column(field, null) + (named ? " AS " + QueryContext.Quote(field.Name) : string.Empty));
 			}
 			return string.Join(", ", columns);
 		}
 
 		private static void ReadInto(IEntityFields2 fields, SqliteDataReader reader)
 		{
-			int ordinal = 0;
-			foreach(IEntityField2 f in fields)
+			for(int i = 0; i < fields.Count; i++)
 			{
-				if(f == null)
-				{
-					continue;
-				}
-				((EntityField2)f).SetFromDatabase(ValueConverter.FromDb(reader.GetValue(ordinal), f.DataType));
-				ordinal++;
+				((EntityField2)fields[i]).SetFromDatabase(ValueConverter.FromDb(reader.GetValue(i), fields[i].DataType));
 			}
 			fields.IsDirty = false;
 		}
@@ -411,7 +380,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			List<string> sets = new List<string>();
 			foreach(IEntityField2 field in fields)
 			{
-				if(field == null || !field.IsChanged)
+				if(!field.IsChanged)
 				{
 					continue;
 				}
@@ -431,7 +400,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			List<string> conditions = new List<string>();
 			foreach(IEntityField2 field in fields)
 			{
-				if(field == null || !field.IsPrimaryKey)
+				if(!field.IsPrimaryKey)
 				{
 					continue;
 				}

@@ -91,10 +91,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			for(int i = 0; i < count; i++)
 			{
 				string prefix = "_f" + i + "_";
-				if(!info.GetBoolean(prefix + "present"))
-				{
-					continue;
-				}
 				Type dataType = Type.GetType(info.GetString(prefix + "type"));
 				EntityField2 field = new EntityField2(info.GetString(prefix + "name"), info.GetString(prefix + "element"), dataType,
 					info.GetInt32(prefix + "index"), info.GetBoolean(prefix + "pk"), info.GetBoolean(prefix + "fk"));
@@ -124,7 +120,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public bool IsDirty
 		{
-			get { return _fields != null && _fields.IsDirty; }
+			get { return _fields.IsDirty; }
 		}
 
 		public IValidator Validator { get; set; }
@@ -170,11 +166,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// not yet set is set to its current value, null included). Returns true when it changed.</summary>
 		internal bool SetNewFieldValue(int fieldIndex, object value, bool performDesync)
 		{
-			EntityField2 field = _fields[fieldIndex] as EntityField2;
-			if(field == null)
-			{
-				return false;
-			}
+			EntityField2 field = (EntityField2)_fields[fieldIndex];
 			value = ValueConverter.ToFieldType(value, field.DataType);
 			if(!(IsNew && !field.IsChanged) && ValueConverter.AreEqual(field.CurrentValue, value))
 			{
@@ -198,13 +190,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>After a save: values become the stored values, flags are reset, AfterSave is raised.</summary>
 		internal void AcceptChangesAfterSave()
 		{
-			foreach(IEntityField2 f in _fields)
+			foreach(EntityField2 field in _fields)
 			{
-				EntityField2 field = f as EntityField2;
-				if(field != null)
-				{
-					field.AcceptChange();
-				}
+				field.AcceptChange();
 			}
 			_fields.IsDirty = false;
 			IsNew = false;
@@ -381,18 +369,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			for(int i = 0; i < relation.PairCount; i++)
 			{
-				IEntityField2 pkField = relation.PkField(i);
-				IEntityField2 fkField = relation.FkField(i);
-				if(pkField == null || fkField == null || pkSide._fields == null || _fields == null)
+				object value = pkSide._fields[relation.PkField(i).FieldIndex].CurrentValue;
+				if(value != null)
 				{
-					continue;
+					SetNewFieldValue(relation.FkField(i).FieldIndex, value, false);
 				}
-				IEntityField2 source = pkSide._fields[pkField.FieldIndex];
-				if(source == null || source.CurrentValue == null)
-				{
-					continue;
-				}
-				SetNewFieldValue(fkField.FieldIndex, source.CurrentValue, false);
 			}
 		}
 
@@ -429,27 +410,21 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			info.AddValue("_entityName", EntityName);
 			info.AddValue("_isNew", IsNew);
 			info.AddValue("_isDirty", IsDirty);
-			int count = _fields == null ? 0 : _fields.Count;
+			int count = _fields.Count;
 			info.AddValue("_fieldCount", count);
 			for(int i = 0; i < count; i++)
 			{
 				string prefix = "_f" + i + "_";
-				IEntityField2 f = _fields[i];
-				info.AddValue(prefix + "present", f != null);
-				if(f == null)
-				{
-					continue;
-				}
-				EntityField2 field = (EntityField2)f;
-				info.AddValue(prefix + "name", f.Name);
+				EntityField2 field = (EntityField2)_fields[i];
+				info.AddValue(prefix + "name", field.Name);
 				info.AddValue(prefix + "element", field.ElementName);
-				info.AddValue(prefix + "type", f.DataType.AssemblyQualifiedName);
-				info.AddValue(prefix + "index", f.FieldIndex);
-				info.AddValue(prefix + "pk", f.IsPrimaryKey);
+				info.AddValue(prefix + "type", field.DataType.AssemblyQualifiedName);
+				info.AddValue(prefix + "index", field.FieldIndex);
+				info.AddValue(prefix + "pk", field.IsPrimaryKey);
 				info.AddValue(prefix + "fk", field.IsForeignKey);
-				info.AddValue(prefix + "value", f.CurrentValue, typeof(object));
-				info.AddValue(prefix + "dbValue", f.DbValue, typeof(object));
-				info.AddValue(prefix + "changed", f.IsChanged);
+				info.AddValue(prefix + "value", field.CurrentValue, typeof(object));
+				info.AddValue(prefix + "dbValue", field.DbValue, typeof(object));
+				info.AddValue(prefix + "changed", field.IsChanged);
 			}
 		}
 	}
