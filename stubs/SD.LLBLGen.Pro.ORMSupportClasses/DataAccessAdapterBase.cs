@@ -87,7 +87,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				Type type = null;
 				foreach(object[] row in rows)
 				{
-					if(row[i] == null || row[i] == DBNull.Value)
+					if(row[i] == DBNull.Value)
 					{
 						continue;
 					}
@@ -113,7 +113,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				for(int i = 0; i < count; i++)
 				{
-					if(row[i] != DBNull.Value && table.Columns[i].DataType == typeof(double) && row[i] is long)
+					if(table.Columns[i].DataType == typeof(double) && row[i] is long)
 					{
 						row[i] = (double)(long)row[i];
 					}

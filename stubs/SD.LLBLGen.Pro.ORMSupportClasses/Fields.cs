@@ -47,8 +47,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	[Serializable]
 	public class EntityField2 : IEntityField2, IExpression
 	{
-		private object _currentValue;
-
 		public EntityField2(string name, string elementName, Type dataType, int fieldIndex, bool isPrimaryKey, bool isForeignKey)
 		{
 			Name = name;
@@ -71,11 +69,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public bool IsPrimaryKey { get; private set; }
 		public bool IsForeignKey { get; private set; }
 
-		public object CurrentValue
-		{
-			get { return _currentValue; }
-			set { _currentValue = (value == DBNull.Value) ? null : value; }
-		}
+		public object CurrentValue { get; set; }
 
 		public object DbValue { get; set; }
 		public bool IsChanged { get; set; }
@@ -88,10 +82,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>Sets the value as read from the database: current value and DbValue, not changed.</summary>
 		internal void SetFromDatabase(object value)
 		{
-			if(value == DBNull.Value)
-			{
-				value = null;
-			}
 			CurrentValue = value;
 			DbValue = value;
 			IsChanged = false;
@@ -100,7 +90,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>Marks the current value as stored: DbValue takes it and the changed flag is reset.</summary>
 		public void AcceptChange()
 		{
-			DbValue = _currentValue;
+			DbValue = CurrentValue;
 			IsChanged = false;
 		}
 

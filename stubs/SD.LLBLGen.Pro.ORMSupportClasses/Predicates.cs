@@ -109,7 +109,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			string column = context.Column(Field, ObjectAlias);
 			string text;
-			if(Value == null || Value == DBNull.Value)
+			if(Value == null)
 			{
 				text = column + (Operator == ComparisonOperator.NotEqual ? " IS NOT NULL" : " IS NULL");
 			}

@@ -163,7 +163,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public static object ToDb(object value)
 		{
-			if(value == null || value == DBNull.Value)
+			if(value == null)
 			{
 				return DBNull.Value;
 			}
@@ -184,7 +184,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public static object FromDb(object value, Type targetType)
 		{
-			if(value == null || value == DBNull.Value)
+			if(value == DBNull.Value)
 			{
 				return null;
 			}
