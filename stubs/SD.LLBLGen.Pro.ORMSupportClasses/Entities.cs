@@ -167,7 +167,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		internal bool SetNewFieldValue(int fieldIndex, object value, bool performDesync)
 		{
 			EntityField2 field = (EntityField2)_fields[fieldIndex];
-			value = ValueConverter.ToFieldType(value, field.DataType);
 			if(!(IsNew && !field.IsChanged) && ValueConverter.AreEqual(field.CurrentValue, value))
 			{
 				return false;

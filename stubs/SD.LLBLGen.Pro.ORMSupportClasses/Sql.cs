@@ -208,46 +208,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
 		}
 
-		/// <summary>A value set on a field, brought to the field's type where it is a plain numeric conversion.</summary>
-		public static object ToFieldType(object value, Type fieldType)
-		{
-			if(value == null || value == DBNull.Value || fieldType == null)
-			{
-				return value == DBNull.Value ? null : value;
-			}
-			Type type = Nullable.GetUnderlyingType(fieldType) ?? fieldType;
-			if(type == typeof(object) || type.IsInstanceOfType(value))
-			{
-				return value;
-			}
-			if(IsNumeric(value.GetType()) && IsNumeric(type))
-			{
-				return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
-			}
-			return value;
-		}
-
-		private static bool IsNumeric(Type type)
-		{
-			switch(Type.GetTypeCode(type))
-			{
-				case TypeCode.Byte:
-				case TypeCode.SByte:
-				case TypeCode.Int16:
-				case TypeCode.UInt16:
-				case TypeCode.Int32:
-				case TypeCode.UInt32:
-				case TypeCode.Int64:
-				case TypeCode.UInt64:
-				case TypeCode.Single:
-				case TypeCode.Double:
-				case TypeCode.Decimal:
-					return true;
-				default:
-					return false;
-			}
-		}
-
 		public static bool AreEqual(object a, object b)
 		{
 			if(a == null || b == null)
