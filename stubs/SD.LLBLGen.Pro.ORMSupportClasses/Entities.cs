@@ -167,7 +167,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		internal bool SetNewFieldValue(int fieldIndex, object value, bool performDesync)
 		{
 			EntityField2 field = (EntityField2)_fields[fieldIndex];
-			if(!(IsNew && !field.IsChanged) && ValueConverter.AreEqual(field.CurrentValue, value))
+			if(!(IsNew && !field.IsChanged) && Equals(field.CurrentValue, value))
 			{
 				return false;
 			}

@@ -150,7 +150,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				foreach(object v in values)
 				{
 					System.Collections.IEnumerable list = v as System.Collections.IEnumerable;
-					if(list != null && !(v is string) && !(v is byte[]))
+					if(list != null && !(v is string))
 					{
 						foreach(object inner in list)
 						{

@@ -207,31 +207,5 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 			return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
 		}
-
-		public static bool AreEqual(object a, object b)
-		{
-			if(a == null || b == null)
-			{
-				return a == null && b == null;
-			}
-			byte[] ba = a as byte[];
-			byte[] bb = b as byte[];
-			if(ba != null && bb != null)
-			{
-				if(ba.Length != bb.Length)
-				{
-					return false;
-				}
-				for(int i = 0; i < ba.Length; i++)
-				{
-					if(ba[i] != bb[i])
-					{
-						return false;
-					}
-				}
-				return true;
-			}
-			return a.Equals(b);
-		}
 	}
 }
