@@ -58,17 +58,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			List<string> parts = new List<string>();
 			foreach(IPredicate p in _predicates)
 			{
-				string text = Render(p, context);
-				if(!string.IsNullOrEmpty(text))
-				{
-					parts.Add("(" + text + ")");
-				}
+				parts.Add("(" + Render(p, context) + ")");
 			}
-			if(parts.Count == 0)
-			{
-				return string.Empty;
-			}
-			return Wrap(string.Join(" AND ", parts));
+			return string.Join(" AND ", parts);
 		}
 	}
 
