@@ -18,19 +18,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	[Serializable]
 	public abstract class SqlPredicate : IPredicate
 	{
-		internal bool Negate { get; set; }
-
 		/// <summary>The SQL of this predicate; fields are resolved and values added as parameters through the context.</summary>
 		internal abstract string ToQueryText(QueryContext context);
 
 		internal static string Render(IPredicate predicate, QueryContext context)
 		{
 			return ((SqlPredicate)predicate).ToQueryText(context);
-		}
-
-		protected string Wrap(string text)
-		{
-			return Negate ? "NOT (" + text + ")" : text;
 		}
 	}
 
@@ -76,6 +69,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		internal IEntityFieldCore Field { get; private set; }
 		internal string ObjectAlias { get; private set; }
+		internal bool Negate { get; private set; }
+
+		protected string Wrap(string text)
+		{
+			return Negate ? "NOT (" + text + ")" : text;
+		}
 	}
 
 	[Serializable]
