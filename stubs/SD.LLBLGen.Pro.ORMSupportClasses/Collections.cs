@@ -21,10 +21,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		private readonly List<T> _items = new List<T>();
 
-		protected CollectionCore()
-		{
-		}
-
 		public bool IsReadOnly { get; set; }
 
 		public int Count

@@ -33,10 +33,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		private readonly List<IPredicate> _predicates = new List<IPredicate>();
 
-		public PredicateExpression()
-		{
-		}
-
 		public IPredicateExpression Add(IPredicate p)
 		{
 			if(p != null)

@@ -11,10 +11,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		private Dictionary<string, List<EntityFieldInfo>> _registered = new Dictionary<string, List<EntityFieldInfo>>();
 		private Dictionary<string, EntityFieldInfo[]> _elements = new Dictionary<string, EntityFieldInfo[]>();
 
-		protected FieldInfoProviderBase()
-		{
-		}
-
 		protected void InitClass(int numberOfElements)
 		{
 		}
@@ -88,10 +84,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 
 		private Dictionary<string, ElementMapping> _mappings = new Dictionary<string, ElementMapping>();
-
-		protected PersistenceInfoProviderBase()
-		{
-		}
 
 		/// <summary>Registers an element's table. Catalog and schema are not used (SQLite has neither).</summary>
 		protected void AddElementMapping(string elementName, string catalogName, string schemaName, string elementTargetName, int numberOfFields)

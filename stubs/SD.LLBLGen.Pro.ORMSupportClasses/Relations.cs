@@ -90,10 +90,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		private readonly List<IRelation> _relations = new List<IRelation>();
 
-		public RelationCollection()
-		{
-		}
-
 		public int Add(IEntityRelation relationToAdd)
 		{
 			_relations.Add(relationToAdd);
@@ -143,10 +139,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	/// <summary>Inheritance info provider of a project without inheritance hierarchies: no entity has inheritance info.</summary>
 	public class InheritanceInfoProviderBase : IInheritanceInfoProvider
 	{
-		public InheritanceInfoProviderBase()
-		{
-		}
-
 		public virtual IInheritanceInfo GetInheritanceInfo(string entityName, bool includeSubtypes)
 		{
 			return null;
