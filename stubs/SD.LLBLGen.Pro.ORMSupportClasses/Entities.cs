@@ -74,8 +74,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		private Dictionary<string, RelatedSync> _syncs;
 		private IEntityFields2 _fields;
 		private bool _isDeserializing;
-		[NonSerialized]
-		private EventHandler _afterSave;
 
 		protected EntityBase2(string entityName)
 		{
@@ -134,11 +132,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			get { return _isDeserializing; }
 		}
 
-		public event EventHandler AfterSave
-		{
-			add { _afterSave += value; }
-			remove { _afterSave -= value; }
-		}
+		public event EventHandler AfterSave;
 
 		// ---- values
 
@@ -195,11 +189,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 			_fields.IsDirty = false;
 			IsNew = false;
-			EventHandler handler = _afterSave;
-			if(handler != null)
-			{
-				handler(this, EventArgs.Empty);
-			}
+			AfterSave?.Invoke(this, EventArgs.Empty);
 		}
 
 		// ---- init hooks
