@@ -73,7 +73,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		[NonSerialized]
 		private Dictionary<string, RelatedSync> _syncs;
 		private IEntityFields2 _fields;
-		private bool _isDeserializing;
 
 		protected EntityBase2(string entityName)
 		{
@@ -82,7 +81,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		protected EntityBase2(SerializationInfo info, StreamingContext context)
 		{
-			_isDeserializing = true;
 			EntityName = info.GetString("_entityName");
 			int count = info.GetInt32("_fieldCount");
 			EntityFields2 fields = new EntityFields2(count);
@@ -100,7 +98,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			fields.IsDirty = info.GetBoolean("_isDirty");
 			_fields = fields;
 			IsNew = info.GetBoolean("_isNew");
-			_isDeserializing = false;
 		}
 
 		// ---- state
@@ -127,9 +124,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			get { return false; }
 		}
 
+		/// <summary>Always false where derived code can read it: the base deserialization constructor has finished by then.</summary>
 		protected bool IsDeserializing
 		{
-			get { return _isDeserializing; }
+			get { return false; }
 		}
 
 		public event EventHandler AfterSave;
