@@ -67,7 +67,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public abstract class EntityCollectionBase2<TEntity> : CollectionCore<TEntity>, IEntityCollection2, ISerializable
 		where TEntity : EntityBase2, IEntity2
 	{
-		[NonSerialized]
 		private IEntity2 _containingEntity;
 		private string _containingEntityMappedField;
 

@@ -70,7 +70,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	[Serializable]
 	public abstract class EntityBase2 : IEntity2, ISerializable
 	{
-		[NonSerialized]
 		private Dictionary<string, RelatedSync> _syncs;
 		private IEntityFields2 _fields;
 
