@@ -5,15 +5,11 @@ using System.Collections.Generic;
 
 namespace SD.LLBLGen.Pro.ORMSupportClasses
 {
-	public interface IRelation
-	{
-	}
-
 	public interface IInheritanceInfo
 	{
 	}
 
-	public interface IEntityRelation : IRelation
+	public interface IEntityRelation
 	{
 		void SetAliases(string aliasStartEntity, string aliasEndEntity);
 		void AddEntityFieldPair(IEntityField2 primaryKeyField, IEntityField2 foreignKeyField);
@@ -79,16 +75,16 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		int Add(IEntityRelation relationToAdd);
 		IRelationCollection Add(IEntityRelation relationToAdd, string aliasStartEntity, string aliasEndEntity);
-		IRelationCollection Add(IRelation relationToAdd, string aliasStartEntity, string aliasEndEntity, JoinHint hint);
+		IRelationCollection Add(IEntityRelation relationToAdd, string aliasStartEntity, string aliasEndEntity, JoinHint hint);
 		void AddRange(IRelationCollection relationsToAdd);
 		int Count { get; }
-		IRelation this[int index] { get; }
+		IEntityRelation this[int index] { get; }
 	}
 
 	[Serializable]
 	public class RelationCollection : IRelationCollection
 	{
-		private readonly List<IRelation> _relations = new List<IRelation>();
+		private readonly List<IEntityRelation> _relations = new List<IEntityRelation>();
 
 		public int Add(IEntityRelation relationToAdd)
 		{
@@ -101,7 +97,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return Add(relationToAdd, aliasStartEntity, aliasEndEntity, JoinHint.None);
 		}
 
-		public IRelationCollection Add(IRelation relationToAdd, string aliasStartEntity, string aliasEndEntity, JoinHint hint)
+		public IRelationCollection Add(IEntityRelation relationToAdd, string aliasStartEntity, string aliasEndEntity, JoinHint hint)
 		{
 			// The aliases belong to this use of the relation: a copy carries them, the shared relation object stays as it is.
 			_relations.Add(((EntityRelation)relationToAdd).CopyWithAliases(aliasStartEntity, aliasEndEntity));
@@ -125,7 +121,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			get { return _relations.Count; }
 		}
 
-		public IRelation this[int index]
+		public IEntityRelation this[int index]
 		{
 			get { return _relations[index]; }
 		}
