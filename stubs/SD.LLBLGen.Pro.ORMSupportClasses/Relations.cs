@@ -106,10 +106,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public void AddRange(IRelationCollection relationsToAdd)
 		{
-			if(relationsToAdd == null)
-			{
-				return;
-			}
 			for(int i = 0; i < relationsToAdd.Count; i++)
 			{
 				_relations.Add(relationsToAdd[i]);

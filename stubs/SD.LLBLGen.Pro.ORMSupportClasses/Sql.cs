@@ -65,8 +65,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			List<EntityRelation> pending = new List<EntityRelation>();
 			for(int i = 0; i < relations.Count; i++)
 			{
-				EntityRelation relation = relations[i] as EntityRelation;
-				if(relation == null || relation.PairCount == 0)
+				EntityRelation relation = (EntityRelation)relations[i];
+				if(relation.PairCount == 0)
 				{
 					throw new NotSupportedException("Relation without field pairs cannot be joined.");
 				}
