@@ -9,7 +9,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 {
 	public enum ComparisonOperator { Equal, NotEqual }
 	public enum SortOperator { Ascending, Descending }
-	public enum RelationType { OneToMany = 0, OneToOne = 1, ManyToOne = 2, ManyToMany = 3 }
+	public enum RelationType { OneToMany, OneToOne, ManyToOne, ManyToMany }
 	public enum JoinHint { None }
 	public enum InheritanceHierarchyType { None }
 	public enum SerializationOptimization { None, Fast }
