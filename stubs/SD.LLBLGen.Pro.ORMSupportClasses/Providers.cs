@@ -46,15 +46,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 		}
 
-		/// <summary>The field info of the element's field at the index; null when not registered.</summary>
+		/// <summary>The field info of the element's field at the index.</summary>
 		public EntityFieldInfo GetFieldInfo(string elementName, int fieldIndex)
 		{
-			EntityFieldInfo[] infos;
-			if(!_elements.TryGetValue(elementName, out infos) || fieldIndex < 0 || fieldIndex >= infos.Length)
-			{
-				return null;
-			}
-			return infos[fieldIndex];
+			return _elements[elementName][fieldIndex];
 		}
 
 		/// <summary>All field infos of the element, ordered by field index (position = index); null when the element is unknown.</summary>
@@ -110,22 +105,16 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			mapping.Fields[fieldIndex] = new FieldPersistenceInfo(mapping.TargetName, sourceColumnName, isIdentity);
 		}
 
-		/// <summary>The table name of the element; null when the element is unknown.</summary>
+		/// <summary>The table name of the element.</summary>
 		public string GetElementTargetName(string elementName)
 		{
-			ElementMapping mapping;
-			return _mappings.TryGetValue(elementName, out mapping) ? mapping.TargetName : null;
+			return _mappings[elementName].TargetName;
 		}
 
-		/// <summary>The persistence info of the element's field at the index; null when not registered.</summary>
+		/// <summary>The persistence info of the element's field at the index.</summary>
 		public FieldPersistenceInfo GetFieldPersistenceInfo(string elementName, int fieldIndex)
 		{
-			ElementMapping mapping;
-			if(!_mappings.TryGetValue(elementName, out mapping) || fieldIndex < 0 || fieldIndex >= mapping.Fields.Length)
-			{
-				return null;
-			}
-			return mapping.Fields[fieldIndex];
+			return _mappings[elementName].Fields[fieldIndex];
 		}
 	}
 }

@@ -27,13 +27,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public FieldPersistenceInfo GetPersistenceInfo(IEntityFieldCore field)
 		{
-			string element = ((EntityField2)field).ElementName;
-			FieldPersistenceInfo info = _provider.GetFieldPersistenceInfo(element, field.FieldIndex);
-			if(info == null)
-			{
-				throw new InvalidOperationException("No persistence info registered for field " + element + "." + field.Name + " (index " + field.FieldIndex + ")");
-			}
-			return info;
+			return _provider.GetFieldPersistenceInfo(((EntityField2)field).ElementName, field.FieldIndex);
 		}
 
 		/// <summary>The qualified column of the field: alias (or table) and column name.</summary>
@@ -121,12 +115,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public string TableOf(string element)
 		{
-			string table = _provider.GetElementTargetName(element);
-			if(table == null)
-			{
-				throw new InvalidOperationException("No persistence info registered for element " + element);
-			}
-			return table;
+			return _provider.GetElementTargetName(element);
 		}
 
 		private static string Key(string alias, string element)
