@@ -58,7 +58,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		// ---- raw SQL
 
-		/// <summary>Runs the given SQL as it is and returns its rows; column types follow the values read.</summary>
+		/// <summary>Runs the given SQL as it is and returns its rows, each value as read.</summary>
 		public DataTable ExecuteSelect(string sql)
 		{
 			using(SqliteCommand command = Connection.CreateCommand())
@@ -66,61 +66,20 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				command.CommandText = sql;
 				using(SqliteDataReader reader = command.ExecuteReader())
 				{
-					return ReadTable(reader);
+					DataTable table = new DataTable();
+					for(int i = 0; i < reader.FieldCount; i++)
+					{
+						table.Columns.Add(reader.GetName(i), typeof(object));
+					}
+					object[] row = new object[reader.FieldCount];
+					while(reader.Read())
+					{
+						reader.GetValues(row);
+						table.Rows.Add(row);
+					}
+					return table;
 				}
 			}
-		}
-
-		private static DataTable ReadTable(SqliteDataReader reader)
-		{
-			DataTable table = new DataTable();
-			int count = reader.FieldCount;
-			List<object[]> rows = new List<object[]>();
-			while(reader.Read())
-			{
-				object[] row = new object[count];
-				reader.GetValues(row);
-				rows.Add(row);
-			}
-			for(int i = 0; i < count; i++)
-			{
-				Type type = null;
-				foreach(object[] row in rows)
-				{
-					if(row[i] == DBNull.Value)
-					{
-						continue;
-					}
-					Type valueType = row[i].GetType();
-					if(type == null)
-					{
-						type = valueType;
-					}
-					else if(type != valueType)
-					{
-						type = (type == typeof(long) && valueType == typeof(double)) || (type == typeof(double) && valueType == typeof(long)) ? typeof(double) : typeof(object);
-					}
-				}
-				string name = reader.GetName(i);
-				string unique = name;
-				for(int n = 1; table.Columns.Contains(unique); n++)
-				{
-					unique = name + n;
-				}
-				table.Columns.Add(unique, type ?? typeof(string));
-			}
-			foreach(object[] row in rows)
-			{
-				for(int i = 0; i < count; i++)
-				{
-					if(table.Columns[i].DataType == typeof(double) && row[i] is long)
-					{
-						row[i] = (double)(long)row[i];
-					}
-				}
-				table.Rows.Add(row);
-			}
-			return table;
 		}
 
 		// ---- fetches
