@@ -122,10 +122,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			string element = ElementOf(fieldCollectionToFetch);
 			foreach(IEntityField2 field in fieldCollectionToFetch)
 			{
-				if(!dataTableToFill.Columns.Contains(field.Name))
-				{
-					dataTableToFill.Columns.Add(field.Name, Nullable.GetUnderlyingType(field.DataType) ?? field.DataType);
-				}
+				dataTableToFill.Columns.Add(field.Name, Nullable.GetUnderlyingType(field.DataType) ?? field.DataType);
 			}
 			QueryContext context;
 			using(SqliteCommand command = NewCommand(out context))
@@ -140,7 +137,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 						DataRow row = dataTableToFill.NewRow();
 						for(int i = 0; i < fieldCollectionToFetch.Count; i++)
 						{
-							DataColumn column = dataTableToFill.Columns[fieldCollectionToFetch[i].Name];
+							DataColumn column = dataTableToFill.Columns[i];
 							object value = ValueConverter.FromDb(reader.GetValue(i), column.DataType);
 							row[column] = value ?? DBNull.Value;
 						}
