@@ -99,7 +99,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			QueryContext context;
 			using(SqliteCommand command = NewCommand(out context))
 			{
-				command.CommandText = "SELECT " + (hasRelations ? "DISTINCT " : string.Empty) + SelectList(template, context, false)
+				command.CommandText = "SELECT " + (hasRelations ? "DISTINCT " : string.Empty) + SelectList(template, context)
 					+ context.From(element, filterBucket == null ? null : filterBucket.Relations) + context.Where(filterBucket)
 					+ context.OrderBy(sortClauses) + Limit(maxNumberOfItemsToReturn);
 				using(SqliteDataReader reader = command.ExecuteReader())
@@ -127,7 +127,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			QueryContext context;
 			using(SqliteCommand command = NewCommand(out context))
 			{
-				command.CommandText = "SELECT " + (allowDuplicates ? string.Empty : "DISTINCT ") + SelectList(fieldCollectionToFetch, context, true)
+				command.CommandText = "SELECT " + (allowDuplicates ? string.Empty : "DISTINCT ") + SelectList(fieldCollectionToFetch, context)
 					+ context.From(element, filterBucket == null ? null : filterBucket.Relations) + context.Where(filterBucket)
 					+ context.OrderBy(sortClauses) + Limit(maxNumberOfItemsToReturn);
 				using(SqliteDataReader reader = command.ExecuteReader())
@@ -160,7 +160,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				{
 					return false;
 				}
-				command.CommandText = "SELECT " + SelectList(fields, context, false) + context.From(element, null) + where;
+				command.CommandText = "SELECT " + SelectList(fields, context) + context.From(element, null) + where;
 				using(SqliteDataReader reader = command.ExecuteReader())
 				{
 					if(!reader.Read())
@@ -311,12 +311,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return maxNumberOfItemsToReturn > 0 ? " LIMIT " + maxNumberOfItemsToReturn : string.Empty;
 		}
 
-		private static string SelectList(IEntityFields2 fields, QueryContext context, bool named)
+		private static string SelectList(IEntityFields2 fields, QueryContext context)
 		{
 			List<string> columns = new List<string>();
 			foreach(IEntityField2 field in fields)
 			{
-				columns.Add(context.Column(field, null) + (named ? " AS " + QueryContext.Quote(field.Name) : string.Empty));
+				columns.Add(context.Column(field, null));
 			}
 			return string.Join(", ", columns);
 		}
