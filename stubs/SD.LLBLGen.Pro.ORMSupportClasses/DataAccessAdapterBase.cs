@@ -95,7 +95,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			IEntityFactory2 factory = collectionToFill.EntityFactoryToUse;
 			IEntityFields2 template = factory.CreateFields();
 			string element = ElementOf(template);
-			bool hasRelations = filterBucket != null && filterBucket.Relations != null && filterBucket.Relations.Count > 0;
+			bool hasRelations = filterBucket != null && filterBucket.Relations.Count > 0;
 			QueryContext context;
 			using(SqliteCommand command = NewCommand(out context))
 			{
@@ -377,7 +377,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				return string.Empty;
 			}
-			if(filterBucket.Relations == null || filterBucket.Relations.Count == 0)
+			if(filterBucket.Relations.Count == 0)
 			{
 				return context.Where(filterBucket);
 			}
