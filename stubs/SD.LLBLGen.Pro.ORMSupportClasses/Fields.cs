@@ -2,7 +2,6 @@
 // Fields: the field info a field is made from, one field with its values and flags, and an entity's set of fields.
 using System;
 using System.Collections;
-using System.Collections.Generic;
 
 namespace SD.LLBLGen.Pro.ORMSupportClasses
 {

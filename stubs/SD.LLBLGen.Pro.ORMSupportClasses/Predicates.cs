@@ -2,7 +2,6 @@
 // Predicates, predicate expressions, filter buckets and sort clauses; each renders itself to SQL with its values as parameters.
 using System;
 using System.Collections.Generic;
-using System.Text;
 
 namespace SD.LLBLGen.Pro.ORMSupportClasses
 {
