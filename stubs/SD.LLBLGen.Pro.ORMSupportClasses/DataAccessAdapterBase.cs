@@ -204,9 +204,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 							values.Add(context.AddParameter(field.CurrentValue));
 						}
 					}
-					command.CommandText = columns.Count == 0
-						? "INSERT INTO " + table + " DEFAULT VALUES"
-						: "INSERT INTO " + table + " (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", values) + ")";
+					command.CommandText = "INSERT INTO " + table + " (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", values) + ")";
 					affected = command.ExecuteNonQuery();
 					if(identityField != null)
 					{
