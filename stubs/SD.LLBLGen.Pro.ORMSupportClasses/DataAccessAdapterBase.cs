@@ -198,7 +198,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 							identityField = field;
 							continue;
 						}
-						if(field.IsChanged || field.CurrentValue != null)
+						if(field.IsChanged)
 						{
 							columns.Add(QueryContext.Quote(info.ColumnName));
 							values.Add(context.AddParameter(field.CurrentValue));
