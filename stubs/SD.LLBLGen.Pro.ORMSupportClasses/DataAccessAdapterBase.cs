@@ -206,13 +206,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 					}
 					command.CommandText = "INSERT INTO " + table + " (" + string.Join(", ", columns) + ") VALUES (" + string.Join(", ", values) + ")";
 					affected = command.ExecuteNonQuery();
-					if(identityField != null)
+					using(SqliteCommand identity = Connection.CreateCommand())
 					{
-						using(SqliteCommand identity = Connection.CreateCommand())
-						{
-							identity.CommandText = "SELECT last_insert_rowid()";
-							((EntityField2)identityField).CurrentValue = ValueConverter.FromDb(identity.ExecuteScalar(), identityField.DataType);
-						}
+						identity.CommandText = "SELECT last_insert_rowid()";
+						((EntityField2)identityField).CurrentValue = ValueConverter.FromDb(identity.ExecuteScalar(), identityField.DataType);
 					}
 				}
 				else
