@@ -11,7 +11,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public interface IEntityCollection2 : IEnumerable
 	{
 		IEntityFactory2 EntityFactoryToUse { get; }
-		int Add(IEntity2 entityToAdd);
+		void Add(IEntity2 entityToAdd);
 		bool Remove(IEntity2 entityToRemove);
 		string ContainingEntityMappedField { get; }
 	}
@@ -33,14 +33,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			get { return _items[index]; }
 		}
 
-		public int Add(T item)
+		public void Add(T item)
 		{
 			if(!_items.Contains(item))
 			{
 				_items.Add(item);
 				OnItemAdded(item);
 			}
-			return _items.IndexOf(item);
 		}
 
 		public bool Remove(T item)
@@ -122,9 +121,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 		}
 
-		int IEntityCollection2.Add(IEntity2 entityToAdd)
+		void IEntityCollection2.Add(IEntity2 entityToAdd)
 		{
-			return Add((TEntity)entityToAdd);
+			Add((TEntity)entityToAdd);
 		}
 
 		bool IEntityCollection2.Remove(IEntity2 entityToRemove)

@@ -315,10 +315,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			Add(sortClause);
 		}
 
-		public int Add(ISortClause sortClause)
+		public void Add(ISortClause sortClause)
 		{
 			_clauses.Add(sortClause);
-			return _clauses.Count - 1;
 		}
 
 		public int Count

@@ -73,7 +73,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 	public interface IRelationCollection
 	{
-		int Add(IEntityRelation relationToAdd);
+		void Add(IEntityRelation relationToAdd);
 		IRelationCollection Add(IEntityRelation relationToAdd, string aliasStartEntity, string aliasEndEntity);
 		IRelationCollection Add(IEntityRelation relationToAdd, string aliasStartEntity, string aliasEndEntity, JoinHint hint);
 		void AddRange(IRelationCollection relationsToAdd);
@@ -86,10 +86,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		private readonly List<IEntityRelation> _relations = new List<IEntityRelation>();
 
-		public int Add(IEntityRelation relationToAdd)
+		public void Add(IEntityRelation relationToAdd)
 		{
 			_relations.Add(relationToAdd);
-			return _relations.Count - 1;
 		}
 
 		public IRelationCollection Add(IEntityRelation relationToAdd, string aliasStartEntity, string aliasEndEntity)
