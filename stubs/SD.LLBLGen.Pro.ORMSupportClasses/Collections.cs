@@ -76,25 +76,18 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		protected EntityCollectionBase2(IList<TEntity> initialContents)
 		{
-			if(initialContents != null)
+			foreach(TEntity entity in initialContents)
 			{
-				foreach(TEntity entity in initialContents)
-				{
-					Add(entity);
-				}
+				Add(entity);
 			}
 		}
 
 		protected EntityCollectionBase2(SerializationInfo info, StreamingContext context)
 		{
 			EntityFactoryToUse = (IEntityFactory2)info.GetValue("_entityFactory", typeof(IEntityFactory2));
-			TEntity[] items = (TEntity[])info.GetValue("_items", typeof(TEntity[]));
-			if(items != null)
+			foreach(TEntity entity in (TEntity[])info.GetValue("_items", typeof(TEntity[])))
 			{
-				foreach(TEntity entity in items)
-				{
-					Add(entity);
-				}
+				Add(entity);
 			}
 		}
 
