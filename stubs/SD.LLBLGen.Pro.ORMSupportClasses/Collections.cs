@@ -108,7 +108,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		protected override void OnItemAdded(TEntity item)
 		{
-			if(_containingEntity != null && !string.IsNullOrEmpty(_containingEntityMappedField))
+			if(_containingEntity != null)
 			{
 				item.SetRelatedEntity(_containingEntity, _containingEntityMappedField);
 			}

@@ -273,10 +273,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				return;
 			}
 			collectionToRemoveFrom.Remove(entityToRemove);
-			EntityBase2 entity = entityToRemove as EntityBase2;
-			if(performDesync && entity != null && !string.IsNullOrEmpty(collectionToRemoveFrom.ContainingEntityMappedField))
+			if(performDesync && collectionToRemoveFrom.ContainingEntityMappedField != null)
 			{
-				entity.UnsetRelatedEntity(this, collectionToRemoveFrom.ContainingEntityMappedField);
+				((EntityBase2)entityToRemove).UnsetRelatedEntity(this, collectionToRemoveFrom.ContainingEntityMappedField);
 			}
 		}
 
