@@ -286,11 +286,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		protected void OnEntityAfterSave(object sender, EventArgs e)
 		{
-			EntityBase2 saved = sender as EntityBase2;
-			if(saved == null)
-			{
-				return;
-			}
+			EntityBase2 saved = (EntityBase2)sender;
 			if(_syncs != null)
 			{
 				foreach(RelatedSync sync in _syncs.Values)
@@ -315,13 +311,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				}
 			}
 			// no sync entry (e.g. after deserialization, which does not carry them): this entity's relation to the saved one
-			foreach(IEntityRelation relation in GetAllRelations())
+			foreach(EntityRelation relation in GetAllRelations())
 			{
-				EntityRelation entityRelation = relation as EntityRelation;
-				if(entityRelation != null && entityRelation.PairCount > 0 && entityRelation.PkField(0).ElementName == saved.EntityName
-					&& entityRelation.FkField(0).ElementName == EntityName)
+				if(relation.PairCount > 0 && relation.PkField(0).ElementName == saved.EntityName && relation.FkField(0).ElementName == EntityName)
 				{
-					SyncFkFieldsFrom(saved, entityRelation);
+					SyncFkFieldsFrom(saved, relation);
 					return;
 				}
 			}
