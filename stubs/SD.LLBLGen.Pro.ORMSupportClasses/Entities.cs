@@ -209,6 +209,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			public EntityRelation Relation;
 		}
 
+		/// <summary>Called by the entity that holds the foreign key (every caller's relation starts on the FK side): its FK fields take the related
+		/// entity's key now and again after each save of it.</summary>
 		protected void PerformSetupSyncRelatedEntity(IEntity2 relatedEntity, PropertyChangedEventHandler handler, string fieldName,
 			IEntityRelation relation, bool forceSync, string[] forfFieldNames)
 		{
@@ -226,16 +228,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			sync.Related = related;
 			sync.Relation = entityRelation;
 			_syncs[fieldName] = sync;
-			if(IsFkSide(entityRelation, related))
-			{
-				related.AfterSave += OnEntityAfterSave;
-				SyncFkFieldsFrom(related, entityRelation);
-			}
-			else
-			{
-				AfterSave += related.OnEntityAfterSave;
-				related.SyncFkFieldsFrom(this, entityRelation);
-			}
+			related.AfterSave += OnEntityAfterSave;
+			SyncFkFieldsFrom(related, entityRelation);
 		}
 
 		protected void PerformDesetupSyncRelatedEntity(IEntity2 relatedEntity, PropertyChangedEventHandler handler, string fieldName,
@@ -250,7 +244,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			if(related != null)
 			{
 				related.AfterSave -= OnEntityAfterSave;
-				AfterSave -= related.OnEntityAfterSave;
 				if(signalRelatedEntity)
 				{
 					// this side is already letting go: the related entity must not signal back
@@ -291,19 +284,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				foreach(RelatedSync sync in _syncs.Values)
 				{
-					if(ReferenceEquals(sync.Related, saved) && IsFkSide(sync.Relation, saved))
-					{
-						SyncFkFieldsFrom(saved, sync.Relation);
-						return;
-					}
-				}
-			}
-			// a one-to-one relation set up from the primary key side: the relation was registered on the other entity
-			if(saved._syncs != null)
-			{
-				foreach(RelatedSync sync in saved._syncs.Values)
-				{
-					if(ReferenceEquals(sync.Related, this))
+					if(ReferenceEquals(sync.Related, saved))
 					{
 						SyncFkFieldsFrom(saved, sync.Relation);
 						return;
@@ -319,28 +300,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 					return;
 				}
 			}
-		}
-
-		private bool IsFkSide(EntityRelation relation, EntityBase2 related)
-		{
-			if(relation.PairCount > 0)
-			{
-				string pkName = relation.PkField(0).ElementName;
-				string fkName = relation.FkField(0).ElementName;
-				if(pkName != fkName)
-				{
-					if(fkName == EntityName && pkName == related.EntityName)
-					{
-						return true;
-					}
-					if(pkName == EntityName && fkName == related.EntityName)
-					{
-						return false;
-					}
-				}
-			}
-			// relations are taken from the start entity's Relations class: the start entity is this entity
-			return !relation.StartEntityIsPkSide;
 		}
 
 		/// <summary>Copies the primary key values of the PK side entity into this entity's foreign key fields (when they are set).</summary>
