@@ -148,19 +148,19 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return value;
 		}
 
-		protected bool SetValue(int fieldIndex, object value)
+		protected void SetValue(int fieldIndex, object value)
 		{
-			return SetNewFieldValue(fieldIndex, value, true);
+			SetNewFieldValue(fieldIndex, value, true);
 		}
 
 		/// <summary>Sets a field's value; marks the field changed and the entity dirty when the value differs (on a new entity, also when a field
-		/// not yet set is set to its current value, null included). Returns true when it changed.</summary>
-		internal bool SetNewFieldValue(int fieldIndex, object value, bool performDesync)
+		/// not yet set is set to its current value, null included).</summary>
+		internal void SetNewFieldValue(int fieldIndex, object value, bool performDesync)
 		{
 			EntityField2 field = (EntityField2)_fields[fieldIndex];
 			if(!(IsNew && !field.IsChanged) && Equals(field.CurrentValue, value))
 			{
-				return false;
+				return;
 			}
 			field.CurrentValue = value;
 			field.IsChanged = true;
@@ -169,7 +169,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				PerformDesyncSetupFKFieldChange(fieldIndex);
 			}
-			return true;
 		}
 
 		protected bool CheckIfCurrentFieldValueIsNull(int fieldIndex)
