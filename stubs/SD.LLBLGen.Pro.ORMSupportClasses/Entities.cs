@@ -140,7 +140,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			if(value == null && returnDefaultIfNull)
 			{
 				Type type = field.DataType;
-				if(type != null && type.IsValueType && Nullable.GetUnderlyingType(type) == null)
+				if(type.IsValueType)
 				{
 					return Activator.CreateInstance(type);
 				}
