@@ -131,22 +131,19 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			: base(field, objectAlias, negate)
 		{
 			List<object> flat = new List<object>();
-			if(values != null)
+			foreach(object v in values)
 			{
-				foreach(object v in values)
+				System.Collections.IEnumerable list = v as System.Collections.IEnumerable;
+				if(list != null && !(v is string))
 				{
-					System.Collections.IEnumerable list = v as System.Collections.IEnumerable;
-					if(list != null && !(v is string))
+					foreach(object inner in list)
 					{
-						foreach(object inner in list)
-						{
-							flat.Add(inner);
-						}
+						flat.Add(inner);
 					}
-					else
-					{
-						flat.Add(v);
-					}
+				}
+				else
+				{
+					flat.Add(v);
 				}
 			}
 			Values = flat.ToArray();
@@ -156,11 +153,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		internal override string ToQueryText(QueryContext context)
 		{
-			if(Values.Length == 0)
-			{
-				// an empty set matches nothing (and its negation everything)
-				return Negate ? "1=1" : "1=0";
-			}
 			List<string> names = new List<string>();
 			foreach(object v in Values)
 			{
