@@ -150,23 +150,16 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		private const string DateTimeFormat = "yyyy-MM-dd HH:mm:ss.fff";
 
+		/// <summary>The parameter value; Microsoft.Data.Sqlite itself binds a Guid as upper-case text and a bool as 0/1.</summary>
 		public static object ToDb(object value)
 		{
 			if(value == null)
 			{
 				return DBNull.Value;
 			}
-			if(value is Guid)
-			{
-				return ((Guid)value).ToString("D").ToUpperInvariant();
-			}
 			if(value is DateTime)
 			{
 				return ((DateTime)value).ToString(DateTimeFormat, CultureInfo.InvariantCulture);
-			}
-			if(value is bool)
-			{
-				return ((bool)value) ? 1L : 0L;
 			}
 			return value;
 		}
