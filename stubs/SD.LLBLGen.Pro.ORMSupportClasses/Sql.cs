@@ -164,6 +164,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return value;
 		}
 
+		/// <summary>A value read, brought to the field's type; Convert does numbers, bool from 0/1 and DateTime from text.</summary>
 		public static object FromDb(object value, Type targetType)
 		{
 			if(value == DBNull.Value)
@@ -171,21 +172,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				return null;
 			}
 			Type type = Nullable.GetUnderlyingType(targetType) ?? targetType;
-			if(type.IsInstanceOfType(value))
-			{
-				return value;
-			}
 			if(type == typeof(Guid))
 			{
 				return Guid.Parse((string)value);
-			}
-			if(type == typeof(DateTime))
-			{
-				return DateTime.Parse((string)value, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces);
-			}
-			if(type == typeof(bool))
-			{
-				return Convert.ToInt64(value, CultureInfo.InvariantCulture) != 0;
 			}
 			return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
 		}
