@@ -22,7 +22,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public static string Quote(string name)
 		{
-			return "\"" + name.Replace("\"", "\"\"") + "\"";
+			return "\"" + name + "\"";
 		}
 
 		public FieldPersistenceInfo GetPersistenceInfo(IEntityFieldCore field)
