@@ -38,8 +38,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public void SetAliases(string aliasStartEntity, string aliasEndEntity)
 		{
-			AliasStartEntity = aliasStartEntity ?? string.Empty;
-			AliasEndEntity = aliasEndEntity ?? string.Empty;
+			AliasStartEntity = aliasStartEntity;
+			AliasEndEntity = aliasEndEntity;
 		}
 
 		public void AddEntityFieldPair(IEntityField2 primaryKeyField, IEntityField2 foreignKeyField)
@@ -130,7 +130,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	/// <summary>Inheritance info provider of a project without inheritance hierarchies: no entity has inheritance info.</summary>
 	public class InheritanceInfoProviderBase : IInheritanceInfoProvider
 	{
-		public virtual IInheritanceInfo GetInheritanceInfo(string entityName, bool includeSubtypes)
+		public IInheritanceInfo GetInheritanceInfo(string entityName, bool includeSubtypes)
 		{
 			return null;
 		}
