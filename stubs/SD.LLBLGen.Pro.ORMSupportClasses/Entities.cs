@@ -191,9 +191,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		// ---- init hooks
 
 		protected void PerformDependencyInjection() { }
-		protected virtual void OnInitializing() { }
-		protected virtual void OnInitialized() { }
-		protected virtual void OnInitClassMembersComplete() { }
+		protected void OnInitializing() { }
+		protected void OnInitialized() { }
+		protected void OnInitClassMembersComplete() { }
 
 		/// <summary>Nothing to re-link: the deserialization constructor restores each field whole (GetObjectData writes its info).</summary>
 		protected void FixupDeserialization(IFieldInfoProvider fieldInfoProvider)
