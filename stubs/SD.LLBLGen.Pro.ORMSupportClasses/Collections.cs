@@ -125,7 +125,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return entity != null && Remove(entity);
 		}
 
-		public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+		public void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			TEntity[] items = new TEntity[Count];
 			for(int i = 0; i < items.Length; i++)
