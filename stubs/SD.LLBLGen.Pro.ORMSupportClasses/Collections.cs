@@ -127,13 +127,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			TEntity[] items = new TEntity[Count];
-			for(int i = 0; i < items.Length; i++)
-			{
-				items[i] = this[i];
-			}
 			info.AddValue("_entityFactory", EntityFactoryToUse, typeof(IEntityFactory2));
-			info.AddValue("_items", items, typeof(TEntity[]));
+			info.AddValue("_items", new List<TEntity>(this).ToArray(), typeof(TEntity[]));
 		}
 	}
 
