@@ -12,7 +12,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		IEntityFactory2 EntityFactoryToUse { get; }
 		void Add(IEntity2 entityToAdd);
-		bool Remove(IEntity2 entityToRemove);
+		void Remove(IEntity2 entityToRemove);
 		string ContainingEntityMappedField { get; }
 	}
 
@@ -42,9 +42,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 		}
 
-		public bool Remove(T item)
+		public void Remove(T item)
 		{
-			return _items.Remove(item);
+			_items.Remove(item);
 		}
 
 		protected virtual void OnItemAdded(T item)
@@ -119,10 +119,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			Add((TEntity)entityToAdd);
 		}
 
-		bool IEntityCollection2.Remove(IEntity2 entityToRemove)
+		void IEntityCollection2.Remove(IEntity2 entityToRemove)
 		{
-			TEntity entity = entityToRemove as TEntity;
-			return entity != null && Remove(entity);
+			Remove((TEntity)entityToRemove);
 		}
 
 		public void GetObjectData(SerializationInfo info, StreamingContext context)
