@@ -59,12 +59,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			List<EntityRelation> pending = new List<EntityRelation>();
 			for(int i = 0; i < relations.Count; i++)
 			{
-				EntityRelation relation = (EntityRelation)relations[i];
-				if(relation.PairCount == 0)
-				{
-					throw new NotSupportedException("Relation without field pairs cannot be joined.");
-				}
-				pending.Add(relation);
+				pending.Add((EntityRelation)relations[i]);
 			}
 			for(int deferred = 0; pending.Count > 0; )
 			{
@@ -93,10 +88,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				deferred = 0;
 				string joinElement = startPresent ? endElement : startElement;
 				string joinAlias = startPresent ? endAlias : startAlias;
-				if(present.Contains(Key(joinAlias, joinElement)))
-				{
-					continue;
-				}
 				present.Add(Key(joinAlias, joinElement));
 				List<string> conditions = new List<string>();
 				for(int f = 0; f < relation.PairCount; f++)
