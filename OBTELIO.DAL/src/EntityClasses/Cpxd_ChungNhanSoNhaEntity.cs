@@ -250,9 +250,13 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <returns></returns>		
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
-			// The request depends on this certificate rather than the reverse, so this is always
-			// empty and the request is saved after the certificate, not before.
 			List<IEntity2> toReturn = new List<IEntity2>();
+			// This certificate holds the FK to the request, so in a save graph the request, when
+			// loaded into memory, is saved before the certificate.
+			if(_cpxd_DangKyChungNhanSoNha!=null)
+			{
+				toReturn.Add(_cpxd_DangKyChungNhanSoNha);
+			}
 			return toReturn;
 		}
 
@@ -260,13 +264,8 @@ namespace OBTELIO.DAL.EntityClasses
 		/// <returns></returns>		
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
+			// No related entity holds an FK to this certificate, so this is always empty.
 			List<IEntity2> toReturn = new List<IEntity2>();
-			// In a save graph the related request is treated as holding the FK, so it is returned
-			// here only when loaded into memory.
-			if(_cpxd_DangKyChungNhanSoNha!=null)
-			{
-				toReturn.Add(_cpxd_DangKyChungNhanSoNha);
-			}
 			return toReturn;
 		}
 		

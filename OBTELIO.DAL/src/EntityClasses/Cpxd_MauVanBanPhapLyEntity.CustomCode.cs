@@ -217,18 +217,18 @@ namespace OBTELIO.DAL.EntityClasses
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();
-			return toReturn;
-		}
-
-		public override List<IEntity2> GetDependentRelatedEntities()
-		{
-			List<IEntity2> toReturn = new List<IEntity2>();
 			// The related template type is returned as an entity this one depends on, so it is
 			// handled before this entity when a graph is saved.
 			if(_cpxd_LoaiMauVanBanPhapLy != null)
 			{
 				toReturn.Add(_cpxd_LoaiMauVanBanPhapLy);
 			}
+			return toReturn;
+		}
+
+		public override List<IEntity2> GetDependentRelatedEntities()
+		{
+			List<IEntity2> toReturn = new List<IEntity2>();
 			return toReturn;
 		}
 
